@@ -1,0 +1,33 @@
+using System;
+using ProtoBuf;
+
+namespace RalreRen
+{
+    /// <summary>
+    /// Result code for a delete-state change; required on the wire.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"SetMessageRecipientsDeletedResponse")]
+    public class SetMessageRecipientsDeletedResponse : IExtensible
+    {
+        private ResponseCodes _response;
+        public SetMessageRecipientsDeletedResponse() { }
+
+        [ProtoMember(1, IsRequired = true, Name = @"response", DataFormat = DataFormat.TwosComplement)]
+        public ResponseCodes response
+        {
+            get { return _response; }
+            set { _response = value; }
+        }
+
+        #region IExtensible Members
+
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using ProtoBuf;
+
+namespace RalreRen
+{
+    /// <summary>
+    /// Result code for a notification status change; required on the wire.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"SetNotificationsReadResponse")]
+    public class SetNotificationsReadResponse : IExtensible
+    {
+        private ResponseCodes _response;
+        public SetNotificationsReadResponse() { }
+
+        [ProtoMember(1, IsRequired = true, Name = @"response", DataFormat = DataFormat.TwosComplement)]
+        public ResponseCodes response
+        {
+            get { return _response; }
+            set { _response = value; }
+        }
+
+        #region IExtensible Members
+
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed class MySerializer : TypeModel
+{
+    /// <summary>
+    /// The obj parameter may be null; it is created and registered with the reader on the first
+    /// field seen.
+    /// </summary>
+    private static RalreRen.SetNotificationsReadRequest Read(RalreRen.SetNotificationsReadRequest obj, ProtoReader reader)
+    {
+        RalreRen.NotificationReadStatus newEnumVal = default(RalreRen.NotificationReadStatus);
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
+                case 1: {
+                        if ((object)obj == null) ProtoReader.NoteObject((object)(obj = new RalreRen.SetNotificationsReadRequest()), reader);
+                        List<long> list = obj.notificationIds;
+                        if (list == null) list = new List<long>();
+                        // A wire type other than String means the values are unpacked, each with
+                        // its own header, so reading repeats while the next header has the same
+                        // field number.
+                        if (!(reader.WireType == WireType.String)) {
+                            int diffTag = reader.FieldNumber;
+                            do {
+                                list.Add(reader.ReadInt64());
+                            } while (reader.TryReadFieldHeader(diffTag));
+                        } else {
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
+                                list.Add(reader.ReadInt64());
+                            }
+                            ProtoReader.EndSubItem(token, reader);
+                        }
+                        continue;
+                    }
+                case 2: {
+                        if ((object)obj == null) ProtoReader.NoteObject((object)(obj = new RalreRen.SetNotificationsReadRequest()), reader);
+                        int num;
+                        switch (num = reader.ReadInt32()) {
+                            case 0: newEnumVal = RalreRen.NotificationReadStatus.UNKNOWN; break;
+                            case 1: newEnumVal = RalreRen.NotificationReadStatus.UNREAD; break;
+                            case 2: newEnumVal = RalreRen.NotificationReadStatus.READ_ACKED; break;
+                            case 3: newEnumVal = RalreRen.NotificationReadStatus.READ_PRESENTED; break;
+                            // A number outside 0 to 3 throws instead of being stored as an unnamed
+                            // enum value.
+                            default: reader.ThrowEnumException(typeof(RalreRen.NotificationReadStatus), num); break;
+                        }
+                        obj.readStatus = newEnumVal;
+                        continue;
+                    }
+                default: {
+                        if ((object)obj == null) ProtoReader.NoteObject((object)(obj = new RalreRen.SetNotificationsReadRequest()), reader);
+                        // Unknown fields are kept as extension data on the object, so they are not
+                        // lost.
+                        reader.AppendExtensionData(obj);
+                        continue;
+                    }
+            }
+        // An empty message still produces a new instance rather than null.
+        if ((object)obj == null) ProtoReader.NoteObject((object)(obj = new RalreRen.SetNotificationsReadRequest()), reader);
+        return obj;
+    }
+}

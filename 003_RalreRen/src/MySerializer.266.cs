@@ -1,0 +1,31 @@
+using global::ProtoBuf;
+using global::ProtoBuf.Meta;
+
+public sealed partial class MySerializer : TypeModel {
+
+  private static void Write(global::RalreRen.SetVehicleVariantResponse response, ProtoWriter writer) {
+    if (response.GetType() != typeof(global::RalreRen.SetVehicleVariantResponse)) {
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SetVehicleVariantResponse), response.GetType());
+    }
+    global::RalreRen.ResponseCodes code = response.response;
+    // The header is written before the check, so an unknown code throws after field 2's header is
+    // already out.
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+    if (IsKnownResponseCode((int) code)) {
+      ProtoWriter.WriteInt32((int) code, writer);
+    } else {
+      ProtoWriter.ThrowEnumException(writer, code);
+    }
+    ProtoWriter.AppendExtensionData(response, writer);
+  }
+
+  /// <summary>
+  /// Gaps 117–120 and 127–149 count as unknown.
+  /// </summary>
+  private static bool IsKnownResponseCode(int value) {
+    return (value >= 0 && value <= 116)
+        || (value >= 121 && value <= 126)
+        || (value >= 150 && value <= 268);
+  }
+
+}

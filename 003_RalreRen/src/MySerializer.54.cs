@@ -1,0 +1,206 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ProtoBuf.Serializers;
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
+{
+
+    /// <summary>
+    /// Writes a ClientLogMessage as field 1 (severity, varint) and, when present, field 6 (text),
+    /// followed by any unknown fields kept from an earlier read.
+    /// </summary>
+    private static void Write(RalreRen.ClientLogMessage obj, ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is handled; a subclass would need fields this method doesn't write,
+        // so it is rejected here instead of being written without them.
+        if(obj.GetType() != typeof(RalreRen.ClientLogMessage))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.ClientLogMessage), obj.GetType());
+        
+            // The severity field is always written, even for ERROR, whose wire value is 0.
+            RalreRen.logmessagetype type = obj.type;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            // The wire numbers are fixed per member, not taken from the enum's underlying values.
+            // Changing a number here breaks messages already sent unless Read changes to match.
+            switch (type)
+            {
+                default:
+                    // A value outside the named members, such as a cast integer, throws instead of
+                    // writing a number the reader would reject.
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
+                    break;
+                case RalreRen.logmessagetype.ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    break;
+                case RalreRen.logmessagetype.WARNING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    break;
+                case RalreRen.logmessagetype.DEBUG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                    break;
+                case RalreRen.logmessagetype.INFORMATION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    break;
+                case RalreRen.logmessagetype.VERBOSE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                    break;
+                case RalreRen.logmessagetype.TRACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                    break;
+                case RalreRen.logmessagetype.FATAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                    break;
+                case RalreRen.logmessagetype.CRITICAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                    break;
+                case RalreRen.logmessagetype.ASSERT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                    break;
+                case RalreRen.logmessagetype.NOTICE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                    break;
+                case RalreRen.logmessagetype.LOG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                    break;
+                case RalreRen.logmessagetype.ALERT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                    break;
+                case RalreRen.logmessagetype.CONFIG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                    break;
+                case RalreRen.logmessagetype.EMERGENCY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                    break;
+                case RalreRen.logmessagetype.FINE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                    break;
+                case RalreRen.logmessagetype.FINER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                    break;
+            }
+            {
+                string val = obj.message;
+                // A null message writes no field 6 at all, so it reads back as null, not as an
+                // empty string.
+                if (val != null)
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(val, writer);
+                }
+            }
+            // Unknown fields kept by Read go out after the known ones, so a message passes through
+            // this code without losing newer fields.
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    }
+
+    /// <summary>
+    /// Fills obj when one is given, or creates a new message at the first field. Fields are read in
+    /// any order; when one repeats, the last value wins.
+    /// </summary>
+    private static RalreRen.ClientLogMessage Read(RalreRen.ClientLogMessage obj, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        // Fallback only; every accepted wire value in the switch below assigns val.
+        RalreRen.logmessagetype val = default(RalreRen.logmessagetype);
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                default:
+                    // The object is created and noted before the extension data is stored, so the
+                    // reader can track it even when the stream has only unknown fields.
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.ClientLogMessage(), reader);
+                    }
+                    // Unrecognised field numbers are kept, not dropped, so Write can send them on
+                    // again.
+                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    break;
+                case 1:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.ClientLogMessage(), reader);
+                    }
+                    int enumValue = reader.ReadInt32();
+                    switch (enumValue)
+                    {
+                        default:
+                            // Any wire number outside 0 to 15 throws, so the reader has to be
+                            // updated when a new severity is added on the sending side.
+                            reader.ThrowEnumException(typeof(RalreRen.logmessagetype), enumValue);
+                            break;
+                        case 0:
+                            val = RalreRen.logmessagetype.ERROR;
+                            break;
+                        case 1:
+                            val = RalreRen.logmessagetype.WARNING;
+                            break;
+                        case 2:
+                            val = RalreRen.logmessagetype.DEBUG;
+                            break;
+                        case 3:
+                            val = RalreRen.logmessagetype.INFORMATION;
+                            break;
+                        case 4:
+                            val = RalreRen.logmessagetype.VERBOSE;
+                            break;
+                        case 5:
+                            val = RalreRen.logmessagetype.TRACE;
+                            break;
+                        case 6:
+                            val = RalreRen.logmessagetype.FATAL;
+                            break;
+                        case 7:
+                            val = RalreRen.logmessagetype.CRITICAL;
+                            break;
+                        case 8:
+                            val = RalreRen.logmessagetype.ASSERT;
+                            break;
+                        case 9:
+                            val = RalreRen.logmessagetype.NOTICE;
+                            break;
+                        case 10:
+                            val = RalreRen.logmessagetype.LOG;
+                            break;
+                        case 11:
+                            val = RalreRen.logmessagetype.ALERT;
+                            break;
+                        case 12:
+                            val = RalreRen.logmessagetype.CONFIG;
+                            break;
+                        case 13:
+                            val = RalreRen.logmessagetype.EMERGENCY;
+                            break;
+                        case 14:
+                            val = RalreRen.logmessagetype.FINE;
+                            break;
+                        case 15:
+                            val = RalreRen.logmessagetype.FINER;
+                            break;
+                    }
+                    var typedVal = (RalreRen.logmessagetype)val;
+                    obj.type = typedVal;
+                    break;
+                case 6:
+                    if (obj == null)
+                    {
+                        ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.ClientLogMessage(), reader);
+                    }
+                    {
+                        string text = reader.ReadString();
+                        // The null check leaves an existing message unchanged when no text comes
+                        // back.
+                        if (text != null) obj.message = text;
+                    }
+                    break;
+            }
+        }
+        // An empty stream still returns a new message with default severity and null text, never
+        // null.
+        if(obj == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.ClientLogMessage(), reader);
+        }
+        return obj;
+    }
+}
