@@ -1,6 +1,5 @@
 using System.Collections.Concurrent;
 using System.Timers;
-using System.Data.SQLite;
 using ProtoBuf;
 
 namespace RalreRen

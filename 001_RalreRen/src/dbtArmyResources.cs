@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using System.Data.SQLite;
 using System.Runtime.CompilerServices;
 
 using ProtoBuf;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 
 
-using System.Data.SQLite;
 
 using ProtoBuf;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.Data.SQLite;
 using System.Diagnostics;
 using System.Linq;
 
@@ -551,6 +550,13 @@ namespace RalreRen
     /// </summary>
     public class CommandNodeInfo : CommandNodeWarInstance
     {
+        /// <summary>
+        /// The mapEntityTypeId values.
+        /// </summary>
+        public const long MAP_ENTITY_TYPE_BATTLEFIELD = 1;
+        public const long MAP_ENTITY_TYPE_ACCESSPOINT = 2;
+        public const long MAP_ENTITY_TYPE_SUPPLYLINE = 3;
+
         public long commandNodeWarInstanceId;
         public long commandNodeTemplateId;
         public long ownerPlayerId;
@@ -606,6 +612,13 @@ namespace RalreRen
                 // 4, so the node is a reserve.
                 return commandNodeTemplateId - (factionTemplateId * 100) == 4;
             }
+        }
+
+        /// <summary>
+        /// An empty node; the serializer fills in the fields it reads.
+        /// </summary>
+        public CommandNodeInfo()
+        {
         }
 
         /// <summary>

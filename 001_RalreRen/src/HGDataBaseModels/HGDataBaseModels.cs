@@ -130,6 +130,59 @@ namespace HGDataBaseModels
             get { return items ?? (items = new ConcurrentDictionary<long, RalreRen.supplylinestatus>(2, 1000)); }
         }
     }
+    /// <summary>
+    /// The supply queue: one item per command node waiting for resources, keyed by item id.
+    /// </summary>
+    public class dbtCommandNodeSupplyQueueItem
+    {
+        private ConcurrentDictionary<long, RalreRen.CommandNodeSupplyQueueItem> _itemsDict;
+        public ConcurrentDictionary<long, RalreRen.CommandNodeSupplyQueueItem> ItemsDict
+        {
+            get { return _itemsDict ?? (_itemsDict = new ConcurrentDictionary<long, RalreRen.CommandNodeSupplyQueueItem>(2, 100)); }
+        }
+
+        /// <summary>
+        /// The queue item of the given command node, or null when it is not queued.
+        /// </summary>
+        public RalreRen.CommandNodeSupplyQueueItem GetQueueItemForWarInstance(long commandNodeWarInstanceId)
+        {
+            foreach (var pair in ItemsDict)
+            {
+                if (pair.Value.commandNodeWarInstanceId == commandNodeWarInstanceId)
+                    return pair.Value;
+            }
+            return null;
+        }
+    }
+    public class dbtFactionResourceProduction
+    {
+        private ConcurrentDictionary<long, RalreRen.FactionResourceProduction> _itemsDict;
+        public ConcurrentDictionary<long, RalreRen.FactionResourceProduction> ItemsDict
+        {
+            get { return _itemsDict ?? (_itemsDict = new ConcurrentDictionary<long, RalreRen.FactionResourceProduction>(2, 20)); }
+        }
+    }
+    public class dbtFactionResourceConsumption
+    {
+        private ConcurrentDictionary<long, RalreRen.FactionResourceConsumption> _itemsDict;
+        public ConcurrentDictionary<long, RalreRen.FactionResourceConsumption> ItemsDict
+        {
+            get { return _itemsDict ?? (_itemsDict = new ConcurrentDictionary<long, RalreRen.FactionResourceConsumption>(2, 20)); }
+        }
+
+        /// <summary>
+        /// The consumption of one army resource category by one faction, or null when there is none.
+        /// </summary>
+        public RalreRen.FactionResourceConsumption GetFactionResourceConsumption(long armyResourceCategoryId, long factionId)
+        {
+            foreach (var pair in ItemsDict)
+            {
+                if (pair.Value.armyResourceCategoryId == armyResourceCategoryId && pair.Value.factionId == factionId)
+                    return pair.Value;
+            }
+            return null;
+        }
+    }
 } // end of  namespace HGDataBaseModels
 
 namespace RalreRen
@@ -400,5 +453,50 @@ namespace RalreRen
         unknown_type = 1,
         [global::ProtoBuf.ProtoEnum(Name=@"internal_error", Value=2)]
         internal_error = 2
+    }
+
+    /// <summary>
+    /// Army resource category ids (armyresourcecategory.id). The first ids follow the order of
+    /// DbTables' armyResourceFormattedNames; 10 and 20 are the airborne soldiers that
+    /// DbTables.IsAirborneReserve looks for.
+    /// </summary>
+    public enum ArmyResourceCategoryEnum
+    {
+        Infantryman = 1,
+        Motorcycle = 3,
+        FighterPilot = 8,
+        Paratrooper = 10,
+        TankCrew = 11,
+        ArmoredPersonnelCarrier = 15,
+        Pathfinder = 20,
+        ReserveInfantryman = 21,
+        ReserveParatrooper = 22,
+        ReserveTankCrew = 23,
+        ReserveFighterPilot = 24
+    }
+
+    /// <summary>
+    /// Command node template ids. A faction's template id is its faction template id (white 1,
+    /// red 2, blue 3) times 100 plus the base id; InfantryReserve is the base id 4 that
+    /// CommandNodeInfo.IsReserve tests for.
+    /// </summary>
+    public enum commandnodetemplateinternalid : long
+    {
+        InfantryReserve = 4,
+        InfantryAssaultTeam_White = 101,
+        InfantryAssaultTeam_Red = 201,
+        InfantryAssaultTeam_Blue = 301,
+        InfantryParatroopersAssaultTeam_White = 103,
+        InfantryParatroopersAssaultTeam_Red = 203,
+        InfantryParatroopersAssaultTeam_Blue = 303
+    }
+
+    /// <summary>
+    /// mapEntityTypeId values: 1 for battlefield, 2 for access point (see dbtCommandNodes).
+    /// </summary>
+    public enum mapentitytypes
+    {
+        Battlefield = 1,
+        AccessPoint = 2
     }
 }

@@ -1,0 +1,29 @@
+using System;
+using ProtoBuf;
+
+namespace RalreRen
+{
+    [Serializable, ProtoContract(Name = @"AddToFriendsListResponse")]
+    public class AddToFriendsListResponse : IExtensible
+    {
+        private ResponseCodes _response;
+        public AddToFriendsListResponse() { }
+
+
+        [ProtoMember(2, IsRequired = true, Name = @"response", DataFormat = DataFormat.TwosComplement)]
+        public ResponseCodes response
+        {
+            get { return _response; }
+            set { _response = value; }
+        }
+
+        #region IExtensible Members
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using ProtoBuf;
+
+namespace RalreRen
+{
+    [Serializable, ProtoContract(Name = @"AdminToolEradicatePlayerRequest")]
+    public class AdminToolEradicatePlayerRequest : IExtensible
+    {
+        private long _playerId;
+        public AdminToolEradicatePlayerRequest() { }
+
+
+        [ProtoMember(1, IsRequired = true, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
+        public long playerId
+        {
+            get { return _playerId; }
+            set { _playerId = value; }
+        }
+
+        #region IExtensible Members
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using ProtoBuf;
+
+namespace RalreRen
+{
+    [Serializable, ProtoContract(Name = @"DebugSetAtMoraleResponse")]
+    public class DebugSetAtMoraleResponse : IExtensible
+    {
+        private bool _success;
+        public DebugSetAtMoraleResponse() { }
+
+
+        [ProtoMember(1, IsRequired = true, Name = @"success", DataFormat = DataFormat.Default)]
+        public bool success
+        {
+            get { return _success; }
+            set { _success = value; }
+        }
+
+        #region IExtensible Members
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+        #endregion
+    }
+}

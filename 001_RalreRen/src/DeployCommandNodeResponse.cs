@@ -1,0 +1,29 @@
+using System;
+using ProtoBuf;
+
+namespace RalreRen
+{
+    [Serializable, ProtoContract(Name = @"DeployCommandNodeResponse")]
+    public class DeployCommandNodeResponse : IExtensible
+    {
+        private ResponseCodes _msg;
+        public DeployCommandNodeResponse() { }
+
+
+        [ProtoMember(1, IsRequired = true, Name = @"msg", DataFormat = DataFormat.TwosComplement)]
+        public ResponseCodes msg
+        {
+            get { return _msg; }
+            set { _msg = value; }
+        }
+
+        #region IExtensible Members
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+        #endregion
+    }
+}

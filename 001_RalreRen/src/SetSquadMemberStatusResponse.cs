@@ -1,0 +1,29 @@
+using System;
+using ProtoBuf;
+
+namespace RalreRen
+{
+    [Serializable, ProtoContract(Name = @"SetSquadMemberStatusResponse")]
+    public class SetSquadMemberStatusResponse : IExtensible
+    {
+        private ResponseCodes _response;
+        public SetSquadMemberStatusResponse() { }
+
+
+        [ProtoMember(1, IsRequired = true, Name = @"response", DataFormat = DataFormat.TwosComplement)]
+        public ResponseCodes response
+        {
+            get { return _response; }
+            set { _response = value; }
+        }
+
+        #region IExtensible Members
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+        #endregion
+    }
+}

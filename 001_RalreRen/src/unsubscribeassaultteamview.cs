@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace RalreRen
+{
+    [Serializable, ProtoContract(Name = @"unsubscribeassaultteamview")]
+    public class unsubscribeassaultteamview : IExtensible
+    {
+        private int _dummy;
+        public unsubscribeassaultteamview() { }
+
+
+        [ProtoMember(1, IsRequired = false, Name = @"dummy", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue((int)0)]
+        public int dummy
+        {
+            get { return _dummy; }
+            set { _dummy = value; }
+        }
+
+        #region IExtensible Members
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+        #endregion
+    }
+}
