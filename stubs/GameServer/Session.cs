@@ -270,18 +270,18 @@ namespace GameServer
 				case "join_war_request":
 					var join = Protocol.Decode<join_war_request>(body);
 					code = world.JoinWar(Player, join.warid, join.factionid);
-					Send(cmdid, "join_war_response", new join_war_response { msg = code, redirect_srv = "" });
 					if (code == ResponseCodes.ok)
 					{
 						changes.Set(new[] { Player });
 						server.Publish(Player.war, changes);
 					}
+					Send(cmdid, "join_war_response", new join_war_response { msg = code, redirect_srv = "" });
 					return true;
 				case "DeployCommandNodeRequest":
 					var deploy = Protocol.Decode<DeployCommandNodeRequest>(body);
 					code = world.Deploy(Player, deploy.commandNodeWarInstanceId, deploy.nearCapitalBattlefieldId, changes);
-					Send(cmdid, "DeployCommandNodeResponse", new DeployCommandNodeResponse { msg = code });
 					server.Publish(Player.war, changes);
+					Send(cmdid, "DeployCommandNodeResponse", new DeployCommandNodeResponse { msg = code });
 					return true;
 				case "resupply_request":
 					var resupply = Protocol.Decode<resupply_request>(body);
@@ -293,8 +293,8 @@ namespace GameServer
 					var move = Protocol.Decode<transport_commandnode>(body);
 					transport_commandnode_segment segment;
 					code = world.Move(Player, move.commandNodeWarInstanceId, move.targetId, move.overrideTargetAccesspointId, changes, out segment);
-					Send(cmdid, "transport_commandnode_response", new transport_commandnode_response { commandNodeWarInstanceId = move.commandNodeWarInstanceId, battlefieldId = move.targetId, msg = code });
 					server.Publish(Player.war, changes);
+					Send(cmdid, "transport_commandnode_response", new transport_commandnode_response { commandNodeWarInstanceId = move.commandNodeWarInstanceId, battlefieldId = move.targetId, msg = code });
 					if (segment != null)
 					{
 						server.ScheduleArrival(segment);
@@ -308,19 +308,19 @@ namespace GameServer
 				case "create_chatchannel_request":
 					var create = Protocol.Decode<create_chatchannel_request>(body);
 					code = world.CreateChannel(Player, create.channel_name, create.hidden, create.password_required, create.password, create.invitation_only, create.channelTab, changes);
-					Send(cmdid, "create_chatchannel_response", new create_chatchannel_response { response = code });
 					server.SendToPlayer(Player.id, changes, s => s.ChatView);
+					Send(cmdid, "create_chatchannel_response", new create_chatchannel_response { response = code });
 					return true;
 				case "add_chatchannel_request":
 					var add = Protocol.Decode<add_chatchannel_request>(body);
 					code = world.AddChannel(Player, add.channel_id, add.channel_name, add.createNewChannel != 0, add.channelTab, changes);
-					Send(cmdid, "add_chatchannel_response", new add_chatchannel_response { response = code });
 					server.SendToPlayer(Player.id, changes, s => s.ChatView);
+					Send(cmdid, "add_chatchannel_response", new add_chatchannel_response { response = code });
 					return true;
 				case "remove_chatchannel_request":
 					code = world.RemoveChannel(Player, Protocol.Decode<remove_chatchannel_request>(body).channel_id, changes);
-					Send(cmdid, "remove_chatchannel_response", new remove_chatchannel_response { response = code });
 					server.SendToPlayer(Player.id, changes, s => s.ChatView);
+					Send(cmdid, "remove_chatchannel_response", new remove_chatchannel_response { response = code });
 					return true;
 				case "SearchPlayersRequest":
 					var found = world.SearchPlayers(Protocol.Decode<SearchPlayersRequest>(body).search_keyword);
@@ -330,13 +330,13 @@ namespace GameServer
 					return true;
 				case "AddToFriendsListRequest":
 					code = world.AddFriend(Player, Protocol.Decode<AddToFriendsListRequest>(body).player_id, changes);
-					Send(cmdid, "AddToFriendsListResponse", new AddToFriendsListResponse { response = code });
 					server.SendToPlayer(Player.id, changes, s => s.FriendView);
+					Send(cmdid, "AddToFriendsListResponse", new AddToFriendsListResponse { response = code });
 					return true;
 				case "RemoveFromFriendsListRequest":
 					code = world.RemoveFriend(Player, Protocol.Decode<RemoveFromFriendsListRequest>(body).player_id, changes);
-					Send(cmdid, "RemoveFromFriendsListResponse", new RemoveFromFriendsListResponse { response = code });
 					server.SendToPlayer(Player.id, changes, s => s.FriendView);
+					Send(cmdid, "RemoveFromFriendsListResponse", new RemoveFromFriendsListResponse { response = code });
 					return true;
 			}
 			return false;
