@@ -18,449 +18,449 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         {
             // Every case writes the same header: field 1 as a varint. As an example, wire number 1
             // encodes as the bytes 08 01, where 08 is (1 << 3) | 0.
-            case RalreRen.ResponseCodes.DeployUnknownError:
+            case RalreRen.ResponseCodes.fail:
                 // Field 1 is written even for wire number 0, so the value is always present on the
                 // wire and a reader never has to rely on a default.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case RalreRen.ResponseCodes.DeploySuccess:
+            case RalreRen.ResponseCodes.ok:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteSuccess:
+            case RalreRen.ResponseCodes.add_operation_fail:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployBadSourceFolderName:
+            case RalreRen.ResponseCodes.already_friend:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployBadWorkingFolderName:
+            case RalreRen.ResponseCodes.already_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case RalreRen.ResponseCodes.DeploySourceFolderExists:
+            case RalreRen.ResponseCodes.badge_already_selected:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployBadPackage:
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployBadSourceFile:
+            case RalreRen.ResponseCodes.cannot_find_commandnode:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployBadTargetRootFolder:
+            case RalreRen.ResponseCodes.censored:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployBadSourceFileSubFolder:
+            case RalreRen.ResponseCodes.channel_already_added:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployWorkingFolderExists:
+            case RalreRen.ResponseCodes.channel_creation_failed:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployFileException:
+            case RalreRen.ResponseCodes.channel_membership_failed:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                 break;
-            case RalreRen.ResponseCodes.DeployNodeIsBusy:
+            case RalreRen.ResponseCodes.channel_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteShellError:
+            case RalreRen.ResponseCodes.character_locked:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteShellErrorDeleteFolderSyntax:
+            case RalreRen.ResponseCodes.character_not_controlled_by_player:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteShellErrorCopyFileSyntax:
+            case RalreRen.ResponseCodes.character_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteUnknownError:
+            case RalreRen.ResponseCodes.character_not_in_mission:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteNodeIsBusy:
+            case RalreRen.ResponseCodes.character_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                 break;
-            case RalreRen.ResponseCodes.DeleteSourceFilesSuccess:
+            case RalreRen.ResponseCodes.character_wrong_faction:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer);
                 break;
-            case RalreRen.ResponseCodes.DeleteSourceFilesError:
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer);
                 break;
-            case RalreRen.ResponseCodes.DeleteSourceFilesUnknownError:
+            case RalreRen.ResponseCodes.commandnode_not_flying_type:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer);
                 break;
-            case RalreRen.ResponseCodes.AbortResponse:
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesSuccess:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesError:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesHttpError:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesZipError:
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesNodeIsBusy:
+            case RalreRen.ResponseCodes.equipment_already_selected:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesCompress:
+            case RalreRen.ResponseCodes.equipment_not_equipped:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesSend:
+            case RalreRen.ResponseCodes.equipment_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesResponseValidation:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesUnknownError:
+            case RalreRen.ResponseCodes.equipment_unequipped:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer);
                 break;
-            case RalreRen.ResponseCodes.PackageDetailsSuccess:
+            case RalreRen.ResponseCodes.faction_has_no_hq:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer);
                 break;
-            case RalreRen.ResponseCodes.PackageDetailsError:
+            case RalreRen.ResponseCodes.faction_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer);
                 break;
-            case RalreRen.ResponseCodes.PackageDetailsListFilesException:
+            case RalreRen.ResponseCodes.failure_already_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer);
                 break;
-            case RalreRen.ResponseCodes.PackageDetailsMetadataException:
+            case RalreRen.ResponseCodes.hosting_center_info_invalid:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer);
                 break;
-            case RalreRen.ResponseCodes.PackageDetailsNodeIsBusy:
+            case RalreRen.ResponseCodes.info_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer);
                 break;
-            case RalreRen.ResponseCodes.PackageDetailsUnknownError:
+            case RalreRen.ResponseCodes.invalid_name:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer);
                 break;
-            case RalreRen.ResponseCodes.CleanupFilesSuccess:
+            case RalreRen.ResponseCodes.invalid_path:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer);
                 break;
-            case RalreRen.ResponseCodes.CleanupFilesError:
+            case RalreRen.ResponseCodes.invalid_slot:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer);
                 break;
-            case RalreRen.ResponseCodes.CleanupFilesUnknownError:
+            case RalreRen.ResponseCodes.last_remaining_character:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer);
                 break;
-            case RalreRen.ResponseCodes.GetStackStatusSuccess:
+            case RalreRen.ResponseCodes.ldap_connection_error:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer);
                 break;
-            case RalreRen.ResponseCodes.GetStackStatusError:
+            case RalreRen.ResponseCodes.mission_already_running:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer);
                 break;
-            case RalreRen.ResponseCodes.GetStackStatusUnknownError:
+            case RalreRen.ResponseCodes.mission_locked:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer);
                 break;
-            case RalreRen.ResponseCodes.GetStackStatusNodeIsBusy:
+            case RalreRen.ResponseCodes.mission_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer);
                 break;
-            case RalreRen.ResponseCodes.MachineDetailsSuccess:
+            case RalreRen.ResponseCodes.mission_not_initiated:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer);
                 break;
-            case RalreRen.ResponseCodes.MachineDetailsError:
+            case RalreRen.ResponseCodes.mission_not_running:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer);
                 break;
-            case RalreRen.ResponseCodes.MachineDetailsOperatingSystemException:
+            case RalreRen.ResponseCodes.modifier_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer);
                 break;
-            case RalreRen.ResponseCodes.MachineDetailsMemoryException:
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer);
                 break;
-            case RalreRen.ResponseCodes.MachineDetailsProcessorException:
+            case RalreRen.ResponseCodes.moving_to_same_war:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer);
                 break;
-            case RalreRen.ResponseCodes.MachineDetailsDriveException:
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer);
                 break;
-            case RalreRen.ResponseCodes.MachineDetailsNodeIsBusy:
+            case RalreRen.ResponseCodes.no_free_game_server:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer);
                 break;
-            case RalreRen.ResponseCodes.MachineDetailsUnknownError:
+            case RalreRen.ResponseCodes.no_free_spawn_slot:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer);
                 break;
-            case RalreRen.ResponseCodes.RollbackSuccess:
+            case RalreRen.ResponseCodes.no_info_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer);
                 break;
-            case RalreRen.ResponseCodes.RollbackError:
+            case RalreRen.ResponseCodes.no_name:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer);
                 break;
-            case RalreRen.ResponseCodes.RollbackUnknownError:
+            case RalreRen.ResponseCodes.no_such_membership_type:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer);
                 break;
-            case RalreRen.ResponseCodes.KillProcessSuccess:
+            case RalreRen.ResponseCodes.no_such_war_bond_type:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer);
                 break;
-            case RalreRen.ResponseCodes.KillProcessError:
+            case RalreRen.ResponseCodes.not_enough_credits:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer);
                 break;
-            case RalreRen.ResponseCodes.KillProcessUnknownError:
+            case RalreRen.ResponseCodes.not_enough_gold:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceStartSuccess:
+            case RalreRen.ResponseCodes.not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceStartError:
+            case RalreRen.ResponseCodes.not_subscribed_to_channel:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceStartParamsError:
+            case RalreRen.ResponseCodes.player_already_in_match_making:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)60, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceStartUnknownError:
+            case RalreRen.ResponseCodes.player_already_joined:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)61, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceStopSuccess:
+            case RalreRen.ResponseCodes.player_faction_invalid:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)62, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceStopError:
+            case RalreRen.ResponseCodes.player_in_match_making:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)63, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceStopParamsError:
+            case RalreRen.ResponseCodes.player_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)64, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceStopUnknownError:
+            case RalreRen.ResponseCodes.player_not_friend:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)65, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServicesStartSuccess:
+            case RalreRen.ResponseCodes.player_not_joined:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)66, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServicesStartError:
+            case RalreRen.ResponseCodes.players_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)67, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServicesStartParamsError:
+            case RalreRen.ResponseCodes.players_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)68, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServicesStartUnknownError:
+            case RalreRen.ResponseCodes.price_in_credits_negative:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)69, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServicesStopSuccess:
+            case RalreRen.ResponseCodes.price_in_gold_negative:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)70, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServicesStopError:
+            case RalreRen.ResponseCodes.reconnect:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)71, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServicesStopParamsError:
+            case RalreRen.ResponseCodes.remove_operation_fail:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)72, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServicesStopUnknownError:
+            case RalreRen.ResponseCodes.series_closed:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)73, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceDetailsSuccess:
+            case RalreRen.ResponseCodes.shop_item_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)74, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceDetailsError:
+            case RalreRen.ResponseCodes.slot_index_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)75, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceDetailsParamsError:
+            case RalreRen.ResponseCodes.target_equals_source:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)76, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsServiceDetailsUnknownError:
+            case RalreRen.ResponseCodes.war_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)77, writer);
                 break;
-            case RalreRen.ResponseCodes.KillProcessParamsError:
+            case RalreRen.ResponseCodes.war_not_running_strategy_side:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)78, writer);
                 break;
-            case RalreRen.ResponseCodes.RunningProcessesSuccess:
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)79, writer);
                 break;
-            case RalreRen.ResponseCodes.RunningProcessesError:
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)80, writer);
                 break;
-            case RalreRen.ResponseCodes.RunningProcessesUnknownError:
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)81, writer);
                 break;
-            case RalreRen.ResponseCodes.RunningProcessesNodeIsBusy:
+            case RalreRen.ResponseCodes.weapon_modifier_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)82, writer);
                 break;
-            case RalreRen.ResponseCodes.RunningProcessDetailsSuccess:
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)83, writer);
                 break;
-            case RalreRen.ResponseCodes.RunningProcessDetailsError:
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)84, writer);
                 break;
-            case RalreRen.ResponseCodes.RunningProcessDetailsUnknownError:
+            case RalreRen.ResponseCodes.weapon_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)85, writer);
                 break;
-            case RalreRen.ResponseCodes.RunningProcessDetailsNodeIsBusy:
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)86, writer);
                 break;
-            case RalreRen.ResponseCodes.EventViewerLogSuccess:
+            case RalreRen.ResponseCodes.server_error:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)87, writer);
                 break;
-            case RalreRen.ResponseCodes.EventViewerLogError:
+            case RalreRen.ResponseCodes.too_many_players:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)88, writer);
                 break;
-            case RalreRen.ResponseCodes.EventViewerLogParamsError:
+            case RalreRen.ResponseCodes.unknown_user:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)89, writer);
                 break;
-            case RalreRen.ResponseCodes.EventViewerLogUnknownError:
+            case RalreRen.ResponseCodes.no_access:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)90, writer);
                 break;
-            case RalreRen.ResponseCodes.IisEventViewerLogSuccess:
+            case RalreRen.ResponseCodes.user_ban_permanent:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)91, writer);
                 break;
-            case RalreRen.ResponseCodes.IisEventViewerLogError:
+            case RalreRen.ResponseCodes.user_ban_temporary:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)92, writer);
                 break;
-            case RalreRen.ResponseCodes.IisEventViewerLogParamsError:
+            case RalreRen.ResponseCodes.redirect:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)93, writer);
                 break;
-            case RalreRen.ResponseCodes.IisEventViewerLogUnknownError:
+            case RalreRen.ResponseCodes.no_handlers_available:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)94, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsUpdateSuccess:
+            case RalreRen.ResponseCodes.already_logged_on:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)95, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsUpdateError:
+            case RalreRen.ResponseCodes.challenge:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)96, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsUpdateParamsError:
+            case RalreRen.ResponseCodes.login_success:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)97, writer);
                 break;
-            case RalreRen.ResponseCodes.WindowsUpdateUnknownError:
+            case RalreRen.ResponseCodes.wrong_password:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)98, writer);
                 break;
-            case RalreRen.ResponseCodes.DiskDetailsSuccess:
+            case RalreRen.ResponseCodes.unknown_id:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                 break;
-            case RalreRen.ResponseCodes.DiskDetailsError:
+            case RalreRen.ResponseCodes.login_timeout:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                 break;
-            case RalreRen.ResponseCodes.DiskDetailsParamsError:
+            case RalreRen.ResponseCodes.no_resupply_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
                 break;
-            case RalreRen.ResponseCodes.DiskDetailsUnknownError:
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
                 break;
-            case RalreRen.ResponseCodes.StackDetailsSuccess:
+            case RalreRen.ResponseCodes.no_resupply_already_full:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
                 break;
-            case RalreRen.ResponseCodes.StackDetailsError:
+            case RalreRen.ResponseCodes.hq_move_not_allowed:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
                 break;
-            case RalreRen.ResponseCodes.StackDetailsNodeIsBusy:
+            case RalreRen.ResponseCodes.war_is_over:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
                 break;
-            case RalreRen.ResponseCodes.StackDetailsUnknownError:
+            case RalreRen.ResponseCodes.commandnode_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
                 break;
-            case RalreRen.ResponseCodes.GetFileDetailsSuccess:
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
                 break;
-            case RalreRen.ResponseCodes.GetFileDetailsError:
+            case RalreRen.ResponseCodes.commandnode_definition_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
                 break;
-            case RalreRen.ResponseCodes.GetFileDetailsUnknownError:
+            case RalreRen.ResponseCodes.commandnode_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
                 break;
-            case RalreRen.ResponseCodes.GetFileDetailsPayloadMissing:
+            case RalreRen.ResponseCodes.commandnode_already_reset:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // This member is out of sequence. It sits among the GetFileDetails codes but is
                 // sent as 123, not 110. Moving it to 110 would collide with ListFilesSuccess
@@ -469,45 +469,45 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                 break;
             // The ListFiles codes continue at 110 right after 109, because
             // GetFileDetailsPayloadMissing took 123 instead.
-            case RalreRen.ResponseCodes.ListFilesSuccess:
+            case RalreRen.ResponseCodes.no_armyresource:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
                 break;
-            case RalreRen.ResponseCodes.ListFilesError:
+            case RalreRen.ResponseCodes.commandnode_not_in_queue:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
                 break;
-            case RalreRen.ResponseCodes.ListFilesUnknownError:
+            case RalreRen.ResponseCodes.commandnode_last_in_queue:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)112, writer);
                 break;
-            case RalreRen.ResponseCodes.ListFilesNodeIsBusy:
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)113, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteStatus:
+            case RalreRen.ResponseCodes.commandnode_limit_reached:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)114, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteTaskIsBusy:
+            case RalreRen.ResponseCodes.commandnode_parent_not_found:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)115, writer);
                 break;
-            case RalreRen.ResponseCodes.ExecuteStatusE:
+            case RalreRen.ResponseCodes.no_resupply_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)116, writer);
                 break;
             // The numbers jump from 116 to 121 here. Wire numbers 117 to 120 are not produced by
             // any named case, and the default branch rejects them too.
-            case RalreRen.ResponseCodes.TransferFilesCompressSuccess:
+            case RalreRen.ResponseCodes.no_men:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)121, writer);
                 break;
-            case RalreRen.ResponseCodes.TransferFilesThrottleTimeout:
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)122, writer);
                 break;
-            case RalreRen.ResponseCodes.MissingActionPolicyControllerMappingType:
+            case RalreRen.ResponseCodes.no_retreat_position_available:
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // This member is sent as 268, one past the top of the pass-through range 150 to
                 // 267 checked in the default branch. A 268 therefore never comes from the

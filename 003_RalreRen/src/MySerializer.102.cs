@@ -39,385 +39,385 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
         // OK maps to 0. It is still written explicitly, so the field is present even though its
         // value is zero.
-        case RalreRen.ResponseCodes.OK:
+        case RalreRen.ResponseCodes.fail:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case RalreRen.ResponseCodes.SERVER_NOT_RUNNING:
+        case RalreRen.ResponseCodes.ok:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case RalreRen.ResponseCodes.SS_NO_AUTH:
+        case RalreRen.ResponseCodes.add_operation_fail:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_NOT_FOUND:
+        case RalreRen.ResponseCodes.already_friend:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_EXISTS:
+        case RalreRen.ResponseCodes.already_in_battle:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case RalreRen.ResponseCodes.DIRECTORY_NOT_FOUND:
+        case RalreRen.ResponseCodes.badge_already_selected:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case RalreRen.ResponseCodes.DIRECTORY_EXISTS:
+        case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case RalreRen.ResponseCodes.CWD_OOB:
+        case RalreRen.ResponseCodes.cannot_find_commandnode:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case RalreRen.ResponseCodes.NAMING_SERVER_NOT_REACHABLE:
+        case RalreRen.ResponseCodes.censored:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case RalreRen.ResponseCodes.NOT_FOUND:
+        case RalreRen.ResponseCodes.channel_already_added:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case RalreRen.ResponseCodes.OPERATION:
+        case RalreRen.ResponseCodes.channel_creation_failed:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-        case RalreRen.ResponseCodes.NO_OP_CHANGE:
+        case RalreRen.ResponseCodes.channel_membership_failed:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-        case RalreRen.ResponseCodes.PARENT_NOT_FOUND:
+        case RalreRen.ResponseCodes.channel_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-        case RalreRen.ResponseCodes.ADDRESS_IN_USE:
+        case RalreRen.ResponseCodes.character_locked:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-        case RalreRen.ResponseCodes.BINDING:
+        case RalreRen.ResponseCodes.character_not_controlled_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_NAME_NOT_ALLOWED:
+        case RalreRen.ResponseCodes.character_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-        case RalreRen.ResponseCodes.ACCESS_DENIED:
+        case RalreRen.ResponseCodes.character_not_in_mission:
             ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
-        case RalreRen.ResponseCodes.PATH_NOT_FOUND:
+        case RalreRen.ResponseCodes.character_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
-        case RalreRen.ResponseCodes.PATH_NOT_ACCESSIBLE:
+        case RalreRen.ResponseCodes.character_wrong_faction:
             ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
-        case RalreRen.ResponseCodes.IS_DIR:
+        case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
             ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
-        case RalreRen.ResponseCodes.IS_FILE:
+        case RalreRen.ResponseCodes.commandnode_not_flying_type:
             ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
-        case RalreRen.ResponseCodes.SN_LOCK:
+        case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
             ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
-        case RalreRen.ResponseCodes.FR_COMM_FAIL:
+        case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
             ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
-        case RalreRen.ResponseCodes.FW_COMM_FAIL:
+        case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
             ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             break;
-        case RalreRen.ResponseCodes.SN_INIT_FAILED:
+        case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
             ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             break;
-        case RalreRen.ResponseCodes.SN_REG_FAILED:
+        case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
             ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             break;
-        case RalreRen.ResponseCodes.GET_ROOT_DIRS_FAILED:
+        case RalreRen.ResponseCodes.equipment_already_selected:
             ProtoBuf.ProtoWriter.WriteInt32(26, writer);
             break;
-        case RalreRen.ResponseCodes.STORAGE_INFO_FAILED:
+        case RalreRen.ResponseCodes.equipment_not_equipped:
             ProtoBuf.ProtoWriter.WriteInt32(27, writer);
             break;
-        case RalreRen.ResponseCodes.DELETE_NM_ERROR:
+        case RalreRen.ResponseCodes.equipment_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(28, writer);
             break;
-        case RalreRen.ResponseCodes.CREATE_FILE_FAILED:
+        case RalreRen.ResponseCodes.equipment_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(29, writer);
             break;
-        case RalreRen.ResponseCodes.CREATE_DIR_FAILED:
+        case RalreRen.ResponseCodes.equipment_unequipped:
             ProtoBuf.ProtoWriter.WriteInt32(30, writer);
             break;
-        case RalreRen.ResponseCodes.DELETE_DIR_FAILED:
+        case RalreRen.ResponseCodes.faction_has_no_hq:
             ProtoBuf.ProtoWriter.WriteInt32(31, writer);
             break;
-        case RalreRen.ResponseCodes.DELETE_FILE_FAILED:
+        case RalreRen.ResponseCodes.faction_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(32, writer);
             break;
-        case RalreRen.ResponseCodes.GET_FILE_INFO_FAILED:
+        case RalreRen.ResponseCodes.failure_already_in_transport:
             ProtoBuf.ProtoWriter.WriteInt32(33, writer);
             break;
-        case RalreRen.ResponseCodes.GET_SIZE_FAILED:
+        case RalreRen.ResponseCodes.hosting_center_info_invalid:
             ProtoBuf.ProtoWriter.WriteInt32(34, writer);
             break;
-        case RalreRen.ResponseCodes.RR_SERVER_REQUEST_FAIL:
+        case RalreRen.ResponseCodes.info_found:
             ProtoBuf.ProtoWriter.WriteInt32(35, writer);
             break;
-        case RalreRen.ResponseCodes.RR_CLIENT_STOP_FAILED:
+        case RalreRen.ResponseCodes.invalid_name:
             ProtoBuf.ProtoWriter.WriteInt32(36, writer);
             break;
-        case RalreRen.ResponseCodes.WRITE_TO_FILE_FAILED:
+        case RalreRen.ResponseCodes.invalid_path:
             ProtoBuf.ProtoWriter.WriteInt32(37, writer);
             break;
-        case RalreRen.ResponseCodes.READ_FROM_FILE_FAILED:
+        case RalreRen.ResponseCodes.invalid_slot:
             ProtoBuf.ProtoWriter.WriteInt32(38, writer);
             break;
-        case RalreRen.ResponseCodes.DATA_CORRUPTED:
+        case RalreRen.ResponseCodes.last_remaining_character:
             ProtoBuf.ProtoWriter.WriteInt32(39, writer);
             break;
-        case RalreRen.ResponseCodes.RR_CLIENT_RESET_FAILED:
+        case RalreRen.ResponseCodes.ldap_connection_error:
             ProtoBuf.ProtoWriter.WriteInt32(40, writer);
             break;
-        case RalreRen.ResponseCodes.RR_SERVER_RESET_FAILED:
+        case RalreRen.ResponseCodes.mission_already_running:
             ProtoBuf.ProtoWriter.WriteInt32(41, writer);
             break;
-        case RalreRen.ResponseCodes.SC_OPEN_FILE_FAILED:
+        case RalreRen.ResponseCodes.mission_locked:
             ProtoBuf.ProtoWriter.WriteInt32(42, writer);
             break;
-        case RalreRen.ResponseCodes.SC_CLOSE_FILE_FAILED:
+        case RalreRen.ResponseCodes.mission_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(43, writer);
             break;
-        case RalreRen.ResponseCodes.NOT_SUBSCRIBER_TO_FILE:
+        case RalreRen.ResponseCodes.mission_not_initiated:
             ProtoBuf.ProtoWriter.WriteInt32(44, writer);
             break;
-        case RalreRen.ResponseCodes.ALREADY_SUBSCRIBER_TO_FILE:
+        case RalreRen.ResponseCodes.mission_not_running:
             ProtoBuf.ProtoWriter.WriteInt32(45, writer);
             break;
-        case RalreRen.ResponseCodes.COMM_FAILED:
+        case RalreRen.ResponseCodes.modifier_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(46, writer);
             break;
-        case RalreRen.ResponseCodes.INVALID_METHOD:
+        case RalreRen.ResponseCodes.modifier_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(47, writer);
             break;
-        case RalreRen.ResponseCodes.NM_INIT_FAILED:
+        case RalreRen.ResponseCodes.moving_to_same_war:
             ProtoBuf.ProtoWriter.WriteInt32(48, writer);
             break;
-        case RalreRen.ResponseCodes.NM_REG_FAILED:
+        case RalreRen.ResponseCodes.no_compatible_spawn_slot:
             ProtoBuf.ProtoWriter.WriteInt32(49, writer);
             break;
-        case RalreRen.ResponseCodes.NM_DEREG_FAILED:
+        case RalreRen.ResponseCodes.no_free_game_server:
             ProtoBuf.ProtoWriter.WriteInt32(50, writer);
             break;
-        case RalreRen.ResponseCodes.DB_FILE_NOT_FOUND:
+        case RalreRen.ResponseCodes.no_free_spawn_slot:
             ProtoBuf.ProtoWriter.WriteInt32(51, writer);
             break;
-        case RalreRen.ResponseCodes.DB_DIR_NOT_FOUND:
+        case RalreRen.ResponseCodes.no_info_found:
             ProtoBuf.ProtoWriter.WriteInt32(52, writer);
             break;
-        case RalreRen.ResponseCodes.COPY_FAILED:
+        case RalreRen.ResponseCodes.no_name:
             ProtoBuf.ProtoWriter.WriteInt32(53, writer);
             break;
-        case RalreRen.ResponseCodes.DB_CHANGE_FAILED:
+        case RalreRen.ResponseCodes.no_such_membership_type:
             ProtoBuf.ProtoWriter.WriteInt32(54, writer);
             break;
-        case RalreRen.ResponseCodes.DB_ADD_FAILED:
+        case RalreRen.ResponseCodes.no_such_war_bond_type:
             ProtoBuf.ProtoWriter.WriteInt32(55, writer);
             break;
-        case RalreRen.ResponseCodes.NM_INVALID_METHOD:
+        case RalreRen.ResponseCodes.not_enough_credits:
             ProtoBuf.ProtoWriter.WriteInt32(56, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_CHANGE:
+        case RalreRen.ResponseCodes.not_enough_gold:
             ProtoBuf.ProtoWriter.WriteInt32(57, writer);
             break;
-        case RalreRen.ResponseCodes.NOT_IN_SYNC:
+        case RalreRen.ResponseCodes.not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(58, writer);
             break;
-        case RalreRen.ResponseCodes.DB_LOAD_FAILED:
+        case RalreRen.ResponseCodes.not_subscribed_to_channel:
             ProtoBuf.ProtoWriter.WriteInt32(59, writer);
             break;
-        case RalreRen.ResponseCodes.INVALID_REQ_TYPE:
+        case RalreRen.ResponseCodes.player_already_in_match_making:
             ProtoBuf.ProtoWriter.WriteInt32(60, writer);
             break;
-        case RalreRen.ResponseCodes.RENAME_FAILED:
+        case RalreRen.ResponseCodes.player_already_joined:
             ProtoBuf.ProtoWriter.WriteInt32(61, writer);
             break;
-        case RalreRen.ResponseCodes.CHANGE_OWNER_FAILED:
+        case RalreRen.ResponseCodes.player_faction_invalid:
             ProtoBuf.ProtoWriter.WriteInt32(62, writer);
             break;
-        case RalreRen.ResponseCodes.GET_OWNER_FAILED:
+        case RalreRen.ResponseCodes.player_in_match_making:
             ProtoBuf.ProtoWriter.WriteInt32(63, writer);
             break;
-        case RalreRen.ResponseCodes.GET_NODES_FAILED:
+        case RalreRen.ResponseCodes.player_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(64, writer);
             break;
-        case RalreRen.ResponseCodes.COMM_SUCCESS:
+        case RalreRen.ResponseCodes.player_not_friend:
             ProtoBuf.ProtoWriter.WriteInt32(65, writer);
             break;
-        case RalreRen.ResponseCodes.SERVER_RUNNING:
+        case RalreRen.ResponseCodes.player_not_joined:
             ProtoBuf.ProtoWriter.WriteInt32(66, writer);
             break;
-        case RalreRen.ResponseCodes.SS_AUTH:
+        case RalreRen.ResponseCodes.players_found:
             ProtoBuf.ProtoWriter.WriteInt32(67, writer);
             break;
-        case RalreRen.ResponseCodes.COPY_SUCCESSFUL:
+        case RalreRen.ResponseCodes.players_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(68, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_ALLOWED_TO_CREATE:
+        case RalreRen.ResponseCodes.price_in_credits_negative:
             ProtoBuf.ProtoWriter.WriteInt32(69, writer);
             break;
-        case RalreRen.ResponseCodes.DIR_CREATED:
+        case RalreRen.ResponseCodes.price_in_gold_negative:
             ProtoBuf.ProtoWriter.WriteInt32(70, writer);
             break;
-        case RalreRen.ResponseCodes.DIR_DELETED:
+        case RalreRen.ResponseCodes.reconnect:
             ProtoBuf.ProtoWriter.WriteInt32(71, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_DELETED:
+        case RalreRen.ResponseCodes.remove_operation_fail:
             ProtoBuf.ProtoWriter.WriteInt32(72, writer);
             break;
-        case RalreRen.ResponseCodes.SIZE_RETURNED:
+        case RalreRen.ResponseCodes.series_closed:
             ProtoBuf.ProtoWriter.WriteInt32(73, writer);
             break;
-        case RalreRen.ResponseCodes.RECEIVED_FR_REQUEST:
+        case RalreRen.ResponseCodes.shop_item_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(74, writer);
             break;
-        case RalreRen.ResponseCodes.CLIENT_STOPPED:
+        case RalreRen.ResponseCodes.slot_index_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(75, writer);
             break;
-        case RalreRen.ResponseCodes.BYTES_WRITTEN_SUCCESSFULLY:
+        case RalreRen.ResponseCodes.target_equals_source:
             ProtoBuf.ProtoWriter.WriteInt32(76, writer);
             break;
-        case RalreRen.ResponseCodes.CLIENT_RESET:
+        case RalreRen.ResponseCodes.war_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(77, writer);
             break;
-        case RalreRen.ResponseCodes.SERVER_RESET:
+        case RalreRen.ResponseCodes.war_not_running_strategy_side:
             ProtoBuf.ProtoWriter.WriteInt32(78, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_OPEN_SUCCESSFUL:
+        case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
             ProtoBuf.ProtoWriter.WriteInt32(79, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_CLOSED_SUCCESSFULLY:
+        case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
             ProtoBuf.ProtoWriter.WriteInt32(80, writer);
             break;
-        case RalreRen.ResponseCodes.SUBSCRIBED_TO_FILE:
+        case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
             ProtoBuf.ProtoWriter.WriteInt32(81, writer);
             break;
-        case RalreRen.ResponseCodes.UNSUBSCRIBED_TO_FILE:
+        case RalreRen.ResponseCodes.weapon_modifier_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(82, writer);
             break;
-        case RalreRen.ResponseCodes.COMM_CLOSED:
+        case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(83, writer);
             break;
-        case RalreRen.ResponseCodes.RECEIVED_FW_REQUEST:
+        case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(84, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_WRITE_DONE:
+        case RalreRen.ResponseCodes.weapon_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(85, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_WRITE_ERROR:
+        case RalreRen.ResponseCodes.weapon_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(86, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_READ_DONE:
+        case RalreRen.ResponseCodes.server_error:
             ProtoBuf.ProtoWriter.WriteInt32(87, writer);
             break;
-        case RalreRen.ResponseCodes.DATABASE_SERIALIZATION_SUCCESSFUL:
+        case RalreRen.ResponseCodes.too_many_players:
             ProtoBuf.ProtoWriter.WriteInt32(88, writer);
             break;
-        case RalreRen.ResponseCodes.REGISTER_STORAGE_SUCCESSFUL:
+        case RalreRen.ResponseCodes.unknown_user:
             ProtoBuf.ProtoWriter.WriteInt32(89, writer);
             break;
-        case RalreRen.ResponseCodes.DEREGISTER_STORAGE_SUCCESSFUL:
+        case RalreRen.ResponseCodes.no_access:
             ProtoBuf.ProtoWriter.WriteInt32(90, writer);
             break;
-        case RalreRen.ResponseCodes.DB_FILE_FOUND:
+        case RalreRen.ResponseCodes.user_ban_permanent:
             ProtoBuf.ProtoWriter.WriteInt32(91, writer);
             break;
-        case RalreRen.ResponseCodes.DB_DIR_FOUND:
+        case RalreRen.ResponseCodes.user_ban_temporary:
             ProtoBuf.ProtoWriter.WriteInt32(92, writer);
             break;
-        case RalreRen.ResponseCodes.DB_CHANGE_SUCCESSFUL:
+        case RalreRen.ResponseCodes.redirect:
             ProtoBuf.ProtoWriter.WriteInt32(93, writer);
             break;
-        case RalreRen.ResponseCodes.DB_ADD_SUCCESSFUL:
+        case RalreRen.ResponseCodes.no_handlers_available:
             ProtoBuf.ProtoWriter.WriteInt32(94, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_UPDATE:
+        case RalreRen.ResponseCodes.already_logged_on:
             ProtoBuf.ProtoWriter.WriteInt32(95, writer);
             break;
-        case RalreRen.ResponseCodes.IN_SYNC:
+        case RalreRen.ResponseCodes.challenge:
             ProtoBuf.ProtoWriter.WriteInt32(96, writer);
             break;
-        case RalreRen.ResponseCodes.INVALID_REQ_CODE:
+        case RalreRen.ResponseCodes.login_success:
             ProtoBuf.ProtoWriter.WriteInt32(97, writer);
             break;
-        case RalreRen.ResponseCodes.RENAME_DONE:
+        case RalreRen.ResponseCodes.wrong_password:
             ProtoBuf.ProtoWriter.WriteInt32(98, writer);
             break;
-        case RalreRen.ResponseCodes.CHANGE_OWNER_DONE:
+        case RalreRen.ResponseCodes.unknown_id:
             ProtoBuf.ProtoWriter.WriteInt32(99, writer);
             break;
-        case RalreRen.ResponseCodes.GET_OWNER_DONE:
+        case RalreRen.ResponseCodes.login_timeout:
             ProtoBuf.ProtoWriter.WriteInt32(100, writer);
             break;
-        case RalreRen.ResponseCodes.GET_NODES_DONE:
+        case RalreRen.ResponseCodes.no_resupply_in_battle:
             ProtoBuf.ProtoWriter.WriteInt32(101, writer);
             break;
-        case RalreRen.ResponseCodes.OPTIMISE_SUCCESSFUL:
+        case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
             ProtoBuf.ProtoWriter.WriteInt32(102, writer);
             break;
-        case RalreRen.ResponseCodes.INVALID_NODE:
+        case RalreRen.ResponseCodes.no_resupply_already_full:
             ProtoBuf.ProtoWriter.WriteInt32(103, writer);
             break;
-        case RalreRen.ResponseCodes.LIST_OF_PATHS:
+        case RalreRen.ResponseCodes.hq_move_not_allowed:
             ProtoBuf.ProtoWriter.WriteInt32(104, writer);
             break;
-        case RalreRen.ResponseCodes.REDUCE_STORAGE_SUCCESSFUL:
+        case RalreRen.ResponseCodes.war_is_over:
             ProtoBuf.ProtoWriter.WriteInt32(105, writer);
             break;
-        case RalreRen.ResponseCodes.NO_IP_ADDRESS:
+        case RalreRen.ResponseCodes.commandnode_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(106, writer);
             break;
-        case RalreRen.ResponseCodes.ACK_FAILURE:
+        case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(107, writer);
             break;
-        case RalreRen.ResponseCodes.ENCRYPTION_FAILURE:
+        case RalreRen.ResponseCodes.commandnode_definition_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(108, writer);
             break;
-        case RalreRen.ResponseCodes.DECRYPT_FAILURE:
+        case RalreRen.ResponseCodes.commandnode_in_battle:
             ProtoBuf.ProtoWriter.WriteInt32(109, writer);
             break;
         // This label sits between values 109 and 110 but writes 123, not 110. The next case takes
         // 110. Do not "correct" the sequence here, because readers expect 123 for this code.
-        case RalreRen.ResponseCodes.CREATE_ENCRYPT_FAILED_ON_LOCAL_STORAGE_SERVER:
+        case RalreRen.ResponseCodes.commandnode_already_reset:
             ProtoBuf.ProtoWriter.WriteInt32(123, writer);
             break;
         // This case writes 110, although it follows the label that writes 123. Placement in the
         // switch says nothing about the wire number.
-        case RalreRen.ResponseCodes.CREATE_DIR_FAILED_ON_LOCAL_STORAGE_SERVER:
+        case RalreRen.ResponseCodes.no_armyresource:
             ProtoBuf.ProtoWriter.WriteInt32(110, writer);
             break;
-        case RalreRen.ResponseCodes.LS_WRITE_TO_FILE_FAILED:
+        case RalreRen.ResponseCodes.commandnode_not_in_queue:
             ProtoBuf.ProtoWriter.WriteInt32(111, writer);
             break;
-        case RalreRen.ResponseCodes.LS_GET_SIZE_FAILED:
+        case RalreRen.ResponseCodes.commandnode_last_in_queue:
             ProtoBuf.ProtoWriter.WriteInt32(112, writer);
             break;
-        case RalreRen.ResponseCodes.LS_READ_FROM_FILE_FAILED:
+        case RalreRen.ResponseCodes.commandnode_spawn_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(113, writer);
             break;
-        case RalreRen.ResponseCodes.LS_DELETE_FILE_FAILED:
+        case RalreRen.ResponseCodes.commandnode_limit_reached:
             ProtoBuf.ProtoWriter.WriteInt32(114, writer);
             break;
-        case RalreRen.ResponseCodes.LS_RENAME_FAILED:
+        case RalreRen.ResponseCodes.commandnode_parent_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(115, writer);
             break;
-        case RalreRen.ResponseCodes.LS_ACCESS_CHECK_FAILED:
+        case RalreRen.ResponseCodes.no_resupply_in_transport:
             ProtoBuf.ProtoWriter.WriteInt32(116, writer);
             break;
         // The values 121 and 122 come from these two labels, after 111 to 116 and out of sequence
         // with them. 123 belongs to the create-encrypt failure label above.
-        case RalreRen.ResponseCodes.DID_CREATE_ENCRYPT_ON_LOCAL_STORAGE_SERVER:
+        case RalreRen.ResponseCodes.no_men:
             ProtoBuf.ProtoWriter.WriteInt32(121, writer);
             break;
-        case RalreRen.ResponseCodes.DID_CREATE_DIR_ON_LOCAL_STORAGE_SERVER:
+        case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
             ProtoBuf.ProtoWriter.WriteInt32(122, writer);
             break;
         // This label writes 268, the largest number in this switch, even though it appears among
         // labels in the 120s. Every other case writes at most 267. Any range check on the reading
         // side has to accept 268.
-        case RalreRen.ResponseCodes.LS_INIT_SUCCESS:
+        case RalreRen.ResponseCodes.no_retreat_position_available:
             ProtoBuf.ProtoWriter.WriteInt32(268, writer);
             break;
-        case RalreRen.ResponseCodes.BOGUS_SS:
+        case RalreRen.ResponseCodes.no_player_commandnodes_found:
             ProtoBuf.ProtoWriter.WriteInt32(124, writer);
             break;
-        case RalreRen.ResponseCodes.FILE_WRITE_SUCCESS:
+        case RalreRen.ResponseCodes.war_faction_is_full:
             ProtoBuf.ProtoWriter.WriteInt32(125, writer);
             break;
-        case RalreRen.ResponseCodes.DUDE_I_HAVE_BEEN_KILLED:
+        case RalreRen.ResponseCodes.require_new_privacy_policy:
             ProtoBuf.ProtoWriter.WriteInt32(126, writer);
             break;
         // From here on the written values are 150 or more. As an unsigned varint, a value of 128
@@ -425,361 +425,361 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // low seven bits are 0x16 with the continuation bit set, followed by 150 >> 7 = 1.
         // Together with the 0x08 tag byte, such a reply's field takes three bytes, while codes 0
         // to 127 take two.
-        case RalreRen.ResponseCodes.CS_INVALID_COMMAND:
+        case RalreRen.ResponseCodes.commandnode_already_deployed:
             ProtoBuf.ProtoWriter.WriteInt32(150, writer);
             break;
-        case RalreRen.ResponseCodes.CS_ABORT_SUPPORT_AUTO_SOLVE:
+        case RalreRen.ResponseCodes.commandnode_deploy_limit:
             ProtoBuf.ProtoWriter.WriteInt32(151, writer);
             break;
-        case RalreRen.ResponseCodes.CS_ERROR_CREATE_FILE:
+        case RalreRen.ResponseCodes.commandnode_not_deployable:
             ProtoBuf.ProtoWriter.WriteInt32(152, writer);
             break;
-        case RalreRen.ResponseCodes.CS_REDIRECT_STORAGE:
+        case RalreRen.ResponseCodes.not_enough_warfunds:
             ProtoBuf.ProtoWriter.WriteInt32(153, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_ANSWER:
+        case RalreRen.ResponseCodes.equipment_points_exceeded:
             ProtoBuf.ProtoWriter.WriteInt32(154, writer);
             break;
-        case RalreRen.ResponseCodes.CS_SUCCESSFUL_CREATED:
+        case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
             ProtoBuf.ProtoWriter.WriteInt32(155, writer);
             break;
-        case RalreRen.ResponseCodes.CS_SUCCESSFUL_DELETED:
+        case RalreRen.ResponseCodes.character_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(156, writer);
             break;
-        case RalreRen.ResponseCodes.CS_PATH_NOT_FOUND:
+        case RalreRen.ResponseCodes.player_already_in_squad:
             ProtoBuf.ProtoWriter.WriteInt32(157, writer);
             break;
-        case RalreRen.ResponseCodes.CS_EXISTING_FILE:
+        case RalreRen.ResponseCodes.squad_slot_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(158, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CON_SS_FIRST:
+        case RalreRen.ResponseCodes.player_not_owner:
             ProtoBuf.ProtoWriter.WriteInt32(159, writer);
             break;
-        case RalreRen.ResponseCodes.CS_SUCCESSFUL_LOCKED:
+        case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
             ProtoBuf.ProtoWriter.WriteInt32(160, writer);
             break;
-        case RalreRen.ResponseCodes.CS_POSSIBLE_SS_SELECT:
+        case RalreRen.ResponseCodes.squad_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(161, writer);
             break;
-        case RalreRen.ResponseCodes.CS_POSSIBLE_OPTIMAL:
+        case RalreRen.ResponseCodes.squad_size_too_small:
             ProtoBuf.ProtoWriter.WriteInt32(162, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_LOCKED:
+        case RalreRen.ResponseCodes.squad_slot_in_use:
             ProtoBuf.ProtoWriter.WriteInt32(163, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CREATE_DIR_ERROR_NS_SS:
+        case RalreRen.ResponseCodes.squad_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(164, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_CREATED:
+        case RalreRen.ResponseCodes.voucher_invalid_key:
             ProtoBuf.ProtoWriter.WriteInt32(165, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_FOUND:
+        case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
             ProtoBuf.ProtoWriter.WriteInt32(166, writer);
             break;
-        case RalreRen.ResponseCodes.CS_GET_NMINDEX:
+        case RalreRen.ResponseCodes.voucher_has_been_revoked:
             ProtoBuf.ProtoWriter.WriteInt32(167, writer);
             break;
-        case RalreRen.ResponseCodes.CS_REQ_FROM_NS:
+        case RalreRen.ResponseCodes.voucher_already_used:
             ProtoBuf.ProtoWriter.WriteInt32(168, writer);
             break;
-        case RalreRen.ResponseCodes.CS_ADDED_TO_SNAPSHOT:
+        case RalreRen.ResponseCodes.player_tier_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(169, writer);
             break;
-        case RalreRen.ResponseCodes.CS_REQ_FROM_LSS:
+        case RalreRen.ResponseCodes.company_insufficientPrivileges:
             ProtoBuf.ProtoWriter.WriteInt32(170, writer);
             break;
-        case RalreRen.ResponseCodes.CS_SUCCESSFUL_CREATED_ENCRYPT:
+        case RalreRen.ResponseCodes.company_memberNotFound:
             ProtoBuf.ProtoWriter.WriteInt32(171, writer);
             break;
-        case RalreRen.ResponseCodes.CS_SUCCESSFUL_DELETED_ENCRYPT:
+        case RalreRen.ResponseCodes.company_playerNotFound:
             ProtoBuf.ProtoWriter.WriteInt32(172, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CREATE_ENCRYPT_ERROR_NS_SS:
+        case RalreRen.ResponseCodes.company_cannotKickSelf:
             ProtoBuf.ProtoWriter.WriteInt32(173, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_READ:
+        case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
             ProtoBuf.ProtoWriter.WriteInt32(174, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_WRITE:
+        case RalreRen.ResponseCodes.company_playerHasInvitationPending:
             ProtoBuf.ProtoWriter.WriteInt32(175, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_READ_ERROR:
+        case RalreRen.ResponseCodes.company_companyIsFull:
             ProtoBuf.ProtoWriter.WriteInt32(176, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_WRITE_CHANGE:
+        case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
             ProtoBuf.ProtoWriter.WriteInt32(177, writer);
             break;
-        case RalreRen.ResponseCodes.CS_SLAVES_UPDATE_READ:
+        case RalreRen.ResponseCodes.company_companyLongNameTooLong:
             ProtoBuf.ProtoWriter.WriteInt32(178, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_WRITE_ERROR:
+        case RalreRen.ResponseCodes.company_companyLongNameTooShort:
             ProtoBuf.ProtoWriter.WriteInt32(179, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_WRITE_CHANGED:
+        case RalreRen.ResponseCodes.company_companyLongNameInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(180, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_DELETE:
+        case RalreRen.ResponseCodes.company_companyShortNameTooLong:
             ProtoBuf.ProtoWriter.WriteInt32(181, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_DELETE:
+        case RalreRen.ResponseCodes.company_companyShortNameTooShort:
             ProtoBuf.ProtoWriter.WriteInt32(182, writer);
             break;
-        case RalreRen.ResponseCodes.CS_GET_SIZE:
+        case RalreRen.ResponseCodes.company_companyShortNameInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(183, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_DELETE_ERROR:
+        case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
             ProtoBuf.ProtoWriter.WriteInt32(184, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_DELETE_ERROR:
+        case RalreRen.ResponseCodes.company_invitationNotFound:
             ProtoBuf.ProtoWriter.WriteInt32(185, writer);
             break;
-        case RalreRen.ResponseCodes.CS_GET_SIZE_ERROR:
+        case RalreRen.ResponseCodes.company_companyNoLongerExists:
             ProtoBuf.ProtoWriter.WriteInt32(186, writer);
             break;
-        case RalreRen.ResponseCodes.CS_RETURN_SIZE:
+        case RalreRen.ResponseCodes.notification_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(187, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_CREATE_CHANGE:
+        case RalreRen.ResponseCodes.incorrect_notification_owner:
             ProtoBuf.ProtoWriter.WriteInt32(188, writer);
             break;
-        case RalreRen.ResponseCodes.CS_ADD_SNAPSHOT:
+        case RalreRen.ResponseCodes.invalid_owner:
             ProtoBuf.ProtoWriter.WriteInt32(189, writer);
             break;
-        case RalreRen.ResponseCodes.CS_REQ_OPTIMISE:
+        case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
             ProtoBuf.ProtoWriter.WriteInt32(190, writer);
             break;
-        case RalreRen.ResponseCodes.CS_ADD_SNAPSHOT_BUFFERED:
+        case RalreRen.ResponseCodes.no_flying_armyresource:
             ProtoBuf.ProtoWriter.WriteInt32(191, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CREATE_FILE_ERROR:
+        case RalreRen.ResponseCodes.not_for_sale:
             ProtoBuf.ProtoWriter.WriteInt32(192, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CREATE_DIR_ERROR:
+        case RalreRen.ResponseCodes.price_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(193, writer);
             break;
-        case RalreRen.ResponseCodes.CS_INVALID_IP_ADDRESS_INDEX:
+        case RalreRen.ResponseCodes.progression_locked:
             ProtoBuf.ProtoWriter.WriteInt32(194, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_ADD_ERR_NM:
+        case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(195, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_ADD_ERR_NM:
+        case RalreRen.ResponseCodes.vehicle_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(196, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_DELETE_ERROR_NM:
+        case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(197, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_DELETE_ERROR_NM:
+        case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(198, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CHANGE_OWNER_ERROR:
+        case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(199, writer);
             break;
-        case RalreRen.ResponseCodes.CS_ALREADY_OWNER:
+        case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(200, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CHANGED_OWNER:
+        case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(201, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_RNM_ERR_NM:
+        case RalreRen.ResponseCodes.ammo_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(202, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_RNM_ERR_NM:
+        case RalreRen.ResponseCodes.vehicle_ammo_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(203, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_RENAMED:
+        case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(204, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_RENAMED:
+        case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(205, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_RNM_ERR_SS:
+        case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(206, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_RNM_ERR_SS:
+        case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(207, writer);
             break;
-        case RalreRen.ResponseCodes.CS_STORAGE_SUCCESSFULL:
+        case RalreRen.ResponseCodes.booster_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(208, writer);
             break;
-        case RalreRen.ResponseCodes.CS_STORAGE_ERROR:
+        case RalreRen.ResponseCodes.booster_already_activated:
             ProtoBuf.ProtoWriter.WriteInt32(209, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_DELETE_SS_DONE:
+        case RalreRen.ResponseCodes.booster_empty:
             ProtoBuf.ProtoWriter.WriteInt32(210, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_DELETE_SS_ERROR:
+        case RalreRen.ResponseCodes.variant_incompatible:
             ProtoBuf.ProtoWriter.WriteInt32(211, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_CREATE_SS_DONE:
+        case RalreRen.ResponseCodes.variant_not_equipped:
             ProtoBuf.ProtoWriter.WriteInt32(212, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_CREATE_SS_ERROR:
+        case RalreRen.ResponseCodes.variant_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(213, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_DELETE_SS_DONE:
+        case RalreRen.ResponseCodes.variant_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(214, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_DELETE_SS_DONE_ERROR:
+        case RalreRen.ResponseCodes.variant_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(215, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_CREATE_SS_DONE:
+        case RalreRen.ResponseCodes.steam_id_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(216, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_CREATE_SS_DONE_ERROR:
+        case RalreRen.ResponseCodes.commandnode_already_equipped:
             ProtoBuf.ProtoWriter.WriteInt32(217, writer);
             break;
-        case RalreRen.ResponseCodes.SS_CS_FILE_READ_DONE:
+        case RalreRen.ResponseCodes.commandnode_already_unequipped:
             ProtoBuf.ProtoWriter.WriteInt32(218, writer);
             break;
-        case RalreRen.ResponseCodes.SS_CS_FILE_WRITE_DONE:
+        case RalreRen.ResponseCodes.equipment_not_allowed:
             ProtoBuf.ProtoWriter.WriteInt32(219, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_WRITE_SS_DONE:
+        case RalreRen.ResponseCodes.battlefield_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(220, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_WRITE_SS_ERROR:
+        case RalreRen.ResponseCodes.deploy_location_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(221, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_DELETE_DONE:
+        case RalreRen.ResponseCodes.a_bridge_too_far:
             ProtoBuf.ProtoWriter.WriteInt32(222, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_ADD:
+        case RalreRen.ResponseCodes.message_invalid_recipient:
             ProtoBuf.ProtoWriter.WriteInt32(223, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_DELETE_DONE_ERROR:
+        case RalreRen.ResponseCodes.message_invalid_replyTo:
             ProtoBuf.ProtoWriter.WriteInt32(224, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_ADD_ERROR_UNLOCK:
+        case RalreRen.ResponseCodes.battle_report_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(225, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_CREATE_SS_ERROR:
+        case RalreRen.ResponseCodes.commandnode_queued_for_resources:
             ProtoBuf.ProtoWriter.WriteInt32(226, writer);
             break;
-        case RalreRen.ResponseCodes.CS_COPY_SUCCESS:
+        case RalreRen.ResponseCodes.mission_faction_full:
             ProtoBuf.ProtoWriter.WriteInt32(227, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_ADDED:
+        case RalreRen.ResponseCodes.offer_expired:
             ProtoBuf.ProtoWriter.WriteInt32(228, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_CREATE_ERROR_FS:
+        case RalreRen.ResponseCodes.player_not_premium:
             ProtoBuf.ProtoWriter.WriteInt32(229, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_ADDED:
+        case RalreRen.ResponseCodes.player_already_premium:
             ProtoBuf.ProtoWriter.WriteInt32(230, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_CREATED_1:
+        case RalreRen.ResponseCodes.equipment_broken:
             ProtoBuf.ProtoWriter.WriteInt32(231, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_ADD_ERROR_UNLOCK_FS:
+        case RalreRen.ResponseCodes.equipment_depleted:
             ProtoBuf.ProtoWriter.WriteInt32(232, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_DELETE_SS:
+        case RalreRen.ResponseCodes.vehicle_broken:
             ProtoBuf.ProtoWriter.WriteInt32(233, writer);
             break;
-        case RalreRen.ResponseCodes.CS_COPY_FILE_NOTFOUND_SS:
+        case RalreRen.ResponseCodes.player_not_in_war:
             ProtoBuf.ProtoWriter.WriteInt32(234, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_WRITE_SUCCESS:
+        case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(235, writer);
             break;
-        case RalreRen.ResponseCodes.CS_INVALID_COPY:
+        case RalreRen.ResponseCodes.weapon_ammo_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(236, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CWD_OOB:
+        case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(237, writer);
             break;
-        case RalreRen.ResponseCodes.CS_IS_ROOT:
+        case RalreRen.ResponseCodes.character_already_added:
             ProtoBuf.ProtoWriter.WriteInt32(238, writer);
             break;
-        case RalreRen.ResponseCodes.CS_INVALID_PARENT:
+        case RalreRen.ResponseCodes.operation_not_permitted:
             ProtoBuf.ProtoWriter.WriteInt32(239, writer);
             break;
-        case RalreRen.ResponseCodes.CS_COPY_ERROR_PARENT_NOT_FOUND:
+        case RalreRen.ResponseCodes.invalid_currency:
             ProtoBuf.ProtoWriter.WriteInt32(240, writer);
             break;
-        case RalreRen.ResponseCodes.CS_COPY_NOT_SS:
+        case RalreRen.ResponseCodes.not_enough_morale:
             ProtoBuf.ProtoWriter.WriteInt32(241, writer);
             break;
-        case RalreRen.ResponseCodes.CS_MISSING_NEW_FILE:
+        case RalreRen.ResponseCodes.membership_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(242, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_RNM_SS_DONE:
+        case RalreRen.ResponseCodes.steam_not_logged_on:
             ProtoBuf.ProtoWriter.WriteInt32(243, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_RNM_SS_DONE:
+        case RalreRen.ResponseCodes.progression_already_unlocked:
             ProtoBuf.ProtoWriter.WriteInt32(244, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_RNM_SS_ROLLBACK:
+        case RalreRen.ResponseCodes.account_locked:
             ProtoBuf.ProtoWriter.WriteInt32(245, writer);
             break;
-        case RalreRen.ResponseCodes.CS_DIR_RNM_SS_ROLLBACK:
+        case RalreRen.ResponseCodes.equipment_not_owned_by_character:
             ProtoBuf.ProtoWriter.WriteInt32(246, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CHANGE_OWNER_DONE:
+        case RalreRen.ResponseCodes.store_bundle_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(247, writer);
             break;
-        case RalreRen.ResponseCodes.CS_CHANGE_OWNER_TMOUT:
+        case RalreRen.ResponseCodes.store_bundle_not_for_sale:
             ProtoBuf.ProtoWriter.WriteInt32(248, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_SIZE_UPDATE:
+        case RalreRen.ResponseCodes.store_discount_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(249, writer);
             break;
-        case RalreRen.ResponseCodes.CS_FILE_UPDATED:
+        case RalreRen.ResponseCodes.store_discount_not_active:
             ProtoBuf.ProtoWriter.WriteInt32(250, writer);
             break;
-        case RalreRen.ResponseCodes.CS_GET_NODES:
+        case RalreRen.ResponseCodes.store_discount_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(251, writer);
             break;
-        case RalreRen.ResponseCodes.CS_OPEN_SUCCESS:
+        case RalreRen.ResponseCodes.pricing_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(252, writer);
             break;
-        case RalreRen.ResponseCodes.SC_FILE_CLOSE_SUCCESS:
+        case RalreRen.ResponseCodes.invite_pending:
             ProtoBuf.ProtoWriter.WriteInt32(253, writer);
             break;
-        case RalreRen.ResponseCodes.SC_NOT_SUBSCRIBED:
+        case RalreRen.ResponseCodes.invite_accepted:
             ProtoBuf.ProtoWriter.WriteInt32(254, writer);
             break;
         // 255 is the last value that fits in one byte as an unsigned number, but varint length
         // depends only on 7-bit groups. This value and 256 are both two-byte varints, like
         // everything from 128 up, so crossing 255 does not change the size.
-        case RalreRen.ResponseCodes.FR_TO_SS_READ_FAILED:
+        case RalreRen.ResponseCodes.player_ignored:
             ProtoBuf.ProtoWriter.WriteInt32(255, writer);
             break;
-        case RalreRen.ResponseCodes.FW_TO_SS_WRITE_FAILED:
+        case RalreRen.ResponseCodes.not_enough_squad_points:
             ProtoBuf.ProtoWriter.WriteInt32(256, writer);
             break;
-        case RalreRen.ResponseCodes.SC_OPENFILE_FAILED:
+        case RalreRen.ResponseCodes.squad_leader_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(257, writer);
             break;
-        case RalreRen.ResponseCodes.SC_CLOSEFILE_FAILED:
+        case RalreRen.ResponseCodes.squad_type_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(258, writer);
             break;
-        case RalreRen.ResponseCodes.SC_SUBSCRIBE_NOTFOUND:
+        case RalreRen.ResponseCodes.squad_support_slot_not_removable:
             ProtoBuf.ProtoWriter.WriteInt32(259, writer);
             break;
-        case RalreRen.ResponseCodes.SC_SUBSCRIBED_ALREADY:
+        case RalreRen.ResponseCodes.squad_does_not_support_resource:
             ProtoBuf.ProtoWriter.WriteInt32(260, writer);
             break;
-        case RalreRen.ResponseCodes.SSS_INIT_SUCCESS:
+        case RalreRen.ResponseCodes.squad_in_locked_state:
             ProtoBuf.ProtoWriter.WriteInt32(261, writer);
             break;
-        case RalreRen.ResponseCodes.SSS_ACK_SUCCESS:
+        case RalreRen.ResponseCodes.squad_members_not_ready:
             ProtoBuf.ProtoWriter.WriteInt32(262, writer);
             break;
-        case RalreRen.ResponseCodes.SSS_ENC_SUCCESS:
+        case RalreRen.ResponseCodes.squad_not_eligible:
             ProtoBuf.ProtoWriter.WriteInt32(263, writer);
             break;
-        case RalreRen.ResponseCodes.SSS_DCT_SUCCESS:
+        case RalreRen.ResponseCodes.character_id_needed:
             ProtoBuf.ProtoWriter.WriteInt32(264, writer);
             break;
-        case RalreRen.ResponseCodes.NM_STORAGE_DEREGISTER_SS_SUCCESS:
+        case RalreRen.ResponseCodes.invalid_steam_id:
             ProtoBuf.ProtoWriter.WriteInt32(265, writer);
             break;
-        case RalreRen.ResponseCodes.DISSOLVE_REPLICA_SUCCESS:
+        case RalreRen.ResponseCodes.steam_call_failed:
             ProtoBuf.ProtoWriter.WriteInt32(266, writer);
             break;
-        case RalreRen.ResponseCodes.DISSOLVE_ROLLBACK_ERROR:
+        case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
             ProtoBuf.ProtoWriter.WriteInt32(267, writer);
             break;
         // A status value that matches none of the labels lands here. That covers a number cast

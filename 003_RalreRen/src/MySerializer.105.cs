@@ -144,11 +144,11 @@ public sealed partial class MySerializer : TypeModel {
         // EPlayerReportCategory starts its wire numbers at 0, while EPlayerReportStatus and
         // EWeaponType start at 1. Misconduct is therefore the only member in these three enums
         // that is sent as 0.
-        if(obj==global::RalreRen.EPlayerReportCategory.Misconduct)  { ProtoWriter.WriteInt32((int)0, ctx); }
-        else if(obj==global::RalreRen.EPlayerReportCategory.Microphone)  { ProtoWriter.WriteInt32((int)1, ctx); }
-        else if(obj==global::RalreRen.EPlayerReportCategory.Voting)  { ProtoWriter.WriteInt32((int)2, ctx); }
-        else if(obj==global::RalreRen.EPlayerReportCategory.Loadout)  { ProtoWriter.WriteInt32((int)3, ctx); }
-        else if(obj==global::RalreRen.EPlayerReportCategory.Missions)  { ProtoWriter.WriteInt32((int)4, ctx); }
+        if(obj==global::RalreRen.EPlayerReportCategory.eInvalidReport)  { ProtoWriter.WriteInt32((int)0, ctx); }
+        else if(obj==global::RalreRen.EPlayerReportCategory.eAFK)  { ProtoWriter.WriteInt32((int)1, ctx); }
+        else if(obj==global::RalreRen.EPlayerReportCategory.eHarassment)  { ProtoWriter.WriteInt32((int)2, ctx); }
+        else if(obj==global::RalreRen.EPlayerReportCategory.eCheat)  { ProtoWriter.WriteInt32((int)3, ctx); }
+        else if(obj==global::RalreRen.EPlayerReportCategory.eGriefing)  { ProtoWriter.WriteInt32((int)4, ctx); }
         else ProtoWriter.ThrowEnumException(ctx, obj);
         
   }
@@ -161,11 +161,11 @@ public sealed partial class MySerializer : TypeModel {
       int value = ctx.ReadInt32();
 	switch (value)
 	{
-		case (int)0: result = global::RalreRen.EPlayerReportCategory.Misconduct; break;
-		case (int)1: result = global::RalreRen.EPlayerReportCategory.Microphone; break;
-		case (int)2: result = global::RalreRen.EPlayerReportCategory.Voting; break;
-		case (int)3: result = global::RalreRen.EPlayerReportCategory.Loadout; break;
-		case (int)4: result = global::RalreRen.EPlayerReportCategory.Missions; break;
+		case (int)0: result = global::RalreRen.EPlayerReportCategory.eInvalidReport; break;
+		case (int)1: result = global::RalreRen.EPlayerReportCategory.eAFK; break;
+		case (int)2: result = global::RalreRen.EPlayerReportCategory.eHarassment; break;
+		case (int)3: result = global::RalreRen.EPlayerReportCategory.eCheat; break;
+		case (int)4: result = global::RalreRen.EPlayerReportCategory.eGriefing; break;
 		// Unknown wire numbers are reported through ThrowEnumException and are never cast straight
 		// into the enum. For example, 5 here does not become a new category.
 		default: ctx.ThrowEnumException(typeof(global::RalreRen.EPlayerReportCategory), value); break;
@@ -179,10 +179,10 @@ public sealed partial class MySerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
         // Wire numbers run 1 to 4. A member with no branch here, including one whose underlying
         // value is 0, goes to ThrowEnumException and is never written.
-        if(obj==global::RalreRen.EPlayerReportStatus.Pending)  { ProtoWriter.WriteInt32((int)1, ctx); }
-        else if(obj==global::RalreRen.EPlayerReportStatus.Cleared)  { ProtoWriter.WriteInt32((int)2, ctx); }
-        else if(obj==global::RalreRen.EPlayerReportStatus.Capped)  { ProtoWriter.WriteInt32((int)3, ctx); }
-        else if(obj==global::RalreRen.EPlayerReportStatus.Banned)  { ProtoWriter.WriteInt32((int)4, ctx); }
+        if(obj==global::RalreRen.EPlayerReportStatus.eUnconfirmed)  { ProtoWriter.WriteInt32((int)1, ctx); }
+        else if(obj==global::RalreRen.EPlayerReportStatus.eConfirmed_ActionTaken)  { ProtoWriter.WriteInt32((int)2, ctx); }
+        else if(obj==global::RalreRen.EPlayerReportStatus.eConfirmed_NoActionTaken)  { ProtoWriter.WriteInt32((int)3, ctx); }
+        else if(obj==global::RalreRen.EPlayerReportStatus.eInvalid)  { ProtoWriter.WriteInt32((int)4, ctx); }
         else ProtoWriter.ThrowEnumException(ctx, obj);
         
   }
@@ -193,10 +193,10 @@ public sealed partial class MySerializer : TypeModel {
 	switch (value)
 	{
 		// 0 has no case, so a status sent as 0 reaches the default branch and not Pending.
-		case (int)1: result = global::RalreRen.EPlayerReportStatus.Pending; break;
-		case (int)2: result = global::RalreRen.EPlayerReportStatus.Cleared; break;
-		case (int)3: result = global::RalreRen.EPlayerReportStatus.Capped; break;
-		case (int)4: result = global::RalreRen.EPlayerReportStatus.Banned; break;
+		case (int)1: result = global::RalreRen.EPlayerReportStatus.eUnconfirmed; break;
+		case (int)2: result = global::RalreRen.EPlayerReportStatus.eConfirmed_ActionTaken; break;
+		case (int)3: result = global::RalreRen.EPlayerReportStatus.eConfirmed_NoActionTaken; break;
+		case (int)4: result = global::RalreRen.EPlayerReportStatus.eInvalid; break;
 		default: ctx.ThrowEnumException(typeof(global::RalreRen.EPlayerReportStatus), value); break;
 	}
       return result;
@@ -209,17 +209,17 @@ public sealed partial class MySerializer : TypeModel {
         // The mapping is explicit, so renumbering the C# enum members does not change the wire
         // format. Only editing these literals does, and the matching switch in Read has to be
         // changed with them. The values run 1 to 11, for example perk is sent as 11.
-        if(obj==global::RalreRen.EWeaponType.defaultWeapon)  { ProtoWriter.WriteInt32((int)1, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.vehicleWeapons)  { ProtoWriter.WriteInt32((int)2, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.primaryWeapon)  { ProtoWriter.WriteInt32((int)3, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.secondaryWeapon)  { ProtoWriter.WriteInt32((int)4, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.pistolWeapon)  { ProtoWriter.WriteInt32((int)5, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.meleeWeapon)  { ProtoWriter.WriteInt32((int)6, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.armourVest)  { ProtoWriter.WriteInt32((int)7, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.helmet)  { ProtoWriter.WriteInt32((int)8, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.grenade)  { ProtoWriter.WriteInt32((int)9, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.tacticalEquipment)  { ProtoWriter.WriteInt32((int)10, ctx); }
-        else if(obj==global::RalreRen.EWeaponType.perk)  { ProtoWriter.WriteInt32((int)11, ctx); }
+        if(obj==global::RalreRen.EWeaponType.eUnknown)  { ProtoWriter.WriteInt32((int)1, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eRocket)  { ProtoWriter.WriteInt32((int)2, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eRifle)  { ProtoWriter.WriteInt32((int)3, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.ePistol)  { ProtoWriter.WriteInt32((int)4, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eHandgrenade)  { ProtoWriter.WriteInt32((int)5, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eSubmachine)  { ProtoWriter.WriteInt32((int)6, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eMelee)  { ProtoWriter.WriteInt32((int)7, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eExplosive)  { ProtoWriter.WriteInt32((int)8, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eBomb)  { ProtoWriter.WriteInt32((int)9, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eCannon)  { ProtoWriter.WriteInt32((int)10, ctx); }
+        else if(obj==global::RalreRen.EWeaponType.eMortar)  { ProtoWriter.WriteInt32((int)11, ctx); }
         else ProtoWriter.ThrowEnumException(ctx, obj);
         
   }
@@ -231,17 +231,17 @@ public sealed partial class MySerializer : TypeModel {
 	// written and then fail to read back, or the other way round.
 	switch (value)
 	{
-		case (int)1: result = global::RalreRen.EWeaponType.defaultWeapon; break;
-		case (int)2: result = global::RalreRen.EWeaponType.vehicleWeapons; break;
-		case (int)3: result = global::RalreRen.EWeaponType.primaryWeapon; break;
-		case (int)4: result = global::RalreRen.EWeaponType.secondaryWeapon; break;
-		case (int)5: result = global::RalreRen.EWeaponType.pistolWeapon; break;
-		case (int)6: result = global::RalreRen.EWeaponType.meleeWeapon; break;
-		case (int)7: result = global::RalreRen.EWeaponType.armourVest; break;
-		case (int)8: result = global::RalreRen.EWeaponType.helmet; break;
-		case (int)9: result = global::RalreRen.EWeaponType.grenade; break;
-		case (int)10: result = global::RalreRen.EWeaponType.tacticalEquipment; break;
-		case (int)11: result = global::RalreRen.EWeaponType.perk; break;
+		case (int)1: result = global::RalreRen.EWeaponType.eUnknown; break;
+		case (int)2: result = global::RalreRen.EWeaponType.eRocket; break;
+		case (int)3: result = global::RalreRen.EWeaponType.eRifle; break;
+		case (int)4: result = global::RalreRen.EWeaponType.ePistol; break;
+		case (int)5: result = global::RalreRen.EWeaponType.eHandgrenade; break;
+		case (int)6: result = global::RalreRen.EWeaponType.eSubmachine; break;
+		case (int)7: result = global::RalreRen.EWeaponType.eMelee; break;
+		case (int)8: result = global::RalreRen.EWeaponType.eExplosive; break;
+		case (int)9: result = global::RalreRen.EWeaponType.eBomb; break;
+		case (int)10: result = global::RalreRen.EWeaponType.eCannon; break;
+		case (int)11: result = global::RalreRen.EWeaponType.eMortar; break;
 		default: ctx.ThrowEnumException(typeof(global::RalreRen.EWeaponType), value); break;
 	}
       return result;

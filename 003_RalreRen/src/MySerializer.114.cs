@@ -86,552 +86,552 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         case 0:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Success;
+                            tmp4 = global::RalreRen.ResponseCodes.fail;
                             break;
                         }
                         case 1:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MaintenanceError;
+                            tmp4 = global::RalreRen.ResponseCodes.ok;
                             break;
                         }
                         case 2:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MysteryError;
+                            tmp4 = global::RalreRen.ResponseCodes.add_operation_fail;
                             break;
                         }
                         case 3:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LAST_VALUE;
+                            tmp4 = global::RalreRen.ResponseCodes.already_friend;
                             break;
                         }
                         case 4:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailurePhoneAlreadyHasCoupleSimCode;
+                            tmp4 = global::RalreRen.ResponseCodes.already_in_battle;
                             break;
                         }
                         case 5:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureInvalidCoupleSimCode;
+                            tmp4 = global::RalreRen.ResponseCodes.badge_already_selected;
                             break;
                         }
                         case 6:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureCoupleSimServerError;
+                            tmp4 = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         }
                         case 7:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureWrongClientType;
+                            tmp4 = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
                         }
                         case 8:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureWrongServerType;
+                            tmp4 = global::RalreRen.ResponseCodes.censored;
                             break;
                         }
                         case 9:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureMissingShippingInfo;
+                            tmp4 = global::RalreRen.ResponseCodes.channel_already_added;
                             break;
                         }
                         case 10:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureInvalidPromoCode;
+                            tmp4 = global::RalreRen.ResponseCodes.channel_creation_failed;
                             break;
                         }
                         case 11:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureInvalidReferralCode;
+                            tmp4 = global::RalreRen.ResponseCodes.channel_membership_failed;
                             break;
                         }
                         case 12:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureReferralCodeIsSelf;
+                            tmp4 = global::RalreRen.ResponseCodes.channel_not_found;
                             break;
                         }
                         case 13:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureLoyaltyCodeIsSelf;
+                            tmp4 = global::RalreRen.ResponseCodes.character_locked;
                             break;
                         }
                         case 14:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureLastNameCharacteristicDoesntMatch;
+                            tmp4 = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
                         }
                         case 15:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureFavoriteColorCharacteristicDoesntMatch;
+                            tmp4 = global::RalreRen.ResponseCodes.character_not_found;
                             break;
                         }
                         case 16:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureCityCharacteristicDoesntMatch;
+                            tmp4 = global::RalreRen.ResponseCodes.character_not_in_mission;
                             break;
                         }
                         case 17:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureMobileNumberCharacteristicDoesntMatch;
+                            tmp4 = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
                         }
                         case 18:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailureOperatorOrAreaCodeCharacteristicDoesntMatch;
+                            tmp4 = global::RalreRen.ResponseCodes.character_wrong_faction;
                             break;
                         }
                         case 19:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.DualWieldError;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         }
                         case 20:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidSecondaryTokenError;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
                         }
                         case 21:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotYetImplemented;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         }
                         case 22:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotImplemented;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         }
                         case 23:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ABtesting;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         }
                         case 24:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HnGnabletest;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         }
                         case 25:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FBConnectBreakup;
+                            tmp4 = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         }
                         case 26:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FBConnectBreakupall;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_already_selected;
                             break;
                         }
                         case 27:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FBConnectMakeup;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
                         }
                         case 28:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FBConnectMakeupall;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_not_found;
                             break;
                         }
                         case 29:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FBConnectMakeupsome;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
                         }
                         case 30:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HnGQorReg_KillURS;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_unequipped;
                             break;
                         }
                         case 31:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HnGQorReg_AllowURS;
+                            tmp4 = global::RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
                         }
                         case 32:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NO_INVENTORY_FOUND;
+                            tmp4 = global::RalreRen.ResponseCodes.faction_not_found;
                             break;
                         }
                         case 33:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CHANGES_INVENTORY;
+                            tmp4 = global::RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
                         }
                         case 34:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ITEMS_ARE_MISSING_FROM_THIS_INVENTORY;
+                            tmp4 = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
                         }
                         case 35:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Misleading_OverwritingQurregsave;
+                            tmp4 = global::RalreRen.ResponseCodes.info_found;
                             break;
                         }
                         case 36:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ColumnUsed;
+                            tmp4 = global::RalreRen.ResponseCodes.invalid_name;
                             break;
                         }
                         case 37:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ColumnNotUpdated;
+                            tmp4 = global::RalreRen.ResponseCodes.invalid_path;
                             break;
                         }
                         case 38:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ColumnNotEmpty;
+                            tmp4 = global::RalreRen.ResponseCodes.invalid_slot;
                             break;
                         }
                         case 39:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ColumnUpdated;
+                            tmp4 = global::RalreRen.ResponseCodes.last_remaining_character;
                             break;
                         }
                         case 40:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ColumnChecksumDoesNotMatch;
+                            tmp4 = global::RalreRen.ResponseCodes.ldap_connection_error;
                             break;
                         }
                         case 41:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CantSubscribeWithoutBillingAddress;
+                            tmp4 = global::RalreRen.ResponseCodes.mission_already_running;
                             break;
                         }
                         case 42:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.WriteNotTransactional;
+                            tmp4 = global::RalreRen.ResponseCodes.mission_locked;
                             break;
                         }
                         case 43:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.WriteFailsDueToForceOff;
+                            tmp4 = global::RalreRen.ResponseCodes.mission_not_found;
                             break;
                         }
                         case 44:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.WriteFailsDueToForceOn;
+                            tmp4 = global::RalreRen.ResponseCodes.mission_not_initiated;
                             break;
                         }
                         case 45:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.WriteFailDueToRsv;
+                            tmp4 = global::RalreRen.ResponseCodes.mission_not_running;
                             break;
                         }
                         case 46:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CouldNotFindStarterKit;
+                            tmp4 = global::RalreRen.ResponseCodes.modifier_not_found;
                             break;
                         }
                         case 47:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CustomizeRestrictionViolation;
+                            tmp4 = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
                         }
                         case 48:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_ClientUpdateTokenNoBilling;
+                            tmp4 = global::RalreRen.ResponseCodes.moving_to_same_war;
                             break;
                         }
                         case 49:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_ClientUpdateTokenNeedsId;
+                            tmp4 = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
                         }
                         case 50:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_ClientSubscribeNeedsId;
+                            tmp4 = global::RalreRen.ResponseCodes.no_free_game_server;
                             break;
                         }
                         case 51:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_CantOpenSubIfPurchased;
+                            tmp4 = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
                         }
                         case 52:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_PurchaseFailedByMissingId;
+                            tmp4 = global::RalreRen.ResponseCodes.no_info_found;
                             break;
                         }
                         case 53:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_UnpurchaseFailedByMissingId;
+                            tmp4 = global::RalreRen.ResponseCodes.no_name;
                             break;
                         }
                         case 54:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_UnpurchaseFailedByNoSubId;
+                            tmp4 = global::RalreRen.ResponseCodes.no_such_membership_type;
                             break;
                         }
                         case 55:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_PurchaseFailedByDoubleSubmission;
+                            tmp4 = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
                         }
                         case 56:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_PurchaseFailedBySlowDoubleSubmission;
+                            tmp4 = global::RalreRen.ResponseCodes.not_enough_credits;
                             break;
                         }
                         case 57:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_UnpurchaseFailedByDoubleSubmission;
+                            tmp4 = global::RalreRen.ResponseCodes.not_enough_gold;
                             break;
                         }
                         case 58:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_CantPurchaseIfAlreadyPurchased;
+                            tmp4 = global::RalreRen.ResponseCodes.not_owned_by_player;
                             break;
                         }
                         case 59:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_CantUnpurchaseIfAlreadyUnpurchased;
+                            tmp4 = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
                         }
                         case 60:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_PurchaseFailedByNoBillingAccessInfo;
+                            tmp4 = global::RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
                         }
                         case 61:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_UnpurchaseFailedByNoBillingAccessInfo;
+                            tmp4 = global::RalreRen.ResponseCodes.player_already_joined;
                             break;
                         }
                         case 62:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_CantSubIfWeHaveNoIdOnRecord;
+                            tmp4 = global::RalreRen.ResponseCodes.player_faction_invalid;
                             break;
                         }
                         case 63:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_CantUnsubIfWeHaveNoSubIdOnRecord;
+                            tmp4 = global::RalreRen.ResponseCodes.player_in_match_making;
                             break;
                         }
                         case 64:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_CantSubscribeNonEntitlement;
+                            tmp4 = global::RalreRen.ResponseCodes.player_not_found;
                             break;
                         }
                         case 65:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_CantSubscribeIfAlreadySubscribed;
+                            tmp4 = global::RalreRen.ResponseCodes.player_not_friend;
                             break;
                         }
                         case 66:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_CantUnsubscribeIfNotSubscribed;
+                            tmp4 = global::RalreRen.ResponseCodes.player_not_joined;
                             break;
                         }
                         case 67:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_ImpossibleSubUnavailableWithBillingAccess;
+                            tmp4 = global::RalreRen.ResponseCodes.players_found;
                             break;
                         }
                         case 68:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_ImpossibleUnsubUnavailableWithBillingAccess;
+                            tmp4 = global::RalreRen.ResponseCodes.players_not_found;
                             break;
                         }
                         case 69:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_BillingAccessDenialsCantOccurWithoutPrompts;
+                            tmp4 = global::RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
                         }
                         case 70:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_ImpossibleBillingWithInvalidSubTypeCombination;
+                            tmp4 = global::RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
                         }
                         case 71:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UIP_ProductTypeVersusPriceSchemeMismatch;
+                            tmp4 = global::RalreRen.ResponseCodes.reconnect;
                             break;
                         }
                         case 72:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotSSP3;
+                            tmp4 = global::RalreRen.ResponseCodes.remove_operation_fail;
                             break;
                         }
                         case 73:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NMEA_ConversionAttempt;
+                            tmp4 = global::RalreRen.ResponseCodes.series_closed;
                             break;
                         }
                         case 74:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.DO_NOT_EDIT_THIS_LIST_IN_PLACE;
+                            tmp4 = global::RalreRen.ResponseCodes.shop_item_not_found;
                             break;
                         }
                         case 75:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_CustId;
+                            tmp4 = global::RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
                         }
                         case 76:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_Param_PostOk;
+                            tmp4 = global::RalreRen.ResponseCodes.target_equals_source;
                             break;
                         }
                         case 77:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_Param_IncorrectLength;
+                            tmp4 = global::RalreRen.ResponseCodes.war_not_found;
                             break;
                         }
                         case 78:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_No_Such_Package;
+                            tmp4 = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
                         }
                         case 79:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_No_Such_Price;
+                            tmp4 = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         }
                         case 80:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_No_Such_TransType;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         }
                         case 81:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_No_Such_Scenario;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         }
                         case 82:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_Invalid_Consumer_Style_Mobile_Number;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
                         }
                         case 83:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_Invalid_Server_Style_Mobile_Number;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         }
                         case 84:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_Automatic_Deactivation;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         }
                         case 85:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.C2d_Api_Error_No_Such_EntryChannel;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_not_found;
                             break;
                         }
                         case 86:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Out_Of_Range;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
                         }
                         case 87:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Urscantlogin_Ursblocks_Themakeundoeverything;
+                            tmp4 = global::RalreRen.ResponseCodes.server_error;
                             break;
                         }
                         case 88:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Urscantlogin_Qurrequired;
+                            tmp4 = global::RalreRen.ResponseCodes.too_many_players;
                             break;
                         }
                         case 89:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Urscantlogin_Bcurrequired;
+                            tmp4 = global::RalreRen.ResponseCodes.unknown_user;
                             break;
                         }
                         case 90:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Urscantlogin_Restkbanned;
+                            tmp4 = global::RalreRen.ResponseCodes.no_access;
                             break;
                         }
                         case 91:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Block_Button;
+                            tmp4 = global::RalreRen.ResponseCodes.user_ban_permanent;
                             break;
                         }
                         case 92:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Block_View;
+                            tmp4 = global::RalreRen.ResponseCodes.user_ban_temporary;
                             break;
                         }
                         case 93:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Block_Timeout;
+                            tmp4 = global::RalreRen.ResponseCodes.redirect;
                             break;
                         }
                         case 94:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Block_Oom;
+                            tmp4 = global::RalreRen.ResponseCodes.no_handlers_available;
                             break;
                         }
                         case 95:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Lphp_Registerfail;
+                            tmp4 = global::RalreRen.ResponseCodes.already_logged_on;
                             break;
                         }
                         case 96:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Needpath;
+                            tmp4 = global::RalreRen.ResponseCodes.challenge;
                             break;
                         }
                         case 97:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Epa0x1;
+                            tmp4 = global::RalreRen.ResponseCodes.login_success;
                             break;
                         }
                         case 98:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Epa0x2;
+                            tmp4 = global::RalreRen.ResponseCodes.wrong_password;
                             break;
                         }
                         case 99:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Eld18;
+                            tmp4 = global::RalreRen.ResponseCodes.unknown_id;
                             break;
                         }
                         case 100:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Eld19;
+                            tmp4 = global::RalreRen.ResponseCodes.login_timeout;
                             break;
                         }
                         case 101:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Evinfraud;
+                            tmp4 = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
                         }
                         case 102:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Genuninenumber;
+                            tmp4 = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         }
                         case 103:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Payingreward;
+                            tmp4 = global::RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
                         }
                         case 104:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Uterus;
+                            tmp4 = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
                         }
                         case 105:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Autologin_Noreward;
+                            tmp4 = global::RalreRen.ResponseCodes.war_is_over;
                             break;
                         }
                         case 106:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Demo_No;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
                         }
                         case 107:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Demo_Token;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         }
                         case 108:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Demo_Recovery;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
                         }
                         case 109:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NonFatalError;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         }
                         // Wire value 123 is listed out of numeric order, between 109 and 110. The
@@ -639,668 +639,668 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                         // ClientError and 110 maps to ItemNotFound.
                         case 123:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ClientError;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
                         }
                         case 110:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ItemNotFound;
+                            tmp4 = global::RalreRen.ResponseCodes.no_armyresource;
                             break;
                         }
                         case 111:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ItemAlreadyExists;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
                         }
                         case 112:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotEnoughGems;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
                         }
                         case 113:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotEnoughCoins;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
                         }
                         case 114:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidRequest;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
                         }
                         case 115:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotOpen;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
                         }
                         case 116:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.AlreadyJoined;
+                            tmp4 = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         }
                         // Values 121 and 122 follow 116 directly. There are no cases for 117 to
                         // 120, so those values throw.
                         case 121:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.RetryableError;
+                            tmp4 = global::RalreRen.ResponseCodes.no_men;
                             break;
                         }
                         case 122:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.GenericError;
+                            tmp4 = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         }
                         // Wire value 268 sits between 122 and 124 in this list, but it is matched
                         // by value alone. It is the highest value the reader accepts.
                         case 268:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CantVerify;
+                            tmp4 = global::RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
                         }
                         case 124:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotAvailableInChina;
+                            tmp4 = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
                         }
                         case 125:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MainUserIdBlocked;
+                            tmp4 = global::RalreRen.ResponseCodes.war_faction_is_full;
                             break;
                         }
                         case 126:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.SaveUploadPaymentDisabled;
+                            tmp4 = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
                         }
                         // After 126 the next accepted value is 150. Any wire value from 127 to 149
                         // falls through to the default case and throws.
                         case 150:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.OutdatedAppVersion;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
                         }
                         case 151:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.OutdatedDataVersion;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
                         }
                         case 152:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HttpsRequired;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
                         }
                         case 153:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.OutdatedRoomVersion;
+                            tmp4 = global::RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
                         }
                         case 154:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.UsedOtherOperator;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
                         }
                         case 155:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.RoomSelectionBlocked;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         }
                         case 156:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InTimeout;
+                            tmp4 = global::RalreRen.ResponseCodes.character_template_not_found;
                             break;
                         }
                         case 157:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InCoolDown;
+                            tmp4 = global::RalreRen.ResponseCodes.player_already_in_squad;
                             break;
                         }
                         case 158:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NeedToLoginFacebook;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
                         }
                         case 159:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NeedToConnectFacebook;
+                            tmp4 = global::RalreRen.ResponseCodes.player_not_owner;
                             break;
                         }
                         case 160:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.IosAppleIdNetworkTestEnabled;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         }
                         case 161:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NativeFeaturesNotEnabled;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_not_found;
                             break;
                         }
                         case 162:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.AndroidAppStoreTestEnabled;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_size_too_small;
                             break;
                         }
                         case 163:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.QurregDataMismatch;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
                         }
                         case 164:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.KakaoLinkNotEnabled;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
                         }
                         case 165:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.KakaoLinkTestEnabled;
+                            tmp4 = global::RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
                         }
                         case 166:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CapabilityDoesNotExist;
+                            tmp4 = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         }
                         case 167:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CapabilityAlreadyExists;
+                            tmp4 = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
                         }
                         case 168:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CapabilityIsImmutable;
+                            tmp4 = global::RalreRen.ResponseCodes.voucher_already_used;
                             break;
                         }
                         case 169:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CircularReference;
+                            tmp4 = global::RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
                         }
                         case 170:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CantAddParentCapability;
+                            tmp4 = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
                         }
                         case 171:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CapabilityDoesNotExistOnPlayerId;
+                            tmp4 = global::RalreRen.ResponseCodes.company_memberNotFound;
                             break;
                         }
                         case 172:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HardwareDoesNotExist;
+                            tmp4 = global::RalreRen.ResponseCodes.company_playerNotFound;
                             break;
                         }
                         case 173:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HardwareAlreadyExists;
+                            tmp4 = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
                         }
                         case 174:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HardwareIsImmutable;
+                            tmp4 = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         }
                         case 175:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CandyNotEnabled;
+                            tmp4 = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
                         }
                         case 176:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CandyTestEnabled;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyIsFull;
                             break;
                         }
                         case 177:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HardwareNotDeclared;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         }
                         case 178:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ConfigurationHasEnded;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
                         }
                         case 179:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.SiftScienceLowRiskLogin;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
                         }
                         case 180:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.SiftScienceMedRiskLogin;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
                         }
                         case 181:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.SiftScienceHighRiskLogin;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
                         }
                         case 182:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.SiftScienceAutoblockRiskLogin;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
                         }
                         case 183:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ModerationNotSupported;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
                         }
                         case 184:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.PhoneNotInModeration;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         }
                         case 185:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.AccountInModeration;
+                            tmp4 = global::RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
                         }
                         case 186:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.SacPlayerCannotReceiveNotification;
+                            tmp4 = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
                         }
                         case 187:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ContentNeedsUpdate;
+                            tmp4 = global::RalreRen.ResponseCodes.notification_not_found;
                             break;
                         }
                         case 188:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.TaxZoneTypeUnknown;
+                            tmp4 = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
                         }
                         case 189:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotTieredOnThisPlayer;
+                            tmp4 = global::RalreRen.ResponseCodes.invalid_owner;
                             break;
                         }
                         case 190:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoFalseLossOfUrs;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         }
                         case 191:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.BadLocation;
+                            tmp4 = global::RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
                         }
                         case 192:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.BadQurreg;
+                            tmp4 = global::RalreRen.ResponseCodes.not_for_sale;
                             break;
                         }
                         case 193:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.Win10aesNotSupportedOnThisPlatform;
+                            tmp4 = global::RalreRen.ResponseCodes.price_not_found;
                             break;
                         }
                         case 194:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.PlayerAccountNotAnonymous;
+                            tmp4 = global::RalreRen.ResponseCodes.progression_locked;
                             break;
                         }
                         case 195:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoPreferences;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         }
                         case 196:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoCommunicationPreferences;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_not_found;
                             break;
                         }
                         case 197:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ItemLost;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         }
                         case 198:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ItemNotLost;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         }
                         case 199:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoPiecesAvailable;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         }
                         case 200:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.TooManyPieces;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         }
                         case 201:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MorphyPartyActive;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         }
                         case 202:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MorphyPartyInactive;
+                            tmp4 = global::RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
                         }
                         case 203:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MorphyPartyDisabled;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
                         }
                         case 204:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoPlaytimeStats;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         }
                         case 205:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoCoinsStats;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         }
                         case 206:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.ItemAlreadyPurchased;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         }
                         case 207:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.AmhPackagesReloaded;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         }
                         case 208:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.CapiPackagesReloaded;
+                            tmp4 = global::RalreRen.ResponseCodes.booster_not_found;
                             break;
                         }
                         case 209:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.TargetTeamTaken;
+                            tmp4 = global::RalreRen.ResponseCodes.booster_already_activated;
                             break;
                         }
                         case 210:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.EpicOnlyCoinRewardPackageVersionChanged;
+                            tmp4 = global::RalreRen.ResponseCodes.booster_empty;
                             break;
                         }
                         case 211:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotLoggedIn;
+                            tmp4 = global::RalreRen.ResponseCodes.variant_incompatible;
                             break;
                         }
                         case 212:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoRacesFound;
+                            tmp4 = global::RalreRen.ResponseCodes.variant_not_equipped;
                             break;
                         }
                         case 213:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoRewardToCollect;
+                            tmp4 = global::RalreRen.ResponseCodes.variant_not_found;
                             break;
                         }
                         case 214:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FailedRewardCollection;
+                            tmp4 = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
                         }
                         case 215:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidCandySalesRegion;
+                            tmp4 = global::RalreRen.ResponseCodes.variant_template_not_found;
                             break;
                         }
                         case 216:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidAppleSalesRegion;
+                            tmp4 = global::RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
                         }
                         case 217:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidAppleProduct;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
                         }
                         case 218:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidGoogleCountry;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
                         }
                         case 219:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidGoogleProduct;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
                         }
                         case 220:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.OutsideOfServingTimes;
+                            tmp4 = global::RalreRen.ResponseCodes.battlefield_not_found;
                             break;
                         }
                         case 221:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidSapaSalesRegion;
+                            tmp4 = global::RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
                         }
                         case 222:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidSapaProduct;
+                            tmp4 = global::RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
                         }
                         case 223:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.AlreadyHasItem;
+                            tmp4 = global::RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
                         }
                         case 224:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.P2PTransferFailed;
+                            tmp4 = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
                         }
                         case 225:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidMigrationCode;
+                            tmp4 = global::RalreRen.ResponseCodes.battle_report_not_found;
                             break;
                         }
                         case 226:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MigrationCodeIsSelf;
+                            tmp4 = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
                         }
                         case 227:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.HadNoPendingDownloads;
+                            tmp4 = global::RalreRen.ResponseCodes.mission_faction_full;
                             break;
                         }
                         case 228:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FbIdNotOnfile;
+                            tmp4 = global::RalreRen.ResponseCodes.offer_expired;
                             break;
                         }
                         case 229:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FbidInUseByAnotherLpid;
+                            tmp4 = global::RalreRen.ResponseCodes.player_not_premium;
                             break;
                         }
                         case 230:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FbidOnlyLoginWhenAlreadyConnected;
+                            tmp4 = global::RalreRen.ResponseCodes.player_already_premium;
                             break;
                         }
                         case 231:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FbidAlreadyConnectedAnotherToken;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_broken;
                             break;
                         }
                         case 232:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FbidAlreadyConnectedAnotherAccount;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_depleted;
                             break;
                         }
                         case 233:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.GsidAlreadyConnectedAnotherAccount;
+                            tmp4 = global::RalreRen.ResponseCodes.vehicle_broken;
                             break;
                         }
                         case 234:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.FbidFollowingOnlyFriendsAlreadyExists;
+                            tmp4 = global::RalreRen.ResponseCodes.player_not_in_war;
                             break;
                         }
                         case 235:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotAllowedToChangeToLp;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         }
                         case 236:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LpidsDoNotMatch;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
                         }
                         case 237:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LpidAlreadyExistsFromQuestTransfer;
+                            tmp4 = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         }
                         case 238:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidInput;
+                            tmp4 = global::RalreRen.ResponseCodes.character_already_added;
                             break;
                         }
                         case 239:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NotImplementedForThatPlatform;
+                            tmp4 = global::RalreRen.ResponseCodes.operation_not_permitted;
                             break;
                         }
                         case 240:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LoginAuthenticationFailurePlurality;
+                            tmp4 = global::RalreRen.ResponseCodes.invalid_currency;
                             break;
                         }
                         case 241:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LoginAlreadyInProgress;
+                            tmp4 = global::RalreRen.ResponseCodes.not_enough_morale;
                             break;
                         }
                         case 242:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LoginResourceContention;
+                            tmp4 = global::RalreRen.ResponseCodes.membership_mismatch;
                             break;
                         }
                         case 243:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LoginCacheTimeout;
+                            tmp4 = global::RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
                         }
                         case 244:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LoginTimeout;
+                            tmp4 = global::RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
                         }
                         case 245:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.RetryableSystemError;
+                            tmp4 = global::RalreRen.ResponseCodes.account_locked;
                             break;
                         }
                         case 246:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.BillingDeviceRestrictionNotSatisfied;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
                         }
                         case 247:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.BillingNetworkUpgradeOptionNotApplicable;
+                            tmp4 = global::RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
                         }
                         case 248:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.GameCenterIdNotOnfile;
+                            tmp4 = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
                         }
                         case 249:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.GameCenterIdInUseByAnotherLpid;
+                            tmp4 = global::RalreRen.ResponseCodes.store_discount_not_found;
                             break;
                         }
                         case 250:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.GameCenterIdAlreadyConnectedAnotherToken;
+                            tmp4 = global::RalreRen.ResponseCodes.store_discount_not_active;
                             break;
                         }
                         case 251:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.GameCenterIdAlreadyConnectedAnotherAccount;
+                            tmp4 = global::RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
                         }
                         case 252:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.GameCenterIdFollowingOnlyFriendsAlreadyExists;
+                            tmp4 = global::RalreRen.ResponseCodes.pricing_mismatch;
                             break;
                         }
                         case 253:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.GameCenterIdOnlyLoginWhenAlreadyConnected;
+                            tmp4 = global::RalreRen.ResponseCodes.invite_pending;
                             break;
                         }
                         case 254:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.PurchasedBufferItem;
+                            tmp4 = global::RalreRen.ResponseCodes.invite_accepted;
                             break;
                         }
                         case 255:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.InvalidInformation;
+                            tmp4 = global::RalreRen.ResponseCodes.player_ignored;
                             break;
                         }
                         case 256:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.NoBufferItemDelivery;
+                            tmp4 = global::RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
                         }
                         case 257:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LoginParameterMismatch;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
                         }
                         case 258:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LockedByOtherPlatformHandshake;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_type_not_found;
                             break;
                         }
                         case 259:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MergingRqsServicesDataToCurrentLp;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
                         }
                         case 260:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.AbortedDueToNewTransfer;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
                         }
                         case 261:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.AbortedDueToNewMerge;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
                         }
                         case 262:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.TransferNotMergeable;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
                         }
                         case 263:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MergingRqsServicesDataToOtherLp;
+                            tmp4 = global::RalreRen.ResponseCodes.squad_not_eligible;
                             break;
                         }
                         case 264:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LegacyQurregIncompatibleWithService;
+                            tmp4 = global::RalreRen.ResponseCodes.character_id_needed;
                             break;
                         }
                         case 265:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.LegacyQurregIllegal;
+                            tmp4 = global::RalreRen.ResponseCodes.invalid_steam_id;
                             break;
                         }
                         case 266:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.QurMissingInInventory;
+                            tmp4 = global::RalreRen.ResponseCodes.steam_call_failed;
                             break;
                         }
                         case 267:
                         {
-                            tmp4 = global::RalreRen.ResponseCodes.MainUserIdCacheTimeout;
+                            tmp4 = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         }
                         default:

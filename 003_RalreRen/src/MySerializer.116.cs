@@ -39,746 +39,746 @@ public sealed partial class MySerializer : TypeModel
             default:
                 ProtoWriter.ThrowEnumException(dest, val);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SESSION_EXISTS:
+            case RalreRen.ResponseCodes.fail:
                 // SMGR_SESSION_EXISTS goes out as 0, the protobuf default for a varint. The header
                 // is always written, so the field is present on the wire even when its value is 0.
                 // A reader that treats an absent field 1 as 0 sees the same result either way.
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case RalreRen.ResponseCodes.NXS_OK:
+            case RalreRen.ResponseCodes.ok:
                 // NXS_OK is wire value 1, not 0. A reader that leaves field 1 unset ends up with
                 // 0, which maps to SMGR_SESSION_EXISTS rather than to success.
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case RalreRen.ResponseCodes.INIT_NOT_DONE:
+            case RalreRen.ResponseCodes.add_operation_fail:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PARAM_MANDATORY:
+            case RalreRen.ResponseCodes.already_friend:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CAM_NOT_PRESENT:
+            case RalreRen.ResponseCodes.already_in_battle:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_COPY_IN_PROGRESS:
+            case RalreRen.ResponseCodes.badge_already_selected:
                 ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ERROR:
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_FILE_NOT_FOUND:
+            case RalreRen.ResponseCodes.cannot_find_commandnode:
                 ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_FILE_OPEN_ERROR:
+            case RalreRen.ResponseCodes.censored:
                 ProtoWriter.WriteInt32((int)8, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_FILE_READ_ERROR:
+            case RalreRen.ResponseCodes.channel_already_added:
                 ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_FILE_WRITE_ERROR:
+            case RalreRen.ResponseCodes.channel_creation_failed:
                 ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_GET_INODE_INFO_ERROR:
+            case RalreRen.ResponseCodes.channel_membership_failed:
                 ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INSUFFICIENT_CONTIG_MEM:
+            case RalreRen.ResponseCodes.channel_not_found:
                 ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INSUFFICIENT_MEM:
+            case RalreRen.ResponseCodes.character_locked:
                 ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_DEVICE:
+            case RalreRen.ResponseCodes.character_not_controlled_by_player:
                 ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_FIELDS:
+            case RalreRen.ResponseCodes.character_not_found:
                 ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_MEM_TYPE:
+            case RalreRen.ResponseCodes.character_not_in_mission:
                 ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_SESSION_ID:
+            case RalreRen.ResponseCodes.character_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NO_SD_CARD:
+            case RalreRen.ResponseCodes.character_wrong_faction:
                 ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PARM_OUT_OF_BOUND:
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SET_INODE_INFO_ERROR:
+            case RalreRen.ResponseCodes.commandnode_not_flying_type:
                 ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_FILE_CORRUPT:
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_UNSUPPORTED_VERSION:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NO_ENTRIES:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ENTRY_COUNT_MISMATCH:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DATA_REUSED:
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INTF_ERROR:
+            case RalreRen.ResponseCodes.equipment_already_selected:
                 ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SLOT_INACTIVE:
+            case RalreRen.ResponseCodes.equipment_not_equipped:
                 ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DIR_NOT_FOUND:
+            case RalreRen.ResponseCodes.equipment_not_found:
                 ProtoWriter.WriteInt32((int)28, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DATA_CONNECTION_BUSY:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)29, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NOT_AUTHENTICATED:
+            case RalreRen.ResponseCodes.equipment_unequipped:
                 ProtoWriter.WriteInt32((int)30, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NOT_NETWORK_ATTACHED:
+            case RalreRen.ResponseCodes.faction_has_no_hq:
                 ProtoWriter.WriteInt32((int)31, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DATA_LINK_NOT_SPECIFIED:
+            case RalreRen.ResponseCodes.faction_not_found:
                 ProtoWriter.WriteInt32((int)32, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DATA_LINK_NOT_CONFIGURED:
+            case RalreRen.ResponseCodes.failure_already_in_transport:
                 ProtoWriter.WriteInt32((int)33, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SLOT_NOT_DOWNLOADED:
+            case RalreRen.ResponseCodes.hosting_center_info_invalid:
                 ProtoWriter.WriteInt32((int)34, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_FILE_EXIST:
+            case RalreRen.ResponseCodes.info_found:
                 ProtoWriter.WriteInt32((int)35, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ENTRY_NOT_FOUND:
+            case RalreRen.ResponseCodes.invalid_name:
                 ProtoWriter.WriteInt32((int)36, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_POOL_NOT_CREATED:
+            case RalreRen.ResponseCodes.invalid_path:
                 ProtoWriter.WriteInt32((int)37, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INSUFFICIENT_HEAP_MEMORY:
+            case RalreRen.ResponseCodes.invalid_slot:
                 ProtoWriter.WriteInt32((int)38, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_OPERATION_TIMEDOUT:
+            case RalreRen.ResponseCodes.last_remaining_character:
                 ProtoWriter.WriteInt32((int)39, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NOT_CONFIGURED:
+            case RalreRen.ResponseCodes.ldap_connection_error:
                 ProtoWriter.WriteInt32((int)40, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NOT_SELECTED:
+            case RalreRen.ResponseCodes.mission_already_running:
                 ProtoWriter.WriteInt32((int)41, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ADDR_RESOLVED:
+            case RalreRen.ResponseCodes.mission_locked:
                 ProtoWriter.WriteInt32((int)42, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ADDR_RESOLUTION_IN_PROGRESS:
+            case RalreRen.ResponseCodes.mission_not_found:
                 ProtoWriter.WriteInt32((int)43, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NETWORK_BUSY:
+            case RalreRen.ResponseCodes.mission_not_initiated:
                 ProtoWriter.WriteInt32((int)44, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_TIME:
+            case RalreRen.ResponseCodes.mission_not_running:
                 ProtoWriter.WriteInt32((int)45, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NOT_AVAILABLE:
+            case RalreRen.ResponseCodes.modifier_not_found:
                 ProtoWriter.WriteInt32((int)46, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CONNECTION_PENDING:
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)47, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_CONN_ID:
+            case RalreRen.ResponseCodes.moving_to_same_war:
                 ProtoWriter.WriteInt32((int)48, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_MUTEX_CREATION_FAILED:
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 ProtoWriter.WriteInt32((int)49, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CONNECTION_CLOSED_BY_N:
+            case RalreRen.ResponseCodes.no_free_game_server:
                 ProtoWriter.WriteInt32((int)50, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SOCK_READ_ERROR:
+            case RalreRen.ResponseCodes.no_free_spawn_slot:
                 ProtoWriter.WriteInt32((int)51, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_FILE_NAME_UPDATE_ERROR:
+            case RalreRen.ResponseCodes.no_info_found:
                 ProtoWriter.WriteInt32((int)52, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INODE_ID_UPDATE_ERROR:
+            case RalreRen.ResponseCodes.no_name:
                 ProtoWriter.WriteInt32((int)53, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_DATA_PATH:
+            case RalreRen.ResponseCodes.no_such_membership_type:
                 ProtoWriter.WriteInt32((int)54, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DATA_SERVICE_END:
+            case RalreRen.ResponseCodes.no_such_war_bond_type:
                 ProtoWriter.WriteInt32((int)55, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_DNS_SERVER:
+            case RalreRen.ResponseCodes.not_enough_credits:
                 ProtoWriter.WriteInt32((int)56, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DNS_RESOLVING:
+            case RalreRen.ResponseCodes.not_enough_gold:
                 ProtoWriter.WriteInt32((int)57, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_CONTEXT_TYPE:
+            case RalreRen.ResponseCodes.not_owned_by_player:
                 ProtoWriter.WriteInt32((int)58, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_IN_PROGRESS:
+            case RalreRen.ResponseCodes.not_subscribed_to_channel:
                 ProtoWriter.WriteInt32((int)59, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NOT_IN_PROGRESS:
+            case RalreRen.ResponseCodes.player_already_in_match_making:
                 ProtoWriter.WriteInt32((int)60, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NOT_SUPPORTED:
+            case RalreRen.ResponseCodes.player_already_joined:
                 ProtoWriter.WriteInt32((int)61, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_DEVICE_ID:
+            case RalreRen.ResponseCodes.player_faction_invalid:
                 ProtoWriter.WriteInt32((int)62, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_CALL:
+            case RalreRen.ResponseCodes.player_in_match_making:
                 ProtoWriter.WriteInt32((int)63, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INTEGRITY_VIOLATION:
+            case RalreRen.ResponseCodes.player_not_found:
                 ProtoWriter.WriteInt32((int)64, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_BUFFER_OVERWRITE:
+            case RalreRen.ResponseCodes.player_not_friend:
                 ProtoWriter.WriteInt32((int)65, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CONNECTION_SETUP_FAILURE:
+            case RalreRen.ResponseCodes.player_not_joined:
                 ProtoWriter.WriteInt32((int)66, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ADDRESS_NOT_FOUND_IN_CACHE:
+            case RalreRen.ResponseCodes.players_found:
                 ProtoWriter.WriteInt32((int)67, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_DNS_CACHE:
+            case RalreRen.ResponseCodes.players_not_found:
                 ProtoWriter.WriteInt32((int)68, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DNS_IMP_ENTRY_NOT_FOUND:
+            case RalreRen.ResponseCodes.price_in_credits_negative:
                 ProtoWriter.WriteInt32((int)69, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INSUFFICIENT_BUF_SIZE:
+            case RalreRen.ResponseCodes.price_in_gold_negative:
                 ProtoWriter.WriteInt32((int)70, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DATA_STALLED:
+            case RalreRen.ResponseCodes.reconnect:
                 ProtoWriter.WriteInt32((int)71, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_FILE_INVALID_DATA:
+            case RalreRen.ResponseCodes.remove_operation_fail:
                 ProtoWriter.WriteInt32((int)72, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_IMP_MISS_MATCH:
+            case RalreRen.ResponseCodes.series_closed:
                 ProtoWriter.WriteInt32((int)73, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_METHOD_NOT_AVAILABLE:
+            case RalreRen.ResponseCodes.shop_item_not_found:
                 ProtoWriter.WriteInt32((int)74, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PPP_RESET:
+            case RalreRen.ResponseCodes.slot_index_mismatch:
                 ProtoWriter.WriteInt32((int)75, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DATA_DORMANT:
+            case RalreRen.ResponseCodes.target_equals_source:
                 ProtoWriter.WriteInt32((int)76, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SHUTDOWN:
+            case RalreRen.ResponseCodes.war_not_found:
                 ProtoWriter.WriteInt32((int)77, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DHCP_RESET:
+            case RalreRen.ResponseCodes.war_not_running_strategy_side:
                 ProtoWriter.WriteInt32((int)78, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_WDS_RESET:
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoWriter.WriteInt32((int)79, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_RMSM_RESET:
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoWriter.WriteInt32((int)80, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NETIF_RESET:
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoWriter.WriteInt32((int)81, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DOWNREASON_RESET:
+            case RalreRen.ResponseCodes.weapon_modifier_not_found:
                 ProtoWriter.WriteInt32((int)82, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_MEMORY_ERROR:
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)83, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PKT_FOUND:
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PKT_NOT_FOUND:
+            case RalreRen.ResponseCodes.weapon_not_found:
                 ProtoWriter.WriteInt32((int)85, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_READ_EXTENSION_ERROR:
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)86, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_WRITE_EXTENSION_ERROR:
+            case RalreRen.ResponseCodes.server_error:
                 ProtoWriter.WriteInt32((int)87, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_READ_WRITE_EXTENSION_ERROR:
+            case RalreRen.ResponseCodes.too_many_players:
                 ProtoWriter.WriteInt32((int)88, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INIT_ERROR:
+            case RalreRen.ResponseCodes.unknown_user:
                 ProtoWriter.WriteInt32((int)89, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_UPDATE_ERROR:
+            case RalreRen.ResponseCodes.no_access:
                 ProtoWriter.WriteInt32((int)90, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ALREADY_INIT:
+            case RalreRen.ResponseCodes.user_ban_permanent:
                 ProtoWriter.WriteInt32((int)91, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ALREADY_UPDATE:
+            case RalreRen.ResponseCodes.user_ban_temporary:
                 ProtoWriter.WriteInt32((int)92, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_RESPONSE_AVAILABLE:
+            case RalreRen.ResponseCodes.redirect:
                 ProtoWriter.WriteInt32((int)93, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_RESPONSE_PENDING:
+            case RalreRen.ResponseCodes.no_handlers_available:
                 ProtoWriter.WriteInt32((int)94, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_RESPONSE_INVALID:
+            case RalreRen.ResponseCodes.already_logged_on:
                 ProtoWriter.WriteInt32((int)95, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_NO_RESPONSE:
+            case RalreRen.ResponseCodes.challenge:
                 ProtoWriter.WriteInt32((int)96, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_REQ_RSP_TYPE:
+            case RalreRen.ResponseCodes.login_success:
                 ProtoWriter.WriteInt32((int)97, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_PROTOCOL:
+            case RalreRen.ResponseCodes.wrong_password:
                 ProtoWriter.WriteInt32((int)98, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_SYNTAX_HEADER:
+            case RalreRen.ResponseCodes.unknown_id:
                 ProtoWriter.WriteInt32((int)99, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_SYNTAX_BODY:
+            case RalreRen.ResponseCodes.login_timeout:
                 ProtoWriter.WriteInt32((int)100, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_DN:
+            case RalreRen.ResponseCodes.no_resupply_in_battle:
                 ProtoWriter.WriteInt32((int)101, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PARAM_INVALID:
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 ProtoWriter.WriteInt32((int)102, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PARAM_UNSUPPORTED:
+            case RalreRen.ResponseCodes.no_resupply_already_full:
                 ProtoWriter.WriteInt32((int)103, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PARAM_UNDETERMINED:
+            case RalreRen.ResponseCodes.hq_move_not_allowed:
                 ProtoWriter.WriteInt32((int)104, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PARAM_ERROR:
+            case RalreRen.ResponseCodes.war_is_over:
                 ProtoWriter.WriteInt32((int)105, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PARAM_LENGTH_INVALID:
+            case RalreRen.ResponseCodes.commandnode_template_not_found:
                 ProtoWriter.WriteInt32((int)106, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_QUEUE_ENTRY_NOT_FOUND:
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 ProtoWriter.WriteInt32((int)107, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SESSION_ACTIVE:
+            case RalreRen.ResponseCodes.commandnode_definition_not_found:
                 ProtoWriter.WriteInt32((int)108, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SESSION_NOT_ACTIVE:
+            case RalreRen.ResponseCodes.commandnode_in_battle:
                 ProtoWriter.WriteInt32((int)109, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INSUFFICIENT_MEM_BW:
+            case RalreRen.ResponseCodes.commandnode_already_reset:
                 // This member is written as 123, out of the running sequence around it. The
                 // numbers next to it continue at 110, and 117 to 120 are used by no case. Keep
                 // each number as listed and do not renumber to close the gap, or existing readers
                 // will decode the wrong code.
                 ProtoWriter.WriteInt32((int)123, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SESSION_OPERATION_FAILURE:
+            case RalreRen.ResponseCodes.no_armyresource:
                 ProtoWriter.WriteInt32((int)110, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SESSION_OPERATION_INPROGRESS:
+            case RalreRen.ResponseCodes.commandnode_not_in_queue:
                 ProtoWriter.WriteInt32((int)111, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_SESSION_NOT_OPEN:
+            case RalreRen.ResponseCodes.commandnode_last_in_queue:
                 ProtoWriter.WriteInt32((int)112, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_ARGUMENT:
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 ProtoWriter.WriteInt32((int)113, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_HNDL_TYPE:
+            case RalreRen.ResponseCodes.commandnode_limit_reached:
                 ProtoWriter.WriteInt32((int)114, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_HNDL:
+            case RalreRen.ResponseCodes.commandnode_parent_not_found:
                 ProtoWriter.WriteInt32((int)115, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_SERVICE_TYPE:
+            case RalreRen.ResponseCodes.no_resupply_in_transport:
                 ProtoWriter.WriteInt32((int)116, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_RESOLVE_TYPE:
+            case RalreRen.ResponseCodes.no_men:
                 // 121 and 122 follow directly after 116. The unused 117 to 120 would reach the
                 // wire only if a case for them were added.
                 ProtoWriter.WriteInt32((int)121, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INVALID_NETIFID:
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoWriter.WriteInt32((int)122, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_EMBMS_NO_CELL_COVERAGE:
+            case RalreRen.ResponseCodes.no_retreat_position_available:
                 // This member is written as 268, above the last sequential value 267 at the end of
                 // the switch, even though it sits here among the 120s. Values from 128 up take two
                 // bytes as a varint: 268 encodes as 0x8C 0x02.
                 ProtoWriter.WriteInt32((int)268, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INSUFFICIENT_BCMCS_BW:
+            case RalreRen.ResponseCodes.no_player_commandnodes_found:
                 ProtoWriter.WriteInt32((int)124, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_MFLO_MONITORING_ERR:
+            case RalreRen.ResponseCodes.war_faction_is_full:
                 ProtoWriter.WriteInt32((int)125, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_INSECURE_CONNECTION:
+            case RalreRen.ResponseCodes.require_new_privacy_policy:
                 ProtoWriter.WriteInt32((int)126, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_SCHEME_ENTRY:
+            case RalreRen.ResponseCodes.commandnode_already_deployed:
                 // The numbers jump from 126 to 150, and no case produces 127 to 149. Values up to
                 // 127 fit in one varint byte; from here on every code takes two.
                 ProtoWriter.WriteInt32((int)150, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SCHEME_IN_USE:
+            case RalreRen.ResponseCodes.commandnode_deploy_limit:
                 ProtoWriter.WriteInt32((int)151, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_CHECKSUM:
+            case RalreRen.ResponseCodes.commandnode_not_deployable:
                 ProtoWriter.WriteInt32((int)152, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SCHEME_ALREADY_EXISTS:
+            case RalreRen.ResponseCodes.not_enough_warfunds:
                 ProtoWriter.WriteInt32((int)153, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SCHEME_INFO_INCOMPLETE:
+            case RalreRen.ResponseCodes.equipment_points_exceeded:
                 ProtoWriter.WriteInt32((int)154, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SCHEME_NOT_SELECTED:
+            case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                 ProtoWriter.WriteInt32((int)155, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INFO_MISMATCH:
+            case RalreRen.ResponseCodes.character_template_not_found:
                 ProtoWriter.WriteInt32((int)156, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_IP:
+            case RalreRen.ResponseCodes.player_already_in_squad:
                 ProtoWriter.WriteInt32((int)157, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_GATEWAY:
+            case RalreRen.ResponseCodes.squad_slot_not_found:
                 ProtoWriter.WriteInt32((int)158, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_ROUTES:
+            case RalreRen.ResponseCodes.player_not_owner:
                 ProtoWriter.WriteInt32((int)159, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_SUBNET_MASK:
+            case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoWriter.WriteInt32((int)160, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_DNS:
+            case RalreRen.ResponseCodes.squad_not_found:
                 ProtoWriter.WriteInt32((int)161, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_TECH_TYPE:
+            case RalreRen.ResponseCodes.squad_size_too_small:
                 ProtoWriter.WriteInt32((int)162, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_LOAD_FAILED:
+            case RalreRen.ResponseCodes.squad_slot_in_use:
                 ProtoWriter.WriteInt32((int)163, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SAVE_FAILED:
+            case RalreRen.ResponseCodes.squad_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)164, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_OUT_OF_BOUND_INDEX:
+            case RalreRen.ResponseCodes.voucher_invalid_key:
                 ProtoWriter.WriteInt32((int)165, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INTERFACE_UP:
+            case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                 ProtoWriter.WriteInt32((int)166, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_EXT_IFACE_NOT_FOUND:
+            case RalreRen.ResponseCodes.voucher_has_been_revoked:
                 ProtoWriter.WriteInt32((int)167, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_DEFAULT_NWINITPARAMS:
+            case RalreRen.ResponseCodes.voucher_already_used:
                 ProtoWriter.WriteInt32((int)168, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SCHEME_INFO_BEING_SET:
+            case RalreRen.ResponseCodes.player_tier_mismatch:
                 ProtoWriter.WriteInt32((int)169, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_NOT_INITIALIZED:
+            case RalreRen.ResponseCodes.company_insufficientPrivileges:
                 ProtoWriter.WriteInt32((int)170, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INFO_INVALID:
+            case RalreRen.ResponseCodes.company_memberNotFound:
                 ProtoWriter.WriteInt32((int)171, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_OPEN_PARAMS:
+            case RalreRen.ResponseCodes.company_playerNotFound:
                 ProtoWriter.WriteInt32((int)172, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_NOT_SUPPORTED_IN_TECH:
+            case RalreRen.ResponseCodes.company_cannotKickSelf:
                 ProtoWriter.WriteInt32((int)173, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_BUSY:
+            case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                 ProtoWriter.WriteInt32((int)174, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_NET_UP:
+            case RalreRen.ResponseCodes.company_playerHasInvitationPending:
                 ProtoWriter.WriteInt32((int)175, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_BATCH_ID_INCONSISTENT:
+            case RalreRen.ResponseCodes.company_companyIsFull:
                 ProtoWriter.WriteInt32((int)176, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_BATCH_ID:
+            case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                 ProtoWriter.WriteInt32((int)177, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_SCHEME_STATE:
+            case RalreRen.ResponseCodes.company_companyLongNameTooLong:
                 ProtoWriter.WriteInt32((int)178, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_UNKNOWN_INTERFACE_STATE:
+            case RalreRen.ResponseCodes.company_companyLongNameTooShort:
                 ProtoWriter.WriteInt32((int)179, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SCHEME_NOT_SET:
+            case RalreRen.ResponseCodes.company_companyLongNameInvalid:
                 ProtoWriter.WriteInt32((int)180, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_IFACE_NAME:
+            case RalreRen.ResponseCodes.company_companyShortNameTooLong:
                 ProtoWriter.WriteInt32((int)181, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_IFACE_ID:
+            case RalreRen.ResponseCodes.company_companyShortNameTooShort:
                 ProtoWriter.WriteInt32((int)182, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_IFACE_ADDRESS_EXISTS:
+            case RalreRen.ResponseCodes.company_companyShortNameInvalid:
                 ProtoWriter.WriteInt32((int)183, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_VLAN_CONFIG:
+            case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                 ProtoWriter.WriteInt32((int)184, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SCHEME_IS_DEFAULT:
+            case RalreRen.ResponseCodes.company_invitationNotFound:
                 ProtoWriter.WriteInt32((int)185, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_APPLY_IN_PROGRESS:
+            case RalreRen.ResponseCodes.company_companyNoLongerExists:
                 ProtoWriter.WriteInt32((int)186, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_SET_FAILED:
+            case RalreRen.ResponseCodes.notification_not_found:
                 ProtoWriter.WriteInt32((int)187, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_APPLIED_NOT_SAVING:
+            case RalreRen.ResponseCodes.incorrect_notification_owner:
                 ProtoWriter.WriteInt32((int)188, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_CONFIG_IN_USE:
+            case RalreRen.ResponseCodes.invalid_owner:
                 ProtoWriter.WriteInt32((int)189, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_IFACE_TYPE_MISMATCH:
+            case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoWriter.WriteInt32((int)190, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_VPN_IFACE:
+            case RalreRen.ResponseCodes.no_flying_armyresource:
                 ProtoWriter.WriteInt32((int)191, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_ROAMING_CONFIG:
+            case RalreRen.ResponseCodes.not_for_sale:
                 ProtoWriter.WriteInt32((int)192, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_UMTS_ATTACH_IN_CONFIG:
+            case RalreRen.ResponseCodes.price_not_found:
                 ProtoWriter.WriteInt32((int)193, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_BRIDGE_CONFIG:
+            case RalreRen.ResponseCodes.progression_locked:
                 ProtoWriter.WriteInt32((int)194, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_DUP_CONFIG:
+            case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)195, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_DISCRIM:
+            case RalreRen.ResponseCodes.vehicle_not_found:
                 ProtoWriter.WriteInt32((int)196, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INTERNAL_FILE:
+            case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)197, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_RELEASE_IN_PROGRESS:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                 ProtoWriter.WriteInt32((int)198, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_OP_IN_PROGRESS:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)199, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_OP_FIRST:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoWriter.WriteInt32((int)200, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_IFACE_SWITCH:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoWriter.WriteInt32((int)201, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_SCHEME_SWITCH:
+            case RalreRen.ResponseCodes.ammo_template_not_found:
                 ProtoWriter.WriteInt32((int)202, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_BRDIGE_MEM_CFG:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_found:
                 ProtoWriter.WriteInt32((int)203, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_INVALID_VIRTUAL_IFACE:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)204, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_CIR_ASSERT_FAILED:
+            case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoWriter.WriteInt32((int)205, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_CIR_BIND_FAILED:
+            case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoWriter.WriteInt32((int)206, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_LLB_CIR_ALREADY_ASSERTED:
+            case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int)207, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_BEARER_INVALID:
+            case RalreRen.ResponseCodes.booster_not_found:
                 ProtoWriter.WriteInt32((int)208, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_INVALID_POLICY_ID:
+            case RalreRen.ResponseCodes.booster_already_activated:
                 ProtoWriter.WriteInt32((int)209, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_PROFILE_OFFLINE:
+            case RalreRen.ResponseCodes.booster_empty:
                 ProtoWriter.WriteInt32((int)210, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_LTE_CONN_FAILED:
+            case RalreRen.ResponseCodes.variant_incompatible:
                 ProtoWriter.WriteInt32((int)211, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_EPC_ONLY_CONNECTED:
+            case RalreRen.ResponseCodes.variant_not_equipped:
                 ProtoWriter.WriteInt32((int)212, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_EPC_FAILED:
+            case RalreRen.ResponseCodes.variant_not_found:
                 ProtoWriter.WriteInt32((int)213, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_IPV4_FAILED:
+            case RalreRen.ResponseCodes.variant_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)214, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_IPV4_CONN_DISABLED:
+            case RalreRen.ResponseCodes.variant_template_not_found:
                 ProtoWriter.WriteInt32((int)215, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_IPV6_CONN_DISABLED:
+            case RalreRen.ResponseCodes.steam_id_mismatch:
                 ProtoWriter.WriteInt32((int)216, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_IPV6_FAILED:
+            case RalreRen.ResponseCodes.commandnode_already_equipped:
                 ProtoWriter.WriteInt32((int)217, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_LTE_CONN_DISABLED:
+            case RalreRen.ResponseCodes.commandnode_already_unequipped:
                 ProtoWriter.WriteInt32((int)218, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_AUTH_FAILED:
+            case RalreRen.ResponseCodes.equipment_not_allowed:
                 ProtoWriter.WriteInt32((int)219, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_MAX_V4_CONN_REACHED:
+            case RalreRen.ResponseCodes.battlefield_not_found:
                 ProtoWriter.WriteInt32((int)220, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_MAX_V6_CONN_REACHED:
+            case RalreRen.ResponseCodes.deploy_location_not_found:
                 ProtoWriter.WriteInt32((int)221, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_DUAL_IP_V4_FAILED:
+            case RalreRen.ResponseCodes.a_bridge_too_far:
                 ProtoWriter.WriteInt32((int)222, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_DUAL_IP_V6_FAILED:
+            case RalreRen.ResponseCodes.message_invalid_recipient:
                 ProtoWriter.WriteInt32((int)223, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_DUAL_IP_FAILED:
+            case RalreRen.ResponseCodes.message_invalid_replyTo:
                 ProtoWriter.WriteInt32((int)224, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_CALL_RESOURCE_UNAVAILABLE:
+            case RalreRen.ResponseCodes.battle_report_not_found:
                 ProtoWriter.WriteInt32((int)225, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_DATA_ROAM_DISABLED:
+            case RalreRen.ResponseCodes.commandnode_queued_for_resources:
                 ProtoWriter.WriteInt32((int)226, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_UMTS_CONN_DISABLED:
+            case RalreRen.ResponseCodes.mission_faction_full:
                 ProtoWriter.WriteInt32((int)227, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_DUN_CALL_DISALLOWED:
+            case RalreRen.ResponseCodes.offer_expired:
                 ProtoWriter.WriteInt32((int)228, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_DUN_CALL_DISALLOWED_TECH_RESTRICTED:
+            case RalreRen.ResponseCodes.player_not_premium:
                 ProtoWriter.WriteInt32((int)229, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_MODEM_GONE_POLICY:
+            case RalreRen.ResponseCodes.player_already_premium:
                 ProtoWriter.WriteInt32((int)230, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_NETIF_UP_FAILED_LINK_LOCAL_ASSIGN:
+            case RalreRen.ResponseCodes.equipment_broken:
                 ProtoWriter.WriteInt32((int)231, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_DM_NETIF_UP_FAILED_NO_USABLE_DNS:
+            case RalreRen.ResponseCodes.equipment_depleted:
                 ProtoWriter.WriteInt32((int)232, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_PHONEBOOK_INDEX_ALREADY_USED:
+            case RalreRen.ResponseCodes.vehicle_broken:
                 ProtoWriter.WriteInt32((int)233, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_MAX_ADMIN_PB_EXCEEDED:
+            case RalreRen.ResponseCodes.player_not_in_war:
                 ProtoWriter.WriteInt32((int)234, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_PB_NOT_INITIALIZED:
+            case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int)235, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_PB_TYPE_NOT_ENABLED:
+            case RalreRen.ResponseCodes.weapon_ammo_not_found:
                 ProtoWriter.WriteInt32((int)236, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_DUP_UID:
+            case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)237, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_NOT_SEARCHABLE:
+            case RalreRen.ResponseCodes.character_already_added:
                 ProtoWriter.WriteInt32((int)238, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_SRCH_PATTERN_NOT_CONVERTED:
+            case RalreRen.ResponseCodes.operation_not_permitted:
                 ProtoWriter.WriteInt32((int)239, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_GROUP_ALREADY_USED:
+            case RalreRen.ResponseCodes.invalid_currency:
                 ProtoWriter.WriteInt32((int)240, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_EMAIL_ALREADY_USED:
+            case RalreRen.ResponseCodes.not_enough_morale:
                 ProtoWriter.WriteInt32((int)241, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_ADN_ALREADY_USED:
+            case RalreRen.ResponseCodes.membership_mismatch:
                 ProtoWriter.WriteInt32((int)242, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_MIN_ID_NOT_FOUND:
+            case RalreRen.ResponseCodes.steam_not_logged_on:
                 ProtoWriter.WriteInt32((int)243, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_GET_FIRST_CALLED_AGAIN:
+            case RalreRen.ResponseCodes.progression_already_unlocked:
                 ProtoWriter.WriteInt32((int)244, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_NO_ACCESS:
+            case RalreRen.ResponseCodes.account_locked:
                 ProtoWriter.WriteInt32((int)245, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_PHONEBOOK_FULL:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_character:
                 ProtoWriter.WriteInt32((int)246, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_FIELD_TOO_LONG:
+            case RalreRen.ResponseCodes.store_bundle_not_found:
                 ProtoWriter.WriteInt32((int)247, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_OUT_OF_MEM_SPACE:
+            case RalreRen.ResponseCodes.store_bundle_not_for_sale:
                 ProtoWriter.WriteInt32((int)248, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_INDEX_INVALID:
+            case RalreRen.ResponseCodes.store_discount_not_found:
                 ProtoWriter.WriteInt32((int)249, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_FIELD_DATA_INVALID:
+            case RalreRen.ResponseCodes.store_discount_not_active:
                 ProtoWriter.WriteInt32((int)250, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_FIELD_TYPE_INVALID:
+            case RalreRen.ResponseCodes.store_discount_mismatch:
                 ProtoWriter.WriteInt32((int)251, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_FIELD_ID_INVALID:
+            case RalreRen.ResponseCodes.pricing_mismatch:
                 ProtoWriter.WriteInt32((int)252, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_PB_DISABLED:
+            case RalreRen.ResponseCodes.invite_pending:
                 ProtoWriter.WriteInt32((int)253, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_NO_EMERGENCY_NUMBERS:
+            case RalreRen.ResponseCodes.invite_accepted:
                 ProtoWriter.WriteInt32((int)254, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_NOT_AVAILABLE:
+            case RalreRen.ResponseCodes.player_ignored:
                 ProtoWriter.WriteInt32((int)255, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_CPBM_UNKNOWN_ERROR:
+            case RalreRen.ResponseCodes.not_enough_squad_points:
                 ProtoWriter.WriteInt32((int)256, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_WRAPPER_PROXY_SEND_FAILURE:
+            case RalreRen.ResponseCodes.squad_leader_not_found:
                 ProtoWriter.WriteInt32((int)257, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_WRAPPER_PROXY_RECV_FAILURE:
+            case RalreRen.ResponseCodes.squad_type_not_found:
                 ProtoWriter.WriteInt32((int)258, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_STATE_TX_ONLY_CONNECTED:
+            case RalreRen.ResponseCodes.squad_support_slot_not_removable:
                 ProtoWriter.WriteInt32((int)259, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PDP_LOWERLAYER_ERROR:
+            case RalreRen.ResponseCodes.squad_does_not_support_resource:
                 ProtoWriter.WriteInt32((int)260, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PDP_DUPLICATE:
+            case RalreRen.ResponseCodes.squad_in_locked_state:
                 ProtoWriter.WriteInt32((int)261, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PDP_UNKNOWN:
+            case RalreRen.ResponseCodes.squad_members_not_ready:
                 ProtoWriter.WriteInt32((int)262, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_PDP_WITHOUT_ACTIVE_TFT:
+            case RalreRen.ResponseCodes.squad_not_eligible:
                 ProtoWriter.WriteInt32((int)263, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ACL_EQUIV_TFT_EXIST:
+            case RalreRen.ResponseCodes.character_id_needed:
                 ProtoWriter.WriteInt32((int)264, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_ACL_MISSING_TFT_FILTER:
+            case RalreRen.ResponseCodes.invalid_steam_id:
                 ProtoWriter.WriteInt32((int)265, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_MT_REJECT:
+            case RalreRen.ResponseCodes.steam_call_failed:
                 ProtoWriter.WriteInt32((int)266, dest);
                 break;
-            case RalreRen.ResponseCodes.SMGR_MAX_PDP_CONTEXT_EXCEEDED:
+            case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int)267, dest);
                 break;
         }

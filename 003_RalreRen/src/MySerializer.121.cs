@@ -257,16 +257,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
             switch (val)
             {
-                case RalreRen.IgnorePlayerChangeResponseCode.Added:
+                case RalreRen.IgnorePlayerChangeResponseCode.Ok:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case RalreRen.IgnorePlayerChangeResponseCode.Removed:
+                case RalreRen.IgnorePlayerChangeResponseCode.AlreadyIgnored:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case RalreRen.IgnorePlayerChangeResponseCode.FailedAdd:
+                case RalreRen.IgnorePlayerChangeResponseCode.NotCurrentlyIgnored:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case RalreRen.IgnorePlayerChangeResponseCode.FailedRemove:
+                case RalreRen.IgnorePlayerChangeResponseCode.Fail:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
                 default:
@@ -290,10 +290,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         int enumVal = source.ReadInt32();
                         switch(enumVal)
                         {
-                            case 0: tmpenum_response = RalreRen.IgnorePlayerChangeResponseCode.Added; break;
-                            case 1: tmpenum_response = RalreRen.IgnorePlayerChangeResponseCode.Removed; break;
-                            case 2: tmpenum_response = RalreRen.IgnorePlayerChangeResponseCode.FailedAdd; break;
-                            case 3: tmpenum_response = RalreRen.IgnorePlayerChangeResponseCode.FailedRemove; break;
+                            case 0: tmpenum_response = RalreRen.IgnorePlayerChangeResponseCode.Ok; break;
+                            case 1: tmpenum_response = RalreRen.IgnorePlayerChangeResponseCode.AlreadyIgnored; break;
+                            case 2: tmpenum_response = RalreRen.IgnorePlayerChangeResponseCode.NotCurrentlyIgnored; break;
+                            case 3: tmpenum_response = RalreRen.IgnorePlayerChangeResponseCode.Fail; break;
                             // Numbers above 3 or below 0 throw, so a newer response code cannot be
                             // quietly read as Added.
                             default: source.ThrowEnumException(typeof(RalreRen.IgnorePlayerChangeResponseCode), enumVal); break;
@@ -317,16 +317,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
         switch (obj)
         {
-            case RalreRen.IgnorePlayerChangeResponseCode.Added:
+            case RalreRen.IgnorePlayerChangeResponseCode.Ok:
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case RalreRen.IgnorePlayerChangeResponseCode.Removed:
+            case RalreRen.IgnorePlayerChangeResponseCode.AlreadyIgnored:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case RalreRen.IgnorePlayerChangeResponseCode.FailedAdd:
+            case RalreRen.IgnorePlayerChangeResponseCode.NotCurrentlyIgnored:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case RalreRen.IgnorePlayerChangeResponseCode.FailedRemove:
+            case RalreRen.IgnorePlayerChangeResponseCode.Fail:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
@@ -341,10 +341,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int enumVal = source.ReadInt32();
         switch(enumVal)
         {
-            case 0: result = RalreRen.IgnorePlayerChangeResponseCode.Added; break;
-            case 1: result = RalreRen.IgnorePlayerChangeResponseCode.Removed; break;
-            case 2: result = RalreRen.IgnorePlayerChangeResponseCode.FailedAdd; break;
-            case 3: result = RalreRen.IgnorePlayerChangeResponseCode.FailedRemove; break;
+            case 0: result = RalreRen.IgnorePlayerChangeResponseCode.Ok; break;
+            case 1: result = RalreRen.IgnorePlayerChangeResponseCode.AlreadyIgnored; break;
+            case 2: result = RalreRen.IgnorePlayerChangeResponseCode.NotCurrentlyIgnored; break;
+            case 3: result = RalreRen.IgnorePlayerChangeResponseCode.Fail; break;
             default: source.ThrowEnumException(typeof(RalreRen.IgnorePlayerChangeResponseCode), enumVal); break;
         }
         return result;

@@ -41,736 +41,736 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
                     switch (value)
                     {
                         case 0:
-                            field_1 = global::RalreRen.ResponseCodes.OK;
+                            field_1 = global::RalreRen.ResponseCodes.fail;
                             break;
                         case 1:
-                            field_1 = global::RalreRen.ResponseCodes.Error;
+                            field_1 = global::RalreRen.ResponseCodes.ok;
                             break;
                         case 2:
-                            field_1 = global::RalreRen.ResponseCodes.Command_not_recognized;
+                            field_1 = global::RalreRen.ResponseCodes.add_operation_fail;
                             break;
                         case 3:
-                            field_1 = global::RalreRen.ResponseCodes.Command_proccessing_error;
+                            field_1 = global::RalreRen.ResponseCodes.already_friend;
                             break;
                         case 4:
-                            field_1 = global::RalreRen.ResponseCodes.Day_City_Daily_Income_Awarded_To_Owner;
+                            field_1 = global::RalreRen.ResponseCodes.already_in_battle;
                             break;
                         case 5:
-                            field_1 = global::RalreRen.ResponseCodes.Day_City_Weekly_Cut_Awarded_To_Owner;
+                            field_1 = global::RalreRen.ResponseCodes.badge_already_selected;
                             break;
                         case 6:
-                            field_1 = global::RalreRen.ResponseCodes.Day_City_War_Cut_Awarded_To_Owner;
+                            field_1 = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         case 7:
-                            field_1 = global::RalreRen.ResponseCodes.Day_Company_Weekly_Finance_No_Finance_Manager;
+                            field_1 = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
                         case 8:
-                            field_1 = global::RalreRen.ResponseCodes.Day_Faction_Weekly_Finance_No_Finance_Manager;
+                            field_1 = global::RalreRen.ResponseCodes.censored;
                             break;
                         case 9:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Companies_Too_Many_Requests;
+                            field_1 = global::RalreRen.ResponseCodes.channel_already_added;
                             break;
                         case 10:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Character_Not_Listed_For_Upgrades;
+                            field_1 = global::RalreRen.ResponseCodes.channel_creation_failed;
                             break;
                         case 11:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Level_Upgrades_Not_Required;
+                            field_1 = global::RalreRen.ResponseCodes.channel_membership_failed;
                             break;
                         case 12:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Logic_Fault;
+                            field_1 = global::RalreRen.ResponseCodes.channel_not_found;
                             break;
                         case 13:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Not_Enough_Funds;
+                            field_1 = global::RalreRen.ResponseCodes.character_locked;
                             break;
                         case 14:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Not_Enough_High_Grade_Materials;
+                            field_1 = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
                         case 15:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Not_Enough_Skillpoints;
+                            field_1 = global::RalreRen.ResponseCodes.character_not_found;
                             break;
                         case 16:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Not_Enough_Tradepoints;
+                            field_1 = global::RalreRen.ResponseCodes.character_not_in_mission;
                             break;
                         case 17:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Timed_Out;
+                            field_1 = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
                         case 18:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Unable_To_Find_User;
+                            field_1 = global::RalreRen.ResponseCodes.character_wrong_faction;
                             break;
                         case 19:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Failed_Unable_To_Find_User_Char;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         case 20:
-                            field_1 = global::RalreRen.ResponseCodes.Exchange_Currency_Missing_Status;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
                         case 21:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Creation_Error_CommaCharacter;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         case 22:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Creation_Error_DuplicateName;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         case 23:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Creation_Error_IllegalName;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         case 24:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Creation_Error_InsufficientFunds;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         case 25:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Creation_Error_InsufficientPermission;
+                            field_1 = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         case 26:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Creation_Error_MembershipAlreadyExists;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_already_selected;
                             break;
                         case 27:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Creation_Error_MembershipNotFound;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
                         case 28:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Data_Lists_Missing_Args;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_not_found;
                             break;
                         case 29:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Membership_Modification_Error_MembershipAlreadyExists;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
                         case 30:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Membership_Modification_Error_MembershipNotFound;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_unequipped;
                             break;
                         case 31:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Membership_Modification_Error_NoSuchFaction;
+                            field_1 = global::RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
                         case 32:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Membership_Modification_Error_NoSuchUser;
+                            field_1 = global::RalreRen.ResponseCodes.faction_not_found;
                             break;
                         case 33:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Membership_Modification_Error_NoSuchUserChar;
+                            field_1 = global::RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
                         case 34:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_Membership_Modification_Error_UnknownRole;
+                            field_1 = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
                         case 35:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_All_Scoreboards_Not_Valid;
+                            field_1 = global::RalreRen.ResponseCodes.info_found;
                             break;
                         case 36:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Failed_Incomplete_Arguments;
+                            field_1 = global::RalreRen.ResponseCodes.invalid_name;
                             break;
                         case 37:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Log_Entries_Contain_No_Valid_Handles;
+                            field_1 = global::RalreRen.ResponseCodes.invalid_path;
                             break;
                         case 38:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Log_Entries_Not_Valid;
+                            field_1 = global::RalreRen.ResponseCodes.invalid_slot;
                             break;
                         case 39:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Missing_Arguments;
+                            field_1 = global::RalreRen.ResponseCodes.last_remaining_character;
                             break;
                         case 40:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Missing_Log;
+                            field_1 = global::RalreRen.ResponseCodes.ldap_connection_error;
                             break;
                         case 41:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Missing_Scoreboards;
+                            field_1 = global::RalreRen.ResponseCodes.mission_already_running;
                             break;
                         case 42:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_One_Or_More_Tallies_Not_Valid;
+                            field_1 = global::RalreRen.ResponseCodes.mission_locked;
                             break;
                         case 43:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Scoreboard_Entries_Contain_No_Valid_Handles;
+                            field_1 = global::RalreRen.ResponseCodes.mission_not_found;
                             break;
                         case 44:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Scoreboard_Entry_Not_Valid;
+                            field_1 = global::RalreRen.ResponseCodes.mission_not_initiated;
                             break;
                         case 45:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Tally_Not_Valid;
+                            field_1 = global::RalreRen.ResponseCodes.mission_not_running;
                             break;
                         case 46:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Unable_To_Find_War;
+                            field_1 = global::RalreRen.ResponseCodes.modifier_not_found;
                             break;
                         case 47:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Complete_Unable_To_Find_Winning_Faction;
+                            field_1 = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
                         case 48:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_LogEvent_Missing_Handle;
+                            field_1 = global::RalreRen.ResponseCodes.moving_to_same_war;
                             break;
                         case 49:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_LogEvent_Not_Timely;
+                            field_1 = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
                         case 50:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_LogEvent_Required_Field_Missing;
+                            field_1 = global::RalreRen.ResponseCodes.no_free_game_server;
                             break;
                         case 51:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Tally_Entry_Contained_No_Valid_Handles;
+                            field_1 = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
                         case 52:
-                            field_1 = global::RalreRen.ResponseCodes.Faction_War_Tally_Entry_Not_Valid;
+                            field_1 = global::RalreRen.ResponseCodes.no_info_found;
                             break;
                         case 53:
-                            field_1 = global::RalreRen.ResponseCodes.Field_Citizenship_Citizen_Already_Exists;
+                            field_1 = global::RalreRen.ResponseCodes.no_name;
                             break;
                         case 54:
-                            field_1 = global::RalreRen.ResponseCodes.Field_Citizenship_Faction_Not_Civilisation;
+                            field_1 = global::RalreRen.ResponseCodes.no_such_membership_type;
                             break;
                         case 55:
-                            field_1 = global::RalreRen.ResponseCodes.Field_Citizenship_No_Such_Citizen;
+                            field_1 = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
                         case 56:
-                            field_1 = global::RalreRen.ResponseCodes.Getting_Cyber_Rifts_End_Rift_Failed;
+                            field_1 = global::RalreRen.ResponseCodes.not_enough_credits;
                             break;
                         case 57:
-                            field_1 = global::RalreRen.ResponseCodes.Getting_Cyber_Rifts_Failed_Rift_Not_Locked_Correctly;
+                            field_1 = global::RalreRen.ResponseCodes.not_enough_gold;
                             break;
                         case 58:
-                            field_1 = global::RalreRen.ResponseCodes.Getting_Cyber_Rifts_No_CurrentRifts;
+                            field_1 = global::RalreRen.ResponseCodes.not_owned_by_player;
                             break;
                         case 59:
-                            field_1 = global::RalreRen.ResponseCodes.Getting_Cyber_Rifts_No_UserResults;
+                            field_1 = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
                         case 60:
-                            field_1 = global::RalreRen.ResponseCodes.Getting_Cyber_Rifts_Something_Went_Wrong_FindingResults;
+                            field_1 = global::RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
                         case 61:
-                            field_1 = global::RalreRen.ResponseCodes.Ignore_War_Error;
+                            field_1 = global::RalreRen.ResponseCodes.player_already_joined;
                             break;
                         case 62:
-                            field_1 = global::RalreRen.ResponseCodes.Ignore_War_Rejected;
+                            field_1 = global::RalreRen.ResponseCodes.player_faction_invalid;
                             break;
                         case 63:
-                            field_1 = global::RalreRen.ResponseCodes.Improperly_Formed_Request;
+                            field_1 = global::RalreRen.ResponseCodes.player_in_match_making;
                             break;
                         case 64:
-                            field_1 = global::RalreRen.ResponseCodes.Improperty_Authenticated;
+                            field_1 = global::RalreRen.ResponseCodes.player_not_found;
                             break;
                         case 65:
-                            field_1 = global::RalreRen.ResponseCodes.Internal_Exception;
+                            field_1 = global::RalreRen.ResponseCodes.player_not_friend;
                             break;
                         case 66:
-                            field_1 = global::RalreRen.ResponseCodes.Invalid_Access_Token;
+                            field_1 = global::RalreRen.ResponseCodes.player_not_joined;
                             break;
                         case 67:
-                            field_1 = global::RalreRen.ResponseCodes.Invalid_Token;
+                            field_1 = global::RalreRen.ResponseCodes.players_found;
                             break;
                         case 68:
-                            field_1 = global::RalreRen.ResponseCodes.Invalid_User_Account_Requested;
+                            field_1 = global::RalreRen.ResponseCodes.players_not_found;
                             break;
                         case 69:
-                            field_1 = global::RalreRen.ResponseCodes.Invalid_User_Characters_Requested;
+                            field_1 = global::RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
                         case 70:
-                            field_1 = global::RalreRen.ResponseCodes.is_already_at_war_with_company_username_password;
+                            field_1 = global::RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
                         case 71:
-                            field_1 = global::RalreRen.ResponseCodes.is_not_owner_of_company_username_password;
+                            field_1 = global::RalreRen.ResponseCodes.reconnect;
                             break;
                         case 72:
-                            field_1 = global::RalreRen.ResponseCodes.may_not_do_this_to_your_own_company_username;
+                            field_1 = global::RalreRen.ResponseCodes.remove_operation_fail;
                             break;
                         case 73:
-                            field_1 = global::RalreRen.ResponseCodes.No_firewall_permission;
+                            field_1 = global::RalreRen.ResponseCodes.series_closed;
                             break;
                         case 74:
-                            field_1 = global::RalreRen.ResponseCodes.No_matches;
+                            field_1 = global::RalreRen.ResponseCodes.shop_item_not_found;
                             break;
                         case 75:
-                            field_1 = global::RalreRen.ResponseCodes.No_open_early_rifts;
+                            field_1 = global::RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
                         case 76:
-                            field_1 = global::RalreRen.ResponseCodes.No_Such_Character;
+                            field_1 = global::RalreRen.ResponseCodes.target_equals_source;
                             break;
                         case 77:
-                            field_1 = global::RalreRen.ResponseCodes.No_such_city;
+                            field_1 = global::RalreRen.ResponseCodes.war_not_found;
                             break;
                         case 78:
-                            field_1 = global::RalreRen.ResponseCodes.No_such_company;
+                            field_1 = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
                         case 79:
-                            field_1 = global::RalreRen.ResponseCodes.No_such_faction;
+                            field_1 = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         case 80:
-                            field_1 = global::RalreRen.ResponseCodes.No_such_user;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         case 81:
-                            field_1 = global::RalreRen.ResponseCodes.No_Such_User_Character;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         case 82:
-                            field_1 = global::RalreRen.ResponseCodes.No_such_values;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
                         case 83:
-                            field_1 = global::RalreRen.ResponseCodes.No_such_war;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         case 84:
-                            field_1 = global::RalreRen.ResponseCodes.November_Event_Already_Complete;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         case 85:
-                            field_1 = global::RalreRen.ResponseCodes.November_Event_Complete;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_not_found;
                             break;
                         case 86:
-                            field_1 = global::RalreRen.ResponseCodes.Not_Logged_In;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
                         case 87:
-                            field_1 = global::RalreRen.ResponseCodes.Not_Member_Of_Faction;
+                            field_1 = global::RalreRen.ResponseCodes.server_error;
                             break;
                         case 88:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__Begun;
+                            field_1 = global::RalreRen.ResponseCodes.too_many_players;
                             break;
                         case 89:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__Current;
+                            field_1 = global::RalreRen.ResponseCodes.unknown_user;
                             break;
                         case 90:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__Ignored;
+                            field_1 = global::RalreRen.ResponseCodes.no_access;
                             break;
                         case 91:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__InvalidArgument_WarData;
+                            field_1 = global::RalreRen.ResponseCodes.user_ban_permanent;
                             break;
                         case 92:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__InvalidResult;
+                            field_1 = global::RalreRen.ResponseCodes.user_ban_temporary;
                             break;
                         case 93:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__Invitations;
+                            field_1 = global::RalreRen.ResponseCodes.redirect;
                             break;
                         case 94:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__MissingArgument;
+                            field_1 = global::RalreRen.ResponseCodes.no_handlers_available;
                             break;
                         case 95:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__No_Result;
+                            field_1 = global::RalreRen.ResponseCodes.already_logged_on;
                             break;
                         case 96:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__Tally_Entries_Not_Parsed;
+                            field_1 = global::RalreRen.ResponseCodes.challenge;
                             break;
                         case 97:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__Wars_Logged_By_Team;
+                            field_1 = global::RalreRen.ResponseCodes.login_success;
                             break;
                         case 98:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Factions_Wars__Wars_Scored_And_Tallied;
+                            field_1 = global::RalreRen.ResponseCodes.wrong_password;
                             break;
                         case 99:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Service_Details_Failed_Args_Incomplete;
+                            field_1 = global::RalreRen.ResponseCodes.unknown_id;
                             break;
                         case 100:
-                            field_1 = global::RalreRen.ResponseCodes.Read_Service_Details_Failed_Unable_To_Find_ServiceDetail;
+                            field_1 = global::RalreRen.ResponseCodes.login_timeout;
                             break;
                         case 101:
-                            field_1 = global::RalreRen.ResponseCodes.Request_Faction_Terms_For_Users_Failed_Insufficient_Agreements_On_Either_Side;
+                            field_1 = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
                         case 102:
-                            field_1 = global::RalreRen.ResponseCodes.Request_Faction_Terms_For_Users_Failed_Insufficient_Citizenship_Enforcement_On_Either_Side;
+                            field_1 = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         case 103:
-                            field_1 = global::RalreRen.ResponseCodes.Request_Faction_Terms_Failed_Insufficent_Standing_With_Own_Faction;
+                            field_1 = global::RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
                         case 104:
-                            field_1 = global::RalreRen.ResponseCodes.Request_Faction_Terms_Failed_Unable_To_Find_Faction;
+                            field_1 = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
                         case 105:
-                            field_1 = global::RalreRen.ResponseCodes.Request_Faction_Terms_Missing_Argument;
+                            field_1 = global::RalreRen.ResponseCodes.war_is_over;
                             break;
                         case 106:
-                            field_1 = global::RalreRen.ResponseCodes.Request_Faction_Terms_Missing_Arguments_For_TargetKind_Factions;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
                         case 107:
-                            field_1 = global::RalreRen.ResponseCodes.Request_Faction_Terms_Missing_Search_Arguments;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         case 108:
-                            field_1 = global::RalreRen.ResponseCodes.Requested_QA_Mail_Address_No_Response;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
                         case 109:
-                            field_1 = global::RalreRen.ResponseCodes.Requested_User_Condition_Not_Supported;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         // Wire value 123 is placed here, not in numeric order. The mapping depends
                         // only on the number, not on its position in the switch.
                         case 123:
-                            field_1 = global::RalreRen.ResponseCodes.Requested_User_Not_Found;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
                         case 110:
-                            field_1 = global::RalreRen.ResponseCodes.Retrieving_News_Articles_Issue_Finding_Requested_Articles;
+                            field_1 = global::RalreRen.ResponseCodes.no_armyresource;
                             break;
                         case 111:
-                            field_1 = global::RalreRen.ResponseCodes.Retrieving_News_Articles_Missing_Arguments;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
                         case 112:
-                            field_1 = global::RalreRen.ResponseCodes.Retrieving_News_Articles_Negative_Range_Requested;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
                         case 113:
-                            field_1 = global::RalreRen.ResponseCodes.Retrieving_News_Articles_Ranged_Arguments_Missing_On_Ranged_Search;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
                         case 114:
-                            field_1 = global::RalreRen.ResponseCodes.Session_Expired;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
                         case 115:
-                            field_1 = global::RalreRen.ResponseCodes.Session_In_Use;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
                         case 116:
-                            field_1 = global::RalreRen.ResponseCodes.Session_Not_Set;
+                            field_1 = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         case 121:
-                            field_1 = global::RalreRen.ResponseCodes.War_Does_Not_Recover_Missing_Invitation;
+                            field_1 = global::RalreRen.ResponseCodes.no_men;
                             break;
                         case 122:
-                            field_1 = global::RalreRen.ResponseCodes.War_Does_Not_Recover_Missing_Log;
+                            field_1 = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         // Wire value 268 sits between 122 and 124, so the War_Does_Not_Recover
                         // codes are not a contiguous range.
                         case 268:
-                            field_1 = global::RalreRen.ResponseCodes.War_Does_Not_Recover_Missing_Scoreboard;
+                            field_1 = global::RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
                         case 124:
-                            field_1 = global::RalreRen.ResponseCodes.War_Does_Not_Recover_Missing_Team;
+                            field_1 = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
                         case 125:
-                            field_1 = global::RalreRen.ResponseCodes.War_Does_Not_Recover_Not_Attackable;
+                            field_1 = global::RalreRen.ResponseCodes.war_faction_is_full;
                             break;
                         case 126:
-                            field_1 = global::RalreRen.ResponseCodes.War_Does_Not_Recover_No_Response_From_Target;
+                            field_1 = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
                         // Wire values 127 to 149 have no case and land in the default branch,
                         // which throws.
                         case 150:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_does_not_own_target_user;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
                         case 151:
-                            field_1 = global::RalreRen.ResponseCodes.War_rejected_Exception;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
                         case 152:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_insufficient_funds;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
                         case 153:
-                            field_1 = global::RalreRen.ResponseCodes.War_rejected_inviter_not_in_faction_war;
+                            field_1 = global::RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
                         case 154:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_missing_arguments;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
                         case 155:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_not_at_war_with_company;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         case 156:
-                            field_1 = global::RalreRen.ResponseCodes.War_Rejected_Not_At_War_With_User;
+                            field_1 = global::RalreRen.ResponseCodes.character_template_not_found;
                             break;
                         case 157:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_owner_of_company_or_not_at_war_with_company;
+                            field_1 = global::RalreRen.ResponseCodes.player_already_in_squad;
                             break;
                         case 158:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_already_scored;
+                            field_1 = global::RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
                         case 159:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_already_tallied;
+                            field_1 = global::RalreRen.ResponseCodes.player_not_owner;
                             break;
                         case 160:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_does_not_own_company;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         case 161:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_not_at_war_with_company;
+                            field_1 = global::RalreRen.ResponseCodes.squad_not_found;
                             break;
                         case 162:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_not_available_to_join_war;
+                            field_1 = global::RalreRen.ResponseCodes.squad_size_too_small;
                             break;
                         case 163:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_not_found;
+                            field_1 = global::RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
                         case 164:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_not_owner_of_faction;
+                            field_1 = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
                         case 165:
-                            field_1 = global::RalreRen.ResponseCodes.War_rejected_user_not_valid;
+                            field_1 = global::RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
                         case 166:
-                            field_1 = global::RalreRen.ResponseCodes.War_rejected_user_not_valid_to_join_faction;
+                            field_1 = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         case 167:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_not_valid_to_join_war;
+                            field_1 = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
                         case 168:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_not_valid_to_score;
+                            field_1 = global::RalreRen.ResponseCodes.voucher_already_used;
                             break;
                         case 169:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_not_valid_to_tally;
+                            field_1 = global::RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
                         case 170:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_user_not_valid_to_use_firewall;
+                            field_1 = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
                         case 171:
-                            field_1 = global::RalreRen.ResponseCodes.war_rejected_wallet_not_valid;
+                            field_1 = global::RalreRen.ResponseCodes.company_memberNotFound;
                             break;
                         case 172:
-                            field_1 = global::RalreRen.ResponseCodes.War_Target_Company_Entry_Not_Valid;
+                            field_1 = global::RalreRen.ResponseCodes.company_playerNotFound;
                             break;
                         case 173:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_Advance_Denied;
+                            field_1 = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
                         case 174:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_AllUsernamesShouldBeUnique;
+                            field_1 = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         case 175:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_AlreadyExists;
+                            field_1 = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
                         case 176:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_AlreadyHasPostAsTarget;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyIsFull;
                             break;
                         case 177:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_AlreadyHasPostAsUser;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         case 178:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_AlreadyIsFriend;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
                         case 179:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_ArgumentErrors;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
                         case 180:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_CapitalLetterFailure;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
                         case 181:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_CharacterNameTaken;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
                         case 182:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_CommaCharacterIllegal;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
                         case 183:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_CompanyNameBadPrefix;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
                         case 184:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_CompanyNameMandatedPrefix;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         case 185:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_CurrentDetailsNotRecognised;
+                            field_1 = global::RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
                         case 186:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_DataContainsEntityWithMissingName;
+                            field_1 = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
                         case 187:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_DataMissingCityJuristriction;
+                            field_1 = global::RalreRen.ResponseCodes.notification_not_found;
                             break;
                         case 188:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_DataMissingNameField;
+                            field_1 = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
                         case 189:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_DateDiscontinuity;
+                            field_1 = global::RalreRen.ResponseCodes.invalid_owner;
                             break;
                         case 190:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_IdMismatch;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         case 191:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_IdNotValid;
+                            field_1 = global::RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
                         case 192:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_IdNotValid_BlogPost;
+                            field_1 = global::RalreRen.ResponseCodes.not_for_sale;
                             break;
                         case 193:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_IdNotValid_BlogPostItHas;
+                            field_1 = global::RalreRen.ResponseCodes.price_not_found;
                             break;
                         case 194:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_IdNotValid_Comment;
+                            field_1 = global::RalreRen.ResponseCodes.progression_locked;
                             break;
                         case 195:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_IdNotValid_Route;
+                            field_1 = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         case 196:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_IdNotValid_TryUnfriend;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_not_found;
                             break;
                         case 197:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_IncorrectCaseParams;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         case 198:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_InsufficientCurrency;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         case 199:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_InsufficientDreamlandAccess;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         case 200:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_InsufficientFunds;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         case 201:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_InsufficientPermissions;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         case 202:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_LeadingSpaceFailure;
+                            field_1 = global::RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
                         case 203:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_LeadingUpperCaseFailure;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
                         case 204:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_MalformedDate;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         case 205:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_MatchingUpAndDownFailure;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         case 206:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_MissingArgument;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         case 207:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_MissingHandle;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         case 208:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NameTooShort;
+                            field_1 = global::RalreRen.ResponseCodes.booster_not_found;
                             break;
                         case 209:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NarrowWhitespaceFailure;
+                            field_1 = global::RalreRen.ResponseCodes.booster_already_activated;
                             break;
                         case 210:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NoContract;
+                            field_1 = global::RalreRen.ResponseCodes.booster_empty;
                             break;
                         case 211:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NoSeparationChar;
+                            field_1 = global::RalreRen.ResponseCodes.variant_incompatible;
                             break;
                         case 212:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NotContractRecipient;
+                            field_1 = global::RalreRen.ResponseCodes.variant_not_equipped;
                             break;
                         case 213:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NotFriends;
+                            field_1 = global::RalreRen.ResponseCodes.variant_not_found;
                             break;
                         case 214:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NotFriendsAndHasFriendRequest;
+                            field_1 = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
                         case 215:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NotFriendsAndHasNoFriendRequest;
+                            field_1 = global::RalreRen.ResponseCodes.variant_template_not_found;
                             break;
                         case 216:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NotFriendsButHasPending;
+                            field_1 = global::RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
                         case 217:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NotLightweight;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
                         case 218:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_NoUsernameCheck;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
                         case 219:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_PostIdIsNullOrEmpty;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
                         case 220:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_ReservedWordFailure;
+                            field_1 = global::RalreRen.ResponseCodes.battlefield_not_found;
                             break;
                         case 221:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_Sandbox_Access_Denied;
+                            field_1 = global::RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
                         case 222:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_SelfVoteProtectionTriggered;
+                            field_1 = global::RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
                         case 223:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_SignatureMismatch;
+                            field_1 = global::RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
                         case 224:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_SolutionComplete;
+                            field_1 = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
                         case 225:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_SwearwordFailure;
+                            field_1 = global::RalreRen.ResponseCodes.battle_report_not_found;
                             break;
                         case 226:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_TooManyWhitespaceFailure;
+                            field_1 = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
                         case 227:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_TrailingSpaceFailure;
+                            field_1 = global::RalreRen.ResponseCodes.mission_faction_full;
                             break;
                         case 228:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_TrailingUpperCaseFailure;
+                            field_1 = global::RalreRen.ResponseCodes.offer_expired;
                             break;
                         case 229:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_UnknownPlatformLocation;
+                            field_1 = global::RalreRen.ResponseCodes.player_not_premium;
                             break;
                         case 230:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_UserNotFound;
+                            field_1 = global::RalreRen.ResponseCodes.player_already_premium;
                             break;
                         case 231:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_ValueOutOfRange;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_broken;
                             break;
                         case 232:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_WebMethodNotSupported;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_depleted;
                             break;
                         case 233:
-                            field_1 = global::RalreRen.ResponseCodes.Fail_WhitelistDenied;
+                            field_1 = global::RalreRen.ResponseCodes.vehicle_broken;
                             break;
                         case 234:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_CitizenshipNotEnforced;
+                            field_1 = global::RalreRen.ResponseCodes.player_not_in_war;
                             break;
                         case 235:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_CitizenshipNotEnforcedPartialNetwork;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         case 236:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_CitizenshipNotEnforcedRestOfNetwork;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
                         case 237:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_CitizenshipNotExportedPartialNetwork;
+                            field_1 = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         case 238:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_CitizenshipNotExportedRestOfNetwork;
+                            field_1 = global::RalreRen.ResponseCodes.character_already_added;
                             break;
                         case 239:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_ContractAccepted;
+                            field_1 = global::RalreRen.ResponseCodes.operation_not_permitted;
                             break;
                         case 240:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_ContractBroken;
+                            field_1 = global::RalreRen.ResponseCodes.invalid_currency;
                             break;
                         case 241:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_ContractNotSigned;
+                            field_1 = global::RalreRen.ResponseCodes.not_enough_morale;
                             break;
                         case 242:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_ContractSigned;
+                            field_1 = global::RalreRen.ResponseCodes.membership_mismatch;
                             break;
                         case 243:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_CrContractAccepted;
+                            field_1 = global::RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
                         case 244:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_CrContractRejected;
+                            field_1 = global::RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
                         case 245:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_DiplomacyInquiryRecieved;
+                            field_1 = global::RalreRen.ResponseCodes.account_locked;
                             break;
                         case 246:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_FactionWarInvitationAccepted;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
                         case 247:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_FactionWarJoinedTeam;
+                            field_1 = global::RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
                         case 248:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_FactionWarTallyEntryProcessed;
+                            field_1 = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
                         case 249:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_FiscalDeniedPartialNetwork;
+                            field_1 = global::RalreRen.ResponseCodes.store_discount_not_found;
                             break;
                         case 250:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_FiscalDeniedRestOfNetwork;
+                            field_1 = global::RalreRen.ResponseCodes.store_discount_not_active;
                             break;
                         case 251:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_IntelAdvance;
+                            field_1 = global::RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
                         case 252:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_IntelSecure;
+                            field_1 = global::RalreRen.ResponseCodes.pricing_mismatch;
                             break;
                         case 253:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MailDenied;
+                            field_1 = global::RalreRen.ResponseCodes.invite_pending;
                             break;
                         case 254:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_Mailed;
+                            field_1 = global::RalreRen.ResponseCodes.invite_accepted;
                             break;
                         case 255:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MailNotice;
+                            field_1 = global::RalreRen.ResponseCodes.player_ignored;
                             break;
                         case 256:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MercenariesExchangeLeft;
+                            field_1 = global::RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
                         case 257:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MercenariesExchangeNoNeedToUpgradeCharacters;
+                            field_1 = global::RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
                         case 258:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MercenariesExchangeNoUpgrades;
+                            field_1 = global::RalreRen.ResponseCodes.squad_type_not_found;
                             break;
                         case 259:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MercenariesExchangeOK;
+                            field_1 = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
                         case 260:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MercenariesExchangePartialUpgrade;
+                            field_1 = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
                         case 261:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MilitaryDeniedPartialNetwork;
+                            field_1 = global::RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
                         case 262:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MilitaryDeniedRestOfNetwork;
+                            field_1 = global::RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
                         case 263:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MilitarySetPermissionAllow;
+                            field_1 = global::RalreRen.ResponseCodes.squad_not_eligible;
                             break;
                         case 264:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_MilitarySetPermissionDeny;
+                            field_1 = global::RalreRen.ResponseCodes.character_id_needed;
                             break;
                         case 265:
-                            field_1 = global::RalreRen.ResponseCodes.Notify_UnableToAddPower;
+                            field_1 = global::RalreRen.ResponseCodes.invalid_steam_id;
                             break;
                         case 266:
-                            field_1 = global::RalreRen.ResponseCodes.Last_Value;
+                            field_1 = global::RalreRen.ResponseCodes.steam_call_failed;
                             break;
                         case 267:
-                            field_1 = global::RalreRen.ResponseCodes.Last_Default_0;
+                            field_1 = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         // Any number not listed here, including one from a peer with a newer enum,
                         // throws and aborts the whole message. It is not kept as an unknown value.

@@ -27,748 +27,748 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			// position in this list. A member with no case here throws instead of being sent.
 			switch (val)
 			{
-			case RalreRen.ResponseCodes.SUCCESS:
+			case RalreRen.ResponseCodes.fail:
 					// SUCCESS is still written as 0 and is not skipped as a default value. Field 1
 					// is therefore present in every reply that serializes without throwing.
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest);
 					break;
-			case RalreRen.ResponseCodes.FATAL_ERROR:
+			case RalreRen.ResponseCodes.ok:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest);
 					break;
-			case RalreRen.ResponseCodes.CANNOT_CONNECT_TO_PLATFORM:
+			case RalreRen.ResponseCodes.add_operation_fail:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest);
 					break;
-			case RalreRen.ResponseCodes.CANNOT_CONNECT_TO_DB:
+			case RalreRen.ResponseCodes.already_friend:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest);
 					break;
-			case RalreRen.ResponseCodes.NOT_LOGGED_IN:
+			case RalreRen.ResponseCodes.already_in_battle:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest);
 					break;
-			case RalreRen.ResponseCodes.OUT_OF_CONTEXT:
+			case RalreRen.ResponseCodes.badge_already_selected:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest);
 					break;
-			case RalreRen.ResponseCodes.UNKNOWN:
+			case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest);
 					break;
-			case RalreRen.ResponseCodes.TIMEOUT:
+			case RalreRen.ResponseCodes.cannot_find_commandnode:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest);
 					break;
-			case RalreRen.ResponseCodes.CANCEL:
+			case RalreRen.ResponseCodes.censored:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest);
 					break;
-			case RalreRen.ResponseCodes.CONNECTION_TIMEOUT:
+			case RalreRen.ResponseCodes.channel_already_added:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)9, dest);
 					break;
-			case RalreRen.ResponseCodes.TYPESCRIPT_ERROR:
+			case RalreRen.ResponseCodes.channel_creation_failed:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)10, dest);
 					break;
-			case RalreRen.ResponseCodes.AUTH_LOGIN_ERROR:
+			case RalreRen.ResponseCodes.channel_membership_failed:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest);
 					break;
-			case RalreRen.ResponseCodes.AUTH_WRONG_CREDENTIALS:
+			case RalreRen.ResponseCodes.channel_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest);
 					break;
-			case RalreRen.ResponseCodes.AUTH_LOGOUT_STILL_HAS_PROCESS:
+			case RalreRen.ResponseCodes.character_locked:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest);
 					break;
-			case RalreRen.ResponseCodes.AUTH_NOT_LOGGED_IN:
+			case RalreRen.ResponseCodes.character_not_controlled_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest);
 					break;
-			case RalreRen.ResponseCodes.LOGIN_FAILED_INTERNAL_ERROR:
+			case RalreRen.ResponseCodes.character_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest);
 					break;
-			case RalreRen.ResponseCodes.LOGIN_FAILED_INVALID_CREDENTIALS:
+			case RalreRen.ResponseCodes.character_not_in_mission:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)16, dest);
 					break;
-			case RalreRen.ResponseCodes.LOGIN_FAILED_ALREADY_LOGIN:
+			case RalreRen.ResponseCodes.character_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)17, dest);
 					break;
-			case RalreRen.ResponseCodes.LOGIN_FAILED_MAXIMUM_SESSIONS:
+			case RalreRen.ResponseCodes.character_wrong_faction:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)18, dest);
 					break;
-			case RalreRen.ResponseCodes.LOGIN_FAILED_ADMIN_DISABLED:
+			case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)19, dest);
 					break;
-			case RalreRen.ResponseCodes.LOGIN_FAILED_IN_GAME:
+			case RalreRen.ResponseCodes.commandnode_not_flying_type:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)20, dest);
 					break;
-			case RalreRen.ResponseCodes.FORGET_PASSWORD_ERR:
+			case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)21, dest);
 					break;
-			case RalreRen.ResponseCodes.FORGET_PASSWORD_REQUEST_SENT:
+			case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)22, dest);
 					break;
-			case RalreRen.ResponseCodes.CHANGE_PASSWORD_ERR:
+			case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)23, dest);
 					break;
-			case RalreRen.ResponseCodes.CHANGE_PASSWORD_SUCCESS:
+			case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)24, dest);
 					break;
-			case RalreRen.ResponseCodes.FULLNAME_ALREADY_EXIST:
+			case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)25, dest);
 					break;
-			case RalreRen.ResponseCodes.EMAIL_ALREADY_EXIST:
+			case RalreRen.ResponseCodes.equipment_already_selected:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)26, dest);
 					break;
-			case RalreRen.ResponseCodes.SERVER_FULL:
+			case RalreRen.ResponseCodes.equipment_not_equipped:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)27, dest);
 					break;
-			case RalreRen.ResponseCodes.NO_AVAILABLE_SLICE:
+			case RalreRen.ResponseCodes.equipment_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)28, dest);
 					break;
-			case RalreRen.ResponseCodes.NO_AVAILABLE_MATCH:
+			case RalreRen.ResponseCodes.equipment_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)29, dest);
 					break;
-			case RalreRen.ResponseCodes.SERVER_GAME_PASSWORD_EXIST:
+			case RalreRen.ResponseCodes.equipment_unequipped:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)30, dest);
 					break;
-			case RalreRen.ResponseCodes.SERVER_GAME_NAME_EXIST:
+			case RalreRen.ResponseCodes.faction_has_no_hq:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)31, dest);
 					break;
-			case RalreRen.ResponseCodes.CANNOT_READ_REGION:
+			case RalreRen.ResponseCodes.faction_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)32, dest);
 					break;
-			case RalreRen.ResponseCodes.INVALID_PASSWORD:
+			case RalreRen.ResponseCodes.failure_already_in_transport:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)33, dest);
 					break;
-			case RalreRen.ResponseCodes.NO_SUCH_GAME_TYPE:
+			case RalreRen.ResponseCodes.hosting_center_info_invalid:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)34, dest);
 					break;
-			case RalreRen.ResponseCodes.OPERATION_DENIED:
+			case RalreRen.ResponseCodes.info_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)35, dest);
 					break;
-			case RalreRen.ResponseCodes.INVALID_EMAIL:
+			case RalreRen.ResponseCodes.invalid_name:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)36, dest);
 					break;
-			case RalreRen.ResponseCodes.INVALID_USERNAME:
+			case RalreRen.ResponseCodes.invalid_path:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)37, dest);
 					break;
-			case RalreRen.ResponseCodes.GENERIC_STATE_MSG:
+			case RalreRen.ResponseCodes.invalid_slot:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)38, dest);
 					break;
-			case RalreRen.ResponseCodes.INVALID_PHONE_NUMBER:
+			case RalreRen.ResponseCodes.last_remaining_character:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)39, dest);
 					break;
-			case RalreRen.ResponseCodes.INVALID_GAME_EXTRA:
+			case RalreRen.ResponseCodes.ldap_connection_error:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)40, dest);
 					break;
-			case RalreRen.ResponseCodes.TOO_BIG_GAME_EXTRA:
+			case RalreRen.ResponseCodes.mission_already_running:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)41, dest);
 					break;
-			case RalreRen.ResponseCodes.EXTERNAL_ARG_NOT_EXIST:
+			case RalreRen.ResponseCodes.mission_locked:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)42, dest);
 					break;
-			case RalreRen.ResponseCodes.TOP_PROCESS_FINISHED:
+			case RalreRen.ResponseCodes.mission_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)43, dest);
 					break;
-			case RalreRen.ResponseCodes.ALREADY_WITH_SQUADRON:
+			case RalreRen.ResponseCodes.mission_not_initiated:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)44, dest);
 					break;
-			case RalreRen.ResponseCodes.WRONG_SQUAD_TYPE:
+			case RalreRen.ResponseCodes.mission_not_running:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)45, dest);
 					break;
-			case RalreRen.ResponseCodes.CANNOT_KICK_SQUAD_LEADER:
+			case RalreRen.ResponseCodes.modifier_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)46, dest);
 					break;
-			case RalreRen.ResponseCodes.CANNOT_DELETE_RESERVED_SQUAD:
+			case RalreRen.ResponseCodes.modifier_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)47, dest);
 					break;
-			case RalreRen.ResponseCodes.ALREADY_ORDER_MEMBER:
+			case RalreRen.ResponseCodes.moving_to_same_war:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)48, dest);
 					break;
-			case RalreRen.ResponseCodes.WRONG_ORDER_CATEGORY:
+			case RalreRen.ResponseCodes.no_compatible_spawn_slot:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)49, dest);
 					break;
-			case RalreRen.ResponseCodes.WRONG_ORDER_CATEGORY_SUPERIOR_RANK:
+			case RalreRen.ResponseCodes.no_free_game_server:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)50, dest);
 					break;
-			case RalreRen.ResponseCodes.WRONG_ORDER_CATEGORY_SQUAD_LEVEL:
+			case RalreRen.ResponseCodes.no_free_spawn_slot:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)51, dest);
 					break;
-			case RalreRen.ResponseCodes.WRONG_ORDER_CATEGORY_SQUAD_PROPERTY:
+			case RalreRen.ResponseCodes.no_info_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)52, dest);
 					break;
-			case RalreRen.ResponseCodes.NO_SQUAD_PROPERTY:
+			case RalreRen.ResponseCodes.no_name:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)53, dest);
 					break;
-			case RalreRen.ResponseCodes.LOW_SQUAD_PROPERTY_LEVEL:
+			case RalreRen.ResponseCodes.no_such_membership_type:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)54, dest);
 					break;
-			case RalreRen.ResponseCodes.LOW_SQUAD_LEVEL:
+			case RalreRen.ResponseCodes.no_such_war_bond_type:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)55, dest);
 					break;
-			case RalreRen.ResponseCodes.NOT_WAITING_ORDER_APPROVE:
+			case RalreRen.ResponseCodes.not_enough_credits:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)56, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_ERROR:
+			case RalreRen.ResponseCodes.not_enough_gold:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)57, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_SQUAD_TYPE_AVAILABLE:
+			case RalreRen.ResponseCodes.not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)58, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_REQUIRED_SQUAD_LEVEL:
+			case RalreRen.ResponseCodes.not_subscribed_to_channel:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)59, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_REQUIRED_MEMBER_COUNT:
+			case RalreRen.ResponseCodes.player_already_in_match_making:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)60, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_PROPERTY_EXIST:
+			case RalreRen.ResponseCodes.player_already_joined:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)61, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_REQUIRED_PROPERTY_LEVELS:
+			case RalreRen.ResponseCodes.player_faction_invalid:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)62, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_CANNOT_ATTACK_OWN_SQUAD:
+			case RalreRen.ResponseCodes.player_in_match_making:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)63, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_GPS_COORD_ERROR1:
+			case RalreRen.ResponseCodes.player_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)64, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_GPS_COORD_ERROR2:
+			case RalreRen.ResponseCodes.player_not_friend:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)65, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_GPS_COORD_ERROR3:
+			case RalreRen.ResponseCodes.player_not_joined:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)66, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_TARGET_NO_EXIST:
+			case RalreRen.ResponseCodes.players_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)67, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_SPAWN_NO_EXIST:
+			case RalreRen.ResponseCodes.players_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)68, dest);
 					break;
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_MAP_NO_EXIST:
+			case RalreRen.ResponseCodes.price_in_credits_negative:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)69, dest);
 					break;
-			case RalreRen.ResponseCodes.ALREADY_ORDER_TRANSFER:
+			case RalreRen.ResponseCodes.price_in_gold_negative:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)70, dest);
 					break;
-			case RalreRen.ResponseCodes.NON_OPEN_ORDER_FOR_TRANSFER_FUND:
+			case RalreRen.ResponseCodes.reconnect:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)71, dest);
 					break;
-			case RalreRen.ResponseCodes.INSUFFICIENT_FUND:
+			case RalreRen.ResponseCodes.remove_operation_fail:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)72, dest);
 					break;
-			case RalreRen.ResponseCodes.RESERVED_FUND:
+			case RalreRen.ResponseCodes.series_closed:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)73, dest);
 					break;
-			case RalreRen.ResponseCodes.NOT_ENOUGH_USER_MONEY:
+			case RalreRen.ResponseCodes.shop_item_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)74, dest);
 					break;
-			case RalreRen.ResponseCodes.WRONG_ORDER_CATEGORY_IMPORTANT_LEADER_RIGHTS:
+			case RalreRen.ResponseCodes.slot_index_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)75, dest);
 					break;
-			case RalreRen.ResponseCodes.ALREADY_REQUEST_SQUAD_MEMBER:
+			case RalreRen.ResponseCodes.target_equals_source:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)76, dest);
 					break;
-			case RalreRen.ResponseCodes.DELETED_SQUAD_MEMBER:
+			case RalreRen.ResponseCodes.war_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)77, dest);
 					break;
-			case RalreRen.ResponseCodes.DELETED_SQUAD:
+			case RalreRen.ResponseCodes.war_not_running_strategy_side:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)78, dest);
 					break;
-			case RalreRen.ResponseCodes.USER_DONT_ACCEPT_MSG_SYSTEM:
+			case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)79, dest);
 					break;
-			case RalreRen.ResponseCodes.PM_CANNT_SEND_TO_SELF:
+			case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)80, dest);
 					break;
-			case RalreRen.ResponseCodes.PM_NOT_ALLOWED_WITHDRAWING:
+			case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)81, dest);
 					break;
-			case RalreRen.ResponseCodes.PM_NOT_ALLOWED_DEPOSIT:
+			case RalreRen.ResponseCodes.weapon_modifier_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)82, dest);
 					break;
-			case RalreRen.ResponseCodes.PM_WRONG_MSG_STATE:
+			case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)83, dest);
 					break;
-			case RalreRen.ResponseCodes.EXCESS_AMOUNT:
+			case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)84, dest);
 					break;
-			case RalreRen.ResponseCodes.INSUFFICIENT_AMOUNT:
+			case RalreRen.ResponseCodes.weapon_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)85, dest);
 					break;
-			case RalreRen.ResponseCodes.WRONG_SQUAD_TYPE_FOR_PERSON:
+			case RalreRen.ResponseCodes.weapon_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)86, dest);
 					break;
-			case RalreRen.ResponseCodes.EXTREMELY_LOW_SQUAD_LEVEL_FOR_JOINING:
+			case RalreRen.ResponseCodes.server_error:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)87, dest);
 					break;
-			case RalreRen.ResponseCodes.EXTREMELY_LOW_SQUAD_MEMBER_COUNT:
+			case RalreRen.ResponseCodes.too_many_players:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)88, dest);
 					break;
-			case RalreRen.ResponseCodes.EXTREMELY_LOW_SQUAD_LEVEL_FOR_ATTACKING:
+			case RalreRen.ResponseCodes.unknown_user:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)89, dest);
 					break;
-			case RalreRen.ResponseCodes.GARAGE_UNAVAILABLE:
+			case RalreRen.ResponseCodes.no_access:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)90, dest);
 					break;
-			case RalreRen.ResponseCodes.VEHICLE_REPAIRED:
+			case RalreRen.ResponseCodes.user_ban_permanent:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)91, dest);
 					break;
-			case RalreRen.ResponseCodes.INSUFFICIENT_SQUAD_MONEY:
+			case RalreRen.ResponseCodes.user_ban_temporary:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)92, dest);
 					break;
-			case RalreRen.ResponseCodes.INSUFFICIENT_CLAN_MONEY:
+			case RalreRen.ResponseCodes.redirect:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)93, dest);
 					break;
-			case RalreRen.ResponseCodes.VEHICLE_IS_NOT_BAD:
+			case RalreRen.ResponseCodes.no_handlers_available:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)94, dest);
 					break;
-			case RalreRen.ResponseCodes.INSUFFICIENT_STOCK_COUNT:
+			case RalreRen.ResponseCodes.already_logged_on:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)95, dest);
 					break;
-			case RalreRen.ResponseCodes.VEHICLE_NOT_FOUND:
+			case RalreRen.ResponseCodes.challenge:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)96, dest);
 					break;
-			case RalreRen.ResponseCodes.INSUFFICIENT_SQUAD_RIGHTS:
+			case RalreRen.ResponseCodes.login_success:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)97, dest);
 					break;
-			case RalreRen.ResponseCodes.SPECIAL_WEAPON_NOT_SELECTED:
+			case RalreRen.ResponseCodes.wrong_password:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)98, dest);
 					break;
-			case RalreRen.ResponseCodes.SPECIAL_WEAPON_NOT_FOUND:
+			case RalreRen.ResponseCodes.unknown_id:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)99, dest);
 					break;
-			case RalreRen.ResponseCodes.WEAPON_NOT_FOUND:
+			case RalreRen.ResponseCodes.login_timeout:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)100, dest);
 					break;
-			case RalreRen.ResponseCodes.CHAT_SENT_PACKAGE1:
+			case RalreRen.ResponseCodes.no_resupply_in_battle:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)101, dest);
 					break;
-			case RalreRen.ResponseCodes.CHAT_SENT_PACKAGE2:
+			case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)102, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_FORBIDDEN:
+			case RalreRen.ResponseCodes.no_resupply_already_full:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)103, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_INVITING_FORBIDDEN:
+			case RalreRen.ResponseCodes.hq_move_not_allowed:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)104, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_ACCEPTATION_FORBIDDEN:
+			case RalreRen.ResponseCodes.war_is_over:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)105, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_DUEL_FORBIDDEN:
+			case RalreRen.ResponseCodes.commandnode_template_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)106, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_INVITED_IN_DUEL:
+			case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)107, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_WITH_SELF:
+			case RalreRen.ResponseCodes.commandnode_definition_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)108, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_WITH_ENEMIES:
+			case RalreRen.ResponseCodes.commandnode_in_battle:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)109, dest);
 					break;
 			// This case writes 123 even though it sits between 109 and 110 in the list. The reader
 			// must map 123 back to REGISTER_CAPTAIN_SUCCESS, so moving the case does not matter,
 			// but changing the number breaks compatibility.
-			case RalreRen.ResponseCodes.REGISTER_CAPTAIN_SUCCESS:
+			case RalreRen.ResponseCodes.commandnode_already_reset:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)123, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_REVENGE1:
+			case RalreRen.ResponseCodes.no_armyresource:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)110, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_REVENGE2:
+			case RalreRen.ResponseCodes.commandnode_not_in_queue:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)111, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_REVENGE3:
+			case RalreRen.ResponseCodes.commandnode_last_in_queue:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)112, dest);
 					break;
-			case RalreRen.ResponseCodes.DUEL_LOW_LEVEL:
+			case RalreRen.ResponseCodes.commandnode_spawn_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)113, dest);
 					break;
-			case RalreRen.ResponseCodes.GAME_EXIT_ERROR:
+			case RalreRen.ResponseCodes.commandnode_limit_reached:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)114, dest);
 					break;
-			case RalreRen.ResponseCodes.USER_NOT_FOUND:
+			case RalreRen.ResponseCodes.commandnode_parent_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)115, dest);
 					break;
-			case RalreRen.ResponseCodes.INVALID_CAPTAIN_NAME:
+			case RalreRen.ResponseCodes.no_resupply_in_transport:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)116, dest);
 					break;
 			// After 116 the numbers jump to 121 and 122. No case in this switch writes 117 through
 			// 120, so a reader will never see those values from this method.
-			case RalreRen.ResponseCodes.TVERROR:
+			case RalreRen.ResponseCodes.no_men:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)121, dest);
 					break;
-			case RalreRen.ResponseCodes.REPORT_ERROR:
+			case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)122, dest);
 					break;
 			// UNKNOWN_REQUEST is written as 268, which is the highest value any case produces,
 			// even though it appears in the middle of the list. A varint holding 268 takes two
 			// bytes, while values up to 127 take one.
-			case RalreRen.ResponseCodes.UNKNOWN_REQUEST:
+			case RalreRen.ResponseCodes.no_retreat_position_available:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)268, dest);
 					break;
 			// Numbering resumes at 124 here, just after the 123 used earlier for
 			// REGISTER_CAPTAIN_SUCCESS.
-			case RalreRen.ResponseCodes.INVALID_DUEL_MAP_ROTATION:
+			case RalreRen.ResponseCodes.no_player_commandnodes_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)124, dest);
 					break;
-			case RalreRen.ResponseCodes.INVALID_OLD_PASSWORD:
+			case RalreRen.ResponseCodes.war_faction_is_full:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)125, dest);
 					break;
-			case RalreRen.ResponseCodes.INVALID_COUNTRY:
+			case RalreRen.ResponseCodes.require_new_privacy_policy:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)126, dest);
 					break;
 			// The numbers jump from 126 to 150. No case writes 127 through 149.
-			case RalreRen.ResponseCodes.SQUAD_ENROLLMENT_DISABLED:
+			case RalreRen.ResponseCodes.commandnode_already_deployed:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)150, dest);
 					break;
-			case RalreRen.ResponseCodes.SQUAD_ATTACK_DISABLED:
+			case RalreRen.ResponseCodes.commandnode_deploy_limit:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)151, dest);
 					break;
-			case RalreRen.ResponseCodes.SQUAD_ATTACK_ENEMY_IS_SMALL:
+			case RalreRen.ResponseCodes.commandnode_not_deployable:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)152, dest);
 					break;
-			case RalreRen.ResponseCodes.SQUAD_ATTACK_HOME_IS_SMALL:
+			case RalreRen.ResponseCodes.not_enough_warfunds:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)153, dest);
 					break;
-			case RalreRen.ResponseCodes.SQUAD_RANK_WAS_DECREASED:
+			case RalreRen.ResponseCodes.equipment_points_exceeded:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)154, dest);
 					break;
-			case RalreRen.ResponseCodes.SQUAD_RANK_WAS_DECREASED_DUE_KICK:
+			case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)155, dest);
 					break;
-			case RalreRen.ResponseCodes.SQUAD_RANK_WAS_INCREASED:
+			case RalreRen.ResponseCodes.character_template_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)156, dest);
 					break;
-			case RalreRen.ResponseCodes.SQUAD_RANK_WAS_INCREASED_DUE_LEAVE:
+			case RalreRen.ResponseCodes.player_already_in_squad:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)157, dest);
 					break;
-			case RalreRen.ResponseCodes.NEXT_LEVEL_WRONG_LOW_MEMBER_COUNT:
+			case RalreRen.ResponseCodes.squad_slot_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)158, dest);
 					break;
-			case RalreRen.ResponseCodes.NEXT_LEVEL_WRONG_LOW_PROPERTY_LEVEL:
+			case RalreRen.ResponseCodes.player_not_owner:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)159, dest);
 					break;
-			case RalreRen.ResponseCodes.NEXT_LEVEL_WRONG_LOW_PROPERTY_COUNT:
+			case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)160, dest);
 					break;
-			case RalreRen.ResponseCodes.NEXT_LEVEL_WRONG_LOW_CLAN_ORDER:
+			case RalreRen.ResponseCodes.squad_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)161, dest);
 					break;
-			case RalreRen.ResponseCodes.NEXT_LEVEL_WRONG_LOW_CLAN_MEMBER_COUNT:
+			case RalreRen.ResponseCodes.squad_size_too_small:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)162, dest);
 					break;
-			case RalreRen.ResponseCodes.REMOVE_PROPERTY_DISABLED_ON_WAR:
+			case RalreRen.ResponseCodes.squad_slot_in_use:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)163, dest);
 					break;
-			case RalreRen.ResponseCodes.REMOVE_PROPERTY_DISABLED_LOW_SQUAD_MEMBER_COUNT:
+			case RalreRen.ResponseCodes.squad_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)164, dest);
 					break;
-			case RalreRen.ResponseCodes.REMOVE_PROPERTY_DISABLED_LOW_SQUAD_MEMBER_COUNT_MAX_LEVEL:
+			case RalreRen.ResponseCodes.voucher_invalid_key:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)165, dest);
 					break;
-			case RalreRen.ResponseCodes.USER_BANNED:
+			case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)166, dest);
 					break;
-			case RalreRen.ResponseCodes.WAR_END_NOTIFICATION:
+			case RalreRen.ResponseCodes.voucher_has_been_revoked:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)167, dest);
 					break;
-			case RalreRen.ResponseCodes.INSUFFICIENT_COST_FOR_ADD_STOCK:
+			case RalreRen.ResponseCodes.voucher_already_used:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)168, dest);
 					break;
-			case RalreRen.ResponseCodes.BONUS_GOT:
+			case RalreRen.ResponseCodes.player_tier_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)169, dest);
 					break;
-			case RalreRen.ResponseCodes.BONUS_AMOUNT_EDIT:
+			case RalreRen.ResponseCodes.company_insufficientPrivileges:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)170, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_WAR:
+			case RalreRen.ResponseCodes.company_memberNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)171, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_ATTACK:
+			case RalreRen.ResponseCodes.company_playerNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)172, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_ADD_STOCK:
+			case RalreRen.ResponseCodes.company_cannotKickSelf:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)173, dest);
 					break;
-			case RalreRen.ResponseCodes.MONTHLY_INCOME:
+			case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)174, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_DELETION_CANCELED:
+			case RalreRen.ResponseCodes.company_playerHasInvitationPending:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)175, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_DELETION_CANCELED_MINUS:
+			case RalreRen.ResponseCodes.company_companyIsFull:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)176, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_CLAN_GIVE_MONEY:
+			case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)177, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_REMOVE_PROPERTY:
+			case RalreRen.ResponseCodes.company_companyLongNameTooLong:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)178, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_CLAN_REMOVE_PROPERTY:
+			case RalreRen.ResponseCodes.company_companyLongNameTooShort:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)179, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_SOLDIERS_WITHDRAW:
+			case RalreRen.ResponseCodes.company_companyLongNameInvalid:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)180, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_CLAN_WITHDRAW_MONEY:
+			case RalreRen.ResponseCodes.company_companyShortNameTooLong:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)181, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_ADD_VEHICLE:
+			case RalreRen.ResponseCodes.company_companyShortNameTooShort:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)182, dest);
 					break;
-			case RalreRen.ResponseCodes.GAME_BAN:
+			case RalreRen.ResponseCodes.company_companyShortNameInvalid:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)183, dest);
 					break;
-			case RalreRen.ResponseCodes.GAME_TEMP_BAN:
+			case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)184, dest);
 					break;
-			case RalreRen.ResponseCodes.LOGIN_BAN:
+			case RalreRen.ResponseCodes.company_invitationNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)185, dest);
 					break;
-			case RalreRen.ResponseCodes.TEMP_LOGIN_BAN:
+			case RalreRen.ResponseCodes.company_companyNoLongerExists:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)186, dest);
 					break;
 			// This MISSION_ATTRIBUTE member is written as 187, far from the 57 to 69 range that
 			// the other MISSION_ATTRIBUTE codes use. The grouping by name does not follow the wire
 			// numbers.
-			case RalreRen.ResponseCodes.MISSION_ATTRIBUTE_VEHICLE_MULTIPLIER_ERROR:
+			case RalreRen.ResponseCodes.notification_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)187, dest);
 					break;
-			case RalreRen.ResponseCodes.LOGIN_NOT_ACTIVATED:
+			case RalreRen.ResponseCodes.incorrect_notification_owner:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)188, dest);
 					break;
-			case RalreRen.ResponseCodes.NOT_ENOUGH_WARRIOR_COUNT_FOR_TOWN_ATTACK:
+			case RalreRen.ResponseCodes.invalid_owner:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)189, dest);
 					break;
-			case RalreRen.ResponseCodes.BAD_PROPERTY_STATE:
+			case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)190, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_WAR_START:
+			case RalreRen.ResponseCodes.no_flying_armyresource:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)191, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_WAR_FINISHED:
+			case RalreRen.ResponseCodes.not_for_sale:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)192, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_SQUAD_WAR_SILENT_DISMISSAL:
+			case RalreRen.ResponseCodes.price_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)193, dest);
 					break;
-			case RalreRen.ResponseCodes.NO_MORE_REQUEST_NEXT_LEVEL_IN_WEEK:
+			case RalreRen.ResponseCodes.progression_locked:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)194, dest);
 					break;
-			case RalreRen.ResponseCodes.COUNTRY_IS_NOT_OPEN_FOR_JOIN_GAME:
+			case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)195, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_TOO_FAST:
+			case RalreRen.ResponseCodes.vehicle_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)196, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_BAD_COMMAND:
+			case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)197, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_ACCESS_DENIED:
+			case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)198, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_INVALID_ARGS:
+			case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)199, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_BAD_MISSION_ID:
+			case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)200, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_MISSION_IS_NOT_RUNNING:
+			case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)201, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_NO_MATCH_SESSION_FOUND:
+			case RalreRen.ResponseCodes.ammo_template_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)202, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_COMMAND_IS_EMPTY:
+			case RalreRen.ResponseCodes.vehicle_ammo_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)203, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_MAX_COMMAND:
+			case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)204, dest);
 					break;
 			// From here to the end of the list the cases write consecutive values, 205 through
 			// 267, in declaration order.
-			case RalreRen.ResponseCodes.RANKING:
+			case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)205, dest);
 					break;
-			case RalreRen.ResponseCodes.USER_NOT_IN_SQUAD:
+			case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)206, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_RIGHTS_NOT_LOADED:
+			case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)207, dest);
 					break;
-			case RalreRen.ResponseCodes.CONSOLE_NO_RIGHT_TO_DO_ACTION:
+			case RalreRen.ResponseCodes.booster_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)208, dest);
 					break;
-			case RalreRen.ResponseCodes.NOTIF_DISBAND:
+			case RalreRen.ResponseCodes.booster_already_activated:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)209, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ALREADY_RATED:
+			case RalreRen.ResponseCodes.booster_empty:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)210, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARTILLERY_ROCKET_LAUNCHER:
+			case RalreRen.ResponseCodes.variant_incompatible:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)211, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARTILLERY_ROCKET_LAUNCHER_META:
+			case RalreRen.ResponseCodes.variant_not_equipped:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)212, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARTILLERY_ROCKET_LAUNCHER_NOT_TARGET:
+			case RalreRen.ResponseCodes.variant_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)213, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARTILLERY_ROCKET_LAUNCHER_HIT:
+			case RalreRen.ResponseCodes.variant_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)214, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER:
+			case RalreRen.ResponseCodes.variant_template_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)215, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_META:
+			case RalreRen.ResponseCodes.steam_id_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)216, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_MAX_REPAIR:
+			case RalreRen.ResponseCodes.commandnode_already_equipped:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)217, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_COMMAND:
+			case RalreRen.ResponseCodes.commandnode_already_unequipped:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)218, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_COMMAND_META:
+			case RalreRen.ResponseCodes.equipment_not_allowed:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)219, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_COMMAND_NOT_ALLOWED_TO_USE:
+			case RalreRen.ResponseCodes.battlefield_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)220, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_COMMAND_OUT_OF_RANGE_OR_NO_VEHICLE:
+			case RalreRen.ResponseCodes.deploy_location_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)221, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_COMMAND_LAND_VEHICLE:
+			case RalreRen.ResponseCodes.a_bridge_too_far:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)222, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_COMMAND_SEA_VEHICLE:
+			case RalreRen.ResponseCodes.message_invalid_recipient:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)223, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_COMMAND_AIR_VEHICLE:
+			case RalreRen.ResponseCodes.message_invalid_replyTo:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)224, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_TEAM_COMMAND:
+			case RalreRen.ResponseCodes.battle_report_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)225, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_COMMAND_FAIL:
+			case RalreRen.ResponseCodes.commandnode_queued_for_resources:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)226, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ENGINEER_RECALL_TEAM_COMMAND_FAIL:
+			case RalreRen.ResponseCodes.mission_faction_full:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)227, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER:
+			case RalreRen.ResponseCodes.offer_expired:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)228, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_META:
+			case RalreRen.ResponseCodes.player_not_premium:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)229, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_ACIDBALL_GRENADE:
+			case RalreRen.ResponseCodes.player_already_premium:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)230, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_FIRE_GRENADE:
+			case RalreRen.ResponseCodes.equipment_broken:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)231, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_FIRE_GRENADE_FIRE:
+			case RalreRen.ResponseCodes.equipment_depleted:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)232, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_FIRE_GRENADE_DAMAGE:
+			case RalreRen.ResponseCodes.vehicle_broken:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)233, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_WEAK_SMOKE_GRENADE:
+			case RalreRen.ResponseCodes.player_not_in_war:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)234, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_WEAK_SMOKE_GRENADE_BLEE:
+			case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)235, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_WEAK_SMOKE_GRENADE_CLOUD:
+			case RalreRen.ResponseCodes.weapon_ammo_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)236, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_STRONG_SMOKE_GRENADE:
+			case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)237, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_STRONG_SMOKE_GRENADE_BLEE:
+			case RalreRen.ResponseCodes.character_already_added:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)238, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_CHEMICAL_SOLDIER_STRONG_SMOKE_GRENADE_CLOUD:
+			case RalreRen.ResponseCodes.operation_not_permitted:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)239, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER:
+			case RalreRen.ResponseCodes.invalid_currency:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)240, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_META:
+			case RalreRen.ResponseCodes.not_enough_morale:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)241, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_STOP_COMMAND:
+			case RalreRen.ResponseCodes.membership_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)242, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_STOP_COMMAND_META:
+			case RalreRen.ResponseCodes.steam_not_logged_on:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)243, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_STOP_COMMAND_LATE:
+			case RalreRen.ResponseCodes.progression_already_unlocked:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)244, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_STOP_COMMAND_LATE_META:
+			case RalreRen.ResponseCodes.account_locked:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)245, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_STOP_COMMAND_NOT_ALLOWED_TO_USE:
+			case RalreRen.ResponseCodes.equipment_not_owned_by_character:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)246, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_STOP_COMMAND_OUT_OF_RANGE:
+			case RalreRen.ResponseCodes.store_bundle_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)247, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_REPAIR_COMMAND:
+			case RalreRen.ResponseCodes.store_bundle_not_for_sale:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)248, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_REPAIR_COMMAND_META:
+			case RalreRen.ResponseCodes.store_discount_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)249, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_REPAIR_COMMAND_NOT_ALLOWED_TO_USE:
+			case RalreRen.ResponseCodes.store_discount_not_active:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)250, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_REPAIR_COMMAND_OUT_OF_RANGE_OR_NO_VEHICLE:
+			case RalreRen.ResponseCodes.store_discount_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)251, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_REPAIR_COMMAND_HIT:
+			case RalreRen.ResponseCodes.pricing_mismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)252, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_HOLD_COMMAND:
+			case RalreRen.ResponseCodes.invite_pending:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)253, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_HOLD_COMMAND_META:
+			case RalreRen.ResponseCodes.invite_accepted:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)254, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_HOLD_COMMAND_NOT_ALLOWED_TO_USE:
+			case RalreRen.ResponseCodes.player_ignored:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)255, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_HOLD_COMMAND_OUT_OF_RANGE:
+			case RalreRen.ResponseCodes.not_enough_squad_points:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)256, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_HOLD_DONT_MOVE_COMMAND:
+			case RalreRen.ResponseCodes.squad_leader_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)257, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_COMMANDER_HOLD_GET_IN_COMMAND:
+			case RalreRen.ResponseCodes.squad_type_not_found:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)258, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER:
+			case RalreRen.ResponseCodes.squad_support_slot_not_removable:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)259, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER_META:
+			case RalreRen.ResponseCodes.squad_does_not_support_resource:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)260, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER_STOP_COMMAND:
+			case RalreRen.ResponseCodes.squad_in_locked_state:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)261, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER_STOP_COMMAND_META:
+			case RalreRen.ResponseCodes.squad_members_not_ready:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)262, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER_STOP_COMMAND_NOT_ALLOWED_TO_USE:
+			case RalreRen.ResponseCodes.squad_not_eligible:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)263, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER_PERIODIC_UNITS_REPAIR:
+			case RalreRen.ResponseCodes.character_id_needed:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)264, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER_PERIODIC_UNITS_REPAIR_META:
+			case RalreRen.ResponseCodes.invalid_steam_id:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)265, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER_PERIODIC_UNITS_REPAIR_NOT_ALLOWED_TO_USE:
+			case RalreRen.ResponseCodes.steam_call_failed:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)266, dest);
 					break;
-			case RalreRen.ResponseCodes.RATE_ARMY_CHOPPER_NOT_ALLOWED_NPC:
+			case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
 					ProtoBuf.ProtoWriter.WriteInt32((Int32)267, dest);
 					break;
 			// Any value without a case lands here, including an integer cast to ResponseCodes that

@@ -42,734 +42,734 @@ public sealed class MySerializer : TypeModel
 				// A missing field 1 leaves result untouched. With obj freshly created, result is
 				// then the enum's default, whichever member that is, not necessarily KickSuccess.
 				case 0:
-					result = ResponseCodes.KickSuccess;
+					result = ResponseCodes.fail;
 					break;
 				case 1:
-					result = ResponseCodes.NotAllowedToResignClient;
+					result = ResponseCodes.ok;
 					break;
 				case 2:
-					result = ResponseCodes.UserHasNoCompany;
+					result = ResponseCodes.add_operation_fail;
 					break;
 				case 3:
-					result = ResponseCodes.MemberDidntKickMemberFromCompany;
+					result = ResponseCodes.already_friend;
 					break;
 				case 4:
-					result = ResponseCodes.InvalidMemberID;
+					result = ResponseCodes.already_in_battle;
 					break;
 				case 5:
-					result = ResponseCodes.UserDoesntExist;
+					result = ResponseCodes.badge_already_selected;
 					break;
 				case 6:
-					result = ResponseCodes.AddMemberBanned;
+					result = ResponseCodes.badge_slot_only_for_premium_members;
 					break;
 				case 7:
-					result = ResponseCodes.AddMemberAlreadyIsInThatCompany;
+					result = ResponseCodes.cannot_find_commandnode;
 					break;
 				case 8:
-					result = ResponseCodes.AddMemberAlreadyHaveCompany;
+					result = ResponseCodes.censored;
 					break;
 				case 9:
-					result = ResponseCodes.AddMemberSuccess;
+					result = ResponseCodes.channel_already_added;
 					break;
 				case 10:
-					result = ResponseCodes.AddMemberSuccessUserAlreadyMember;
+					result = ResponseCodes.channel_creation_failed;
 					break;
 				case 11:
-					result = ResponseCodes.RegisterationCodeAndEmailNotRelated;
+					result = ResponseCodes.channel_membership_failed;
 					break;
 				case 12:
-					result = ResponseCodes.KickCantKickYourself;
+					result = ResponseCodes.channel_not_found;
 					break;
 				case 13:
-					result = ResponseCodes.AddressComplete;
+					result = ResponseCodes.character_locked;
 					break;
 				case 14:
-					result = ResponseCodes.AddressNotFound;
+					result = ResponseCodes.character_not_controlled_by_player;
 					break;
 				case 15:
-					result = ResponseCodes.InvalidCredentials;
+					result = ResponseCodes.character_not_found;
 					break;
 				case 16:
-					result = ResponseCodes.CompanyHasNoDictator;
+					result = ResponseCodes.character_not_in_mission;
 					break;
 				case 17:
-					result = ResponseCodes.CompanyHasDictator_YouAreDictator;
+					result = ResponseCodes.character_not_owned_by_player;
 					break;
 				case 18:
-					result = ResponseCodes.CompanyHasDictator_NotDictator;
+					result = ResponseCodes.character_wrong_faction;
 					break;
 				case 19:
-					result = ResponseCodes.DriverShiftsExists;
+					result = ResponseCodes.commandnode_cannot_attack_stationary_supply;
 					break;
 				case 20:
-					result = ResponseCodes.DriverShiftsDoesntExist;
+					result = ResponseCodes.commandnode_not_flying_type;
 					break;
 				case 21:
-					result = ResponseCodes.DriverShiftFetchNotInCompany;
+					result = ResponseCodes.commandnode_relocating_to_new_airbase;
 					break;
 				case 22:
-					result = ResponseCodes.DriverShiftFetchMemberNotDriver;
+					result = ResponseCodes.commandnode_transporting_to_attack_supply;
 					break;
 				case 23:
-					result = ResponseCodes.DriverShiftFetchMemberDoesntExist;
+					result = ResponseCodes.commandnode_transporting_to_join_battle;
 					break;
 				case 24:
-					result = ResponseCodes.DriverShiftFetchMemberIsNotDriver;
+					result = ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 					break;
 				case 25:
-					result = ResponseCodes.DriverShiftFetchDriverShiftSuccess;
+					result = ResponseCodes.condition_repair_to_less_than_condition;
 					break;
 				case 26:
-					result = ResponseCodes.DriverShiftFetchDriverShiftNotFound;
+					result = ResponseCodes.equipment_already_selected;
 					break;
 				case 27:
-					result = ResponseCodes.MemberIDNotFound;
+					result = ResponseCodes.equipment_not_equipped;
 					break;
 				case 28:
-					result = ResponseCodes.CompanyHasNoVehicle;
+					result = ResponseCodes.equipment_not_found;
 					break;
 				case 29:
-					result = ResponseCodes.CompanyWithoutDictator;
+					result = ResponseCodes.equipment_not_owned_by_player;
 					break;
 				case 30:
-					result = ResponseCodes.CompanyWithDictator;
+					result = ResponseCodes.equipment_unequipped;
 					break;
 				case 31:
-					result = ResponseCodes.CompanyCreatedSuccesfully;
+					result = ResponseCodes.faction_has_no_hq;
 					break;
 				case 32:
-					result = ResponseCodes.CompanyNameExists;
+					result = ResponseCodes.faction_not_found;
 					break;
 				case 33:
-					result = ResponseCodes.CompanyLastLocationUpdated;
+					result = ResponseCodes.failure_already_in_transport;
 					break;
 				case 34:
-					result = ResponseCodes.CompanyDontHaveSettings;
+					result = ResponseCodes.hosting_center_info_invalid;
 					break;
 				case 35:
-					result = ResponseCodes.CompanySettingsUpdated;
+					result = ResponseCodes.info_found;
 					break;
 				case 36:
-					result = ResponseCodes.NewCompanyDeclined;
+					result = ResponseCodes.invalid_name;
 					break;
 				case 37:
-					result = ResponseCodes.SAVVYTokenFail;
+					result = ResponseCodes.invalid_path;
 					break;
 				case 38:
-					result = ResponseCodes.CompanyMessageSuccess;
+					result = ResponseCodes.invalid_slot;
 					break;
 				case 39:
-					result = ResponseCodes.InvalidCompanyID;
+					result = ResponseCodes.last_remaining_character;
 					break;
 				case 40:
-					result = ResponseCodes.ReadyToCompleteJobStatus;
+					result = ResponseCodes.ldap_connection_error;
 					break;
 				case 41:
-					result = ResponseCodes.UnReady;
+					result = ResponseCodes.mission_already_running;
 					break;
 				case 42:
-					result = ResponseCodes.Ready;
+					result = ResponseCodes.mission_locked;
 					break;
 				case 43:
-					result = ResponseCodes.JobParseFailed;
+					result = ResponseCodes.mission_not_found;
 					break;
 				case 44:
-					result = ResponseCodes.MessageSuccess;
+					result = ResponseCodes.mission_not_initiated;
 					break;
 				case 45:
-					result = ResponseCodes.UserBanUnbanned;
+					result = ResponseCodes.mission_not_running;
 					break;
 				case 46:
-					result = ResponseCodes.UserBanWeeksLeftUpdated;
+					result = ResponseCodes.modifier_not_found;
 					break;
 				case 47:
-					result = ResponseCodes.LOCATIONACCURATE;
+					result = ResponseCodes.modifier_not_owned_by_player;
 					break;
 				case 48:
-					result = ResponseCodes.LOCATIONINACCURATE;
+					result = ResponseCodes.moving_to_same_war;
 					break;
 				case 49:
-					result = ResponseCodes.MODFEATURED;
+					result = ResponseCodes.no_compatible_spawn_slot;
 					break;
 				case 50:
-					result = ResponseCodes.MODNOTFEATURED;
+					result = ResponseCodes.no_free_game_server;
 					break;
 				case 51:
-					result = ResponseCodes.ModManualUpdateInfoV2;
+					result = ResponseCodes.no_free_spawn_slot;
 					break;
 				case 52:
-					result = ResponseCodes.MODREVIEW_STATUS_SUCCESS;
+					result = ResponseCodes.no_info_found;
 					break;
 				case 53:
-					result = ResponseCodes.MODREVIEWINVALIDSTATUS;
+					result = ResponseCodes.no_name;
 					break;
 				case 54:
-					result = ResponseCodes.WEEKLYRATING;
+					result = ResponseCodes.no_such_membership_type;
 					break;
 				case 55:
-					result = ResponseCodes.MODRESTORE;
+					result = ResponseCodes.no_such_war_bond_type;
 					break;
 				case 56:
-					result = ResponseCodes.MODDELETED;
+					result = ResponseCodes.not_enough_credits;
 					break;
 				case 57:
-					result = ResponseCodes.MODNEW;
+					result = ResponseCodes.not_enough_gold;
 					break;
 				case 58:
-					result = ResponseCodes.MODAPPROVE;
+					result = ResponseCodes.not_owned_by_player;
 					break;
 				case 59:
-					result = ResponseCodes.PROMOVALIDATED;
+					result = ResponseCodes.not_subscribed_to_channel;
 					break;
 				case 60:
-					result = ResponseCodes.PROMOINVALIDATED;
+					result = ResponseCodes.player_already_in_match_making;
 					break;
 				case 61:
-					result = ResponseCodes.MODNOTFOUND;
+					result = ResponseCodes.player_already_joined;
 					break;
 				case 62:
-					result = ResponseCodes.ModEditError;
+					result = ResponseCodes.player_faction_invalid;
 					break;
 				case 63:
-					result = ResponseCodes.FAILDPROMOVALIDATE;
+					result = ResponseCodes.player_in_match_making;
 					break;
 				case 64:
-					result = ResponseCodes.PROMOVALIDATEEXPIRED;
+					result = ResponseCodes.player_not_found;
 					break;
 				case 65:
-					result = ResponseCodes.DeclineFeaturedMODREQUEST;
+					result = ResponseCodes.player_not_friend;
 					break;
 				case 66:
-					result = ResponseCodes.ModManualUpdateInfo;
+					result = ResponseCodes.player_not_joined;
 					break;
 				case 67:
-					result = ResponseCodes.ModmarkasArchived;
+					result = ResponseCodes.players_found;
 					break;
 				case 68:
-					result = ResponseCodes.ModMarkAsUnArchived;
+					result = ResponseCodes.players_not_found;
 					break;
 				case 69:
-					result = ResponseCodes.ModRestorationSuccess;
+					result = ResponseCodes.price_in_credits_negative;
 					break;
 				case 70:
-					result = ResponseCodes.ModRestorationFailed;
+					result = ResponseCodes.price_in_gold_negative;
 					break;
 				case 71:
-					result = ResponseCodes.NotifCompanyMemberBudgeStatus;
+					result = ResponseCodes.reconnect;
 					break;
 				case 72:
-					result = ResponseCodes.SwitchPinSuccess;
+					result = ResponseCodes.remove_operation_fail;
 					break;
 				case 73:
-					result = ResponseCodes.SwitchPinNotFound;
+					result = ResponseCodes.series_closed;
 					break;
 				case 74:
-					result = ResponseCodes.RegisterMultipleSwitchPinsConflict;
+					result = ResponseCodes.shop_item_not_found;
 					break;
 				case 75:
-					result = ResponseCodes.RegisterSwitchPinSuccess;
+					result = ResponseCodes.slot_index_mismatch;
 					break;
 				case 76:
-					result = ResponseCodes.JobNotCompleted;
+					result = ResponseCodes.target_equals_source;
 					break;
 				case 77:
-					result = ResponseCodes.JobTypeRestrictionNotMeet;
+					result = ResponseCodes.war_not_found;
 					break;
 				case 78:
-					result = ResponseCodes.SwitchCompanyNotAllowedInCompany;
+					result = ResponseCodes.war_not_running_strategy_side;
 					break;
 				case 79:
-					result = ResponseCodes.SwitchCompanyNotAllowedInSubCompany;
+					result = ResponseCodes.warning_cannot_switch_while_current_war_running;
 					break;
 				case 80:
-					result = ResponseCodes.FailedToAddAccount;
+					result = ResponseCodes.weapon_modifier_incompatible_with_weapon;
 					break;
 				case 81:
-					result = ResponseCodes.IvalidName;
+					result = ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 					break;
 				case 82:
-					result = ResponseCodes.AccountExists;
+					result = ResponseCodes.weapon_modifier_not_found;
 					break;
 				case 83:
-					result = ResponseCodes.AccountRegistered;
+					result = ResponseCodes.weapon_modifier_not_owned_by_player;
 					break;
 				case 84:
-					result = ResponseCodes.AccountDidntExist;
+					result = ResponseCodes.weapon_modifier_template_not_found;
 					break;
 				case 85:
-					result = ResponseCodes.DriverRegisterSuccessHaveDevices;
+					result = ResponseCodes.weapon_not_found;
 					break;
 				case 86:
-					result = ResponseCodes.DriverRegisterSuccessNoDevices;
+					result = ResponseCodes.weapon_not_owned_by_player;
 					break;
 				case 87:
-					result = ResponseCodes.DriverRegisterSuccessInvalidPINHaveDevices;
+					result = ResponseCodes.server_error;
 					break;
 				case 88:
-					result = ResponseCodes.DriverRegisterSuccessInvalidPINNoDevices;
+					result = ResponseCodes.too_many_players;
 					break;
 				case 89:
-					result = ResponseCodes.DriverRegisterSuccessInvalidPhone;
+					result = ResponseCodes.unknown_user;
 					break;
 				case 90:
-					result = ResponseCodes.DriverRegisterFailed;
+					result = ResponseCodes.no_access;
 					break;
 				case 91:
-					result = ResponseCodes.DriverShiftNotFound;
+					result = ResponseCodes.user_ban_permanent;
 					break;
 				case 92:
-					result = ResponseCodes.DriverUnsettleShiftLogs;
+					result = ResponseCodes.user_ban_temporary;
 					break;
 				case 93:
-					result = ResponseCodes.DriverCantLogin;
+					result = ResponseCodes.redirect;
 					break;
 				case 94:
-					result = ResponseCodes.DriverAlreadyLoggedIn;
+					result = ResponseCodes.no_handlers_available;
 					break;
 				case 95:
-					result = ResponseCodes.DriverDidntLogin;
+					result = ResponseCodes.already_logged_on;
 					break;
 				case 96:
-					result = ResponseCodes.DriverTokenBanRemoved;
+					result = ResponseCodes.challenge;
 					break;
 				case 97:
-					result = ResponseCodes.DriverCantAddDevice;
+					result = ResponseCodes.login_success;
 					break;
 				case 98:
-					result = ResponseCodes.DriverPhoneNotFound;
+					result = ResponseCodes.wrong_password;
 					break;
 				case 99:
-					result = ResponseCodes.DriverDevicePlatformInvalid;
+					result = ResponseCodes.unknown_id;
 					break;
 				case 100:
-					result = ResponseCodes.DriverReportSent;
+					result = ResponseCodes.login_timeout;
 					break;
 				case 101:
-					result = ResponseCodes.DriverReportNoCompany;
+					result = ResponseCodes.no_resupply_in_battle;
 					break;
 				case 102:
-					result = ResponseCodes.DriverReportNoDictator;
+					result = ResponseCodes.no_resupply_insufficient_resources;
 					break;
 				case 103:
-					result = ResponseCodes.DriverReportNoAdmins;
+					result = ResponseCodes.no_resupply_already_full;
 					break;
 				case 104:
-					result = ResponseCodes.DriverUpdateLocationSuccess;
+					result = ResponseCodes.hq_move_not_allowed;
 					break;
 				case 105:
-					result = ResponseCodes.DriverUpdateLocationFailed;
+					result = ResponseCodes.war_is_over;
 					break;
 				case 106:
-					result = ResponseCodes.DriverUpdateCarLocationSuccess;
+					result = ResponseCodes.commandnode_template_not_found;
 					break;
 				case 107:
-					result = ResponseCodes.DriverUpdateCarLocationFailed;
+					result = ResponseCodes.commandnode_war_instance_not_found;
 					break;
 				case 108:
-					result = ResponseCodes.DriverLocationNotSet;
+					result = ResponseCodes.commandnode_definition_not_found;
 					break;
 				case 109:
-					result = ResponseCodes.DriverCarLocationNotSet;
+					result = ResponseCodes.commandnode_in_battle;
 					break;
 				// Wire value 123 is placed between 109 and 110. It maps to DriverNotFound wherever
 				// it appears in the switch.
 				case 123:
-					result = ResponseCodes.DriverNotFound;
+					result = ResponseCodes.commandnode_already_reset;
 					break;
 				case 110:
-					result = ResponseCodes.DriverStatusChangeSuccess;
+					result = ResponseCodes.no_armyresource;
 					break;
 				case 111:
-					result = ResponseCodes.DriverNotMemberOfTheCompany;
+					result = ResponseCodes.commandnode_not_in_queue;
 					break;
 				case 112:
-					result = ResponseCodes.DriverLogoutSuccess;
+					result = ResponseCodes.commandnode_last_in_queue;
 					break;
 				case 113:
-					result = ResponseCodes.DriverLogoutFailed;
+					result = ResponseCodes.commandnode_spawn_not_found;
 					break;
 				case 114:
-					result = ResponseCodes.DriverGetLocationSuccess;
+					result = ResponseCodes.commandnode_limit_reached;
 					break;
 				case 115:
-					result = ResponseCodes.DriverGetLocationNotSet;
+					result = ResponseCodes.commandnode_parent_not_found;
 					break;
 				case 116:
-					result = ResponseCodes.DriverGetLocationFailed;
+					result = ResponseCodes.no_resupply_in_transport;
 					break;
 				case 121:
-					result = ResponseCodes.DriverCashappPaymentsReturned;
+					result = ResponseCodes.no_men;
 					break;
 				case 122:
-					result = ResponseCodes.DriverDSTCashappPaymentsReturned;
+					result = ResponseCodes.no_resupply_commandnode_in_transport;
 					break;
 				// Wire value 268 is the highest accepted code, even though it is listed among the
 				// 120s.
 				case 268:
-					result = ResponseCodes.InvalidHash;
+					result = ResponseCodes.no_retreat_position_available;
 					break;
 				case 124:
-					result = ResponseCodes.AllowDispatch3rdPartyJobEnable;
+					result = ResponseCodes.no_player_commandnodes_found;
 					break;
 				case 125:
-					result = ResponseCodes.AllowDispatch3rdPartyEnableSuccessFcmDevices;
+					result = ResponseCodes.war_faction_is_full;
 					break;
 				case 126:
-					result = ResponseCodes.AllowDispatch3rdPartyEnableSuccessNoFcmDevices;
+					result = ResponseCodes.require_new_privacy_policy;
 					break;
 				case 150:
-					result = ResponseCodes.AllowDispatch3rdPartyJobDisable;
+					result = ResponseCodes.commandnode_already_deployed;
 					break;
 				case 151:
-					result = ResponseCodes.AllowDispatch3rdPartyDisableSuccessFcmDevices;
+					result = ResponseCodes.commandnode_deploy_limit;
 					break;
 				case 152:
-					result = ResponseCodes.AllowDispatch3rdPartyDisableSuccessNoFcmDevices;
+					result = ResponseCodes.commandnode_not_deployable;
 					break;
 				case 153:
-					result = ResponseCodes.Dispatch3rdPartyReconnectJobsSuccess;
+					result = ResponseCodes.not_enough_warfunds;
 					break;
 				case 154:
-					result = ResponseCodes.Dispatch3rdPartyReconnectJobsFailed;
+					result = ResponseCodes.equipment_points_exceeded;
 					break;
 				case 155:
-					result = ResponseCodes.SentNotificationMobileUpdate;
+					result = ResponseCodes.equipment_cant_remove_last_item;
 					break;
 				case 156:
-					result = ResponseCodes.SentNotificationMobileUpdateNoFcmDevices;
+					result = ResponseCodes.character_template_not_found;
 					break;
 				case 157:
-					result = ResponseCodes.UpdateAllMemberForceLoggedOutDevices;
+					result = ResponseCodes.player_already_in_squad;
 					break;
 				case 158:
-					result = ResponseCodes.JobChitChatMentionedMemberV3SendMessageSuccess;
+					result = ResponseCodes.squad_slot_not_found;
 					break;
 				case 159:
-					result = ResponseCodes.JobChitChatMentionedMemberV3SendMessageFailed;
+					result = ResponseCodes.player_not_owner;
 					break;
 				case 160:
-					result = ResponseCodes.DriverArchivedJobsFetchSuccess;
+					result = ResponseCodes.weapon_clip_count_not_adjustable;
 					break;
 				case 161:
-					result = ResponseCodes.DriverArchivedJobsFetchFailed;
+					result = ResponseCodes.squad_not_found;
 					break;
 				case 162:
-					result = ResponseCodes.CompletedJobFareDeleted;
+					result = ResponseCodes.squad_size_too_small;
 					break;
 				case 163:
-					result = ResponseCodes.JobCreationQueueReservePriorityReseverLocationBlocked;
+					result = ResponseCodes.squad_slot_in_use;
 					break;
 				case 164:
-					result = ResponseCodes.CompanyDisableCustomerPhoneNumberFeatureSuccess;
+					result = ResponseCodes.squad_not_owned_by_player;
 					break;
 				case 165:
-					result = ResponseCodes.CompanyEnableCustomerPhoneNumberFeatureSuccess;
+					result = ResponseCodes.voucher_invalid_key;
 					break;
 				case 166:
-					result = ResponseCodes.MaximumJobIDsRetryReachedCreateJob;
+					result = ResponseCodes.voucher_only_valid_at_registration;
 					break;
 				case 167:
-					result = ResponseCodes.AutoEnableChitChat_Success;
+					result = ResponseCodes.voucher_has_been_revoked;
 					break;
 				case 168:
-					result = ResponseCodes.AutoEnableChitChat_Failed;
+					result = ResponseCodes.voucher_already_used;
 					break;
 				case 169:
-					result = ResponseCodes.GetChitChat_Success;
+					result = ResponseCodes.player_tier_mismatch;
 					break;
 				case 170:
-					result = ResponseCodes.GetChitChat_Failed;
+					result = ResponseCodes.company_insufficientPrivileges;
 					break;
 				case 171:
-					result = ResponseCodes.DeleteChitChat_Success;
+					result = ResponseCodes.company_memberNotFound;
 					break;
 				case 172:
-					result = ResponseCodes.DeleteChitChat_Failed;
+					result = ResponseCodes.company_playerNotFound;
 					break;
 				case 173:
-					result = ResponseCodes.SendChitChat_Success;
+					result = ResponseCodes.company_cannotKickSelf;
 					break;
 				case 174:
-					result = ResponseCodes.SendChitChat_Failed;
+					result = ResponseCodes.company_playerAlreadyInCompany;
 					break;
 				case 175:
-					result = ResponseCodes.CompanySwitchDriverKRSUnconfigured;
+					result = ResponseCodes.company_playerHasInvitationPending;
 					break;
 				case 176:
-					result = ResponseCodes.CompanySwitchDriverKRSDisabled;
+					result = ResponseCodes.company_companyIsFull;
 					break;
 				case 177:
-					result = ResponseCodes.CompanySwitchDriverKRS3rdPTokenUnverified;
+					result = ResponseCodes.company_companyNameAlreadyExists;
 					break;
 				case 178:
-					result = ResponseCodes.CompanySwitchDriverKRSCompanyInternalError;
+					result = ResponseCodes.company_companyLongNameTooLong;
 					break;
 				case 179:
-					result = ResponseCodes.CompanySyncVoucherSuccess;
+					result = ResponseCodes.company_companyLongNameTooShort;
 					break;
 				case 180:
-					result = ResponseCodes.CompanyFetchVoucherFromKRSFailed;
+					result = ResponseCodes.company_companyLongNameInvalid;
 					break;
 				case 181:
-					result = ResponseCodes.CompanyNoVouchers;
+					result = ResponseCodes.company_companyShortNameTooLong;
 					break;
 				case 182:
-					result = ResponseCodes.CompanyFetchVoucherSuccess;
+					result = ResponseCodes.company_companyShortNameTooShort;
 					break;
 				case 183:
-					result = ResponseCodes.CompanyUpdateVoucherSuccess;
+					result = ResponseCodes.company_companyShortNameInvalid;
 					break;
 				case 184:
-					result = ResponseCodes.CompanyUpdateVoucherFailed;
+					result = ResponseCodes.company_companyDescriptionTooLong;
 					break;
 				case 185:
-					result = ResponseCodes.CompanyAddCreditCardInSameMerchantAccount;
+					result = ResponseCodes.company_invitationNotFound;
 					break;
 				case 186:
-					result = ResponseCodes.CompanyAddCreditCardInIndividualMerchantAccount;
+					result = ResponseCodes.company_companyNoLongerExists;
 					break;
 				case 187:
-					result = ResponseCodes.CompanyAddCreditCardNoAvailableMerchantAccount;
+					result = ResponseCodes.notification_not_found;
 					break;
 				case 188:
-					result = ResponseCodes.CompanyAddCreditCardAddedSuccessfully;
+					result = ResponseCodes.incorrect_notification_owner;
 					break;
 				case 189:
-					result = ResponseCodes.CompanyUpdateCreditCardNoCardFound;
+					result = ResponseCodes.invalid_owner;
 					break;
 				case 190:
-					result = ResponseCodes.CompanyUpdateCreditCardSuccess;
+					result = ResponseCodes.weapon_clip_count_out_of_bounds;
 					break;
 				case 191:
-					result = ResponseCodes.CompanyDeleteCreditCardNoCardFound;
+					result = ResponseCodes.no_flying_armyresource;
 					break;
 				case 192:
-					result = ResponseCodes.CompanyDeleteCreditCardSuccess;
+					result = ResponseCodes.not_for_sale;
 					break;
 				case 193:
-					result = ResponseCodes.FetchCreditCardWelecomeSUccess;
+					result = ResponseCodes.price_not_found;
 					break;
 				case 194:
-					result = ResponseCodes.FetchCreditCardWelecomeFailed;
+					result = ResponseCodes.progression_locked;
 					break;
 				case 195:
-					result = ResponseCodes.FetchCreditCardsFromSavvyRiderNoSavvyUserToken;
+					result = ResponseCodes.squad_slot_not_owned_by_player;
 					break;
 				case 196:
-					result = ResponseCodes.FetchCreditCardsFromSavvyRiderEmptyResult;
+					result = ResponseCodes.vehicle_not_found;
 					break;
 				case 197:
-					result = ResponseCodes.DriverArchivedJobsFareDetailsSuccess;
+					result = ResponseCodes.vehicle_not_owned_by_player;
 					break;
 				case 198:
-					result = ResponseCodes.CompanySyncCompanySavvyUserTokenMissing;
+					result = ResponseCodes.vehicle_upgrade_not_found;
 					break;
 				case 199:
-					result = ResponseCodes.CompanySyncCompanySavvyUserTokenSuccess;
+					result = ResponseCodes.vehicle_upgrade_not_owned_by_player;
 					break;
 				case 200:
-					result = ResponseCodes.CompanyUpdateTokenSavvyUserTokenMissingToken;
+					result = ResponseCodes.vehicle_upgrade_slot_not_found;
 					break;
 				case 201:
-					result = ResponseCodes.CompanyUpdateTokenSavvyUserTokenFailed;
+					result = ResponseCodes.vehicle_upgrade_slot_mismatch;
 					break;
 				case 202:
-					result = ResponseCodes.CompanyUpdateTokenSavvyUserTokenSuccess;
+					result = ResponseCodes.ammo_template_not_found;
 					break;
 				case 203:
-					result = ResponseCodes.CompanyUpdateFCMDevicesSuccess;
+					result = ResponseCodes.vehicle_ammo_not_found;
 					break;
 				case 204:
-					result = ResponseCodes.CompanyUpdateFCMDevicesFailed;
+					result = ResponseCodes.vehicle_ammo_not_owned_by_player;
 					break;
 				case 205:
-					result = ResponseCodes.RegEmailExctReached;
+					result = ResponseCodes.vehicle_ammo_storage_not_found;
 					break;
 				case 206:
-					result = ResponseCodes.RegEmailSmsLocationTokenEmpty;
+					result = ResponseCodes.vehicle_ammo_slot_mismatch;
 					break;
 				case 207:
-					result = ResponseCodes.RegEmailInvalidToken;
+					result = ResponseCodes.vehicle_ammo_mapping_mismatch;
 					break;
 				case 208:
-					result = ResponseCodes.RegEmailSendFailed;
+					result = ResponseCodes.booster_not_found;
 					break;
 				case 209:
-					result = ResponseCodes.RegSmsExctReached;
+					result = ResponseCodes.booster_already_activated;
 					break;
 				case 210:
-					result = ResponseCodes.RegSmsInvalidEmail;
+					result = ResponseCodes.booster_empty;
 					break;
 				case 211:
-					result = ResponseCodes.RegSmsLimitReached;
+					result = ResponseCodes.variant_incompatible;
 					break;
 				case 212:
-					result = ResponseCodes.RegSmsSendFailed;
+					result = ResponseCodes.variant_not_equipped;
 					break;
 				case 213:
-					result = ResponseCodes.AccCntReqTokenNotFound;
+					result = ResponseCodes.variant_not_found;
 					break;
 				case 214:
-					result = ResponseCodes.AccCntReqTokenValidated;
+					result = ResponseCodes.variant_not_owned_by_player;
 					break;
 				case 215:
-					result = ResponseCodes.AccCntReqTokenExpired;
+					result = ResponseCodes.variant_template_not_found;
 					break;
 				case 216:
-					result = ResponseCodes.NeedsToUpdateData;
+					result = ResponseCodes.steam_id_mismatch;
 					break;
 				case 217:
-					result = ResponseCodes.CompanyBatchInfoFetchMissing;
+					result = ResponseCodes.commandnode_already_equipped;
 					break;
 				case 218:
-					result = ResponseCodes.CompanyBatchInfoFetchSuccess;
+					result = ResponseCodes.commandnode_already_unequipped;
 					break;
 				case 219:
-					result = ResponseCodes.CompanyBatchInfoFetchEmptyResult;
+					result = ResponseCodes.equipment_not_allowed;
 					break;
 				case 220:
-					result = ResponseCodes.CompanyBatchInfoSaveMissing;
+					result = ResponseCodes.battlefield_not_found;
 					break;
 				case 221:
-					result = ResponseCodes.CompanyBatchInfoSaveSuccess;
+					result = ResponseCodes.deploy_location_not_found;
 					break;
 				case 222:
-					result = ResponseCodes.CompanyBatchInfoDeleteMissing;
+					result = ResponseCodes.a_bridge_too_far;
 					break;
 				case 223:
-					result = ResponseCodes.CompanyBatchInfoDeleteSuccess;
+					result = ResponseCodes.message_invalid_recipient;
 					break;
 				case 224:
-					result = ResponseCodes.CompanyTokenReauth;
+					result = ResponseCodes.message_invalid_replyTo;
 					break;
 				case 225:
-					result = ResponseCodes.CompanyCreateNewToken;
+					result = ResponseCodes.battle_report_not_found;
 					break;
 				case 226:
-					result = ResponseCodes.AccessTokenNoExpiration;
+					result = ResponseCodes.commandnode_queued_for_resources;
 					break;
 				case 227:
-					result = ResponseCodes.AccessTokenExpiringSoon;
+					result = ResponseCodes.mission_faction_full;
 					break;
 				case 228:
-					result = ResponseCodes.CategoryRestrictionNotMeet;
+					result = ResponseCodes.offer_expired;
 					break;
 				case 229:
-					result = ResponseCodes.CompanySyncSettingsWhenLiveFetchFailed;
+					result = ResponseCodes.player_not_premium;
 					break;
 				case 230:
-					result = ResponseCodes.CompanyAvailableWebsiteUpdated;
+					result = ResponseCodes.player_already_premium;
 					break;
 				case 231:
-					result = ResponseCodes.CompanyGetAvailableWebsiteSuccess;
+					result = ResponseCodes.equipment_broken;
 					break;
 				case 232:
-					result = ResponseCodes.CompanyGetFareCalculationFetchSuccessfull;
+					result = ResponseCodes.equipment_depleted;
 					break;
 				case 233:
-					result = ResponseCodes.DriverCredentialsStopped;
+					result = ResponseCodes.vehicle_broken;
 					break;
 				case 234:
-					result = ResponseCodes.EstimatedFareNoDistanceSet;
+					result = ResponseCodes.player_not_in_war;
 					break;
 				case 235:
-					result = ResponseCodes.JobFareComputationErrorFetchCompanySettings;
+					result = ResponseCodes.weapon_ammo_mapping_mismatch;
 					break;
 				case 236:
-					result = ResponseCodes.CompanyGetJobsByStateJobStateDoesntExist;
+					result = ResponseCodes.weapon_ammo_not_found;
 					break;
 				case 237:
-					result = ResponseCodes.CompanyGetJobsByStateDriverArrivedSuccessful;
+					result = ResponseCodes.weapon_ammo_not_owned_by_player;
 					break;
 				case 238:
-					result = ResponseCodes.CompanyGetJobsByStateAssignedSuccessful;
+					result = ResponseCodes.character_already_added;
 					break;
 				case 239:
-					result = ResponseCodes.CompanyGetJobsByStateAcceptedSuccessful;
+					result = ResponseCodes.operation_not_permitted;
 					break;
 				case 240:
-					result = ResponseCodes.CompanyGetJobsByStateCompletedSuccessful;
+					result = ResponseCodes.invalid_currency;
 					break;
 				case 241:
-					result = ResponseCodes.CompanyJobFetchSuccessful;
+					result = ResponseCodes.not_enough_morale;
 					break;
 				case 242:
-					result = ResponseCodes.CompanyGetJobsByStateCancelledSuccessful;
+					result = ResponseCodes.membership_mismatch;
 					break;
 				case 243:
-					result = ResponseCodes.CompanyJobFilterDatesInvalidDateRange;
+					result = ResponseCodes.steam_not_logged_on;
 					break;
 				case 244:
-					result = ResponseCodes.CompanyDispatchByJobIDSuccess;
+					result = ResponseCodes.progression_already_unlocked;
 					break;
 				case 245:
-					result = ResponseCodes.CompanyTokenNotFound;
+					result = ResponseCodes.account_locked;
 					break;
 				case 246:
-					result = ResponseCodes.CompanyDispatchByFilterSuccess;
+					result = ResponseCodes.equipment_not_owned_by_character;
 					break;
 				case 247:
-					result = ResponseCodes.ModImageTemporarilyBlocked;
+					result = ResponseCodes.store_bundle_not_found;
 					break;
 				case 248:
-					result = ResponseCodes.ModImagePermanentlyBlocked;
+					result = ResponseCodes.store_bundle_not_for_sale;
 					break;
 				case 249:
-					result = ResponseCodes.ModUnsupportedFileType;
+					result = ResponseCodes.store_discount_not_found;
 					break;
 				case 250:
-					result = ResponseCodes.ModImageLimitExceeded;
+					result = ResponseCodes.store_discount_not_active;
 					break;
 				case 251:
-					result = ResponseCodes.CompanyAssignJobSuccess;
+					result = ResponseCodes.store_discount_mismatch;
 					break;
 				case 252:
-					result = ResponseCodes.CompanyAssignJobFailed;
+					result = ResponseCodes.pricing_mismatch;
 					break;
 				case 253:
-					result = ResponseCodes.CompanyAddOrRemoveWorkplaceFailed;
+					result = ResponseCodes.invite_pending;
 					break;
 				case 254:
-					result = ResponseCodes.CompanyAddOrRemoveWorkplaceUnsupported;
+					result = ResponseCodes.invite_accepted;
 					break;
 				case 255:
-					result = ResponseCodes.CompanySearchWorkplaceFailed;
+					result = ResponseCodes.player_ignored;
 					break;
 				case 256:
-					result = ResponseCodes.CompanySearchWorkplaceErrorTemporarilyUnavailable;
+					result = ResponseCodes.not_enough_squad_points;
 					break;
 				case 257:
-					result = ResponseCodes.CompanySearchWorkplaceUnsupported;
+					result = ResponseCodes.squad_leader_not_found;
 					break;
 				case 258:
-					result = ResponseCodes.CompanyFetchWorkplaceByIDFailed;
+					result = ResponseCodes.squad_type_not_found;
 					break;
 				case 259:
-					result = ResponseCodes.CompanyListWorkplaceFailed;
+					result = ResponseCodes.squad_support_slot_not_removable;
 					break;
 				case 260:
-					result = ResponseCodes.CompanyListWorkplaceErrorTemporarilyUnavailable;
+					result = ResponseCodes.squad_does_not_support_resource;
 					break;
 				case 261:
-					result = ResponseCodes.CompanyListWorkplaceErrorMarketInvalid;
+					result = ResponseCodes.squad_in_locked_state;
 					break;
 				case 262:
-					result = ResponseCodes.CompanyListWorkplaceUnsupported;
+					result = ResponseCodes.squad_members_not_ready;
 					break;
 				case 263:
-					result = ResponseCodes.CompanyAddWorkplaceInheritedBreakTime;
+					result = ResponseCodes.squad_not_eligible;
 					break;
 				case 264:
-					result = ResponseCodes.CompanySearchWorkplaceInheritedBreakTimeFailed;
+					result = ResponseCodes.character_id_needed;
 					break;
 				case 265:
-					result = ResponseCodes.CompanySearchWorkplaceInheritedBreakTimeErrorTemporarilyUnavailable;
+					result = ResponseCodes.invalid_steam_id;
 					break;
 				case 266:
-					result = ResponseCodes.CompanySearchWorkplaceInheritedBreakTimeUnsupported;
+					result = ResponseCodes.steam_call_failed;
 					break;
 				case 267:
-					result = ResponseCodes.CompanyEmptyMarketConfigString;
+					result = ResponseCodes.equipment_slot_only_for_premium_members;
 					break;
 				default:
 					// Throws for any wire value not listed, so an unrecognised status aborts the

@@ -32,448 +32,448 @@ public sealed partial class MySerializer : TypeModel {
         // keeps the wire number independent of the member's value in C#. A new member must get its
         // own case here, or it falls to the default and throws.
         switch (c) {
-            case ResponseCodes.Succeed:
+            case ResponseCodes.fail:
                 // Succeed is written as 0, and it is still written out, with its header, instead
                 // of being left out as a default. As a worked number, the whole field is then the
                 // two bytes 0x08 0x00.
                 ProtoWriter.WriteInt32((int) 0, b);
                 break;
 
-            case ResponseCodes.NoCompany:
+            case ResponseCodes.ok:
                 ProtoWriter.WriteInt32((int) 1, b);
                 break;
 
-            case ResponseCodes.DuplicateCompany:
+            case ResponseCodes.add_operation_fail:
                 ProtoWriter.WriteInt32((int) 2, b);
                 break;
 
-            case ResponseCodes.DuplicateCompanyName:
+            case ResponseCodes.already_friend:
                 ProtoWriter.WriteInt32((int) 3, b);
                 break;
 
-            case ResponseCodes.CompanyNotExistOrFull:
+            case ResponseCodes.already_in_battle:
                 ProtoWriter.WriteInt32((int) 4, b);
                 break;
 
-            case ResponseCodes.SystemError:
+            case ResponseCodes.badge_already_selected:
                 ProtoWriter.WriteInt32((int) 5, b);
                 break;
 
-            case ResponseCodes.THISACCOUNT_ALREADYHAVE_COMPANY:
+            case ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int) 6, b);
                 break;
 
-            case ResponseCodes.CompanyNotExist:
+            case ResponseCodes.cannot_find_commandnode:
                 ProtoWriter.WriteInt32((int) 7, b);
                 break;
 
-            case ResponseCodes.CompanyNotJoin:
+            case ResponseCodes.censored:
                 ProtoWriter.WriteInt32((int) 8, b);
                 break;
 
-            case ResponseCodes.INPUTERROR:
+            case ResponseCodes.channel_already_added:
                 ProtoWriter.WriteInt32((int) 9, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyAccountNotFound:
+            case ResponseCodes.channel_creation_failed:
                 ProtoWriter.WriteInt32((int) 10, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyCompanyNotFound:
+            case ResponseCodes.channel_membership_failed:
                 ProtoWriter.WriteInt32((int) 11, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyCompanyNotRightDB:
+            case ResponseCodes.channel_not_found:
                 ProtoWriter.WriteInt32((int) 12, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyAccountNotRightDB:
+            case ResponseCodes.character_locked:
                 ProtoWriter.WriteInt32((int) 13, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyAccountNotBelongCompanyDB:
+            case ResponseCodes.character_not_controlled_by_player:
                 ProtoWriter.WriteInt32((int) 14, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyAccountNotInCompany:
+            case ResponseCodes.character_not_found:
                 ProtoWriter.WriteInt32((int) 15, b);
                 break;
 
-            case ResponseCodes.CompanyMemberListIsEMPTYDB:
+            case ResponseCodes.character_not_in_mission:
                 ProtoWriter.WriteInt32((int) 16, b);
                 break;
 
-            case ResponseCodes.CompanyMemberListNotRightDB:
+            case ResponseCodes.character_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 17, b);
                 break;
 
-            case ResponseCodes.CompanyMemberTidInvalid:
+            case ResponseCodes.character_wrong_faction:
                 ProtoWriter.WriteInt32((int) 18, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyAlreadyRequestLeave:
+            case ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoWriter.WriteInt32((int) 19, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyNotAddCompanyRequestList:
+            case ResponseCodes.commandnode_not_flying_type:
                 ProtoWriter.WriteInt32((int) 20, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyCompanyRequestListEmptyDB:
+            case ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoWriter.WriteInt32((int) 21, b);
                 break;
 
             // Member names in this table are used exactly as the enum spells them. The wire number
             // is the only thing the reader depends on.
-            case ResponseCodes.LeaveCompanyCompanyRequestListInVaildDB:
+            case ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoWriter.WriteInt32((int) 22, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyNotFindCompanyRequestListDB:
+            case ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoWriter.WriteInt32((int) 23, b);
                 break;
 
-            case ResponseCodes.LEAVE_COMPANY_SUCCESS_OR_ADD_LEAVERList:
+            case ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoWriter.WriteInt32((int) 24, b);
                 break;
 
-            case ResponseCodes.CompanyMemberTidandDB_NotCorrect:
+            case ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoWriter.WriteInt32((int) 25, b);
                 break;
 
-            case ResponseCodes.LeaveCompanyCompanyManagerFromEmpLyertoManger:
+            case ResponseCodes.equipment_already_selected:
                 ProtoWriter.WriteInt32((int) 26, b);
                 break;
 
-            case ResponseCodes.COMPANY_SUCCEESS_DEL:
+            case ResponseCodes.equipment_not_equipped:
                 ProtoWriter.WriteInt32((int) 27, b);
                 break;
 
-            case ResponseCodes.YOUMUSTENTERCOMPANYCODE:
+            case ResponseCodes.equipment_not_found:
                 ProtoWriter.WriteInt32((int) 28, b);
                 break;
 
-            case ResponseCodes.COMAPNY_IS_PUNISH:
+            case ResponseCodes.equipment_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 29, b);
                 break;
 
-            case ResponseCodes.COMPANY_ISNOT_PUNISH:
+            case ResponseCodes.equipment_unequipped:
                 ProtoWriter.WriteInt32((int) 30, b);
                 break;
 
-            case ResponseCodes.SUCCEED_GET_ALLPRLIST:
+            case ResponseCodes.faction_has_no_hq:
                 ProtoWriter.WriteInt32((int) 31, b);
                 break;
 
-            case ResponseCodes.FAILED_GET_PLACEDATA:
+            case ResponseCodes.faction_not_found:
                 ProtoWriter.WriteInt32((int) 32, b);
                 break;
 
-            case ResponseCodes.SUCCEED_GETPUNISHDATA:
+            case ResponseCodes.failure_already_in_transport:
                 ProtoWriter.WriteInt32((int) 33, b);
                 break;
 
-            case ResponseCodes.NOTSOMEONETORESPONSE:
+            case ResponseCodes.hosting_center_info_invalid:
                 ProtoWriter.WriteInt32((int) 34, b);
                 break;
 
-            case ResponseCodes.RESPONSE_YOURNAME_WAS_COMPANY:
+            case ResponseCodes.info_found:
                 ProtoWriter.WriteInt32((int) 35, b);
                 break;
 
-            case ResponseCodes.RESPONSE_COMPANY_NAME_EXIST:
+            case ResponseCodes.invalid_name:
                 ProtoWriter.WriteInt32((int) 36, b);
                 break;
 
-            case ResponseCodes.RESPONSE_INVITE_FRIEND_HAVE_COMPANY:
+            case ResponseCodes.invalid_path:
                 ProtoWriter.WriteInt32((int) 37, b);
                 break;
 
-            case ResponseCodes.RESPONSE_INVITE_SUCCESS:
+            case ResponseCodes.invalid_slot:
                 ProtoWriter.WriteInt32((int) 38, b);
                 break;
 
-            case ResponseCodes.RESPONSE_ALREADY_INVITE:
+            case ResponseCodes.last_remaining_character:
                 ProtoWriter.WriteInt32((int) 39, b);
                 break;
 
-            case ResponseCodes.RESPONSE_THIS_COMPANY_NOTEXIT:
+            case ResponseCodes.ldap_connection_error:
                 ProtoWriter.WriteInt32((int) 40, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_ENTER_COMPANY:
+            case ResponseCodes.mission_already_running:
                 ProtoWriter.WriteInt32((int) 41, b);
                 break;
 
-            case ResponseCodes.RESPONSE_THIS_COMPANY_NOT_ACCEPT_REQUEST:
+            case ResponseCodes.mission_locked:
                 ProtoWriter.WriteInt32((int) 42, b);
                 break;
 
-            case ResponseCodes.RESPONSE_THIS_COMPANY_IS_FULL:
+            case ResponseCodes.mission_not_found:
                 ProtoWriter.WriteInt32((int) 43, b);
                 break;
 
-            case ResponseCodes.RESPONSE_ALREADY_ENTER_YOUR_COMPANY:
+            case ResponseCodes.mission_not_initiated:
                 ProtoWriter.WriteInt32((int) 44, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_UPDATE_COMPANYLOGO:
+            case ResponseCodes.mission_not_running:
                 ProtoWriter.WriteInt32((int) 45, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_ADDLEVEL:
+            case ResponseCodes.modifier_not_found:
                 ProtoWriter.WriteInt32((int) 46, b);
                 break;
 
-            case ResponseCodes.RESPONSE_PLEASE_ADD_TOP5_ARRAYVALUE:
+            case ResponseCodes.modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 47, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_ADD_MEMBER_OR_ROOT:
+            case ResponseCodes.moving_to_same_war:
                 ProtoWriter.WriteInt32((int) 48, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_SEND_REQUEST_MESSAGE_TO_MANAGER:
+            case ResponseCodes.no_compatible_spawn_slot:
                 ProtoWriter.WriteInt32((int) 49, b);
                 break;
 
-            case ResponseCodes.RESPONSE_PUT_THIS_COMPANY_IN_YOUR_BLACKLIST:
+            case ResponseCodes.no_free_game_server:
                 ProtoWriter.WriteInt32((int) 50, b);
                 break;
 
-            case ResponseCodes.RESPONSE_THIS_COMPANY_IS_IN_YOUR_BLACKLIST:
+            case ResponseCodes.no_free_spawn_slot:
                 ProtoWriter.WriteInt32((int) 51, b);
                 break;
 
-            case ResponseCodes.RESPONSE_THIS_COMPANY_IS_QUIT:
+            case ResponseCodes.no_info_found:
                 ProtoWriter.WriteInt32((int) 52, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_DELETE_BLACKLIST:
+            case ResponseCodes.no_name:
                 ProtoWriter.WriteInt32((int) 53, b);
                 break;
 
-            case ResponseCodes.RESPONSE_COMPANY_IS_PUNISH:
+            case ResponseCodes.no_such_membership_type:
                 ProtoWriter.WriteInt32((int) 54, b);
                 break;
 
-            case ResponseCodes.RESPONSE_NOT_HAVE_COMPANY:
+            case ResponseCodes.no_such_war_bond_type:
                 ProtoWriter.WriteInt32((int) 55, b);
                 break;
 
-            case ResponseCodes.RESPONSE_COMPANY_NOT_CAN_FIND:
+            case ResponseCodes.not_enough_credits:
                 ProtoWriter.WriteInt32((int) 56, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_UPDATE_COMPANYTHEME:
+            case ResponseCodes.not_enough_gold:
                 ProtoWriter.WriteInt32((int) 57, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_ENTERVALUATION:
+            case ResponseCodes.not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 58, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_GET_OTHER_COMPANY_PF_BASE:
+            case ResponseCodes.not_subscribed_to_channel:
                 ProtoWriter.WriteInt32((int) 59, b);
                 break;
 
-            case ResponseCodes.RESPONSE_CANT_EVALUATION_COMPANY:
+            case ResponseCodes.player_already_in_match_making:
                 ProtoWriter.WriteInt32((int) 60, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_GET_OTHER_COMPANY_EVALUATION_DATA:
+            case ResponseCodes.player_already_joined:
                 ProtoWriter.WriteInt32((int) 61, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_GET_MEMBERPF:
+            case ResponseCodes.player_faction_invalid:
                 ProtoWriter.WriteInt32((int) 62, b);
                 break;
 
-            case ResponseCodes.RESPONSE_FAILED_GET_ACHIVEMENTPF:
+            case ResponseCodes.player_in_match_making:
                 ProtoWriter.WriteInt32((int) 63, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_GET_ACHIVEMENTPF:
+            case ResponseCodes.player_not_found:
                 ProtoWriter.WriteInt32((int) 64, b);
                 break;
 
-            case ResponseCodes.RESPONSE_FAILED_DONATION:
+            case ResponseCodes.player_not_friend:
                 ProtoWriter.WriteInt32((int) 65, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_DONATION:
+            case ResponseCodes.player_not_joined:
                 ProtoWriter.WriteInt32((int) 66, b);
                 break;
 
-            case ResponseCodes.RESPONSE_YOU_NOT_JOIN_COMPANY:
+            case ResponseCodes.players_found:
                 ProtoWriter.WriteInt32((int) 67, b);
                 break;
 
-            case ResponseCodes.RESPONSE_FAILED_QUERY_MONEY_FROM_DB:
+            case ResponseCodes.players_not_found:
                 ProtoWriter.WriteInt32((int) 68, b);
                 break;
 
-            case ResponseCodes.RESPONSE_NOT_ENOUGH_MONEY_TO_DONATION:
+            case ResponseCodes.price_in_credits_negative:
                 ProtoWriter.WriteInt32((int) 69, b);
                 break;
 
-            case ResponseCodes.UPDATE_DONATION_SUCCEED:
+            case ResponseCodes.price_in_gold_negative:
                 ProtoWriter.WriteInt32((int) 70, b);
                 break;
 
-            case ResponseCodes.FAILED_UPDATE_DONATION:
+            case ResponseCodes.reconnect:
                 ProtoWriter.WriteInt32((int) 71, b);
                 break;
 
-            case ResponseCodes.SUCEED_TO_TAKE_MONEY_FROM_DONATION:
+            case ResponseCodes.remove_operation_fail:
                 ProtoWriter.WriteInt32((int) 72, b);
                 break;
 
-            case ResponseCodes.FAILED_TO_TAKE_MONEY_FROM_DONATION:
+            case ResponseCodes.series_closed:
                 ProtoWriter.WriteInt32((int) 73, b);
                 break;
 
-            case ResponseCodes.LYERNOT_HAVE_MANAGER_FOR_VALUATION:
+            case ResponseCodes.shop_item_not_found:
                 ProtoWriter.WriteInt32((int) 74, b);
                 break;
 
-            case ResponseCodes.YOU_NOT_COMPLETE_CURRENT_INPROGRESS_VALUATION:
+            case ResponseCodes.slot_index_mismatch:
                 ProtoWriter.WriteInt32((int) 75, b);
                 break;
 
-            case ResponseCodes.DATABASE_INVALID_FOR_UPDATE_COMPANY_VALUATION:
+            case ResponseCodes.target_equals_source:
                 ProtoWriter.WriteInt32((int) 76, b);
                 break;
 
-            case ResponseCodes.YOU_NOT_LEADER_CANT_UPDATE_COMPANY_VALUATION_DATA:
+            case ResponseCodes.war_not_found:
                 ProtoWriter.WriteInt32((int) 77, b);
                 break;
 
-            case ResponseCodes.YOUR_COMPANY_IS_SELECTED_VALLIST:
+            case ResponseCodes.war_not_running_strategy_side:
                 ProtoWriter.WriteInt32((int) 78, b);
                 break;
 
-            case ResponseCodes.YOU_SELECT_COMPANY_NOT_VALUATION:
+            case ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoWriter.WriteInt32((int) 79, b);
                 break;
 
-            case ResponseCodes.SELECT_LIST_FULL:
+            case ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoWriter.WriteInt32((int) 80, b);
                 break;
 
-            case ResponseCodes.SUCCEED_UPDATE_VALLIST:
+            case ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoWriter.WriteInt32((int) 81, b);
                 break;
 
-            case ResponseCodes.FAILED_TO_UPDATE_VALUATION:
+            case ResponseCodes.weapon_modifier_not_found:
                 ProtoWriter.WriteInt32((int) 82, b);
                 break;
 
-            case ResponseCodes.FAILED_GET_TARGETINFO:
+            case ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 83, b);
                 break;
 
-            case ResponseCodes.FAILED_UPDATE_TARGET_INFO:
+            case ResponseCodes.weapon_modifier_template_not_found:
                 ProtoWriter.WriteInt32((int) 84, b);
                 break;
 
-            case ResponseCodes.SUCCEED_UPDATE_TARGET:
+            case ResponseCodes.weapon_not_found:
                 ProtoWriter.WriteInt32((int) 85, b);
                 break;
 
-            case ResponseCodes.SUCCEED_CANCEL_TARGET:
+            case ResponseCodes.weapon_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 86, b);
                 break;
 
-            case ResponseCodes.FALIED_COMPLETE_TARGET:
+            case ResponseCodes.server_error:
                 ProtoWriter.WriteInt32((int) 87, b);
                 break;
 
-            case ResponseCodes.SUCCEED_COMPLETE_TARGET:
+            case ResponseCodes.too_many_players:
                 ProtoWriter.WriteInt32((int) 88, b);
                 break;
 
-            case ResponseCodes.FAILED_INSERT_AVT_TO_DB:
+            case ResponseCodes.unknown_user:
                 ProtoWriter.WriteInt32((int) 89, b);
                 break;
 
-            case ResponseCodes.FALIED_MONEYDB_FAILED_UPDATE_AVT_ISSUCCESS:
+            case ResponseCodes.no_access:
                 ProtoWriter.WriteInt32((int) 90, b);
                 break;
 
-            case ResponseCodes.SUCCEED_TAKE_AVTMONEY:
+            case ResponseCodes.user_ban_permanent:
                 ProtoWriter.WriteInt32((int) 91, b);
                 break;
 
-            case ResponseCodes.RESPONSE_FALIED_TO_REGIST_FACEBOOKID:
+            case ResponseCodes.user_ban_temporary:
                 ProtoWriter.WriteInt32((int) 92, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_TO_REGIST_FACEBOOKID:
+            case ResponseCodes.redirect:
                 ProtoWriter.WriteInt32((int) 93, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_FIRST:
+            case ResponseCodes.no_handlers_available:
                 ProtoWriter.WriteInt32((int) 94, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_SECOND:
+            case ResponseCodes.already_logged_on:
                 ProtoWriter.WriteInt32((int) 95, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_THIRD:
+            case ResponseCodes.challenge:
                 ProtoWriter.WriteInt32((int) 96, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_FOURTH:
+            case ResponseCodes.login_success:
                 ProtoWriter.WriteInt32((int) 97, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_AWARD:
+            case ResponseCodes.wrong_password:
                 ProtoWriter.WriteInt32((int) 98, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_FIRST_ID:
+            case ResponseCodes.unknown_id:
                 ProtoWriter.WriteInt32((int) 99, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_SECOND_ID:
+            case ResponseCodes.login_timeout:
                 ProtoWriter.WriteInt32((int) 100, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_THIRD_ID:
+            case ResponseCodes.no_resupply_in_battle:
                 ProtoWriter.WriteInt32((int) 101, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_FOURTH_ID:
+            case ResponseCodes.no_resupply_insufficient_resources:
                 ProtoWriter.WriteInt32((int) 102, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_AWARD_ID:
+            case ResponseCodes.no_resupply_already_full:
                 ProtoWriter.WriteInt32((int) 103, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_FIRST_INTERVAL:
+            case ResponseCodes.hq_move_not_allowed:
                 ProtoWriter.WriteInt32((int) 104, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_SECOND_INTERVAL:
+            case ResponseCodes.war_is_over:
                 ProtoWriter.WriteInt32((int) 105, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_THIRD_INTERVAL:
+            case ResponseCodes.commandnode_template_not_found:
                 ProtoWriter.WriteInt32((int) 106, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_FOURTH_INTERVAL:
+            case ResponseCodes.commandnode_war_instance_not_found:
                 ProtoWriter.WriteInt32((int) 107, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_AWARD_INTERVAL:
+            case ResponseCodes.commandnode_definition_not_found:
                 ProtoWriter.WriteInt32((int) 108, b);
                 break;
 
-            case ResponseCodes.HG_VALUEATION_CURRENT_REGIST:
+            case ResponseCodes.commandnode_in_battle:
                 ProtoWriter.WriteInt32((int) 109, b);
                 break;
 
@@ -481,45 +481,45 @@ public sealed partial class MySerializer : TypeModel {
             // on the wire as 123. Wire numbers follow this table, not declaration order. Keep each
             // member's number when cases are moved or reordered, or readers will decode a
             // different status.
-            case ResponseCodes.RESPONSE_MEMBER_LIMIT_EVALUATION:
+            case ResponseCodes.commandnode_already_reset:
                 ProtoWriter.WriteInt32((int) 123, b);
                 break;
 
-            case ResponseCodes.FAILED_TO_REGIST_HG:
+            case ResponseCodes.no_armyresource:
                 ProtoWriter.WriteInt32((int) 110, b);
                 break;
 
-            case ResponseCodes.SUCCEED_TO_REGIST_HG:
+            case ResponseCodes.commandnode_not_in_queue:
                 ProtoWriter.WriteInt32((int) 111, b);
                 break;
 
-            case ResponseCodes.SUCCEED_TO_HG_REGIST_REWARD:
+            case ResponseCodes.commandnode_last_in_queue:
                 ProtoWriter.WriteInt32((int) 112, b);
                 break;
 
-            case ResponseCodes.FAILED_TO_HG_REGIST_REWARD:
+            case ResponseCodes.commandnode_spawn_not_found:
                 ProtoWriter.WriteInt32((int) 113, b);
                 break;
 
-            case ResponseCodes.LIST_EMPTY_TO_HG_DELETE:
+            case ResponseCodes.commandnode_limit_reached:
                 ProtoWriter.WriteInt32((int) 114, b);
                 break;
 
-            case ResponseCodes.SUCCEED_HG_DELETE:
+            case ResponseCodes.commandnode_parent_not_found:
                 ProtoWriter.WriteInt32((int) 115, b);
                 break;
 
-            case ResponseCodes.SUCCEED_TAKE_HG_MONEY:
+            case ResponseCodes.no_resupply_in_transport:
                 ProtoWriter.WriteInt32((int) 116, b);
                 break;
 
             // The numbers jump from 116 to 121 here. Nothing in this table writes 117 to 120, so a
             // reader will only see those numbers if another writer sends them.
-            case ResponseCodes.DB_NOT_FIND_HG_BUT_ISSUCCESS_CASE:
+            case ResponseCodes.no_men:
                 ProtoWriter.WriteInt32((int) 121, b);
                 break;
 
-            case ResponseCodes.FAILED_UPDATE_DB_ISSUCCESS_BUT_CASE:
+            case ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoWriter.WriteInt32((int) 122, b);
                 break;
 
@@ -527,497 +527,497 @@ public sealed partial class MySerializer : TypeModel {
             // though it sits among the 12x cases. Varints carry 7 bits per byte, so values above
             // 127 take two bytes. As a worked number, 268 is written as 0x8C 0x02, because 268 &
             // 0x7F = 12 with the continuation bit set, and 268 >> 7 = 2.
-            case ResponseCodes.RESPONSE_SAME_INTERVAL_TIME_AWARD:
+            case ResponseCodes.no_retreat_position_available:
                 ProtoWriter.WriteInt32((int) 268, b);
                 break;
 
-            case ResponseCodes.RESPONSE_SUCCEED_HG_CHARGE_REQUEST:
+            case ResponseCodes.no_player_commandnodes_found:
                 ProtoWriter.WriteInt32((int) 124, b);
                 break;
 
-            case ResponseCodes.RESPONSE_FALIED_HG_INSERT_MONEY_DB:
+            case ResponseCodes.war_faction_is_full:
                 ProtoWriter.WriteInt32((int) 125, b);
                 break;
 
-            case ResponseCodes.RESPONSE_FAILED_CHARGE_HG:
+            case ResponseCodes.require_new_privacy_policy:
                 ProtoWriter.WriteInt32((int) 126, b);
                 break;
 
             // The numbering jumps from 126 to 150 at this point. No member in this table is
             // written as 127 through 149.
-            case ResponseCodes.Compa_BUYFAILED_ITEM_SOLD_OUT:
+            case ResponseCodes.commandnode_already_deployed:
                 ProtoWriter.WriteInt32((int) 150, b);
                 break;
 
-            case ResponseCodes.Compa_BUYFAILED_ERROR:
+            case ResponseCodes.commandnode_deploy_limit:
                 ProtoWriter.WriteInt32((int) 151, b);
                 break;
 
-            case ResponseCodes.Compa_BUYFAILED_NOT_ENOUGH_POINT:
+            case ResponseCodes.commandnode_not_deployable:
                 ProtoWriter.WriteInt32((int) 152, b);
                 break;
 
-            case ResponseCodes.Compa_BUY_SUCCESS:
+            case ResponseCodes.not_enough_warfunds:
                 ProtoWriter.WriteInt32((int) 153, b);
                 break;
 
-            case ResponseCodes.Compa_FAILED_GET_ALLITEM:
+            case ResponseCodes.equipment_points_exceeded:
                 ProtoWriter.WriteInt32((int) 154, b);
                 break;
 
-            case ResponseCodes.Compa_NOTTALK:
+            case ResponseCodes.equipment_cant_remove_last_item:
                 ProtoWriter.WriteInt32((int) 155, b);
                 break;
 
-            case ResponseCodes.Soc_BUY_FAILED_JUST_ONE_FUND:
+            case ResponseCodes.character_template_not_found:
                 ProtoWriter.WriteInt32((int) 156, b);
                 break;
 
-            case ResponseCodes.Soc_FAILED_CREATE_FUND_COST_IS_IN_ADULST:
+            case ResponseCodes.player_already_in_squad:
                 ProtoWriter.WriteInt32((int) 157, b);
                 break;
 
-            case ResponseCodes.Soc_FAILED_CREATE_FUND_NOT_ENOUGH_MONEY:
+            case ResponseCodes.squad_slot_not_found:
                 ProtoWriter.WriteInt32((int) 158, b);
                 break;
 
-            case ResponseCodes.Soc_FAILED_CREATE_FUND_FUND_NAME_DUPLICATE:
+            case ResponseCodes.player_not_owner:
                 ProtoWriter.WriteInt32((int) 159, b);
                 break;
 
-            case ResponseCodes.Soc_FAILED_CREATE_FUND_DB_INSERT:
+            case ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoWriter.WriteInt32((int) 160, b);
                 break;
 
-            case ResponseCodes.Soc_FAILED_CREATE_FUND_SYSTERM:
+            case ResponseCodes.squad_not_found:
                 ProtoWriter.WriteInt32((int) 161, b);
                 break;
 
-            case ResponseCodes.Soc_NOT_FIND_FUND_LIST:
+            case ResponseCodes.squad_size_too_small:
                 ProtoWriter.WriteInt32((int) 162, b);
                 break;
 
-            case ResponseCodes.Soc_FAILED_INVITE:
+            case ResponseCodes.squad_slot_in_use:
                 ProtoWriter.WriteInt32((int) 163, b);
                 break;
 
-            case ResponseCodes.Soc_ALREADY_INVITE:
+            case ResponseCodes.squad_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 164, b);
                 break;
 
-            case ResponseCodes.CAT_INVITE_FAILED:
+            case ResponseCodes.voucher_invalid_key:
                 ProtoWriter.WriteInt32((int) 165, b);
                 break;
 
-            case ResponseCodes.Soc_INVITE_FUND_TARGET_DO_NOT_HAVE_FUND:
+            case ResponseCodes.voucher_only_valid_at_registration:
                 ProtoWriter.WriteInt32((int) 166, b);
                 break;
 
-            case ResponseCodes.Soc_BUY_FAILED_HAVE_FUND:
+            case ResponseCodes.voucher_has_been_revoked:
                 ProtoWriter.WriteInt32((int) 167, b);
                 break;
 
-            case ResponseCodes.Soc_BUY_FAILED_ACTION_FAILED:
+            case ResponseCodes.voucher_already_used:
                 ProtoWriter.WriteInt32((int) 168, b);
                 break;
 
-            case ResponseCodes.Soc_BUY_FUND_HAVE_FULLED:
+            case ResponseCodes.player_tier_mismatch:
                 ProtoWriter.WriteInt32((int) 169, b);
                 break;
 
-            case ResponseCodes.Soc_CHARGE_FUND_NOT_ENOUGH_MONEY:
+            case ResponseCodes.company_insufficientPrivileges:
                 ProtoWriter.WriteInt32((int) 170, b);
                 break;
 
-            case ResponseCodes.Soc_CHARGE_FUND_CHANGE_MONEY_DB_FAILED:
+            case ResponseCodes.company_memberNotFound:
                 ProtoWriter.WriteInt32((int) 171, b);
                 break;
 
-            case ResponseCodes.Soc_CHARGE_FUND_INSERT_CHARGE_TABLE_FAILED:
+            case ResponseCodes.company_playerNotFound:
                 ProtoWriter.WriteInt32((int) 172, b);
                 break;
 
-            case ResponseCodes.Soc_CHARGE_FUND_SNS_FAILED:
+            case ResponseCodes.company_cannotKickSelf:
                 ProtoWriter.WriteInt32((int) 173, b);
                 break;
 
-            case ResponseCodes.Soc_NOT_FIND_FUND:
+            case ResponseCodes.company_playerAlreadyInCompany:
                 ProtoWriter.WriteInt32((int) 174, b);
                 break;
 
-            case ResponseCodes.Soc_ACCEPT_JOIN_NOT_FIND_ACCOUNT:
+            case ResponseCodes.company_playerHasInvitationPending:
                 ProtoWriter.WriteInt32((int) 175, b);
                 break;
 
-            case ResponseCodes.Soc_ACCEPT_JOIN_NOT_FIND_FUND:
+            case ResponseCodes.company_companyIsFull:
                 ProtoWriter.WriteInt32((int) 176, b);
                 break;
 
-            case ResponseCodes.Soc_ACCEPT_JOIN_FUND_HAVE_FULLED:
+            case ResponseCodes.company_companyNameAlreadyExists:
                 ProtoWriter.WriteInt32((int) 177, b);
                 break;
 
-            case ResponseCodes.Soc_ACCEPT_JOIN_SNS_FAILED:
+            case ResponseCodes.company_companyLongNameTooLong:
                 ProtoWriter.WriteInt32((int) 178, b);
                 break;
 
-            case ResponseCodes.Soc_CRUD_FAILED:
+            case ResponseCodes.company_companyLongNameTooShort:
                 ProtoWriter.WriteInt32((int) 179, b);
                 break;
 
-            case ResponseCodes.Soc_DONATION_FAILED_NOT_ENOUGH_MONEY:
+            case ResponseCodes.company_companyLongNameInvalid:
                 ProtoWriter.WriteInt32((int) 180, b);
                 break;
 
-            case ResponseCodes.Soc_DONATION_CHANGE_MONEY_DB_FAILED:
+            case ResponseCodes.company_companyShortNameTooLong:
                 ProtoWriter.WriteInt32((int) 181, b);
                 break;
 
-            case ResponseCodes.Soc_DONATION_INSERT_CHARGE_TABLE_FAILED:
+            case ResponseCodes.company_companyShortNameTooShort:
                 ProtoWriter.WriteInt32((int) 182, b);
                 break;
 
-            case ResponseCodes.Soc_DONATION_SNS_FAILED:
+            case ResponseCodes.company_companyShortNameInvalid:
                 ProtoWriter.WriteInt32((int) 183, b);
                 break;
 
-            case ResponseCodes.Soc_REQ_REWARD_ALREADY:
+            case ResponseCodes.company_companyDescriptionTooLong:
                 ProtoWriter.WriteInt32((int) 184, b);
                 break;
 
-            case ResponseCodes.Soc_REQ_REWARD_FAILED_CHANGE_DB_DONATION_LEVEL:
+            case ResponseCodes.company_invitationNotFound:
                 ProtoWriter.WriteInt32((int) 185, b);
                 break;
 
-            case ResponseCodes.Soc_REQ_REWARD_FAILED_INSERT_REWARD_LOG_TABLE:
+            case ResponseCodes.company_companyNoLongerExists:
                 ProtoWriter.WriteInt32((int) 186, b);
                 break;
 
-            case ResponseCodes.Soc_REQ_REWARD_FAILED_INSERT_CHARGE_LOG_TABLE:
+            case ResponseCodes.notification_not_found:
                 ProtoWriter.WriteInt32((int) 187, b);
                 break;
 
-            case ResponseCodes.Soc_RESP_REWARD_TYPE_NOT_FIND:
+            case ResponseCodes.incorrect_notification_owner:
                 ProtoWriter.WriteInt32((int) 188, b);
                 break;
 
-            case ResponseCodes.Soc_UPGRADE_FAILED:
+            case ResponseCodes.invalid_owner:
                 ProtoWriter.WriteInt32((int) 189, b);
                 break;
 
-            case ResponseCodes.Soc_UPGRADE_SUCCESS:
+            case ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoWriter.WriteInt32((int) 190, b);
                 break;
 
-            case ResponseCodes.Soc_DELETE_BLACKLIST_SUCCESS:
+            case ResponseCodes.no_flying_armyresource:
                 ProtoWriter.WriteInt32((int) 191, b);
                 break;
 
-            case ResponseCodes.Soc_DELETE_BLACKLIST_FAILED:
+            case ResponseCodes.not_for_sale:
                 ProtoWriter.WriteInt32((int) 192, b);
                 break;
 
-            case ResponseCodes.Soc_INVITE_NOT_IN_LIST:
+            case ResponseCodes.price_not_found:
                 ProtoWriter.WriteInt32((int) 193, b);
                 break;
 
-            case ResponseCodes.Soc_REFUSE_SUCCESS:
+            case ResponseCodes.progression_locked:
                 ProtoWriter.WriteInt32((int) 194, b);
                 break;
 
-            case ResponseCodes.Soc_REFUSE_FAILED_NOT_IN_LIST:
+            case ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 195, b);
                 break;
 
-            case ResponseCodes.Soc_REFUSE_FAILED_CHANGE_DB:
+            case ResponseCodes.vehicle_not_found:
                 ProtoWriter.WriteInt32((int) 196, b);
                 break;
 
-            case ResponseCodes.Soc_ACCEPT_INVITE_NOT_IN_LIST:
+            case ResponseCodes.vehicle_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 197, b);
                 break;
 
-            case ResponseCodes.Soc_REQ_VALUATION_SUCCESS:
+            case ResponseCodes.vehicle_upgrade_not_found:
                 ProtoWriter.WriteInt32((int) 198, b);
                 break;
 
-            case ResponseCodes.Soc_REQ_VALUATION_FAILED:
+            case ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 199, b);
                 break;
 
-            case ResponseCodes.Soc_RES_VALUATION_ALREADY_UP:
+            case ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoWriter.WriteInt32((int) 200, b);
                 break;
 
-            case ResponseCodes.Soc_RES_VALUATION_ARRAYVALUE_NOT_SAME:
+            case ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoWriter.WriteInt32((int) 201, b);
                 break;
 
-            case ResponseCodes.Soc_RES_VALUATION_FAILED_TO_INIT:
+            case ResponseCodes.ammo_template_not_found:
                 ProtoWriter.WriteInt32((int) 202, b);
                 break;
 
-            case ResponseCodes.Soc_REQ_USERINFO_FAILED:
+            case ResponseCodes.vehicle_ammo_not_found:
                 ProtoWriter.WriteInt32((int) 203, b);
                 break;
 
-            case ResponseCodes.Soc_RES_FUND_ALREADY_REGIST:
+            case ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 204, b);
                 break;
 
-            case ResponseCodes.Soc_RES_FUND_REGIST_FAILED:
+            case ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoWriter.WriteInt32((int) 205, b);
                 break;
 
-            case ResponseCodes.Soc_RES_FUND_REGIST_SUCCEED:
+            case ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoWriter.WriteInt32((int) 206, b);
                 break;
 
-            case ResponseCodes.Soc_RES_FUND_FUND_AWARD_INTERVAL:
+            case ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int) 207, b);
                 break;
 
-            case ResponseCodes.Soc_RES_CHECK_FAILED_DB_NOT_CHECK:
+            case ResponseCodes.booster_not_found:
                 ProtoWriter.WriteInt32((int) 208, b);
                 break;
 
-            case ResponseCodes.Soc_RES_AWARD_FAILED_DB_NOT_CHECK:
+            case ResponseCodes.booster_already_activated:
                 ProtoWriter.WriteInt32((int) 209, b);
                 break;
 
-            case ResponseCodes.Soc_RES_AWARD_ALREADY_USE_FUND:
+            case ResponseCodes.booster_empty:
                 ProtoWriter.WriteInt32((int) 210, b);
                 break;
 
-            case ResponseCodes.Soc_RES_REGIST_FAILED_NOT_FIND_INFO:
+            case ResponseCodes.variant_incompatible:
                 ProtoWriter.WriteInt32((int) 211, b);
                 break;
 
-            case ResponseCodes.Soc_RES_DELETE_FUND_SUCCESS:
+            case ResponseCodes.variant_not_equipped:
                 ProtoWriter.WriteInt32((int) 212, b);
                 break;
 
-            case ResponseCodes.Soc_RES_DELETE_FUND_FAILED:
+            case ResponseCodes.variant_not_found:
                 ProtoWriter.WriteInt32((int) 213, b);
                 break;
 
-            case ResponseCodes.Soc_RES_TAKE_FUND_MONEY_FAILED_NOT_RIGHT_PERIOD:
+            case ResponseCodes.variant_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 214, b);
                 break;
 
-            case ResponseCodes.Sos_RES_TAKE_FUND_MONEY_FAILED_CHANGE_ACCOUNT_MONEY_DB:
+            case ResponseCodes.variant_template_not_found:
                 ProtoWriter.WriteInt32((int) 215, b);
                 break;
 
-            case ResponseCodes.Soc_RES_CANT_FIND_TAKE_INFO:
+            case ResponseCodes.steam_id_mismatch:
                 ProtoWriter.WriteInt32((int) 216, b);
                 break;
 
-            case ResponseCodes.Soc_RES_CAN_NOT_JOIN_FUND_BECAUSE_TARGET_FUND_NOT_USING:
+            case ResponseCodes.commandnode_already_equipped:
                 ProtoWriter.WriteInt32((int) 217, b);
                 break;
 
-            case ResponseCodes.Soc_RES_RELEASE_FUND_ALREADY_DONE:
+            case ResponseCodes.commandnode_already_unequipped:
                 ProtoWriter.WriteInt32((int) 218, b);
                 break;
 
-            case ResponseCodes.Soc_RES_RELEASE_FUND_FAILED:
+            case ResponseCodes.equipment_not_allowed:
                 ProtoWriter.WriteInt32((int) 219, b);
                 break;
 
-            case ResponseCodes.Soc_RES_RELEASE_FUND_SUCCESS:
+            case ResponseCodes.battlefield_not_found:
                 ProtoWriter.WriteInt32((int) 220, b);
                 break;
 
-            case ResponseCodes.Soc_COMPLETE_VALUATION_FAILED_UPDATE_USERINFO:
+            case ResponseCodes.deploy_location_not_found:
                 ProtoWriter.WriteInt32((int) 221, b);
                 break;
 
-            case ResponseCodes.Soc_COMPLETE_VALUATION_FAILED_UPDATE_FUNDINFO:
+            case ResponseCodes.a_bridge_too_far:
                 ProtoWriter.WriteInt32((int) 222, b);
                 break;
 
-            case ResponseCodes.Punish_Success_FirstPunish:
+            case ResponseCodes.message_invalid_recipient:
                 ProtoWriter.WriteInt32((int) 223, b);
                 break;
 
-            case ResponseCodes.Punish_Success_ReplacePunish:
+            case ResponseCodes.message_invalid_replyTo:
                 ProtoWriter.WriteInt32((int) 224, b);
                 break;
 
-            case ResponseCodes.Punish_Failed_AlreadyPunish:
+            case ResponseCodes.battle_report_not_found:
                 ProtoWriter.WriteInt32((int) 225, b);
                 break;
 
-            case ResponseCodes.Punish_Failed_NotFindValuationData:
+            case ResponseCodes.commandnode_queued_for_resources:
                 ProtoWriter.WriteInt32((int) 226, b);
                 break;
 
-            case ResponseCodes.Punish_Success_GetPunishData:
+            case ResponseCodes.mission_faction_full:
                 ProtoWriter.WriteInt32((int) 227, b);
                 break;
 
-            case ResponseCodes.Punish_Failed_GetPunishData:
+            case ResponseCodes.offer_expired:
                 ProtoWriter.WriteInt32((int) 228, b);
                 break;
 
-            case ResponseCodes.Soc_RES_ACCEPT_VALUATION_SUCCESS:
+            case ResponseCodes.player_not_premium:
                 ProtoWriter.WriteInt32((int) 229, b);
                 break;
 
-            case ResponseCodes.Soc_RES_ACCEPT_VALUATION_FAILED:
+            case ResponseCodes.player_already_premium:
                 ProtoWriter.WriteInt32((int) 230, b);
                 break;
 
-            case ResponseCodes.Soc_RES_DECLINE_VALUATION_SUCCESS:
+            case ResponseCodes.equipment_broken:
                 ProtoWriter.WriteInt32((int) 231, b);
                 break;
 
-            case ResponseCodes.Soc_RES_DECLINE_VALUATION_FAILED:
+            case ResponseCodes.equipment_depleted:
                 ProtoWriter.WriteInt32((int) 232, b);
                 break;
 
-            case ResponseCodes.Soc_REQ_REWARD_FAILED_NOT_ENOUGH_DONATION_LEVEL:
+            case ResponseCodes.vehicle_broken:
                 ProtoWriter.WriteInt32((int) 233, b);
                 break;
 
-            case ResponseCodes.Soc_RES_CHECK_FAILED_MAN_POWER:
+            case ResponseCodes.player_not_in_war:
                 ProtoWriter.WriteInt32((int) 234, b);
                 break;
 
-            case ResponseCodes.Soc_RES_CHECK_FAILED_MAN_POWER_DB:
+            case ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int) 235, b);
                 break;
 
-            case ResponseCodes.Soc_RES_AWARD_FAILED_MAN_POWER:
+            case ResponseCodes.weapon_ammo_not_found:
                 ProtoWriter.WriteInt32((int) 236, b);
                 break;
 
-            case ResponseCodes.Soc_RES_AWARD_FAILED_MAN_POWER_DB:
+            case ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int) 237, b);
                 break;
 
-            case ResponseCodes.Soc_SUCCESS_TO_TAKE_MONEY:
+            case ResponseCodes.character_already_added:
                 ProtoWriter.WriteInt32((int) 238, b);
                 break;
 
-            case ResponseCodes.SOC_USERINFO_WHEN_FINISH_INSERT_FAILED:
+            case ResponseCodes.operation_not_permitted:
                 ProtoWriter.WriteInt32((int) 239, b);
                 break;
 
-            case ResponseCodes.SOC_USERINFO_WHEN_FINISH_UPDATE_FAILED:
+            case ResponseCodes.invalid_currency:
                 ProtoWriter.WriteInt32((int) 240, b);
                 break;
 
-            case ResponseCodes.TARGET_NOT_FINISH_TRY_AWARD:
+            case ResponseCodes.not_enough_morale:
                 ProtoWriter.WriteInt32((int) 241, b);
                 break;
 
-            case ResponseCodes.ACCOUNTMONEY_NOT_EXIST_THIS_UID:
+            case ResponseCodes.membership_mismatch:
                 ProtoWriter.WriteInt32((int) 242, b);
                 break;
 
-            case ResponseCodes.YOUR_ACCOUNT_ALREADY_PLACEDATE:
+            case ResponseCodes.steam_not_logged_on:
                 ProtoWriter.WriteInt32((int) 243, b);
                 break;
 
-            case ResponseCodes.NEW_PLACEDATANTA_FAILED_TO_INSERT:
+            case ResponseCodes.progression_already_unlocked:
                 ProtoWriter.WriteInt32((int) 244, b);
                 break;
 
-            case ResponseCodes.HAVE_PLACEDATANTA_FAILED_TO_UPDATE:
+            case ResponseCodes.account_locked:
                 ProtoWriter.WriteInt32((int) 245, b);
                 break;
 
-            case ResponseCodes.FAILED_TO_SET_PLACEDATENTA:
+            case ResponseCodes.equipment_not_owned_by_character:
                 ProtoWriter.WriteInt32((int) 246, b);
                 break;
 
-            case ResponseCodes.FACEBOOKID_ALREADY_EXISTDB:
+            case ResponseCodes.store_bundle_not_found:
                 ProtoWriter.WriteInt32((int) 247, b);
                 break;
 
-            case ResponseCodes.FAILED_TO_SETPVPGAMEKEYDB:
+            case ResponseCodes.store_bundle_not_for_sale:
                 ProtoWriter.WriteInt32((int) 248, b);
                 break;
 
-            case ResponseCodes.PVPGAMEKEY_ALREADY_EXISTDB:
+            case ResponseCodes.store_discount_not_found:
                 ProtoWriter.WriteInt32((int) 249, b);
                 break;
 
-            case ResponseCodes.FAILED_TO_UPDATESTATE:
+            case ResponseCodes.store_discount_not_active:
                 ProtoWriter.WriteInt32((int) 250, b);
                 break;
 
-            case ResponseCodes.SOC_NOT_FIND_FRIEND:
+            case ResponseCodes.store_discount_mismatch:
                 ProtoWriter.WriteInt32((int) 251, b);
                 break;
 
-            case ResponseCodes.SOC_NOT_FIND_REQUEST_CONFIRM_ACCOUNT:
+            case ResponseCodes.pricing_mismatch:
                 ProtoWriter.WriteInt32((int) 252, b);
                 break;
 
-            case ResponseCodes.SOC_FAILED_RESPONSE_FRIEND_DBINSERT:
+            case ResponseCodes.invite_pending:
                 ProtoWriter.WriteInt32((int) 253, b);
                 break;
 
-            case ResponseCodes.SOC_SUCCEED_SEARCH:
+            case ResponseCodes.invite_accepted:
                 ProtoWriter.WriteInt32((int) 254, b);
                 break;
 
             // From 128 upward, each value writes two bytes after the header. For example, 255 is
             // written as 0xFF 0x01.
-            case ResponseCodes.SOC_Failed_To_Add_FrinedList_Sys:
+            case ResponseCodes.player_ignored:
                 ProtoWriter.WriteInt32((int) 255, b);
                 break;
 
-            case ResponseCodes.SOC_Account_Dup_or_SystemErr:
+            case ResponseCodes.not_enough_squad_points:
                 ProtoWriter.WriteInt32((int) 256, b);
                 break;
 
-            case ResponseCodes.SOC_RESPONE_NOT_FOUND_ACCEPTER_ACCOUNT:
+            case ResponseCodes.squad_leader_not_found:
                 ProtoWriter.WriteInt32((int) 257, b);
                 break;
 
-            case ResponseCodes.SOC_Not_Find_Id:
+            case ResponseCodes.squad_type_not_found:
                 ProtoWriter.WriteInt32((int) 258, b);
                 break;
 
-            case ResponseCodes.SOC_Found_Dup_RequestList:
+            case ResponseCodes.squad_support_slot_not_removable:
                 ProtoWriter.WriteInt32((int) 259, b);
                 break;
 
-            case ResponseCodes.SOC_Succeed_NoDup:
+            case ResponseCodes.squad_does_not_support_resource:
                 ProtoWriter.WriteInt32((int) 260, b);
                 break;
 
-            case ResponseCodes.SOC_Successed_TakeAccount:
+            case ResponseCodes.squad_in_locked_state:
                 ProtoWriter.WriteInt32((int) 261, b);
                 break;
 
-            case ResponseCodes.SOC_UnSuccesse_TakeAccoount:
+            case ResponseCodes.squad_members_not_ready:
                 ProtoWriter.WriteInt32((int) 262, b);
                 break;
 
-            case ResponseCodes.SOC_Successed_Regist:
+            case ResponseCodes.squad_not_eligible:
                 ProtoWriter.WriteInt32((int) 263, b);
                 break;
 
-            case ResponseCodes.SOC_Failed_Regist_SYSERR:
+            case ResponseCodes.character_id_needed:
                 ProtoWriter.WriteInt32((int) 264, b);
                 break;
 
-            case ResponseCodes.SOC_DUCPLICATE_NicknameName:
+            case ResponseCodes.invalid_steam_id:
                 ProtoWriter.WriteInt32((int) 265, b);
                 break;
 
-            case ResponseCodes.SOC_SUCCEED_SENDREQUEST:
+            case ResponseCodes.steam_call_failed:
                 ProtoWriter.WriteInt32((int) 266, b);
                 break;
 
             // 267 is the last value written in sequence. Only RESPONSE_SAME_INTERVAL_TIME_AWARD,
             // written as 268, goes above it.
-            case ResponseCodes.SOC_FAILED_ADD_REQUELIST_DB:
+            case ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int) 267, b);
                 break;
 

@@ -45,972 +45,972 @@ public sealed class MySerializer : TypeModel {
                     // stored in response. Adding a member to ResponseCodes without adding a case
                     // here makes replies carrying that code fail to read.
                     switch ((global::RalreRen.ResponseCodes)value) {
-                        case global::RalreRen.ResponseCodes.RC_OK: {
-                            val = global::RalreRen.ResponseCodes.RC_OK;
+                        case global::RalreRen.ResponseCodes.fail: {
+                            val = global::RalreRen.ResponseCodes.fail;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.RC_ER_BadDataFormat: {
-                            val = global::RalreRen.ResponseCodes.RC_ER_BadDataFormat;
+                        case global::RalreRen.ResponseCodes.ok: {
+                            val = global::RalreRen.ResponseCodes.ok;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.RC_ER_BadCredentials: {
-                            val = global::RalreRen.ResponseCodes.RC_ER_BadCredentials;
+                        case global::RalreRen.ResponseCodes.add_operation_fail: {
+                            val = global::RalreRen.ResponseCodes.add_operation_fail;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.LeaveQueue_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.LeaveQueue_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.already_friend: {
+                            val = global::RalreRen.ResponseCodes.already_friend;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.LeaveQueue_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.LeaveQueue_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.already_in_battle: {
+                            val = global::RalreRen.ResponseCodes.already_in_battle;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.create_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.create_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.badge_already_selected: {
+                            val = global::RalreRen.ResponseCodes.badge_already_selected;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.create_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.create_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members: {
+                            val = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.join_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.join_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.cannot_find_commandnode: {
+                            val = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.join_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.join_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.censored: {
+                            val = global::RalreRen.ResponseCodes.censored;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.join_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.join_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.channel_already_added: {
+                            val = global::RalreRen.ResponseCodes.channel_already_added;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.random_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.random_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.channel_creation_failed: {
+                            val = global::RalreRen.ResponseCodes.channel_creation_failed;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.random_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.random_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.channel_membership_failed: {
+                            val = global::RalreRen.ResponseCodes.channel_membership_failed;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.withdraw_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.channel_not_found: {
+                            val = global::RalreRen.ResponseCodes.channel_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.withdraw_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.character_locked: {
+                            val = global::RalreRen.ResponseCodes.character_locked;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.withdraw_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.character_not_controlled_by_player: {
+                            val = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.inspect_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.inspect_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.character_not_found: {
+                            val = global::RalreRen.ResponseCodes.character_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.inspect_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.inspect_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.character_not_in_mission: {
+                            val = global::RalreRen.ResponseCodes.character_not_in_mission;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.inspect_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.inspect_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.character_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_AlreadyStarted: {
-                            val = global::RalreRen.ResponseCodes.start_game_AlreadyStarted;
+                        case global::RalreRen.ResponseCodes.character_wrong_faction: {
+                            val = global::RalreRen.ResponseCodes.character_wrong_faction;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_AlreadyStarting: {
-                            val = global::RalreRen.ResponseCodes.start_game_AlreadyStarting;
+                        case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply: {
+                            val = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_CannotConnectToAccountServer: {
-                            val = global::RalreRen.ResponseCodes.start_game_CannotConnectToAccountServer;
+                        case global::RalreRen.ResponseCodes.commandnode_not_flying_type: {
+                            val = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.start_game_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase: {
+                            val = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_CannotJoinSession: {
-                            val = global::RalreRen.ResponseCodes.start_game_CannotJoinSession;
+                        case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply: {
+                            val = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_CannotListenCallback: {
-                            val = global::RalreRen.ResponseCodes.start_game_CannotListenCallback;
+                        case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle: {
+                            val = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_EntranceFeeLacked: {
-                            val = global::RalreRen.ResponseCodes.start_game_EntranceFeeLacked;
+                        case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle: {
+                            val = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_NotAuthorized: {
-                            val = global::RalreRen.ResponseCodes.start_game_NotAuthorized;
+                        case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition: {
+                            val = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.start_game_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.equipment_already_selected: {
+                            val = global::RalreRen.ResponseCodes.equipment_already_selected;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.start_game_OpponentHasNotJoined: {
-                            val = global::RalreRen.ResponseCodes.start_game_OpponentHasNotJoined;
+                        case global::RalreRen.ResponseCodes.equipment_not_equipped: {
+                            val = global::RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_AlreadyEnded: {
-                            val = global::RalreRen.ResponseCodes.end_game_AlreadyEnded;
+                        case global::RalreRen.ResponseCodes.equipment_not_found: {
+                            val = global::RalreRen.ResponseCodes.equipment_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_AlreadyEnding: {
-                            val = global::RalreRen.ResponseCodes.end_game_AlreadyEnding;
+                        case global::RalreRen.ResponseCodes.equipment_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_CannotConnectToAccountServer: {
-                            val = global::RalreRen.ResponseCodes.end_game_CannotConnectToAccountServer;
+                        case global::RalreRen.ResponseCodes.equipment_unequipped: {
+                            val = global::RalreRen.ResponseCodes.equipment_unequipped;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.end_game_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.faction_has_no_hq: {
+                            val = global::RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_CannotListenCallback: {
-                            val = global::RalreRen.ResponseCodes.end_game_CannotListenCallback;
+                        case global::RalreRen.ResponseCodes.faction_not_found: {
+                            val = global::RalreRen.ResponseCodes.faction_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_GameBoardEmpty: {
-                            val = global::RalreRen.ResponseCodes.end_game_GameBoardEmpty;
+                        case global::RalreRen.ResponseCodes.failure_already_in_transport: {
+                            val = global::RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_GameBoardFull: {
-                            val = global::RalreRen.ResponseCodes.end_game_GameBoardFull;
+                        case global::RalreRen.ResponseCodes.hosting_center_info_invalid: {
+                            val = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_GameFinishedWithWinner: {
-                            val = global::RalreRen.ResponseCodes.end_game_GameFinishedWithWinner;
+                        case global::RalreRen.ResponseCodes.info_found: {
+                            val = global::RalreRen.ResponseCodes.info_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.end_game_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.invalid_name: {
+                            val = global::RalreRen.ResponseCodes.invalid_name;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.end_game_NotSessionFounder: {
-                            val = global::RalreRen.ResponseCodes.end_game_NotSessionFounder;
+                        case global::RalreRen.ResponseCodes.invalid_path: {
+                            val = global::RalreRen.ResponseCodes.invalid_path;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.broadcastTransaction_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.broadcastTransaction_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.invalid_slot: {
+                            val = global::RalreRen.ResponseCodes.invalid_slot;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.broadcastTransaction_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.broadcastTransaction_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.last_remaining_character: {
+                            val = global::RalreRen.ResponseCodes.last_remaining_character;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.broadcastTransaction_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.broadcastTransaction_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.ldap_connection_error: {
+                            val = global::RalreRen.ResponseCodes.ldap_connection_error;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkMoveAndGameOver_NotFoundContract: {
-                            val = global::RalreRen.ResponseCodes.checkMoveAndGameOver_NotFoundContract;
+                        case global::RalreRen.ResponseCodes.mission_already_running: {
+                            val = global::RalreRen.ResponseCodes.mission_already_running;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.challenge_online_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.challenge_online_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.mission_locked: {
+                            val = global::RalreRen.ResponseCodes.mission_locked;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.challenge_online_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.challenge_online_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.mission_not_found: {
+                            val = global::RalreRen.ResponseCodes.mission_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.challenge_online_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.challenge_online_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.mission_not_initiated: {
+                            val = global::RalreRen.ResponseCodes.mission_not_initiated;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.challenge_online_OpponentOffline: {
-                            val = global::RalreRen.ResponseCodes.challenge_online_OpponentOffline;
+                        case global::RalreRen.ResponseCodes.mission_not_running: {
+                            val = global::RalreRen.ResponseCodes.mission_not_running;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.send_rematch_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.send_rematch_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.modifier_not_found: {
+                            val = global::RalreRen.ResponseCodes.modifier_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.send_rematch_NoHistoryGames: {
-                            val = global::RalreRen.ResponseCodes.send_rematch_NoHistoryGames;
+                        case global::RalreRen.ResponseCodes.modifier_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.send_rematch_NotEnoughBalance: {
-                            val = global::RalreRen.ResponseCodes.send_rematch_NotEnoughBalance;
+                        case global::RalreRen.ResponseCodes.moving_to_same_war: {
+                            val = global::RalreRen.ResponseCodes.moving_to_same_war;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.handle_receivedChallenge_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.handle_receivedChallenge_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.no_compatible_spawn_slot: {
+                            val = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.handle_receivedChallenge_CannotInitiateContract: {
-                            val = global::RalreRen.ResponseCodes.handle_receivedChallenge_CannotInitiateContract;
+                        case global::RalreRen.ResponseCodes.no_free_game_server: {
+                            val = global::RalreRen.ResponseCodes.no_free_game_server;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.handle_receivedChallenge_NotEnoughBalance: {
-                            val = global::RalreRen.ResponseCodes.handle_receivedChallenge_NotEnoughBalance;
+                        case global::RalreRen.ResponseCodes.no_free_spawn_slot: {
+                            val = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.handle_receivedChallenge_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.handle_receivedChallenge_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.no_info_found: {
+                            val = global::RalreRen.ResponseCodes.no_info_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.accept_rematch_CannotConnectToGameServer: {
-                            val = global::RalreRen.ResponseCodes.accept_rematch_CannotConnectToGameServer;
+                        case global::RalreRen.ResponseCodes.no_name: {
+                            val = global::RalreRen.ResponseCodes.no_name;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.accept_rematch_NoHistoryGames: {
-                            val = global::RalreRen.ResponseCodes.accept_rematch_NoHistoryGames;
+                        case global::RalreRen.ResponseCodes.no_such_membership_type: {
+                            val = global::RalreRen.ResponseCodes.no_such_membership_type;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.accept_rematch_NotEnoughBalance: {
-                            val = global::RalreRen.ResponseCodes.accept_rematch_NotEnoughBalance;
+                        case global::RalreRen.ResponseCodes.no_such_war_bond_type: {
+                            val = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.accept_rematch_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.accept_rematch_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.not_enough_credits: {
+                            val = global::RalreRen.ResponseCodes.not_enough_credits;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.accept_rematch_RematchCancelled: {
-                            val = global::RalreRen.ResponseCodes.accept_rematch_RematchCancelled;
+                        case global::RalreRen.ResponseCodes.not_enough_gold: {
+                            val = global::RalreRen.ResponseCodes.not_enough_gold;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.handle_receivedRematch_NotFoundSession: {
-                            val = global::RalreRen.ResponseCodes.handle_receivedRematch_NotFoundSession;
+                        case global::RalreRen.ResponseCodes.not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_UserNotExist: {
-                            val = global::RalreRen.ResponseCodes.login2_UserNotExist;
+                        case global::RalreRen.ResponseCodes.not_subscribed_to_channel: {
+                            val = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_WrongPassword: {
-                            val = global::RalreRen.ResponseCodes.login2_WrongPassword;
+                        case global::RalreRen.ResponseCodes.player_already_in_match_making: {
+                            val = global::RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_need_register: {
-                            val = global::RalreRen.ResponseCodes.login2_need_register;
+                        case global::RalreRen.ResponseCodes.player_already_joined: {
+                            val = global::RalreRen.ResponseCodes.player_already_joined;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_EmptyDeviceID: {
-                            val = global::RalreRen.ResponseCodes.login2_EmptyDeviceID;
+                        case global::RalreRen.ResponseCodes.player_faction_invalid: {
+                            val = global::RalreRen.ResponseCodes.player_faction_invalid;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_EmptyDeviceType: {
-                            val = global::RalreRen.ResponseCodes.login2_EmptyDeviceType;
+                        case global::RalreRen.ResponseCodes.player_in_match_making: {
+                            val = global::RalreRen.ResponseCodes.player_in_match_making;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_WrongDeviceID: {
-                            val = global::RalreRen.ResponseCodes.login2_WrongDeviceID;
+                        case global::RalreRen.ResponseCodes.player_not_found: {
+                            val = global::RalreRen.ResponseCodes.player_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_WrongDeviceType: {
-                            val = global::RalreRen.ResponseCodes.login2_WrongDeviceType;
+                        case global::RalreRen.ResponseCodes.player_not_friend: {
+                            val = global::RalreRen.ResponseCodes.player_not_friend;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_not_found: {
-                            val = global::RalreRen.ResponseCodes.login2_not_found;
+                        case global::RalreRen.ResponseCodes.player_not_joined: {
+                            val = global::RalreRen.ResponseCodes.player_not_joined;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.login2_MaxDevices: {
-                            val = global::RalreRen.ResponseCodes.login2_MaxDevices;
+                        case global::RalreRen.ResponseCodes.players_found: {
+                            val = global::RalreRen.ResponseCodes.players_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.register_UserAlreadyExist: {
-                            val = global::RalreRen.ResponseCodes.register_UserAlreadyExist;
+                        case global::RalreRen.ResponseCodes.players_not_found: {
+                            val = global::RalreRen.ResponseCodes.players_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.register_UserPasswordNotMatch: {
-                            val = global::RalreRen.ResponseCodes.register_UserPasswordNotMatch;
+                        case global::RalreRen.ResponseCodes.price_in_credits_negative: {
+                            val = global::RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.register_WrongEmailFormat: {
-                            val = global::RalreRen.ResponseCodes.register_WrongEmailFormat;
+                        case global::RalreRen.ResponseCodes.price_in_gold_negative: {
+                            val = global::RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.register_WrongMobileFormat: {
-                            val = global::RalreRen.ResponseCodes.register_WrongMobileFormat;
+                        case global::RalreRen.ResponseCodes.reconnect: {
+                            val = global::RalreRen.ResponseCodes.reconnect;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.register_EmptyDeviceID: {
-                            val = global::RalreRen.ResponseCodes.register_EmptyDeviceID;
+                        case global::RalreRen.ResponseCodes.remove_operation_fail: {
+                            val = global::RalreRen.ResponseCodes.remove_operation_fail;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.register_EmptyDeviceType: {
-                            val = global::RalreRen.ResponseCodes.register_EmptyDeviceType;
+                        case global::RalreRen.ResponseCodes.series_closed: {
+                            val = global::RalreRen.ResponseCodes.series_closed;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.register_failed: {
-                            val = global::RalreRen.ResponseCodes.register_failed;
+                        case global::RalreRen.ResponseCodes.shop_item_not_found: {
+                            val = global::RalreRen.ResponseCodes.shop_item_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.getInfo_EmptyUsername: {
-                            val = global::RalreRen.ResponseCodes.getInfo_EmptyUsername;
+                        case global::RalreRen.ResponseCodes.slot_index_mismatch: {
+                            val = global::RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.getInfo_WrongUsername: {
-                            val = global::RalreRen.ResponseCodes.getInfo_WrongUsername;
+                        case global::RalreRen.ResponseCodes.target_equals_source: {
+                            val = global::RalreRen.ResponseCodes.target_equals_source;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.resetPassword_EmptyUsername: {
-                            val = global::RalreRen.ResponseCodes.resetPassword_EmptyUsername;
+                        case global::RalreRen.ResponseCodes.war_not_found: {
+                            val = global::RalreRen.ResponseCodes.war_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.resetPassword_WrongUsername: {
-                            val = global::RalreRen.ResponseCodes.resetPassword_WrongUsername;
+                        case global::RalreRen.ResponseCodes.war_not_running_strategy_side: {
+                            val = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.resetPassword_AlreadyResettedPassword: {
-                            val = global::RalreRen.ResponseCodes.resetPassword_AlreadyResettedPassword;
+                        case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running: {
+                            val = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.resetPassword_Botusername_notacceptable: {
-                            val = global::RalreRen.ResponseCodes.resetPassword_Botusername_notacceptable;
+                        case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon: {
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.selectReferrer_EmptyUsername: {
-                            val = global::RalreRen.ResponseCodes.selectReferrer_EmptyUsername;
+                        case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon: {
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.selectReferrer_WrongUsername: {
-                            val = global::RalreRen.ResponseCodes.selectReferrer_WrongUsername;
+                        case global::RalreRen.ResponseCodes.weapon_modifier_not_found: {
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.selectReferrer_AlreadySelectedReferrer: {
-                            val = global::RalreRen.ResponseCodes.selectReferrer_AlreadySelectedReferrer;
+                        case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.selectReferrer_Botusername_notacceptable: {
-                            val = global::RalreRen.ResponseCodes.selectReferrer_Botusername_notacceptable;
+                        case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found: {
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.selectReferrer_AlreadyReferrerIsInChain: {
-                            val = global::RalreRen.ResponseCodes.selectReferrer_AlreadyReferrerIsInChain;
+                        case global::RalreRen.ResponseCodes.weapon_not_found: {
+                            val = global::RalreRen.ResponseCodes.weapon_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.WrongNewPassword: {
-                            val = global::RalreRen.ResponseCodes.WrongNewPassword;
+                        case global::RalreRen.ResponseCodes.weapon_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.WrongOldPassword: {
-                            val = global::RalreRen.ResponseCodes.WrongOldPassword;
+                        case global::RalreRen.ResponseCodes.server_error: {
+                            val = global::RalreRen.ResponseCodes.server_error;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.getCredit_FullAmount: {
-                            val = global::RalreRen.ResponseCodes.getCredit_FullAmount;
+                        case global::RalreRen.ResponseCodes.too_many_players: {
+                            val = global::RalreRen.ResponseCodes.too_many_players;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.getBankAccountInfo_failed: {
-                            val = global::RalreRen.ResponseCodes.getBankAccountInfo_failed;
+                        case global::RalreRen.ResponseCodes.unknown_user: {
+                            val = global::RalreRen.ResponseCodes.unknown_user;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkAffiliateUsername_notfound: {
-                            val = global::RalreRen.ResponseCodes.checkAffiliateUsername_notfound;
+                        case global::RalreRen.ResponseCodes.no_access: {
+                            val = global::RalreRen.ResponseCodes.no_access;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkAffiliateUsername_InTheFamilyChain: {
-                            val = global::RalreRen.ResponseCodes.checkAffiliateUsername_InTheFamilyChain;
+                        case global::RalreRen.ResponseCodes.user_ban_permanent: {
+                            val = global::RalreRen.ResponseCodes.user_ban_permanent;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.GetNotificationCount_AccountNotExist: {
-                            val = global::RalreRen.ResponseCodes.GetNotificationCount_AccountNotExist;
+                        case global::RalreRen.ResponseCodes.user_ban_temporary: {
+                            val = global::RalreRen.ResponseCodes.user_ban_temporary;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.GetNotifications_AccountNotExist: {
-                            val = global::RalreRen.ResponseCodes.GetNotifications_AccountNotExist;
+                        case global::RalreRen.ResponseCodes.redirect: {
+                            val = global::RalreRen.ResponseCodes.redirect;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.getAccountInfo_wrongusername: {
-                            val = global::RalreRen.ResponseCodes.getAccountInfo_wrongusername;
+                        case global::RalreRen.ResponseCodes.no_handlers_available: {
+                            val = global::RalreRen.ResponseCodes.no_handlers_available;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.claimBitcoin_failed: {
-                            val = global::RalreRen.ResponseCodes.claimBitcoin_failed;
+                        case global::RalreRen.ResponseCodes.already_logged_on: {
+                            val = global::RalreRen.ResponseCodes.already_logged_on;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.addBankAccount_InvalidIBAN: {
-                            val = global::RalreRen.ResponseCodes.addBankAccount_InvalidIBAN;
+                        case global::RalreRen.ResponseCodes.challenge: {
+                            val = global::RalreRen.ResponseCodes.challenge;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.addBankAccount_IBANAlreadyExist: {
-                            val = global::RalreRen.ResponseCodes.addBankAccount_IBANAlreadyExist;
+                        case global::RalreRen.ResponseCodes.login_success: {
+                            val = global::RalreRen.ResponseCodes.login_success;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.confirmAlias_AlreadyConfirmedAlias: {
-                            val = global::RalreRen.ResponseCodes.confirmAlias_AlreadyConfirmedAlias;
+                        case global::RalreRen.ResponseCodes.wrong_password: {
+                            val = global::RalreRen.ResponseCodes.wrong_password;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.confirmAlias_failed: {
-                            val = global::RalreRen.ResponseCodes.confirmAlias_failed;
+                        case global::RalreRen.ResponseCodes.unknown_id: {
+                            val = global::RalreRen.ResponseCodes.unknown_id;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.claimBitcoin_EmptyBitcoinAddrress: {
-                            val = global::RalreRen.ResponseCodes.claimBitcoin_EmptyBitcoinAddrress;
+                        case global::RalreRen.ResponseCodes.login_timeout: {
+                            val = global::RalreRen.ResponseCodes.login_timeout;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.claimBitcoin_InvalidBitcoinAddress: {
-                            val = global::RalreRen.ResponseCodes.claimBitcoin_InvalidBitcoinAddress;
+                        case global::RalreRen.ResponseCodes.no_resupply_in_battle: {
+                            val = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.claimBitcoin_NotClaimed: {
-                            val = global::RalreRen.ResponseCodes.claimBitcoin_NotClaimed;
+                        case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources: {
+                            val = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.AddBankAccount_InvalidSWIFT: {
-                            val = global::RalreRen.ResponseCodes.AddBankAccount_InvalidSWIFT;
+                        case global::RalreRen.ResponseCodes.no_resupply_already_full: {
+                            val = global::RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkBankAccount_WrongAlias: {
-                            val = global::RalreRen.ResponseCodes.checkBankAccount_WrongAlias;
+                        case global::RalreRen.ResponseCodes.hq_move_not_allowed: {
+                            val = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.BTC_transferToPropertyChain_TransferHashExists: {
-                            val = global::RalreRen.ResponseCodes.BTC_transferToPropertyChain_TransferHashExists;
+                        case global::RalreRen.ResponseCodes.war_is_over: {
+                            val = global::RalreRen.ResponseCodes.war_is_over;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.BTC_transferToPropertyChain_WalletNotExists: {
-                            val = global::RalreRen.ResponseCodes.BTC_transferToPropertyChain_WalletNotExists;
+                        case global::RalreRen.ResponseCodes.commandnode_template_not_found: {
+                            val = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.BTC_transferToPropertyChain_CoinNotExists: {
-                            val = global::RalreRen.ResponseCodes.BTC_transferToPropertyChain_CoinNotExists;
+                        case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found: {
+                            val = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.BTC_transferToPropertyChain_BadCoinOwner: {
-                            val = global::RalreRen.ResponseCodes.BTC_transferToPropertyChain_BadCoinOwner;
+                        case global::RalreRen.ResponseCodes.commandnode_definition_not_found: {
+                            val = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.transferFromPropertyChain_BadConfirmCode: {
-                            val = global::RalreRen.ResponseCodes.transferFromPropertyChain_BadConfirmCode;
+                        case global::RalreRen.ResponseCodes.commandnode_in_battle: {
+                            val = global::RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.transferFromPropertyChain_BadCoinOwner: {
-                            val = global::RalreRen.ResponseCodes.transferFromPropertyChain_BadCoinOwner;
+                        case global::RalreRen.ResponseCodes.commandnode_already_reset: {
+                            val = global::RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.transferFromPropertyChain_BadNotifKeyword: {
-                            val = global::RalreRen.ResponseCodes.transferFromPropertyChain_BadNotifKeyword;
+                        case global::RalreRen.ResponseCodes.no_armyresource: {
+                            val = global::RalreRen.ResponseCodes.no_armyresource;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.transferFromPropertyChain_CoinNotExists: {
-                            val = global::RalreRen.ResponseCodes.transferFromPropertyChain_CoinNotExists;
+                        case global::RalreRen.ResponseCodes.commandnode_not_in_queue: {
+                            val = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.transferFromPropertyChain_NotBitcoin: {
-                            val = global::RalreRen.ResponseCodes.transferFromPropertyChain_NotBitcoin;
+                        case global::RalreRen.ResponseCodes.commandnode_last_in_queue: {
+                            val = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.transferFromPropertyChain_OnlyPrimaryOwner: {
-                            val = global::RalreRen.ResponseCodes.transferFromPropertyChain_OnlyPrimaryOwner;
+                        case global::RalreRen.ResponseCodes.commandnode_spawn_not_found: {
+                            val = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.transferFromPropertyChain_OutputAmountIsZero: {
-                            val = global::RalreRen.ResponseCodes.transferFromPropertyChain_OutputAmountIsZero;
+                        case global::RalreRen.ResponseCodes.commandnode_limit_reached: {
+                            val = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.transferFromPropertyChain_TransactionInProgress: {
-                            val = global::RalreRen.ResponseCodes.transferFromPropertyChain_TransactionInProgress;
+                        case global::RalreRen.ResponseCodes.commandnode_parent_not_found: {
+                            val = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkRial_CoinNotExists: {
-                            val = global::RalreRen.ResponseCodes.checkRial_CoinNotExists;
+                        case global::RalreRen.ResponseCodes.no_resupply_in_transport: {
+                            val = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.UpgradeRial_NotRial: {
-                            val = global::RalreRen.ResponseCodes.UpgradeRial_NotRial;
+                        case global::RalreRen.ResponseCodes.no_men: {
+                            val = global::RalreRen.ResponseCodes.no_men;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.UpgradeRial_NotLevelUp: {
-                            val = global::RalreRen.ResponseCodes.UpgradeRial_NotLevelUp;
+                        case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport: {
+                            val = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.RC_ER_InvalidAmount: {
-                            val = global::RalreRen.ResponseCodes.RC_ER_InvalidAmount;
+                        case global::RalreRen.ResponseCodes.no_retreat_position_available: {
+                            val = global::RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.exchangeRequest_AccountNotFound: {
-                            val = global::RalreRen.ResponseCodes.exchangeRequest_AccountNotFound;
+                        case global::RalreRen.ResponseCodes.no_player_commandnodes_found: {
+                            val = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.exchangeRequest_BTCRequestIsAccepted: {
-                            val = global::RalreRen.ResponseCodes.exchangeRequest_BTCRequestIsAccepted;
+                        case global::RalreRen.ResponseCodes.war_faction_is_full: {
+                            val = global::RalreRen.ResponseCodes.war_faction_is_full;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.exchangeRequest_CoinNotExists: {
-                            val = global::RalreRen.ResponseCodes.exchangeRequest_CoinNotExists;
+                        case global::RalreRen.ResponseCodes.require_new_privacy_policy: {
+                            val = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.assetsSend_ReceiverAccountNotFound: {
-                            val = global::RalreRen.ResponseCodes.assetsSend_ReceiverAccountNotFound;
+                        case global::RalreRen.ResponseCodes.commandnode_already_deployed: {
+                            val = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.assetsSend_SenderAccountNotFound: {
-                            val = global::RalreRen.ResponseCodes.assetsSend_SenderAccountNotFound;
+                        case global::RalreRen.ResponseCodes.commandnode_deploy_limit: {
+                            val = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.assetsSend_SenderBankNotFound: {
-                            val = global::RalreRen.ResponseCodes.assetsSend_SenderBankNotFound;
+                        case global::RalreRen.ResponseCodes.commandnode_not_deployable: {
+                            val = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.assetsSend_SenderCreditNotFound: {
-                            val = global::RalreRen.ResponseCodes.assetsSend_SenderCreditNotFound;
+                        case global::RalreRen.ResponseCodes.not_enough_warfunds: {
+                            val = global::RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.buyGem_AccountNotFound: {
-                            val = global::RalreRen.ResponseCodes.buyGem_AccountNotFound;
+                        case global::RalreRen.ResponseCodes.equipment_points_exceeded: {
+                            val = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.buyGem_CoinNotFound: {
-                            val = global::RalreRen.ResponseCodes.buyGem_CoinNotFound;
+                        case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item: {
+                            val = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.buyGem_RequestIsAccepted: {
-                            val = global::RalreRen.ResponseCodes.buyGem_RequestIsAccepted;
+                        case global::RalreRen.ResponseCodes.character_template_not_found: {
+                            val = global::RalreRen.ResponseCodes.character_template_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinBurn_InvalidCoinHash: {
-                            val = global::RalreRen.ResponseCodes.CoinBurn_InvalidCoinHash;
+                        case global::RalreRen.ResponseCodes.player_already_in_squad: {
+                            val = global::RalreRen.ResponseCodes.player_already_in_squad;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinBurn_NotFound: {
-                            val = global::RalreRen.ResponseCodes.CoinBurn_NotFound;
+                        case global::RalreRen.ResponseCodes.squad_slot_not_found: {
+                            val = global::RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.InqueryWallet_BadWalletServerAddr: {
-                            val = global::RalreRen.ResponseCodes.InqueryWallet_BadWalletServerAddr;
+                        case global::RalreRen.ResponseCodes.player_not_owner: {
+                            val = global::RalreRen.ResponseCodes.player_not_owner;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.InqueryWallet_BadWalletServerLogic: {
-                            val = global::RalreRen.ResponseCodes.InqueryWallet_BadWalletServerLogic;
+                        case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable: {
+                            val = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.InqueryOrgTransfer_BadReceiverIBAN: {
-                            val = global::RalreRen.ResponseCodes.InqueryOrgTransfer_BadReceiverIBAN;
+                        case global::RalreRen.ResponseCodes.squad_not_found: {
+                            val = global::RalreRen.ResponseCodes.squad_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.InqueryOrgTransfer_BadSenderIBAN: {
-                            val = global::RalreRen.ResponseCodes.InqueryOrgTransfer_BadSenderIBAN;
+                        case global::RalreRen.ResponseCodes.squad_size_too_small: {
+                            val = global::RalreRen.ResponseCodes.squad_size_too_small;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.InqueryOrgTransfer_NotInitiated: {
-                            val = global::RalreRen.ResponseCodes.InqueryOrgTransfer_NotInitiated;
+                        case global::RalreRen.ResponseCodes.squad_slot_in_use: {
+                            val = global::RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinDetails_InvalidCoinChain: {
-                            val = global::RalreRen.ResponseCodes.CoinDetails_InvalidCoinChain;
+                        case global::RalreRen.ResponseCodes.squad_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.AccountDetails_NoValidCoins: {
-                            val = global::RalreRen.ResponseCodes.AccountDetails_NoValidCoins;
+                        case global::RalreRen.ResponseCodes.voucher_invalid_key: {
+                            val = global::RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinDetails_ZeroValidCoins: {
-                            val = global::RalreRen.ResponseCodes.CoinDetails_ZeroValidCoins;
+                        case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration: {
+                            val = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinDetails_CoinMetaCorrupted: {
-                            val = global::RalreRen.ResponseCodes.CoinDetails_CoinMetaCorrupted;
+                        case global::RalreRen.ResponseCodes.voucher_has_been_revoked: {
+                            val = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinDetails_InvalidChain: {
-                            val = global::RalreRen.ResponseCodes.CoinDetails_InvalidChain;
+                        case global::RalreRen.ResponseCodes.voucher_already_used: {
+                            val = global::RalreRen.ResponseCodes.voucher_already_used;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinDetails_NoValidLastTrans: {
-                            val = global::RalreRen.ResponseCodes.CoinDetails_NoValidLastTrans;
+                        case global::RalreRen.ResponseCodes.player_tier_mismatch: {
+                            val = global::RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinDetails_BadHash: {
-                            val = global::RalreRen.ResponseCodes.CoinDetails_BadHash;
+                        case global::RalreRen.ResponseCodes.company_insufficientPrivileges: {
+                            val = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CoinDetails_ReceivedFundFrozen: {
-                            val = global::RalreRen.ResponseCodes.CoinDetails_ReceivedFundFrozen;
+                        case global::RalreRen.ResponseCodes.company_memberNotFound: {
+                            val = global::RalreRen.ResponseCodes.company_memberNotFound;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.getInfo_BannedByRegulation: {
-                            val = global::RalreRen.ResponseCodes.getInfo_BannedByRegulation;
+                        case global::RalreRen.ResponseCodes.company_playerNotFound: {
+                            val = global::RalreRen.ResponseCodes.company_playerNotFound;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.getInfo_AlreadyReported: {
-                            val = global::RalreRen.ResponseCodes.getInfo_AlreadyReported;
+                        case global::RalreRen.ResponseCodes.company_cannotKickSelf: {
+                            val = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.getInfo_Forbidden: {
-                            val = global::RalreRen.ResponseCodes.getInfo_Forbidden;
+                        case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany: {
+                            val = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.verify_InvalidGemVal: {
-                            val = global::RalreRen.ResponseCodes.verify_InvalidGemVal;
+                        case global::RalreRen.ResponseCodes.company_playerHasInvitationPending: {
+                            val = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.verify_AcceoutNotFound: {
-                            val = global::RalreRen.ResponseCodes.verify_AcceoutNotFound;
+                        case global::RalreRen.ResponseCodes.company_companyIsFull: {
+                            val = global::RalreRen.ResponseCodes.company_companyIsFull;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.verify_FraudUser: {
-                            val = global::RalreRen.ResponseCodes.verify_FraudUser;
+                        case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists: {
+                            val = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.verify_CaptchaFalse: {
-                            val = global::RalreRen.ResponseCodes.verify_CaptchaFalse;
+                        case global::RalreRen.ResponseCodes.company_companyLongNameTooLong: {
+                            val = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.verify_BasisCodeExpired: {
-                            val = global::RalreRen.ResponseCodes.verify_BasisCodeExpired;
+                        case global::RalreRen.ResponseCodes.company_companyLongNameTooShort: {
+                            val = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.sudo_transferAsset_senderAccNotFound: {
-                            val = global::RalreRen.ResponseCodes.sudo_transferAsset_senderAccNotFound;
+                        case global::RalreRen.ResponseCodes.company_companyLongNameInvalid: {
+                            val = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.sudo_transferAsset_receiverAccNotFound: {
-                            val = global::RalreRen.ResponseCodes.sudo_transferAsset_receiverAccNotFound;
+                        case global::RalreRen.ResponseCodes.company_companyShortNameTooLong: {
+                            val = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.sudo_transferAssetAccNotFound: {
-                            val = global::RalreRen.ResponseCodes.sudo_transferAssetAccNotFound;
+                        case global::RalreRen.ResponseCodes.company_companyShortNameTooShort: {
+                            val = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.sudo_transferAssetAccCoinNotFound: {
-                            val = global::RalreRen.ResponseCodes.sudo_transferAssetAccCoinNotFound;
+                        case global::RalreRen.ResponseCodes.company_companyShortNameInvalid: {
+                            val = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.InqueryDeposit_BadDepositServerAddr: {
-                            val = global::RalreRen.ResponseCodes.InqueryDeposit_BadDepositServerAddr;
+                        case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong: {
+                            val = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.InqueryDeposit_BadWalletServerLogic: {
-                            val = global::RalreRen.ResponseCodes.InqueryDeposit_BadWalletServerLogic;
+                        case global::RalreRen.ResponseCodes.company_invitationNotFound: {
+                            val = global::RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_debitCardMustVerified: {
-                            val = global::RalreRen.ResponseCodes.charge_debitCardMustVerified;
+                        case global::RalreRen.ResponseCodes.company_companyNoLongerExists: {
+                            val = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_goldBackToTaminStart: {
-                            val = global::RalreRen.ResponseCodes.charge_goldBackToTaminStart;
+                        case global::RalreRen.ResponseCodes.notification_not_found: {
+                            val = global::RalreRen.ResponseCodes.notification_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_PaydayAccNotFound: {
-                            val = global::RalreRen.ResponseCodes.withdraw_PaydayAccNotFound;
+                        case global::RalreRen.ResponseCodes.incorrect_notification_owner: {
+                            val = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_PaydayCoinNotFound: {
-                            val = global::RalreRen.ResponseCodes.withdraw_PaydayCoinNotFound;
+                        case global::RalreRen.ResponseCodes.invalid_owner: {
+                            val = global::RalreRen.ResponseCodes.invalid_owner;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_PaydayNot1or0: {
-                            val = global::RalreRen.ResponseCodes.withdraw_PaydayNot1or0;
+                        case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds: {
+                            val = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_NotEnoughCash: {
-                            val = global::RalreRen.ResponseCodes.withdraw_NotEnoughCash;
+                        case global::RalreRen.ResponseCodes.no_flying_armyresource: {
+                            val = global::RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_SystemAccountNotFound: {
-                            val = global::RalreRen.ResponseCodes.withdraw_SystemAccountNotFound;
+                        case global::RalreRen.ResponseCodes.not_for_sale: {
+                            val = global::RalreRen.ResponseCodes.not_for_sale;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.withdraw_SystemCoinNotFound: {
-                            val = global::RalreRen.ResponseCodes.withdraw_SystemCoinNotFound;
+                        case global::RalreRen.ResponseCodes.price_not_found: {
+                            val = global::RalreRen.ResponseCodes.price_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_coinAccountUserMismatchFoundAccount: {
-                            val = global::RalreRen.ResponseCodes.charge_coinAccountUserMismatchFoundAccount;
+                        case global::RalreRen.ResponseCodes.progression_locked: {
+                            val = global::RalreRen.ResponseCodes.progression_locked;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_userBannedByAcceptor: {
-                            val = global::RalreRen.ResponseCodes.charge_userBannedByAcceptor;
+                        case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_cannotGetSession: {
-                            val = global::RalreRen.ResponseCodes.charge_cannotGetSession;
+                        case global::RalreRen.ResponseCodes.vehicle_not_found: {
+                            val = global::RalreRen.ResponseCodes.vehicle_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_waitingTicketCodeReceiving: {
-                            val = global::RalreRen.ResponseCodes.charge_waitingTicketCodeReceiving;
+                        case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_sessionsMismatch: {
-                            val = global::RalreRen.ResponseCodes.charge_sessionsMismatch;
+                        case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found: {
+                            val = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_sameUsername: {
-                            val = global::RalreRen.ResponseCodes.charge_sameUsername;
+                        case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.charge_corruptedTicket: {
-                            val = global::RalreRen.ResponseCodes.charge_corruptedTicket;
+                        case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found: {
+                            val = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.declareTransferConfirmationCode_AlreadyDeclared: {
-                            val = global::RalreRen.ResponseCodes.declareTransferConfirmationCode_AlreadyDeclared;
+                        case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch: {
+                            val = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.declareTransferConfirmationCode_CoinNotFound: {
-                            val = global::RalreRen.ResponseCodes.declareTransferConfirmationCode_CoinNotFound;
+                        case global::RalreRen.ResponseCodes.ammo_template_not_found: {
+                            val = global::RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.declareTransferConfirmationCode_CoinOwnerMisatch: {
-                            val = global::RalreRen.ResponseCodes.declareTransferConfirmationCode_CoinOwnerMisatch;
+                        case global::RalreRen.ResponseCodes.vehicle_ammo_not_found: {
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.declareTransferConfirmationCode_CannotConnectToCoinOwnerWallet: {
-                            val = global::RalreRen.ResponseCodes.declareTransferConfirmationCode_CannotConnectToCoinOwnerWallet;
+                        case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.declareTransferConfirmationCode_CannotConnectToCoinOwnerWalletMachine: {
-                            val = global::RalreRen.ResponseCodes.declareTransferConfirmationCode_CannotConnectToCoinOwnerWalletMachine;
+                        case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found: {
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.declareTransferConfirmationCode_NotValidTransferDeclarer: {
-                            val = global::RalreRen.ResponseCodes.declareTransferConfirmationCode_NotValidTransferDeclarer;
+                        case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch: {
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.OrganizationWithdrawal_CannotConnectToCoinOwnerWallet: {
-                            val = global::RalreRen.ResponseCodes.OrganizationWithdrawal_CannotConnectToCoinOwnerWallet;
+                        case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch: {
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.OrganizationWithdrawal_CannotConnectToCoinOwnerWalletLogic: {
-                            val = global::RalreRen.ResponseCodes.OrganizationWithdrawal_CannotConnectToCoinOwnerWalletLogic;
+                        case global::RalreRen.ResponseCodes.booster_not_found: {
+                            val = global::RalreRen.ResponseCodes.booster_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.OrganizationWithdrawal_CannotConnectToCoinOwnerWalletMachine: {
-                            val = global::RalreRen.ResponseCodes.OrganizationWithdrawal_CannotConnectToCoinOwnerWalletMachine;
+                        case global::RalreRen.ResponseCodes.booster_already_activated: {
+                            val = global::RalreRen.ResponseCodes.booster_already_activated;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.OrganizationWithdrawal_CannotProcate: {
-                            val = global::RalreRen.ResponseCodes.OrganizationWithdrawal_CannotProcate;
+                        case global::RalreRen.ResponseCodes.booster_empty: {
+                            val = global::RalreRen.ResponseCodes.booster_empty;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.OrganizationWithdrawal_CoinNotFound: {
-                            val = global::RalreRen.ResponseCodes.OrganizationWithdrawal_CoinNotFound;
+                        case global::RalreRen.ResponseCodes.variant_incompatible: {
+                            val = global::RalreRen.ResponseCodes.variant_incompatible;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.OrganizationWithdrawal_CoinOwnerMisatch: {
-                            val = global::RalreRen.ResponseCodes.OrganizationWithdrawal_CoinOwnerMisatch;
+                        case global::RalreRen.ResponseCodes.variant_not_equipped: {
+                            val = global::RalreRen.ResponseCodes.variant_not_equipped;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.OrganizationWithdrawal_NotValidTransferDeclarer: {
-                            val = global::RalreRen.ResponseCodes.OrganizationWithdrawal_NotValidTransferDeclarer;
+                        case global::RalreRen.ResponseCodes.variant_not_found: {
+                            val = global::RalreRen.ResponseCodes.variant_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.findRateDetail_AccountNotFound: {
-                            val = global::RalreRen.ResponseCodes.findRateDetail_AccountNotFound;
+                        case global::RalreRen.ResponseCodes.variant_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.findRateDetail_FuelOrGoldBalance: {
-                            val = global::RalreRen.ResponseCodes.findRateDetail_FuelOrGoldBalance;
+                        case global::RalreRen.ResponseCodes.variant_template_not_found: {
+                            val = global::RalreRen.ResponseCodes.variant_template_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.call_Forbidden: {
-                            val = global::RalreRen.ResponseCodes.call_Forbidden;
+                        case global::RalreRen.ResponseCodes.steam_id_mismatch: {
+                            val = global::RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.call_NotFoundRate: {
-                            val = global::RalreRen.ResponseCodes.call_NotFoundRate;
+                        case global::RalreRen.ResponseCodes.commandnode_already_equipped: {
+                            val = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.call_PaidNotFulfilled: {
-                            val = global::RalreRen.ResponseCodes.call_PaidNotFulfilled;
+                        case global::RalreRen.ResponseCodes.commandnode_already_unequipped: {
+                            val = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.call_RateIsPaid: {
-                            val = global::RalreRen.ResponseCodes.call_RateIsPaid;
+                        case global::RalreRen.ResponseCodes.equipment_not_allowed: {
+                            val = global::RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkAdvertiseGameCode_NotFoundGameCode: {
-                            val = global::RalreRen.ResponseCodes.checkAdvertiseGameCode_NotFoundGameCode;
+                        case global::RalreRen.ResponseCodes.battlefield_not_found: {
+                            val = global::RalreRen.ResponseCodes.battlefield_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkAdvertiseGameCode_ServerHaveToUpdateRate: {
-                            val = global::RalreRen.ResponseCodes.checkAdvertiseGameCode_ServerHaveToUpdateRate;
+                        case global::RalreRen.ResponseCodes.deploy_location_not_found: {
+                            val = global::RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.saveAdvertiseRate_AccountNotFound: {
-                            val = global::RalreRen.ResponseCodes.saveAdvertiseRate_AccountNotFound;
+                        case global::RalreRen.ResponseCodes.a_bridge_too_far: {
+                            val = global::RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.saveAdvertiseRate_Balance: {
-                            val = global::RalreRen.ResponseCodes.saveAdvertiseRate_Balance;
+                        case global::RalreRen.ResponseCodes.message_invalid_recipient: {
+                            val = global::RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.saveAdvertiseRate_LimitedToAdvertiseCode: {
-                            val = global::RalreRen.ResponseCodes.saveAdvertiseRate_LimitedToAdvertiseCode;
+                        case global::RalreRen.ResponseCodes.message_invalid_replyTo: {
+                            val = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.saveAdvertiseRate_ScreenAlreadySaveRate: {
-                            val = global::RalreRen.ResponseCodes.saveAdvertiseRate_ScreenAlreadySaveRate;
+                        case global::RalreRen.ResponseCodes.battle_report_not_found: {
+                            val = global::RalreRen.ResponseCodes.battle_report_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkAdvertiseGameCode_ServerWaitingForIDChallenge: {
-                            val = global::RalreRen.ResponseCodes.checkAdvertiseGameCode_ServerWaitingForIDChallenge;
+                        case global::RalreRen.ResponseCodes.commandnode_queued_for_resources: {
+                            val = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.rateDetail_HaveNotRateRecord: {
-                            val = global::RalreRen.ResponseCodes.rateDetail_HaveNotRateRecord;
+                        case global::RalreRen.ResponseCodes.mission_faction_full: {
+                            val = global::RalreRen.ResponseCodes.mission_faction_full;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.RC_CashoutRulesCannotApplied: {
-                            val = global::RalreRen.ResponseCodes.RC_CashoutRulesCannotApplied;
+                        case global::RalreRen.ResponseCodes.offer_expired: {
+                            val = global::RalreRen.ResponseCodes.offer_expired;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.rateDetail_NotActiveTable: {
-                            val = global::RalreRen.ResponseCodes.rateDetail_NotActiveTable;
+                        case global::RalreRen.ResponseCodes.player_not_premium: {
+                            val = global::RalreRen.ResponseCodes.player_not_premium;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.call_Phone_NotConfirmed: {
-                            val = global::RalreRen.ResponseCodes.call_Phone_NotConfirmed;
+                        case global::RalreRen.ResponseCodes.player_already_premium: {
+                            val = global::RalreRen.ResponseCodes.player_already_premium;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.checkAdvertiseGameCode_NotAccepted: {
-                            val = global::RalreRen.ResponseCodes.checkAdvertiseGameCode_NotAccepted;
+                        case global::RalreRen.ResponseCodes.equipment_broken: {
+                            val = global::RalreRen.ResponseCodes.equipment_broken;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.sudo_transferAsset_insufficientBalance: {
-                            val = global::RalreRen.ResponseCodes.sudo_transferAsset_insufficientBalance;
+                        case global::RalreRen.ResponseCodes.equipment_depleted: {
+                            val = global::RalreRen.ResponseCodes.equipment_depleted;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.chargeWallet_to_game_InvalidCoinHash: {
-                            val = global::RalreRen.ResponseCodes.chargeWallet_to_game_InvalidCoinHash;
+                        case global::RalreRen.ResponseCodes.vehicle_broken: {
+                            val = global::RalreRen.ResponseCodes.vehicle_broken;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.chargeWallet_to_game_Empty_SessionID: {
-                            val = global::RalreRen.ResponseCodes.chargeWallet_to_game_Empty_SessionID;
+                        case global::RalreRen.ResponseCodes.player_not_in_war: {
+                            val = global::RalreRen.ResponseCodes.player_not_in_war;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.chargeWallet_to_game_CoinNotFound: {
-                            val = global::RalreRen.ResponseCodes.chargeWallet_to_game_CoinNotFound;
+                        case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch: {
+                            val = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.AddWageToCoin_InvalidCoinChain: {
-                            val = global::RalreRen.ResponseCodes.AddWageToCoin_InvalidCoinChain;
+                        case global::RalreRen.ResponseCodes.weapon_ammo_not_found: {
+                            val = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.AddWageToCoin_InvalidCoinMeta: {
-                            val = global::RalreRen.ResponseCodes.AddWageToCoin_InvalidCoinMeta;
+                        case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player: {
+                            val = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.RemoveWageFromCoin_InvalidCoinChain: {
-                            val = global::RalreRen.ResponseCodes.RemoveWageFromCoin_InvalidCoinChain;
+                        case global::RalreRen.ResponseCodes.character_already_added: {
+                            val = global::RalreRen.ResponseCodes.character_already_added;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.RemoveWageFromCoin_InvalidCoinMeta: {
-                            val = global::RalreRen.ResponseCodes.RemoveWageFromCoin_InvalidCoinMeta;
+                        case global::RalreRen.ResponseCodes.operation_not_permitted: {
+                            val = global::RalreRen.ResponseCodes.operation_not_permitted;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.Setting_CannotConnectToMachine: {
-                            val = global::RalreRen.ResponseCodes.Setting_CannotConnectToMachine;
+                        case global::RalreRen.ResponseCodes.invalid_currency: {
+                            val = global::RalreRen.ResponseCodes.invalid_currency;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.Setting_ConfigAlreadyUploaded: {
-                            val = global::RalreRen.ResponseCodes.Setting_ConfigAlreadyUploaded;
+                        case global::RalreRen.ResponseCodes.not_enough_morale: {
+                            val = global::RalreRen.ResponseCodes.not_enough_morale;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CannotDetermineEstimatedShare: {
-                            val = global::RalreRen.ResponseCodes.CannotDetermineEstimatedShare;
+                        case global::RalreRen.ResponseCodes.membership_mismatch: {
+                            val = global::RalreRen.ResponseCodes.membership_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.InvalidValuationSufficiency: {
-                            val = global::RalreRen.ResponseCodes.InvalidValuationSufficiency;
+                        case global::RalreRen.ResponseCodes.steam_not_logged_on: {
+                            val = global::RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_InvalidMachineStakState: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_InvalidMachineStakState;
+                        case global::RalreRen.ResponseCodes.progression_already_unlocked: {
+                            val = global::RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_InvalidSignerGateway: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_InvalidSignerGateway;
+                        case global::RalreRen.ResponseCodes.account_locked: {
+                            val = global::RalreRen.ResponseCodes.account_locked;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_InvalidSignerMachine: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_InvalidSignerMachine;
+                        case global::RalreRen.ResponseCodes.equipment_not_owned_by_character: {
+                            val = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_MachineExecutableChanged: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_MachineExecutableChanged;
+                        case global::RalreRen.ResponseCodes.store_bundle_not_found: {
+                            val = global::RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.Setting_ApplyNetworkSettingFirst: {
-                            val = global::RalreRen.ResponseCodes.Setting_ApplyNetworkSettingFirst;
+                        case global::RalreRen.ResponseCodes.store_bundle_not_for_sale: {
+                            val = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.Setting_CannotConnectToCore: {
-                            val = global::RalreRen.ResponseCodes.Setting_CannotConnectToCore;
+                        case global::RalreRen.ResponseCodes.store_discount_not_found: {
+                            val = global::RalreRen.ResponseCodes.store_discount_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_CoreIndexNotMatchUserIndex: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_CoreIndexNotMatchUserIndex;
+                        case global::RalreRen.ResponseCodes.store_discount_not_active: {
+                            val = global::RalreRen.ResponseCodes.store_discount_not_active;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForFoundation_CannotConnectToMachine: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForFoundation_CannotConnectToMachine;
+                        case global::RalreRen.ResponseCodes.store_discount_mismatch: {
+                            val = global::RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForFoundation_ChangeNotValid: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForFoundation_ChangeNotValid;
+                        case global::RalreRen.ResponseCodes.pricing_mismatch: {
+                            val = global::RalreRen.ResponseCodes.pricing_mismatch;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForFoundation_FoundationMachinesExist: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForFoundation_FoundationMachinesExist;
+                        case global::RalreRen.ResponseCodes.invite_pending: {
+                            val = global::RalreRen.ResponseCodes.invite_pending;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForFoundation_WrongSignerMachine: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForFoundation_WrongSignerMachine;
+                        case global::RalreRen.ResponseCodes.invite_accepted: {
+                            val = global::RalreRen.ResponseCodes.invite_accepted;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_SignResponderHashNotEqualValidStaks: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_SignResponderHashNotEqualValidStaks;
+                        case global::RalreRen.ResponseCodes.player_ignored: {
+                            val = global::RalreRen.ResponseCodes.player_ignored;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.CannotSendRequestToCore: {
-                            val = global::RalreRen.ResponseCodes.CannotSendRequestToCore;
+                        case global::RalreRen.ResponseCodes.not_enough_squad_points: {
+                            val = global::RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForGateway_CannotConnectToMachine: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForGateway_CannotConnectToMachine;
+                        case global::RalreRen.ResponseCodes.squad_leader_not_found: {
+                            val = global::RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForGateway_ChangeNotValid: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForGateway_ChangeNotValid;
+                        case global::RalreRen.ResponseCodes.squad_type_not_found: {
+                            val = global::RalreRen.ResponseCodes.squad_type_not_found;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForGateway_GatewayMachinesExist: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForGateway_GatewayMachinesExist;
+                        case global::RalreRen.ResponseCodes.squad_support_slot_not_removable: {
+                            val = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForGateway_WrongSignerMachine: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForGateway_WrongSignerMachine;
+                        case global::RalreRen.ResponseCodes.squad_does_not_support_resource: {
+                            val = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_CannotConnectToRootstorage: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_CannotConnectToRootstorage;
+                        case global::RalreRen.ResponseCodes.squad_in_locked_state: {
+                            val = global::RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_InvalidNextPartitionVersion: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_InvalidNextPartitionVersion;
+                        case global::RalreRen.ResponseCodes.squad_members_not_ready: {
+                            val = global::RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForRootStorage_CannotConnectToMachine: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForRootStorage_CannotConnectToMachine;
+                        case global::RalreRen.ResponseCodes.squad_not_eligible: {
+                            val = global::RalreRen.ResponseCodes.squad_not_eligible;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForRootStorage_ChangeNotValid: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForRootStorage_ChangeNotValid;
+                        case global::RalreRen.ResponseCodes.character_id_needed: {
+                            val = global::RalreRen.ResponseCodes.character_id_needed;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForRootStorage_RootStorageMachinesExist: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForRootStorage_RootStorageMachinesExist;
+                        case global::RalreRen.ResponseCodes.invalid_steam_id: {
+                            val = global::RalreRen.ResponseCodes.invalid_steam_id;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.SettingSignedMachineForRootStorage_WrongSignerMachine: {
-                            val = global::RalreRen.ResponseCodes.SettingSignedMachineForRootStorage_WrongSignerMachine;
+                        case global::RalreRen.ResponseCodes.steam_call_failed: {
+                            val = global::RalreRen.ResponseCodes.steam_call_failed;
                             break;
                         }
-                        case global::RalreRen.ResponseCodes.shareBlob_NextVersionIsNotZero: {
-                            val = global::RalreRen.ResponseCodes.shareBlob_NextVersionIsNotZero;
+                        case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members: {
+                            val = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         }
                         // Any integer that matches no case, whether negative, out of range or

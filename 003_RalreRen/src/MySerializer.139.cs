@@ -58,748 +58,748 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // literal here changes what every reader sees.
         switch (index4)
         {
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_OK:
+            case RalreRen.ResponseCodes.fail:
                 // OK is written as 0, so it costs a single byte after the header, and it is still
                 // sent because field 7 is unconditional.
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_REJECTED_INFO:
+            case RalreRen.ResponseCodes.ok:
                 // Codes 1 through 109 follow their case order one by one; from here to
                 // LOGIN_FAILED_UNABLE_TO_CONNECT_TO_THE_SERVER each case writes the previous
                 // case's value plus one.
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_REJECTED_CREDENTIALS:
+            case RalreRen.ResponseCodes.add_operation_fail:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_SUCCESFUL:
+            case RalreRen.ResponseCodes.already_friend:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_DONT_RETRY:
+            case RalreRen.ResponseCodes.already_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED:
+            case RalreRen.ResponseCodes.badge_already_selected:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_ACCESSDENIED:
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_UNSPECIFIED:
+            case RalreRen.ResponseCodes.cannot_find_commandnode:
                 ProtoBuf.ProtoWriter.WriteInt32(7, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_USERNAME_OR_PASSWORD_MISSING:
+            case RalreRen.ResponseCodes.censored:
                 ProtoBuf.ProtoWriter.WriteInt32(8, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_BAD_USERNAME_OR_PASSWORD:
+            case RalreRen.ResponseCodes.channel_already_added:
                 ProtoBuf.ProtoWriter.WriteInt32(9, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_DBSERVER_UNAVAILABLE:
+            case RalreRen.ResponseCodes.channel_creation_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(10, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_LOGINTOKEN:
+            case RalreRen.ResponseCodes.channel_membership_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(11, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_IDENTITY:
+            case RalreRen.ResponseCodes.channel_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(12, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_LOGINTOKEN_EXPIRED:
+            case RalreRen.ResponseCodes.character_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(13, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_REFUSE_ACCESS_TO_ADULT:
+            case RalreRen.ResponseCodes.character_not_controlled_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(14, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_EULA_NOT_ACCEPTED:
+            case RalreRen.ResponseCodes.character_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(15, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INCOMPATIBLE_VERSION:
+            case RalreRen.ResponseCodes.character_not_in_mission:
                 ProtoBuf.ProtoWriter.WriteInt32(16, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OLD_DB_VERSION:
+            case RalreRen.ResponseCodes.character_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(17, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_WAIT_DB_VERSION:
+            case RalreRen.ResponseCodes.character_wrong_faction:
                 ProtoBuf.ProtoWriter.WriteInt32(18, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_DONT_RETRY_OLD_CLIENT:
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoBuf.ProtoWriter.WriteInt32(19, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_TOO_MANY_USERS:
+            case RalreRen.ResponseCodes.commandnode_not_flying_type:
                 ProtoBuf.ProtoWriter.WriteInt32(20, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_PLAY_SUBSCRIPTION_NOT_FOUND:
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoBuf.ProtoWriter.WriteInt32(21, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_PLAY_SUBSCRIPTION_INACTIVE:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoBuf.ProtoWriter.WriteInt32(22, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_PLAY_SUBSCRIPTION_LINKED:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(23, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_PLAY_SUBSCRIPTION_UPDATE_FAILED:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(24, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_PLAY_VERSION_OUTOFDATE:
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoBuf.ProtoWriter.WriteInt32(25, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_TEMPORARY_DISABLED:
+            case RalreRen.ResponseCodes.equipment_already_selected:
                 ProtoBuf.ProtoWriter.WriteInt32(26, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_EULA_NEEDED_NO_PLAY_LICENSE:
+            case RalreRen.ResponseCodes.equipment_not_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(27, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NO_PCBANG_WITHIN_COMPATIBLE_TIME:
+            case RalreRen.ResponseCodes.equipment_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(28, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_ADMIN_CONNECTION_COUNT_OVER:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 // Varints take one byte for values up to 127 and two bytes from 128 upward, so
                 // codes from this one on add an extra byte to the message.
                 ProtoBuf.ProtoWriter.WriteInt32(29, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OLD_CLIENT_BUILD:
+            case RalreRen.ResponseCodes.equipment_unequipped:
                 ProtoBuf.ProtoWriter.WriteInt32(30, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_QUERY_CODE:
+            case RalreRen.ResponseCodes.faction_has_no_hq:
                 ProtoBuf.ProtoWriter.WriteInt32(31, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_CHANNEL:
+            case RalreRen.ResponseCodes.faction_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(32, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CANT_READ_ENABLE_SERVICE_TABLE:
+            case RalreRen.ResponseCodes.failure_already_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32(33, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CANT_READ_ENABLE_SERVICE_XML:
+            case RalreRen.ResponseCodes.hosting_center_info_invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(34, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CANT_GET_ENABLE_SERVICE_ID:
+            case RalreRen.ResponseCodes.info_found:
                 ProtoBuf.ProtoWriter.WriteInt32(35, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_ADMIN_NO_PERMISSION:
+            case RalreRen.ResponseCodes.invalid_name:
                 ProtoBuf.ProtoWriter.WriteInt32(36, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CANNOT_SECURITY_KEY:
+            case RalreRen.ResponseCodes.invalid_path:
                 ProtoBuf.ProtoWriter.WriteInt32(37, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NOT_SAVING_DATA:
+            case RalreRen.ResponseCodes.invalid_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(38, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NOT_ENOUGH_LIMIT_AGE_DATA:
+            case RalreRen.ResponseCodes.last_remaining_character:
                 ProtoBuf.ProtoWriter.WriteInt32(39, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NO_MATCHING_GET_POLICY_VERSION:
+            case RalreRen.ResponseCodes.ldap_connection_error:
                 ProtoBuf.ProtoWriter.WriteInt32(40, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NO_MATCHING_GET_POLICY_VERSION_WITH_VALUE:
+            case RalreRen.ResponseCodes.mission_already_running:
                 ProtoBuf.ProtoWriter.WriteInt32(41, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NOT_MATCHING_GET_MERGED_POLICY_VERSION_WITH_VALUE:
+            case RalreRen.ResponseCodes.mission_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(42, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CLIENTLOG:
+            case RalreRen.ResponseCodes.mission_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(43, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CANNOT_KOK_EXCEPTION_OCCUR:
+            case RalreRen.ResponseCodes.mission_not_initiated:
                 ProtoBuf.ProtoWriter.WriteInt32(44, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CANNOT_MODE:
+            case RalreRen.ResponseCodes.mission_not_running:
                 ProtoBuf.ProtoWriter.WriteInt32(45, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NEED_UPDATE:
+            case RalreRen.ResponseCodes.modifier_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(46, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_2ND_PASSWORD_CONFIRM_ERROR:
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(47, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_ACCESS_IDENTITY_CONFIRM_ERROR:
+            case RalreRen.ResponseCodes.moving_to_same_war:
                 ProtoBuf.ProtoWriter.WriteInt32(48, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_ACCESS_IDENTITY_QUIZ_ERROR:
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(49, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_2ND_PASSWORD_CONFIRM_ERROR_OVER:
+            case RalreRen.ResponseCodes.no_free_game_server:
                 ProtoBuf.ProtoWriter.WriteInt32(50, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_ACCESS_IDENTITY_QUIZ_USE_ERROR:
+            case RalreRen.ResponseCodes.no_free_spawn_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(51, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_ACCESS_IDENTITY_QUIZ_ERROR_COUNT_OVER:
+            case RalreRen.ResponseCodes.no_info_found:
                 ProtoBuf.ProtoWriter.WriteInt32(52, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_TIMEOUT_SEASON:
+            case RalreRen.ResponseCodes.no_name:
                 ProtoBuf.ProtoWriter.WriteInt32(53, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CANNOT_GET_SUBSCRIPTION_TIME:
+            case RalreRen.ResponseCodes.no_such_membership_type:
                 ProtoBuf.ProtoWriter.WriteInt32(54, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CURRENT_TIME_IS_OUT_SUBSCRIPTION_TIME:
+            case RalreRen.ResponseCodes.no_such_war_bond_type:
                 ProtoBuf.ProtoWriter.WriteInt32(55, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NO_FOUND_GAME_SERVER:
+            case RalreRen.ResponseCodes.not_enough_credits:
                 ProtoBuf.ProtoWriter.WriteInt32(56, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_FIND_POLICY_IN_ERROR_LIST:
+            case RalreRen.ResponseCodes.not_enough_gold:
                 ProtoBuf.ProtoWriter.WriteInt32(57, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_FIND_SERVICE_IN_ERROR_LIST:
+            case RalreRen.ResponseCodes.not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(58, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_COULD_NOT_FIND_JOYSTICK:
+            case RalreRen.ResponseCodes.not_subscribed_to_channel:
                 ProtoBuf.ProtoWriter.WriteInt32(59, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_EXCEED_TODAY_WARNING_TIME:
+            case RalreRen.ResponseCodes.player_already_in_match_making:
                 ProtoBuf.ProtoWriter.WriteInt32(60, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CHANNEL_REJECT_USER_IP:
+            case RalreRen.ResponseCodes.player_already_joined:
                 ProtoBuf.ProtoWriter.WriteInt32(61, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CHANGE_ENGLISH_TIME:
+            case RalreRen.ResponseCodes.player_faction_invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(62, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_TIMING_GET_LIST_CHANNEL_SERVER_NULL:
+            case RalreRen.ResponseCodes.player_in_match_making:
                 ProtoBuf.ProtoWriter.WriteInt32(63, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NOT_SATISF_PLAY_CLOUD_VERSION:
+            case RalreRen.ResponseCodes.player_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(64, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NOT_SATISF_PLAY_LICENSE_VERSION:
+            case RalreRen.ResponseCodes.player_not_friend:
                 ProtoBuf.ProtoWriter.WriteInt32(65, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_CLIENT_NETABI_VERSION:
+            case RalreRen.ResponseCodes.player_not_joined:
                 ProtoBuf.ProtoWriter.WriteInt32(66, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_CLIENT_PROTOCOL_VERSION:
+            case RalreRen.ResponseCodes.players_found:
                 ProtoBuf.ProtoWriter.WriteInt32(67, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_CLIENT_VERSION:
+            case RalreRen.ResponseCodes.players_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(68, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_POLICY_VERSION:
+            case RalreRen.ResponseCodes.price_in_credits_negative:
                 ProtoBuf.ProtoWriter.WriteInt32(69, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_SEED_VALUE:
+            case RalreRen.ResponseCodes.price_in_gold_negative:
                 ProtoBuf.ProtoWriter.WriteInt32(70, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_LAUNCHER_VERSION:
+            case RalreRen.ResponseCodes.reconnect:
                 ProtoBuf.ProtoWriter.WriteInt32(71, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NEED_CHANGE_REGION:
+            case RalreRen.ResponseCodes.remove_operation_fail:
                 ProtoBuf.ProtoWriter.WriteInt32(72, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_EMPTY_MULTITABLEDATA:
+            case RalreRen.ResponseCodes.series_closed:
                 ProtoBuf.ProtoWriter.WriteInt32(73, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_POLICYTABLE_INACTIVATED:
+            case RalreRen.ResponseCodes.shop_item_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(74, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_RIOT_ID:
+            case RalreRen.ResponseCodes.slot_index_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(75, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_PARENTAL_AGREEMENT_ID:
+            case RalreRen.ResponseCodes.target_equals_source:
                 ProtoBuf.ProtoWriter.WriteInt32(76, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_USERNAME_PASSWORD_SUBSCRIPTION_SERVICE_BEFORE:
+            case RalreRen.ResponseCodes.war_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(77, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_COMMIT_IS_NOT_LONGTERM:
+            case RalreRen.ResponseCodes.war_not_running_strategy_side:
                 ProtoBuf.ProtoWriter.WriteInt32(78, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NO_MATCH_MEMBERSHIP_ID:
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoBuf.ProtoWriter.WriteInt32(79, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_MAC_BLOCK:
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoBuf.ProtoWriter.WriteInt32(80, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NO_ACTIVATED_GAME_CODE:
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoBuf.ProtoWriter.WriteInt32(81, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_VERSION_NOT_TARGET:
+            case RalreRen.ResponseCodes.weapon_modifier_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(82, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_KEY:
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(83, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_VALIDATION_VIOLATION_ACCOUNT_POLICY:
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(84, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_COULDNT_GET_PACKETLIST_PATH:
+            case RalreRen.ResponseCodes.weapon_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(85, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_COULDNT_GET_ENTERGAME_MSG_PATH:
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(86, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_COULDNT_GET_LOGIN_MSG_PATH:
+            case RalreRen.ResponseCodes.server_error:
                 ProtoBuf.ProtoWriter.WriteInt32(87, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_IS_NOT_IN_TEST_CELL_LIST:
+            case RalreRen.ResponseCodes.too_many_players:
                 ProtoBuf.ProtoWriter.WriteInt32(88, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_SESSION:
+            case RalreRen.ResponseCodes.unknown_user:
                 ProtoBuf.ProtoWriter.WriteInt32(89, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CHN_PCBANG_PREMIUM_EXPIRE:
+            case RalreRen.ResponseCodes.no_access:
                 ProtoBuf.ProtoWriter.WriteInt32(90, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NEW_MOTP_REQUIRED:
+            case RalreRen.ResponseCodes.user_ban_permanent:
                 ProtoBuf.ProtoWriter.WriteInt32(91, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_MOTP_AUTH_FAILED:
+            case RalreRen.ResponseCodes.user_ban_temporary:
                 ProtoBuf.ProtoWriter.WriteInt32(92, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_MOTP_AUTH_ERROR:
+            case RalreRen.ResponseCodes.redirect:
                 ProtoBuf.ProtoWriter.WriteInt32(93, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_MOTP_INVALID:
+            case RalreRen.ResponseCodes.no_handlers_available:
                 ProtoBuf.ProtoWriter.WriteInt32(94, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_MSP_INVALID:
+            case RalreRen.ResponseCodes.already_logged_on:
                 ProtoBuf.ProtoWriter.WriteInt32(95, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_MOTP_AUTH_SERVER_ERROR:
+            case RalreRen.ResponseCodes.challenge:
                 ProtoBuf.ProtoWriter.WriteInt32(96, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_MOTP_AUTH_SECONDS_EXPIRED:
+            case RalreRen.ResponseCodes.login_success:
                 ProtoBuf.ProtoWriter.WriteInt32(97, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_TWO_FACTOR_AUTHENTICATION_LOCK:
+            case RalreRen.ResponseCodes.wrong_password:
                 ProtoBuf.ProtoWriter.WriteInt32(98, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_WEBLOGIN_ERROR:
+            case RalreRen.ResponseCodes.unknown_id:
                 ProtoBuf.ProtoWriter.WriteInt32(99, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OTP_INFO:
+            case RalreRen.ResponseCodes.login_timeout:
                 ProtoBuf.ProtoWriter.WriteInt32(100, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_DUPLICATED_WEBLOGIN:
+            case RalreRen.ResponseCodes.no_resupply_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(101, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_INPUT:
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 ProtoBuf.ProtoWriter.WriteInt32(102, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CON_OUT_SUBSCRIPTION_PERIOD:
+            case RalreRen.ResponseCodes.no_resupply_already_full:
                 ProtoBuf.ProtoWriter.WriteInt32(103, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CON_OUT_AGREEMENT_PERIOD:
+            case RalreRen.ResponseCodes.hq_move_not_allowed:
                 ProtoBuf.ProtoWriter.WriteInt32(104, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OUT_SUBSCRIPTION_LOINGTIME:
+            case RalreRen.ResponseCodes.war_is_over:
                 ProtoBuf.ProtoWriter.WriteInt32(105, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CON_OUT_AUTHORITY_TYPE:
+            case RalreRen.ResponseCodes.commandnode_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(106, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CON_OUT_AGREEMENT_LOINGTIME:
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(107, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CON_OUT_ONE_HOUR:
+            case RalreRen.ResponseCodes.commandnode_definition_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(108, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_UNABLE_TO_CONNECT_TO_THE_SERVER:
+            case RalreRen.ResponseCodes.commandnode_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(109, b);
                 break;
             // This member is written as 123, not 110. Its position in the switch does not follow
             // its wire value, so look up a code's number here rather than counting cases.
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OTP_MISSING:
+            case RalreRen.ResponseCodes.commandnode_already_reset:
                 ProtoBuf.ProtoWriter.WriteInt32(123, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OTP_VERIFY_ERROR:
+            case RalreRen.ResponseCodes.no_armyresource:
                 ProtoBuf.ProtoWriter.WriteInt32(110, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OTP_VERIFY_LONG_ERROR:
+            case RalreRen.ResponseCodes.commandnode_not_in_queue:
                 ProtoBuf.ProtoWriter.WriteInt32(111, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_DISTRIBUTOR_ID:
+            case RalreRen.ResponseCodes.commandnode_last_in_queue:
                 ProtoBuf.ProtoWriter.WriteInt32(112, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_RESET_SECURITYINFO:
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(113, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OTP_AUTH_SERVER:
+            case RalreRen.ResponseCodes.commandnode_limit_reached:
                 ProtoBuf.ProtoWriter.WriteInt32(114, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_OTP_AUTH_RSA_WRONG:
+            case RalreRen.ResponseCodes.commandnode_parent_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(115, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_LOGINTOKEN_SECRETKEY:
+            case RalreRen.ResponseCodes.no_resupply_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32(116, b);
                 break;
             // The numbering jumps from 116 to 121 here; no member in this switch writes 117
             // through 120.
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_JOINCODE:
+            case RalreRen.ResponseCodes.no_men:
                 ProtoBuf.ProtoWriter.WriteInt32(121, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_SESSIONKEY_MISSING:
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32(122, b);
                 break;
             // This member is written as 268, one above the last value in the switch (267), even
             // though it sits among codes in the 120s. Readers must map 268 back to this member,
             // not to the neighbouring entries.
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_RESPECT_SESSION_EXPIRE:
+            case RalreRen.ResponseCodes.no_retreat_position_available:
                 ProtoBuf.ProtoWriter.WriteInt32(268, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_NO_SPECIAL_EVENT:
+            case RalreRen.ResponseCodes.no_player_commandnodes_found:
                 ProtoBuf.ProtoWriter.WriteInt32(124, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_BLOCK_ACCESS:
+            case RalreRen.ResponseCodes.war_faction_is_full:
                 ProtoBuf.ProtoWriter.WriteInt32(125, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_MATCH_FORCED_ENGLISH_TIME:
+            case RalreRen.ResponseCodes.require_new_privacy_policy:
                 ProtoBuf.ProtoWriter.WriteInt32(126, b);
                 break;
             // The numbering jumps from 126 to 150, so no member in this switch writes 127 through
             // 149.
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_INVALID_CHANNEL_SERVER_ID:
+            case RalreRen.ResponseCodes.commandnode_already_deployed:
                 ProtoBuf.ProtoWriter.WriteInt32(150, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_END_EVENT_TO_APP_PROCESS_REQUEST:
+            case RalreRen.ResponseCodes.commandnode_deploy_limit:
                 ProtoBuf.ProtoWriter.WriteInt32(151, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_END_EVENT_TO_SHUTDOWN_REQUEST:
+            case RalreRen.ResponseCodes.commandnode_not_deployable:
                 ProtoBuf.ProtoWriter.WriteInt32(152, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_END_EVENT_TO_TIMING_REPORT_SERVERINFO:
+            case RalreRen.ResponseCodes.not_enough_warfunds:
                 ProtoBuf.ProtoWriter.WriteInt32(153, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHMAKING_MATCHED_END_EVENT_TO_ASK_REQ_HEADER:
+            case RalreRen.ResponseCodes.equipment_points_exceeded:
                 ProtoBuf.ProtoWriter.WriteInt32(154, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHMAKING_MATCHED_END_EVENT_TO_CONNECT:
+            case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                 ProtoBuf.ProtoWriter.WriteInt32(155, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHMAKING_MATCHED_END_EVENT_TO_TIME_OUT:
+            case RalreRen.ResponseCodes.character_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(156, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHMAKING_MATCHED_END_EVENT_TO_SEND_GAMERESULT_PACKET:
+            case RalreRen.ResponseCodes.player_already_in_squad:
                 ProtoBuf.ProtoWriter.WriteInt32(157, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHMAKING_MATCHED_END_EVENT_TO_COMPLETE_GAME:
+            case RalreRen.ResponseCodes.squad_slot_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(158, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHMAKING_MATCHED_END_EVENT_TO_UPDATE_INDICATOR:
+            case RalreRen.ResponseCodes.player_not_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(159, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_END_EVENT_TO_AUTH_READY:
+            case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoBuf.ProtoWriter.WriteInt32(160, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_END_EVENT_TO_APP_PROCESS_PING_KICK:
+            case RalreRen.ResponseCodes.squad_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(161, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_FAILED_MATCHMAKING_SEND_POINT_COMPLETE_PACKET:
+            case RalreRen.ResponseCodes.squad_size_too_small:
                 ProtoBuf.ProtoWriter.WriteInt32(162, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHED_END_EVENT_TO_SEARCH_FAILED:
+            case RalreRen.ResponseCodes.squad_slot_in_use:
                 ProtoBuf.ProtoWriter.WriteInt32(163, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCH_CANCELED_DUE_TO_MATCH_TIMEOUT:
+            case RalreRen.ResponseCodes.squad_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(164, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_FAILED_MATCHMAKING_COMPLETE_GAME_TIMEOUT:
+            case RalreRen.ResponseCodes.voucher_invalid_key:
                 ProtoBuf.ProtoWriter.WriteInt32(165, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_FAILED_MATCHMAKING_COMPLETE_GAME_ACK_TIMEOUT:
+            case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                 ProtoBuf.ProtoWriter.WriteInt32(166, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHMAKING_SERVER_FULL:
+            case RalreRen.ResponseCodes.voucher_has_been_revoked:
                 ProtoBuf.ProtoWriter.WriteInt32(167, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_CMD_CLOSE_CLIENT:
+            case RalreRen.ResponseCodes.voucher_already_used:
                 ProtoBuf.ProtoWriter.WriteInt32(168, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_CMD_RESTART_CLIENT:
+            case RalreRen.ResponseCodes.player_tier_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(169, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCHMAKING_END_GAME_FORCION:
+            case RalreRen.ResponseCodes.company_insufficientPrivileges:
                 ProtoBuf.ProtoWriter.WriteInt32(170, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MATCH_CANCELED_DUE_TO_GAMEROOM_NOT_FOUND:
+            case RalreRen.ResponseCodes.company_memberNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(171, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_SERVERSHUTDOWN:
+            case RalreRen.ResponseCodes.company_playerNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(172, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_CLIENTUPDATE:
+            case RalreRen.ResponseCodes.company_cannotKickSelf:
                 ProtoBuf.ProtoWriter.WriteInt32(173, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_EMERGENCY:
+            case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                 ProtoBuf.ProtoWriter.WriteInt32(174, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_KICKOUT:
+            case RalreRen.ResponseCodes.company_playerHasInvitationPending:
                 ProtoBuf.ProtoWriter.WriteInt32(175, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_GAMECODEERROR:
+            case RalreRen.ResponseCodes.company_companyIsFull:
                 ProtoBuf.ProtoWriter.WriteInt32(176, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_CLIENTWARNING:
+            case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                 ProtoBuf.ProtoWriter.WriteInt32(177, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_PACSYNCFAILED:
+            case RalreRen.ResponseCodes.company_companyLongNameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(178, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_DISCONNECTED:
+            case RalreRen.ResponseCodes.company_companyLongNameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(179, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_DATAERROR:
+            case RalreRen.ResponseCodes.company_companyLongNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(180, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_DATACHECKFAILED:
+            case RalreRen.ResponseCodes.company_companyShortNameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(181, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_RESTART:
+            case RalreRen.ResponseCodes.company_companyShortNameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(182, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_EOS_EXPIRE_USER:
+            case RalreRen.ResponseCodes.company_companyShortNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(183, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_EOS_STOP_INSURANCE:
+            case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(184, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_EOS_CONNECT_TIME_OVER:
+            case RalreRen.ResponseCodes.company_invitationNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(185, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_EOS_CONNECT_TIME_OUT:
+            case RalreRen.ResponseCodes.company_companyNoLongerExists:
                 ProtoBuf.ProtoWriter.WriteInt32(186, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_EXIT_GAME_SPECIAL_EVENT_RESTART:
+            case RalreRen.ResponseCodes.notification_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(187, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_SHUTDOWN_REQUEST_FROM_AUTHSERVER_BY_GAME_CENTER:
+            case RalreRen.ResponseCodes.incorrect_notification_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(188, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_FAILED_MATCH_BY_SAME_RANDOM_NUMBER:
+            case RalreRen.ResponseCodes.invalid_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(189, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_FAILED_CHANNEL_BASMENT_REJECT_MATCH:
+            case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoBuf.ProtoWriter.WriteInt32(190, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_CHECK_ASYNCSTEP_TS_VALUE_OUT_OF_RANGE:
+            case RalreRen.ResponseCodes.no_flying_armyresource:
                 ProtoBuf.ProtoWriter.WriteInt32(191, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_CHECK_ASYNCSTEP_LS_VALUE_OUT_OF_RANGE:
+            case RalreRen.ResponseCodes.not_for_sale:
                 ProtoBuf.ProtoWriter.WriteInt32(192, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_GAME_ACK_TIMEOUT_EXPIRE:
+            case RalreRen.ResponseCodes.price_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(193, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_ORANGE_ID_LOGIN_ERROR:
+            case RalreRen.ResponseCodes.progression_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(194, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_ORANGE_ID_USERNAME_MISMATCH:
+            case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(195, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_ORANGE_ID_UID_MISMATCH:
+            case RalreRen.ResponseCodes.vehicle_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(196, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_ORANGE_ID_VERIFY_ERROR:
+            case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(197, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_ORANGE_ID_SERVER_ERROR:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(198, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_ORANGE_ID_EXPIRED:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(199, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_COIN_CARD_INVALID_COUNT:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(200, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_COIN_CARD_INVALID_CHECK_SUM:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(201, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_COIN_CARD_POLICY_COST_ERROR:
+            case RalreRen.ResponseCodes.ammo_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(202, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_COIN_CARD_POLICY_SERVER_ERROR:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(203, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_DATA:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(204, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_ID:
+            case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(205, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_PASSWORD:
+            case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(206, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_PRODUCT:
+            case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(207, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_SECURE_CODE:
+            case RalreRen.ResponseCodes.booster_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(208, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_SECURE_TIME:
+            case RalreRen.ResponseCodes.booster_already_activated:
                 ProtoBuf.ProtoWriter.WriteInt32(209, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_SERVER:
+            case RalreRen.ResponseCodes.booster_empty:
                 ProtoBuf.ProtoWriter.WriteInt32(210, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_USER_IP:
+            case RalreRen.ResponseCodes.variant_incompatible:
                 ProtoBuf.ProtoWriter.WriteInt32(211, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_VERSION:
+            case RalreRen.ResponseCodes.variant_not_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(212, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_WORLD:
+            case RalreRen.ResponseCodes.variant_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(213, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_LEGALAGE_LOCKED:
+            case RalreRen.ResponseCodes.variant_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(214, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_LIMIT_LOCKED:
+            case RalreRen.ResponseCodes.variant_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(215, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_NOT_ACTIVELY_LOCKED:
+            case RalreRen.ResponseCodes.steam_id_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(216, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_FAILED:
+            case RalreRen.ResponseCodes.commandnode_already_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(217, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_NOT_FOUND:
+            case RalreRen.ResponseCodes.commandnode_already_unequipped:
                 ProtoBuf.ProtoWriter.WriteInt32(218, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_TYPE_ERROR:
+            case RalreRen.ResponseCodes.equipment_not_allowed:
                 ProtoBuf.ProtoWriter.WriteInt32(219, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_ALREADY_EXIST:
+            case RalreRen.ResponseCodes.battlefield_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(220, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_ALREADY_ENDED:
+            case RalreRen.ResponseCodes.deploy_location_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(221, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_ALREADY_ENDING:
+            case RalreRen.ResponseCodes.a_bridge_too_far:
                 ProtoBuf.ProtoWriter.WriteInt32(222, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_SERVER_OFF:
+            case RalreRen.ResponseCodes.message_invalid_recipient:
                 ProtoBuf.ProtoWriter.WriteInt32(223, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_SERVER_ERROR:
+            case RalreRen.ResponseCodes.message_invalid_replyTo:
                 ProtoBuf.ProtoWriter.WriteInt32(224, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SESSION_TIME_OVERFLOW:
+            case RalreRen.ResponseCodes.battle_report_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(225, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_USER_NOT_EXIST:
+            case RalreRen.ResponseCodes.commandnode_queued_for_resources:
                 ProtoBuf.ProtoWriter.WriteInt32(226, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_NOT_SUPPORT:
+            case RalreRen.ResponseCodes.mission_faction_full:
                 ProtoBuf.ProtoWriter.WriteInt32(227, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SERVER_ERROR:
+            case RalreRen.ResponseCodes.offer_expired:
                 ProtoBuf.ProtoWriter.WriteInt32(228, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_DEVICE:
+            case RalreRen.ResponseCodes.player_not_premium:
                 ProtoBuf.ProtoWriter.WriteInt32(229, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_ALREADY_USED_ID:
+            case RalreRen.ResponseCodes.player_already_premium:
                 ProtoBuf.ProtoWriter.WriteInt32(230, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_ALREADY_USED_EMAIL:
+            case RalreRen.ResponseCodes.equipment_broken:
                 ProtoBuf.ProtoWriter.WriteInt32(231, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_NEED_AGE:
+            case RalreRen.ResponseCodes.equipment_depleted:
                 ProtoBuf.ProtoWriter.WriteInt32(232, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_BARGAIN:
+            case RalreRen.ResponseCodes.vehicle_broken:
                 ProtoBuf.ProtoWriter.WriteInt32(233, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_NEED_PROTECTOR:
+            case RalreRen.ResponseCodes.player_not_in_war:
                 ProtoBuf.ProtoWriter.WriteInt32(234, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_PROTECTOR:
+            case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(235, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_LOGIN_LIMIT:
+            case RalreRen.ResponseCodes.weapon_ammo_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(236, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_UNDER_LEGALAGE:
+            case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(237, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_ORDER_ITEM:
+            case RalreRen.ResponseCodes.character_already_added:
                 ProtoBuf.ProtoWriter.WriteInt32(238, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INSUFFICIENT_CASH:
+            case RalreRen.ResponseCodes.operation_not_permitted:
                 ProtoBuf.ProtoWriter.WriteInt32(239, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_USER:
+            case RalreRen.ResponseCodes.invalid_currency:
                 ProtoBuf.ProtoWriter.WriteInt32(240, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_MEMORIALDAY_TIME:
+            case RalreRen.ResponseCodes.not_enough_morale:
                 ProtoBuf.ProtoWriter.WriteInt32(241, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_UNAVAILABLE:
+            case RalreRen.ResponseCodes.membership_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(242, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_EMAIL_ERROR:
+            case RalreRen.ResponseCodes.steam_not_logged_on:
                 ProtoBuf.ProtoWriter.WriteInt32(243, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_ORDER:
+            case RalreRen.ResponseCodes.progression_already_unlocked:
                 ProtoBuf.ProtoWriter.WriteInt32(244, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INVALID_COUPON:
+            case RalreRen.ResponseCodes.account_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(245, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_SURVEY_LIMIT:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_character:
                 ProtoBuf.ProtoWriter.WriteInt32(246, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_CANNOT_GIVEAWAY_TIME:
+            case RalreRen.ResponseCodes.store_bundle_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(247, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_USED_PROTECTION_CODE:
+            case RalreRen.ResponseCodes.store_bundle_not_for_sale:
                 ProtoBuf.ProtoWriter.WriteInt32(248, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_PROTECTION_CODE_UNAVAILABLE:
+            case RalreRen.ResponseCodes.store_discount_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(249, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INPUT_CODE_ERROR:
+            case RalreRen.ResponseCodes.store_discount_not_active:
                 ProtoBuf.ProtoWriter.WriteInt32(250, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_QNET_RESPONSE_INPUT_ERROR:
+            case RalreRen.ResponseCodes.store_discount_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(251, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_COUPON_INVENTORY_SHORTAGE:
+            case RalreRen.ResponseCodes.pricing_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(252, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_USER_ALREADY_CONNECTING:
+            case RalreRen.ResponseCodes.invite_pending:
                 ProtoBuf.ProtoWriter.WriteInt32(253, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_WRONG_TARGET_SERVER:
+            case RalreRen.ResponseCodes.invite_accepted:
                 ProtoBuf.ProtoWriter.WriteInt32(254, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LAUNCHER_ERROR:
+            case RalreRen.ResponseCodes.player_ignored:
                 // 255 is the last value here that fits in one byte as a plain integer. It has no
                 // special meaning on the wire, where it is still a two-byte varint.
                 ProtoBuf.ProtoWriter.WriteInt32(255, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_MEMORY_HACK_USER:
+            case RalreRen.ResponseCodes.not_enough_squad_points:
                 ProtoBuf.ProtoWriter.WriteInt32(256, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LAUNCHER_FILE_INVALID:
+            case RalreRen.ResponseCodes.squad_leader_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(257, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LAUNCHER_UPDATE_CHECK:
+            case RalreRen.ResponseCodes.squad_type_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(258, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LAUNCHER_SERVER:
+            case RalreRen.ResponseCodes.squad_support_slot_not_removable:
                 ProtoBuf.ProtoWriter.WriteInt32(259, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_REFUSE_ACCESS_TO_CHINA_ADULT:
+            case RalreRen.ResponseCodes.squad_does_not_support_resource:
                 ProtoBuf.ProtoWriter.WriteInt32(260, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_CON_OUT_AVAILABILITY_AGE:
+            case RalreRen.ResponseCodes.squad_in_locked_state:
                 ProtoBuf.ProtoWriter.WriteInt32(261, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_TERMINATED:
+            case RalreRen.ResponseCodes.squad_members_not_ready:
                 ProtoBuf.ProtoWriter.WriteInt32(262, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_INCHANT_TIMEOUT:
+            case RalreRen.ResponseCodes.squad_not_eligible:
                 ProtoBuf.ProtoWriter.WriteInt32(263, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_INCHANT_SUCCESS:
+            case RalreRen.ResponseCodes.character_id_needed:
                 ProtoBuf.ProtoWriter.WriteInt32(264, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_INVALID_PURCHASECODE:
+            case RalreRen.ResponseCodes.invalid_steam_id:
                 ProtoBuf.ProtoWriter.WriteInt32(265, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_VALIDITY_PERIOD:
+            case RalreRen.ResponseCodes.steam_call_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(266, b);
                 break;
-            case RalreRen.ResponseCodes.ResponseCodes_EI_RESPONSE_CODE_LOGIN_FAILED_KOREA_REQUEST:
+            case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoBuf.ProtoWriter.WriteInt32(267, b);
                 break;
             // Any value with no case above, such as a cast integer, goes to ThrowEnumException, so

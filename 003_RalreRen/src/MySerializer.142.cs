@@ -47,741 +47,741 @@ public sealed class MySerializer : TypeModel {
             {
                 // OK maps to 0, and field 2 is still written for it. The field is present in every
                 // message this method completes.
-                case global::RalreRen.ResponseCodes.OK:
+                case global::RalreRen.ResponseCodes.fail:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Accepted:
+                case global::RalreRen.ResponseCodes.ok:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NonAuthoritativeInformation:
+                case global::RalreRen.ResponseCodes.add_operation_fail:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NoContent:
+                case global::RalreRen.ResponseCodes.already_friend:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ResetContent:
+                case global::RalreRen.ResponseCodes.already_in_battle:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PartialContent:
+                case global::RalreRen.ResponseCodes.badge_already_selected:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MultipleChoices:
+                case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MovedPermanently:
+                case global::RalreRen.ResponseCodes.cannot_find_commandnode:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Found:
+                case global::RalreRen.ResponseCodes.censored:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SeeOther:
+                case global::RalreRen.ResponseCodes.channel_already_added:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotModified:
+                case global::RalreRen.ResponseCodes.channel_creation_failed:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::RalreRen.ResponseCodes.UseProxy:
+                case global::RalreRen.ResponseCodes.channel_membership_failed:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Unused:
+                case global::RalreRen.ResponseCodes.channel_not_found:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TemporaryRedirect:
+                case global::RalreRen.ResponseCodes.character_locked:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Redirect:
+                case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotFound:
+                case global::RalreRen.ResponseCodes.character_not_found:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MethodNotAllowed:
+                case global::RalreRen.ResponseCodes.character_not_in_mission:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotAcceptable:
+                case global::RalreRen.ResponseCodes.character_not_owned_by_player:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ProxyAuthenticationRequired:
+                case global::RalreRen.ResponseCodes.character_wrong_faction:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RequestTimeout:
+                case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Conflict:
+                case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Gone:
+                case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LengthRequired:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PreconditionFailed:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RequestEntityTooLarge:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                     ProtoWriter.WriteInt32(24, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RequestUriTooLong:
+                case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case global::RalreRen.ResponseCodes.UnsupportedMediaType:
+                case global::RalreRen.ResponseCodes.equipment_already_selected:
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RequestedRangeNotSatisfiable:
+                case global::RalreRen.ResponseCodes.equipment_not_equipped:
                     ProtoWriter.WriteInt32(27, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ExpectationFailed:
+                case global::RalreRen.ResponseCodes.equipment_not_found:
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case global::RalreRen.ResponseCodes.UpgradeRequired:
+                case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
                     ProtoWriter.WriteInt32(29, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InternalServerError:
+                case global::RalreRen.ResponseCodes.equipment_unequipped:
                     ProtoWriter.WriteInt32(30, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotImplemented:
+                case global::RalreRen.ResponseCodes.faction_has_no_hq:
                     ProtoWriter.WriteInt32(31, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BadGateway:
+                case global::RalreRen.ResponseCodes.faction_not_found:
                     ProtoWriter.WriteInt32(32, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ServiceUnavailable:
+                case global::RalreRen.ResponseCodes.failure_already_in_transport:
                     ProtoWriter.WriteInt32(33, dest);
                     break;
-                case global::RalreRen.ResponseCodes.GatewayTimeout:
+                case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
                     ProtoWriter.WriteInt32(34, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HttpVersionNotSupported:
+                case global::RalreRen.ResponseCodes.info_found:
                     ProtoWriter.WriteInt32(35, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Processing:
+                case global::RalreRen.ResponseCodes.invalid_name:
                     ProtoWriter.WriteInt32(36, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MultipleTransfers:
+                case global::RalreRen.ResponseCodes.invalid_path:
                     ProtoWriter.WriteInt32(37, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YouDeserveABreak:
+                case global::RalreRen.ResponseCodes.invalid_slot:
                     ProtoWriter.WriteInt32(38, dest);
                     break;
-                case global::RalreRen.ResponseCodes.why_do_you_persist:
+                case global::RalreRen.ResponseCodes.last_remaining_character:
                     ProtoWriter.WriteInt32(39, dest);
                     break;
-                case global::RalreRen.ResponseCodes.stahp_spamming_me:
+                case global::RalreRen.ResponseCodes.ldap_connection_error:
                     ProtoWriter.WriteInt32(40, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ItsTimeToStop:
+                case global::RalreRen.ResponseCodes.mission_already_running:
                     ProtoWriter.WriteInt32(41, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MyBrainIsExploding:
+                case global::RalreRen.ResponseCodes.mission_locked:
                     ProtoWriter.WriteInt32(42, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BackOff:
+                case global::RalreRen.ResponseCodes.mission_not_found:
                     ProtoWriter.WriteInt32(43, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NoU:
+                case global::RalreRen.ResponseCodes.mission_not_initiated:
                     ProtoWriter.WriteInt32(44, dest);
                     break;
-                case global::RalreRen.ResponseCodes.okay_calm_down:
+                case global::RalreRen.ResponseCodes.mission_not_running:
                     ProtoWriter.WriteInt32(45, dest);
                     break;
-                case global::RalreRen.ResponseCodes.okay_youre_serious:
+                case global::RalreRen.ResponseCodes.modifier_not_found:
                     ProtoWriter.WriteInt32(46, dest);
                     break;
-                case global::RalreRen.ResponseCodes.FasterThanYourMom:
+                case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
                     ProtoWriter.WriteInt32(47, dest);
                     break;
-                case global::RalreRen.ResponseCodes.als_asdhf_dfl_:
+                case global::RalreRen.ResponseCodes.moving_to_same_war:
                     ProtoWriter.WriteInt32(48, dest);
                     break;
-                case global::RalreRen.ResponseCodes.holy_crap_calm_down:
+                case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
                     ProtoWriter.WriteInt32(49, dest);
                     break;
-                case global::RalreRen.ResponseCodes.D_berries:
+                case global::RalreRen.ResponseCodes.no_free_game_server:
                     ProtoWriter.WriteInt32(50, dest);
                     break;
-                case global::RalreRen.ResponseCodes.you_butt:
+                case global::RalreRen.ResponseCodes.no_free_spawn_slot:
                     ProtoWriter.WriteInt32(51, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NumRequests:
+                case global::RalreRen.ResponseCodes.no_info_found:
                     ProtoWriter.WriteInt32(52, dest);
                     break;
-                case global::RalreRen.ResponseCodes.honestly:
+                case global::RalreRen.ResponseCodes.no_name:
                     ProtoWriter.WriteInt32(53, dest);
                     break;
-                case global::RalreRen.ResponseCodes.beaver:
+                case global::RalreRen.ResponseCodes.no_such_membership_type:
                     ProtoWriter.WriteInt32(54, dest);
                     break;
-                case global::RalreRen.ResponseCodes._420:
+                case global::RalreRen.ResponseCodes.no_such_war_bond_type:
                     ProtoWriter.WriteInt32(55, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PotassiumLevelSpiked:
+                case global::RalreRen.ResponseCodes.not_enough_credits:
                     ProtoWriter.WriteInt32(56, dest);
                     break;
-                case global::RalreRen.ResponseCodes.pokemistake:
+                case global::RalreRen.ResponseCodes.not_enough_gold:
                     ProtoWriter.WriteInt32(57, dest);
                     break;
-                case global::RalreRen.ResponseCodes.pokemistake_:
+                case global::RalreRen.ResponseCodes.not_owned_by_player:
                     ProtoWriter.WriteInt32(58, dest);
                     break;
-                case global::RalreRen.ResponseCodes.protomistake:
+                case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
                     ProtoWriter.WriteInt32(59, dest);
                     break;
-                case global::RalreRen.ResponseCodes.stuff:
+                case global::RalreRen.ResponseCodes.player_already_in_match_making:
                     ProtoWriter.WriteInt32(60, dest);
                     break;
-                case global::RalreRen.ResponseCodes.stop:
+                case global::RalreRen.ResponseCodes.player_already_joined:
                     ProtoWriter.WriteInt32(61, dest);
                     break;
-                case global::RalreRen.ResponseCodes.oh_god_how:
+                case global::RalreRen.ResponseCodes.player_faction_invalid:
                     ProtoWriter.WriteInt32(62, dest);
                     break;
-                case global::RalreRen.ResponseCodes.dothis:
+                case global::RalreRen.ResponseCodes.player_in_match_making:
                     ProtoWriter.WriteInt32(63, dest);
                     break;
-                case global::RalreRen.ResponseCodes.plox_no:
+                case global::RalreRen.ResponseCodes.player_not_found:
                     ProtoWriter.WriteInt32(64, dest);
                     break;
-                case global::RalreRen.ResponseCodes.hi_u_:
+                case global::RalreRen.ResponseCodes.player_not_friend:
                     ProtoWriter.WriteInt32(65, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MoarNonsense:
+                case global::RalreRen.ResponseCodes.player_not_joined:
                     ProtoWriter.WriteInt32(66, dest);
                     break;
-                case global::RalreRen.ResponseCodes.r_we_alone:
+                case global::RalreRen.ResponseCodes.players_found:
                     ProtoWriter.WriteInt32(67, dest);
                     break;
-                case global::RalreRen.ResponseCodes.is_so_long:
+                case global::RalreRen.ResponseCodes.players_not_found:
                     ProtoWriter.WriteInt32(68, dest);
                     break;
-                case global::RalreRen.ResponseCodes.fasdfdsfasdfasdf:
+                case global::RalreRen.ResponseCodes.price_in_credits_negative:
                     ProtoWriter.WriteInt32(69, dest);
                     break;
-                case global::RalreRen.ResponseCodes.stap_it:
+                case global::RalreRen.ResponseCodes.price_in_gold_negative:
                     ProtoWriter.WriteInt32(70, dest);
                     break;
-                case global::RalreRen.ResponseCodes.u_wot_m8:
+                case global::RalreRen.ResponseCodes.reconnect:
                     ProtoWriter.WriteInt32(71, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ngetenoughsleepor:
+                case global::RalreRen.ResponseCodes.remove_operation_fail:
                     ProtoWriter.WriteInt32(72, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ignore_me:
+                case global::RalreRen.ResponseCodes.series_closed:
                     ProtoWriter.WriteInt32(73, dest);
                     break;
-                case global::RalreRen.ResponseCodes.KillingMyself:
+                case global::RalreRen.ResponseCodes.shop_item_not_found:
                     ProtoWriter.WriteInt32(74, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PingMeAgainAndYouWillBeDead:
+                case global::RalreRen.ResponseCodes.slot_index_mismatch:
                     ProtoWriter.WriteInt32(75, dest);
                     break;
-                case global::RalreRen.ResponseCodes.pingpls:
+                case global::RalreRen.ResponseCodes.target_equals_source:
                     ProtoWriter.WriteInt32(76, dest);
                     break;
-                case global::RalreRen.ResponseCodes.lolwhy:
+                case global::RalreRen.ResponseCodes.war_not_found:
                     ProtoWriter.WriteInt32(77, dest);
                     break;
-                case global::RalreRen.ResponseCodes.fklasnfkla:
+                case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
                     ProtoWriter.WriteInt32(78, dest);
                     break;
-                case global::RalreRen.ResponseCodes.srSpikeCopter:
+                case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                     ProtoWriter.WriteInt32(79, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AreWeSpammingYet:
+                case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                     ProtoWriter.WriteInt32(80, dest);
                     break;
-                case global::RalreRen.ResponseCodes.potatotomato:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                     ProtoWriter.WriteInt32(81, dest);
                     break;
-                case global::RalreRen.ResponseCodes.tomatopotato:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
                     ProtoWriter.WriteInt32(82, dest);
                     break;
-                case global::RalreRen.ResponseCodes.leaveALonE:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                     ProtoWriter.WriteInt32(83, dest);
                     break;
-                case global::RalreRen.ResponseCodes.banana:
+                case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                     ProtoWriter.WriteInt32(84, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Malware:
+                case global::RalreRen.ResponseCodes.weapon_not_found:
                     ProtoWriter.WriteInt32(85, dest);
                     break;
-                case global::RalreRen.ResponseCodes.system32_halted_all_activities:
+                case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
                     ProtoWriter.WriteInt32(86, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BlueBerrys:
+                case global::RalreRen.ResponseCodes.server_error:
                     ProtoWriter.WriteInt32(87, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Ahhrgh:
+                case global::RalreRen.ResponseCodes.too_many_players:
                     ProtoWriter.WriteInt32(88, dest);
                     break;
-                case global::RalreRen.ResponseCodes.bored:
+                case global::RalreRen.ResponseCodes.unknown_user:
                     ProtoWriter.WriteInt32(89, dest);
                     break;
-                case global::RalreRen.ResponseCodes.pingpongpingpong:
+                case global::RalreRen.ResponseCodes.no_access:
                     ProtoWriter.WriteInt32(90, dest);
                     break;
-                case global::RalreRen.ResponseCodes.doIthinkOfLeaving:
+                case global::RalreRen.ResponseCodes.user_ban_permanent:
                     ProtoWriter.WriteInt32(91, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Please_stop_Ping_Pong:
+                case global::RalreRen.ResponseCodes.user_ban_temporary:
                     ProtoWriter.WriteInt32(92, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Hewo_uwu_senpai_be_saving_me_too_much:
+                case global::RalreRen.ResponseCodes.redirect:
                     ProtoWriter.WriteInt32(93, dest);
                     break;
-                case global::RalreRen.ResponseCodes.why_is_everyonebothering_me_:
+                case global::RalreRen.ResponseCodes.no_handlers_available:
                     ProtoWriter.WriteInt32(94, dest);
                     break;
-                case global::RalreRen.ResponseCodes.enough:
+                case global::RalreRen.ResponseCodes.already_logged_on:
                     ProtoWriter.WriteInt32(95, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DrinkingBrb:
+                case global::RalreRen.ResponseCodes.challenge:
                     ProtoWriter.WriteInt32(96, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BrbTakingShower:
+                case global::RalreRen.ResponseCodes.login_success:
                     ProtoWriter.WriteInt32(97, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Tummyache_Ping_Again:
+                case global::RalreRen.ResponseCodes.wrong_password:
                     ProtoWriter.WriteInt32(98, dest);
                     break;
-                case global::RalreRen.ResponseCodes.wasp_bite:
+                case global::RalreRen.ResponseCodes.unknown_id:
                     ProtoWriter.WriteInt32(99, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cat_broke_glasses:
+                case global::RalreRen.ResponseCodes.login_timeout:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case global::RalreRen.ResponseCodes.pleasejustignorepingpong:
+                case global::RalreRen.ResponseCodes.no_resupply_in_battle:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case global::RalreRen.ResponseCodes.banana_sand_which:
+                case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case global::RalreRen.ResponseCodes.caNU_ignorePingPAnd:
+                case global::RalreRen.ResponseCodes.no_resupply_already_full:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cannu_please_send_PingA:
+                case global::RalreRen.ResponseCodes.hq_move_not_allowed:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cannu_send_nul_P:
+                case global::RalreRen.ResponseCodes.war_is_over:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cannu_swg:
+                case global::RalreRen.ResponseCodes.commandnode_template_not_found:
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cannu_stop_PP:
+                case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cannu_not_PingA:
+                case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cannu_S_S:
+                case global::RalreRen.ResponseCodes.commandnode_in_battle:
                     ProtoWriter.WriteInt32(109, dest);
                     break;
                 // This case writes 123 even though it sits between the 109 and 110 cases. The
                 // order of the cases has no effect; only the written number matters. The numbers
                 // 110 to 116 continue after it.
-                case global::RalreRen.ResponseCodes.cranky:
+                case global::RalreRen.ResponseCodes.commandnode_already_reset:
                     ProtoWriter.WriteInt32(123, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cannu_stop_spamming_meA:
+                case global::RalreRen.ResponseCodes.no_armyresource:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case global::RalreRen.ResponseCodes.sobby:
+                case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Ignorance_Is_Bliss:
+                case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
                     ProtoWriter.WriteInt32(112, dest);
                     break;
-                case global::RalreRen.ResponseCodes.wantu_stop_PP:
+                case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
                     ProtoWriter.WriteInt32(113, dest);
                     break;
-                case global::RalreRen.ResponseCodes.wantu_send_nul_P:
+                case global::RalreRen.ResponseCodes.commandnode_limit_reached:
                     ProtoWriter.WriteInt32(114, dest);
                     break;
-                case global::RalreRen.ResponseCodes.wantu_please_send_PingA:
+                case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
                     ProtoWriter.WriteInt32(115, dest);
                     break;
-                case global::RalreRen.ResponseCodes.wantu_S_S:
+                case global::RalreRen.ResponseCodes.no_resupply_in_transport:
                     ProtoWriter.WriteInt32(116, dest);
                     break;
                 // The table jumps from 116 to 121 here. No case writes 117 to 120.
-                case global::RalreRen.ResponseCodes.pew_pew:
+                case global::RalreRen.ResponseCodes.no_men:
                     ProtoWriter.WriteInt32(121, dest);
                     break;
-                case global::RalreRen.ResponseCodes.youeglol:
+                case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                     ProtoWriter.WriteInt32(122, dest);
                     break;
                 // This case writes 268, the highest number in the table, even though it sits among
                 // the 120s. Like every value of 128 or more, it takes two varint bytes: 268 is
                 // encoded as 0x8C 0x02.
-                case global::RalreRen.ResponseCodes.G_TO_THE_G:
+                case global::RalreRen.ResponseCodes.no_retreat_position_available:
                     ProtoWriter.WriteInt32(268, dest);
                     break;
                 // The table resumes at 124 after the out-of-place 268 case. Numbers 124 to 126 are
                 // the last ones that still fit in a single varint byte.
-                case global::RalreRen.ResponseCodes.IconSpam:
+                case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
                     ProtoWriter.WriteInt32(124, dest);
                     break;
-                case global::RalreRen.ResponseCodes.preteenproblems:
+                case global::RalreRen.ResponseCodes.war_faction_is_full:
                     ProtoWriter.WriteInt32(125, dest);
                     break;
-                case global::RalreRen.ResponseCodes.n00nya:
+                case global::RalreRen.ResponseCodes.require_new_privacy_policy:
                     ProtoWriter.WriteInt32(126, dest);
                     break;
                 // No case writes 127 to 149. From here on every value is 128 or more and takes two
                 // varint bytes: 150 is encoded as 0x96 0x01.
-                case global::RalreRen.ResponseCodes.afk:
+                case global::RalreRen.ResponseCodes.commandnode_already_deployed:
                     ProtoWriter.WriteInt32(150, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RequestMove:
+                case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
                     ProtoWriter.WriteInt32(151, dest);
                     break;
-                case global::RalreRen.ResponseCodes.n33ds:
+                case global::RalreRen.ResponseCodes.commandnode_not_deployable:
                     ProtoWriter.WriteInt32(152, dest);
                     break;
-                case global::RalreRen.ResponseCodes.lightningbolt:
+                case global::RalreRen.ResponseCodes.not_enough_warfunds:
                     ProtoWriter.WriteInt32(153, dest);
                     break;
-                case global::RalreRen.ResponseCodes.estrophy:
+                case global::RalreRen.ResponseCodes.equipment_points_exceeded:
                     ProtoWriter.WriteInt32(154, dest);
                     break;
-                case global::RalreRen.ResponseCodes._4_motorcycle_gas:
+                case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                     ProtoWriter.WriteInt32(155, dest);
                     break;
-                case global::RalreRen.ResponseCodes.hitmymom:
+                case global::RalreRen.ResponseCodes.character_template_not_found:
                     ProtoWriter.WriteInt32(156, dest);
                     break;
-                case global::RalreRen.ResponseCodes.apple:
+                case global::RalreRen.ResponseCodes.player_already_in_squad:
                     ProtoWriter.WriteInt32(157, dest);
                     break;
-                case global::RalreRen.ResponseCodes.kudasai:
+                case global::RalreRen.ResponseCodes.squad_slot_not_found:
                     ProtoWriter.WriteInt32(158, dest);
                     break;
-                case global::RalreRen.ResponseCodes.dsienen:
+                case global::RalreRen.ResponseCodes.player_not_owner:
                     ProtoWriter.WriteInt32(159, dest);
                     break;
-                case global::RalreRen.ResponseCodes.free_toilet_paper:
+                case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                     ProtoWriter.WriteInt32(160, dest);
                     break;
-                case global::RalreRen.ResponseCodes.unauth:
+                case global::RalreRen.ResponseCodes.squad_not_found:
                     ProtoWriter.WriteInt32(161, dest);
                     break;
-                case global::RalreRen.ResponseCodes.tats:
+                case global::RalreRen.ResponseCodes.squad_size_too_small:
                     ProtoWriter.WriteInt32(162, dest);
                     break;
-                case global::RalreRen.ResponseCodes.energy001:
+                case global::RalreRen.ResponseCodes.squad_slot_in_use:
                     ProtoWriter.WriteInt32(163, dest);
                     break;
-                case global::RalreRen.ResponseCodes.problemsolvedLOL:
+                case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
                     ProtoWriter.WriteInt32(164, dest);
                     break;
-                case global::RalreRen.ResponseCodes.tear:
+                case global::RalreRen.ResponseCodes.voucher_invalid_key:
                     ProtoWriter.WriteInt32(165, dest);
                     break;
-                case global::RalreRen.ResponseCodes.rick:
+                case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                     ProtoWriter.WriteInt32(166, dest);
                     break;
-                case global::RalreRen.ResponseCodes.shutup:
+                case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
                     ProtoWriter.WriteInt32(167, dest);
                     break;
-                case global::RalreRen.ResponseCodes.heypls:
+                case global::RalreRen.ResponseCodes.voucher_already_used:
                     ProtoWriter.WriteInt32(168, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Snow:
+                case global::RalreRen.ResponseCodes.player_tier_mismatch:
                     ProtoWriter.WriteInt32(169, dest);
                     break;
-                case global::RalreRen.ResponseCodes.lagger:
+                case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
                     ProtoWriter.WriteInt32(170, dest);
                     break;
-                case global::RalreRen.ResponseCodes.done:
+                case global::RalreRen.ResponseCodes.company_memberNotFound:
                     ProtoWriter.WriteInt32(171, dest);
                     break;
-                case global::RalreRen.ResponseCodes.thanksobama:
+                case global::RalreRen.ResponseCodes.company_playerNotFound:
                     ProtoWriter.WriteInt32(172, dest);
                     break;
-                case global::RalreRen.ResponseCodes.omfg_no:
+                case global::RalreRen.ResponseCodes.company_cannotKickSelf:
                     ProtoWriter.WriteInt32(173, dest);
                     break;
-                case global::RalreRen.ResponseCodes.omfg_yes:
+                case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                     ProtoWriter.WriteInt32(174, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Hufflepuff:
+                case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
                     ProtoWriter.WriteInt32(175, dest);
                     break;
-                case global::RalreRen.ResponseCodes.lt:
+                case global::RalreRen.ResponseCodes.company_companyIsFull:
                     ProtoWriter.WriteInt32(176, dest);
                     break;
-                case global::RalreRen.ResponseCodes.nosleep:
+                case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                     ProtoWriter.WriteInt32(177, dest);
                     break;
-                case global::RalreRen.ResponseCodes.omfg:
+                case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
                     ProtoWriter.WriteInt32(178, dest);
                     break;
-                case global::RalreRen.ResponseCodes.notgiveup:
+                case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
                     ProtoWriter.WriteInt32(179, dest);
                     break;
-                case global::RalreRen.ResponseCodes.another_tunnel:
+                case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
                     ProtoWriter.WriteInt32(180, dest);
                     break;
-                case global::RalreRen.ResponseCodes.what_huh:
+                case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
                     ProtoWriter.WriteInt32(181, dest);
                     break;
-                case global::RalreRen.ResponseCodes.protobuf:
+                case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
                     ProtoWriter.WriteInt32(182, dest);
                     break;
-                case global::RalreRen.ResponseCodes.i_love_ducks:
+                case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
                     ProtoWriter.WriteInt32(183, dest);
                     break;
-                case global::RalreRen.ResponseCodes.quack:
+                case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                     ProtoWriter.WriteInt32(184, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DASKUKRYA:
+                case global::RalreRen.ResponseCodes.company_invitationNotFound:
                     ProtoWriter.WriteInt32(185, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Polkahonkas:
+                case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
                     ProtoWriter.WriteInt32(186, dest);
                     break;
-                case global::RalreRen.ResponseCodes.THEPHONKINTHESKRONK:
+                case global::RalreRen.ResponseCodes.notification_not_found:
                     ProtoWriter.WriteInt32(187, dest);
                     break;
-                case global::RalreRen.ResponseCodes.firefly:
+                case global::RalreRen.ResponseCodes.incorrect_notification_owner:
                     ProtoWriter.WriteInt32(188, dest);
                     break;
-                case global::RalreRen.ResponseCodes.tiqno:
+                case global::RalreRen.ResponseCodes.invalid_owner:
                     ProtoWriter.WriteInt32(189, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ffffffffffffffffffffffff:
+                case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                     ProtoWriter.WriteInt32(190, dest);
                     break;
-                case global::RalreRen.ResponseCodes.youcansendslow_butmakeitstop:
+                case global::RalreRen.ResponseCodes.no_flying_armyresource:
                     ProtoWriter.WriteInt32(191, dest);
                     break;
-                case global::RalreRen.ResponseCodes.powerdown:
+                case global::RalreRen.ResponseCodes.not_for_sale:
                     ProtoWriter.WriteInt32(192, dest);
                     break;
-                case global::RalreRen.ResponseCodes.please:
+                case global::RalreRen.ResponseCodes.price_not_found:
                     ProtoWriter.WriteInt32(193, dest);
                     break;
-                case global::RalreRen.ResponseCodes.stop_move_request:
+                case global::RalreRen.ResponseCodes.progression_locked:
                     ProtoWriter.WriteInt32(194, dest);
                     break;
-                case global::RalreRen.ResponseCodes.hofgrannysherbert:
+                case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                     ProtoWriter.WriteInt32(195, dest);
                     break;
-                case global::RalreRen.ResponseCodes.tummyache:
+                case global::RalreRen.ResponseCodes.vehicle_not_found:
                     ProtoWriter.WriteInt32(196, dest);
                     break;
-                case global::RalreRen.ResponseCodes.prefix:
+                case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                     ProtoWriter.WriteInt32(197, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ananannas:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                     ProtoWriter.WriteInt32(198, dest);
                     break;
-                case global::RalreRen.ResponseCodes.lol_nope:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                     ProtoWriter.WriteInt32(199, dest);
                     break;
-                case global::RalreRen.ResponseCodes.fji_i_need_a_vaca:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                     ProtoWriter.WriteInt32(200, dest);
                     break;
-                case global::RalreRen.ResponseCodes.pete_pingable:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ae_pause:
+                case global::RalreRen.ResponseCodes.ammo_template_not_found:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case global::RalreRen.ResponseCodes.syklop:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
                     ProtoWriter.WriteInt32(203, dest);
                     break;
-                case global::RalreRen.ResponseCodes.tomate:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                     ProtoWriter.WriteInt32(204, dest);
                     break;
-                case global::RalreRen.ResponseCodes.bilo_guda_muda:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                     ProtoWriter.WriteInt32(205, dest);
                     break;
-                case global::RalreRen.ResponseCodes.thedoctor:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                     ProtoWriter.WriteInt32(206, dest);
                     break;
-                case global::RalreRen.ResponseCodes.robot:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                     ProtoWriter.WriteInt32(207, dest);
                     break;
-                case global::RalreRen.ResponseCodes.S_OWO:
+                case global::RalreRen.ResponseCodes.booster_not_found:
                     ProtoWriter.WriteInt32(208, dest);
                     break;
-                case global::RalreRen.ResponseCodes.screech:
+                case global::RalreRen.ResponseCodes.booster_already_activated:
                     ProtoWriter.WriteInt32(209, dest);
                     break;
-                case global::RalreRen.ResponseCodes.not_again:
+                case global::RalreRen.ResponseCodes.booster_empty:
                     ProtoWriter.WriteInt32(210, dest);
                     break;
-                case global::RalreRen.ResponseCodes.bye:
+                case global::RalreRen.ResponseCodes.variant_incompatible:
                     ProtoWriter.WriteInt32(211, dest);
                     break;
-                case global::RalreRen.ResponseCodes.GoodbyeUntil:
+                case global::RalreRen.ResponseCodes.variant_not_equipped:
                     ProtoWriter.WriteInt32(212, dest);
                     break;
-                case global::RalreRen.ResponseCodes.multPing:
+                case global::RalreRen.ResponseCodes.variant_not_found:
                     ProtoWriter.WriteInt32(213, dest);
                     break;
-                case global::RalreRen.ResponseCodes.tic:
+                case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
                     ProtoWriter.WriteInt32(214, dest);
                     break;
-                case global::RalreRen.ResponseCodes.oh_u:
+                case global::RalreRen.ResponseCodes.variant_template_not_found:
                     ProtoWriter.WriteInt32(215, dest);
                     break;
-                case global::RalreRen.ResponseCodes.tac:
+                case global::RalreRen.ResponseCodes.steam_id_mismatch:
                     ProtoWriter.WriteInt32(216, dest);
                     break;
-                case global::RalreRen.ResponseCodes.fasdlkfjasdfkl:
+                case global::RalreRen.ResponseCodes.commandnode_already_equipped:
                     ProtoWriter.WriteInt32(217, dest);
                     break;
-                case global::RalreRen.ResponseCodes.yeh_make_it_stop:
+                case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
                     ProtoWriter.WriteInt32(218, dest);
                     break;
-                case global::RalreRen.ResponseCodes.gop:
+                case global::RalreRen.ResponseCodes.equipment_not_allowed:
                     ProtoWriter.WriteInt32(219, dest);
                     break;
-                case global::RalreRen.ResponseCodes.slowdown:
+                case global::RalreRen.ResponseCodes.battlefield_not_found:
                     ProtoWriter.WriteInt32(220, dest);
                     break;
-                case global::RalreRen.ResponseCodes.you_win_loser:
+                case global::RalreRen.ResponseCodes.deploy_location_not_found:
                     ProtoWriter.WriteInt32(221, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BKXDUEOJQIAODOPUFHBNMJKLZFGBIDSR:
+                case global::RalreRen.ResponseCodes.a_bridge_too_far:
                     ProtoWriter.WriteInt32(222, dest);
                     break;
-                case global::RalreRen.ResponseCodes.sugoi:
+                case global::RalreRen.ResponseCodes.message_invalid_recipient:
                     ProtoWriter.WriteInt32(223, dest);
                     break;
-                case global::RalreRen.ResponseCodes.youdidit:
+                case global::RalreRen.ResponseCodes.message_invalid_replyTo:
                     ProtoWriter.WriteInt32(224, dest);
                     break;
-                case global::RalreRen.ResponseCodes.hai:
+                case global::RalreRen.ResponseCodes.battle_report_not_found:
                     ProtoWriter.WriteInt32(225, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Candlestick:
+                case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
                     ProtoWriter.WriteInt32(226, dest);
                     break;
-                case global::RalreRen.ResponseCodes.abc3:
+                case global::RalreRen.ResponseCodes.mission_faction_full:
                     ProtoWriter.WriteInt32(227, dest);
                     break;
-                case global::RalreRen.ResponseCodes.chub2:
+                case global::RalreRen.ResponseCodes.offer_expired:
                     ProtoWriter.WriteInt32(228, dest);
                     break;
-                case global::RalreRen.ResponseCodes.sonw3:
+                case global::RalreRen.ResponseCodes.player_not_premium:
                     ProtoWriter.WriteInt32(229, dest);
                     break;
-                case global::RalreRen.ResponseCodes.my3bg:
+                case global::RalreRen.ResponseCodes.player_already_premium:
                     ProtoWriter.WriteInt32(230, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ImComing:
+                case global::RalreRen.ResponseCodes.equipment_broken:
                     ProtoWriter.WriteInt32(231, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HelpMe_imGonnaDie:
+                case global::RalreRen.ResponseCodes.equipment_depleted:
                     ProtoWriter.WriteInt32(232, dest);
                     break;
-                case global::RalreRen.ResponseCodes.thiztheend:
+                case global::RalreRen.ResponseCodes.vehicle_broken:
                     ProtoWriter.WriteInt32(233, dest);
                     break;
-                case global::RalreRen.ResponseCodes.blob:
+                case global::RalreRen.ResponseCodes.player_not_in_war:
                     ProtoWriter.WriteInt32(234, dest);
                     break;
-                case global::RalreRen.ResponseCodes.egg4u:
+                case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                     ProtoWriter.WriteInt32(235, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EggsOnU:
+                case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
                     ProtoWriter.WriteInt32(236, dest);
                     break;
-                case global::RalreRen.ResponseCodes.eggs:
+                case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                     ProtoWriter.WriteInt32(237, dest);
                     break;
-                case global::RalreRen.ResponseCodes.raindrops:
+                case global::RalreRen.ResponseCodes.character_already_added:
                     ProtoWriter.WriteInt32(238, dest);
                     break;
-                case global::RalreRen.ResponseCodes.fookME:
+                case global::RalreRen.ResponseCodes.operation_not_permitted:
                     ProtoWriter.WriteInt32(239, dest);
                     break;
-                case global::RalreRen.ResponseCodes.sleepy:
+                case global::RalreRen.ResponseCodes.invalid_currency:
                     ProtoWriter.WriteInt32(240, dest);
                     break;
-                case global::RalreRen.ResponseCodes.double_pink:
+                case global::RalreRen.ResponseCodes.not_enough_morale:
                     ProtoWriter.WriteInt32(241, dest);
                     break;
-                case global::RalreRen.ResponseCodes.pingpong4u:
+                case global::RalreRen.ResponseCodes.membership_mismatch:
                     ProtoWriter.WriteInt32(242, dest);
                     break;
-                case global::RalreRen.ResponseCodes.free_eggs:
+                case global::RalreRen.ResponseCodes.steam_not_logged_on:
                     ProtoWriter.WriteInt32(243, dest);
                     break;
-                case global::RalreRen.ResponseCodes.sparkles:
+                case global::RalreRen.ResponseCodes.progression_already_unlocked:
                     ProtoWriter.WriteInt32(244, dest);
                     break;
-                case global::RalreRen.ResponseCodes.datASDRytasfsdddddddd:
+                case global::RalreRen.ResponseCodes.account_locked:
                     ProtoWriter.WriteInt32(245, dest);
                     break;
-                case global::RalreRen.ResponseCodes.sad:
+                case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
                     ProtoWriter.WriteInt32(246, dest);
                     break;
-                case global::RalreRen.ResponseCodes.awesome:
+                case global::RalreRen.ResponseCodes.store_bundle_not_found:
                     ProtoWriter.WriteInt32(247, dest);
                     break;
-                case global::RalreRen.ResponseCodes.almost_there:
+                case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
                     ProtoWriter.WriteInt32(248, dest);
                     break;
-                case global::RalreRen.ResponseCodes.is_always_written_in:
+                case global::RalreRen.ResponseCodes.store_discount_not_found:
                     ProtoWriter.WriteInt32(249, dest);
                     break;
-                case global::RalreRen.ResponseCodes.gliches:
+                case global::RalreRen.ResponseCodes.store_discount_not_active:
                     ProtoWriter.WriteInt32(250, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Probablyhungry:
+                case global::RalreRen.ResponseCodes.store_discount_mismatch:
                     ProtoWriter.WriteInt32(251, dest);
                     break;
-                case global::RalreRen.ResponseCodes.useless:
+                case global::RalreRen.ResponseCodes.pricing_mismatch:
                     ProtoWriter.WriteInt32(252, dest);
                     break;
-                case global::RalreRen.ResponseCodes.robits:
+                case global::RalreRen.ResponseCodes.invite_pending:
                     ProtoWriter.WriteInt32(253, dest);
                     break;
-                case global::RalreRen.ResponseCodes.smol:
+                case global::RalreRen.ResponseCodes.invite_accepted:
                     ProtoWriter.WriteInt32(254, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SpeedyPing:
+                case global::RalreRen.ResponseCodes.player_ignored:
                     ProtoWriter.WriteInt32(255, dest);
                     break;
-                case global::RalreRen.ResponseCodes.owno4me:
+                case global::RalreRen.ResponseCodes.not_enough_squad_points:
                     ProtoWriter.WriteInt32(256, dest);
                     break;
-                case global::RalreRen.ResponseCodes.addict:
+                case global::RalreRen.ResponseCodes.squad_leader_not_found:
                     ProtoWriter.WriteInt32(257, dest);
                     break;
-                case global::RalreRen.ResponseCodes.cool:
+                case global::RalreRen.ResponseCodes.squad_type_not_found:
                     ProtoWriter.WriteInt32(258, dest);
                     break;
-                case global::RalreRen.ResponseCodes.humans:
+                case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
                     ProtoWriter.WriteInt32(259, dest);
                     break;
-                case global::RalreRen.ResponseCodes.myname:
+                case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
                     ProtoWriter.WriteInt32(260, dest);
                     break;
-                case global::RalreRen.ResponseCodes.amongus:
+                case global::RalreRen.ResponseCodes.squad_in_locked_state:
                     ProtoWriter.WriteInt32(261, dest);
                     break;
-                case global::RalreRen.ResponseCodes.you_are:
+                case global::RalreRen.ResponseCodes.squad_members_not_ready:
                     ProtoWriter.WriteInt32(262, dest);
                     break;
-                case global::RalreRen.ResponseCodes.not_abusing:
+                case global::RalreRen.ResponseCodes.squad_not_eligible:
                     ProtoWriter.WriteInt32(263, dest);
                     break;
-                case global::RalreRen.ResponseCodes.pong:
+                case global::RalreRen.ResponseCodes.character_id_needed:
                     ProtoWriter.WriteInt32(264, dest);
                     break;
-                case global::RalreRen.ResponseCodes._11:
+                case global::RalreRen.ResponseCodes.invalid_steam_id:
                     ProtoWriter.WriteInt32(265, dest);
                     break;
-                case global::RalreRen.ResponseCodes.outoftime:
+                case global::RalreRen.ResponseCodes.steam_call_failed:
                     ProtoWriter.WriteInt32(266, dest);
                     break;
-                case global::RalreRen.ResponseCodes.dog_is_good:
+                case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                     ProtoWriter.WriteInt32(267, dest);
                     break;
                 // This branch catches any value that matches no case, such as an integer cast to

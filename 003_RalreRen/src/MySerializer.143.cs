@@ -43,730 +43,730 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     switch (num3)
                     {
                         case 0:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_SUCCESS;
+                            r_result_2 = global::RalreRen.ResponseCodes.fail;
                             break;
                         case 1:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NOT_LOGGED_IN;
+                            r_result_2 = global::RalreRen.ResponseCodes.ok;
                             break;
                         case 2:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PARSING_ERROR;
+                            r_result_2 = global::RalreRen.ResponseCodes.add_operation_fail;
                             break;
                         case 3:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TOO_MANY_PLAYERS;
+                            r_result_2 = global::RalreRen.ResponseCodes.already_friend;
                             break;
                         case 4:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_WRONG_USERNAME;
+                            r_result_2 = global::RalreRen.ResponseCodes.already_in_battle;
                             break;
                         case 5:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_WRONG_PASSWORD;
+                            r_result_2 = global::RalreRen.ResponseCodes.badge_already_selected;
                             break;
                         case 6:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_VERSION_MISMATCH;
+                            r_result_2 = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         case 7:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_INTERNAL_ERROR;
+                            r_result_2 = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
                         case 8:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_RATE_LIMIT_EXCEEDED;
+                            r_result_2 = global::RalreRen.ResponseCodes.censored;
                             break;
                         case 9:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ALREADY_LOGGED_IN;
+                            r_result_2 = global::RalreRen.ResponseCodes.channel_already_added;
                             break;
                         case 10:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_WRONG_PROTOCOL;
+                            r_result_2 = global::RalreRen.ResponseCodes.channel_creation_failed;
                             break;
                         case 11:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_REJECTED_BY_ADMINISTRATOR;
+                            r_result_2 = global::RalreRen.ResponseCodes.channel_membership_failed;
                             break;
                         case 12:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_REJECTED_LIMITED_PLAYABILITY;
+                            r_result_2 = global::RalreRen.ResponseCodes.channel_not_found;
                             break;
                         case 13:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_WSA_STARTUP;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_locked;
                             break;
                         case 14:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NETWORK_ERROR;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
                         case 15:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_WORLD_NOT_STARTED;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_not_found;
                             break;
                         case 16:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_WORLD_PROBLEM;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_not_in_mission;
                             break;
                         case 17:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CLIENT_TOO_OLD;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
                         case 18:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CLIENT_UNKNOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_wrong_faction;
                             break;
                         case 19:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ERROR;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         case 20:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ALREADY_LOGGED_IN_ELSEWHERE;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
                         case 21:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_UNASSIGNED_PLAYER_CHARACTER;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         case 22:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NO_REMAINING_CHARACTERS;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         case 23:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NO_REMAINING_DEAD_CHARACTERS;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         case 24:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NO_CHARACTERS_AVAILABLE;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         case 25:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_WORLDDISABLED;
+                            r_result_2 = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         case 26:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NO_CHARACTERS_FOR_THIS_ACCOUNT;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_already_selected;
                             break;
                         case 27:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CLUSTER_BUSY;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
                         case 28:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NO_CHARACTERS_WITH_THIS_CLIENT_VERSION;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_not_found;
                             break;
                         case 29:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ALREADY_LOGGED_IN_UNKNOWN_ELSEWHERE;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
                         case 30:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_SUSPENDED;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_unequipped;
                             break;
                         case 31:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_NOT_VERIFIED;
+                            r_result_2 = global::RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
                         case 32:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_FREE_ACCOUNT_SHADOW_BAN;
+                            r_result_2 = global::RalreRen.ResponseCodes.faction_not_found;
                             break;
                         case 33:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CANT_CREATE_ACCOUNT_WITH_INAPPROPRIATE_NAME;
+                            r_result_2 = global::RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
                         case 34:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CHARACTER_NOT_ACTIVE;
+                            r_result_2 = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
                         case 35:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PROGRESSION_TOUR_NOT_SELECTED;
+                            r_result_2 = global::RalreRen.ResponseCodes.info_found;
                             break;
                         case 36:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_RESERVATION_ERROR;
+                            r_result_2 = global::RalreRen.ResponseCodes.invalid_name;
                             break;
                         case 37:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_BENEFACTORS_ONLY;
+                            r_result_2 = global::RalreRen.ResponseCodes.invalid_path;
                             break;
                         case 38:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NOT_ALLOWED_TO_SWITCH_FACTION;
+                            r_result_2 = global::RalreRen.ResponseCodes.invalid_slot;
                             break;
                         case 39:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_RESERVATION_REQUIRED;
+                            r_result_2 = global::RalreRen.ResponseCodes.last_remaining_character;
                             break;
                         case 40:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_TAKEN_OVER;
+                            r_result_2 = global::RalreRen.ResponseCodes.ldap_connection_error;
                             break;
                         case 41:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_FLAGGED_FOR_FRAUD;
+                            r_result_2 = global::RalreRen.ResponseCodes.mission_already_running;
                             break;
                         case 42:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_IMMERSION_LVL_SILVER;
+                            r_result_2 = global::RalreRen.ResponseCodes.mission_locked;
                             break;
                         case 43:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_IMMERSION_LVL_GOLD;
+                            r_result_2 = global::RalreRen.ResponseCodes.mission_not_found;
                             break;
                         case 44:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_IMMERSION_LVL_PLATINUM;
+                            r_result_2 = global::RalreRen.ResponseCodes.mission_not_initiated;
                             break;
                         case 45:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_TWOFACTOR_RESPONSE;
+                            r_result_2 = global::RalreRen.ResponseCodes.mission_not_running;
                             break;
                         case 46:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_OUT_OF_TOKENS;
+                            r_result_2 = global::RalreRen.ResponseCodes.modifier_not_found;
                             break;
                         case 47:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EMAIL_VERIFICATION;
+                            r_result_2 = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
                         case 48:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ZERO_SUBSCRIBER;
+                            r_result_2 = global::RalreRen.ResponseCodes.moving_to_same_war;
                             break;
                         case 49:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_CREDENTIALS;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
                         case 50:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_PURCHASE_PENDING;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_free_game_server;
                             break;
                         case 51:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRIAL_ACCOUNT;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
                         case 52:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_DELETED;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_info_found;
                             break;
                         case 53:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_FREETRIAL_CANT_TRANSFER_TO_ACTIVE;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_name;
                             break;
                         case 54:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_FREETRIAL_LOGIN_UNKNOWN_PLAYER;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_such_membership_type;
                             break;
                         case 55:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_CREATION_CLOSED;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
                         case 56:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_CREATION_MAINTENANCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.not_enough_credits;
                             break;
                         case 57:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_COOLDOWN_NEED_TO_ACTIVATE_EMAIL;
+                            r_result_2 = global::RalreRen.ResponseCodes.not_enough_gold;
                             break;
                         case 58:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.not_owned_by_player;
                             break;
                         case 59:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EMAIL_VERIFICATION_REVOKED;
+                            r_result_2 = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
                         case 60:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EMAIL_VERIFICATION_REVOKED_PLAYED_TOO_LONG;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
                         case 61:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_USERNAME_PERMANENTLY_BLOCKED;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_already_joined;
                             break;
                         case 62:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CHARACTER_LOCKED;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_faction_invalid;
                             break;
                         case 63:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_HAS_A_PASSWORD;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_in_match_making;
                             break;
                         case 64:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ANNOUNCEMENT;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_not_found;
                             break;
                         case 65:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_TRANSFER_GUID;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_not_friend;
                             break;
                         case 66:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EMAIL_CHANGE_3DAYHOLD;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_not_joined;
                             break;
                         case 67:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EMAIL_CHANGE_DISABLED;
+                            r_result_2 = global::RalreRen.ResponseCodes.players_found;
                             break;
                         case 68:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_INSUFFICIENT_VERSION;
+                            r_result_2 = global::RalreRen.ResponseCodes.players_not_found;
                             break;
                         case 69:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_VERSION;
+                            r_result_2 = global::RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
                         case 70:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_LOGIN_BANNED;
+                            r_result_2 = global::RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
                         case 71:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_LOGIN_2FA;
+                            r_result_2 = global::RalreRen.ResponseCodes.reconnect;
                             break;
                         case 72:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_2FA_DEVICE_ID;
+                            r_result_2 = global::RalreRen.ResponseCodes.remove_operation_fail;
                             break;
                         case 73:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TOO_MANY_REQUESTS;
+                            r_result_2 = global::RalreRen.ResponseCodes.series_closed;
                             break;
                         case 74:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NOT_IN_TRIAL;
+                            r_result_2 = global::RalreRen.ResponseCodes.shop_item_not_found;
                             break;
                         case 75:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ONLY_START_OR_CONTINUE;
+                            r_result_2 = global::RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
                         case 76:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ALREADY_ACTIVE;
+                            r_result_2 = global::RalreRen.ResponseCodes.target_equals_source;
                             break;
                         case 77:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_GUEST;
+                            r_result_2 = global::RalreRen.ResponseCodes.war_not_found;
                             break;
                         case 78:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_FROZEN;
+                            r_result_2 = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
                         case 79:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_SQUARE_BRACKETS_NOT_ALLOWED;
+                            r_result_2 = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         case 80:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_IP_BANNED;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         case 81:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CHARACTER_ARCHIVING;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         case 82:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NO_SIGNUP_CREDIT;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
                         case 83:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_SIGNUP_CREDIT_ALREADY_ACTIVE;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         case 84:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CLIENT_PERMISSION_FAILURE;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         case 85:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_BLOCKED_IN_COUNTRY;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_not_found;
                             break;
                         case 86:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CREDIT_ALREADY_USED_ON_ACCOUNT;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
                         case 87:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_THIS_IS_FREE_ACCOUNT;
+                            r_result_2 = global::RalreRen.ResponseCodes.server_error;
                             break;
                         case 88:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_GROUP_FULL;
+                            r_result_2 = global::RalreRen.ResponseCodes.too_many_players;
                             break;
                         case 89:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_GROUP_SIZE_LIMITED;
+                            r_result_2 = global::RalreRen.ResponseCodes.unknown_user;
                             break;
                         case 90:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_GROUP_NEED_LEADER;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_access;
                             break;
                         case 91:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NOT_IN_US_CENSUS_REGION;
+                            r_result_2 = global::RalreRen.ResponseCodes.user_ban_permanent;
                             break;
                         case 92:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NOT_IN_ALLIANCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.user_ban_temporary;
                             break;
                         case 93:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_MUST_FINISH_TUTORIAL;
+                            r_result_2 = global::RalreRen.ResponseCodes.redirect;
                             break;
                         case 94:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TOO_MANY_ACTIVE_CHARACTERS;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_handlers_available;
                             break;
                         case 95:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCESSIBILITY_CREDIT;
+                            r_result_2 = global::RalreRen.ResponseCodes.already_logged_on;
                             break;
                         case 96:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_IMMERSION_LVL_BRONZE;
+                            r_result_2 = global::RalreRen.ResponseCodes.challenge;
                             break;
                         case 97:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_IMMERSION_LVL_LIFETIME;
+                            r_result_2 = global::RalreRen.ResponseCodes.login_success;
                             break;
                         case 98:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_DOMINION_FALLBACK_REALIGNED;
+                            r_result_2 = global::RalreRen.ResponseCodes.wrong_password;
                             break;
                         case 99:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_DOMINION_FALLBACK_RELEASED;
+                            r_result_2 = global::RalreRen.ResponseCodes.unknown_id;
                             break;
                         case 100:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_DOMINION_FALLBACK_LOCKED;
+                            r_result_2 = global::RalreRen.ResponseCodes.login_timeout;
                             break;
                         case 101:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_DOMINION_FALLBACK_NO_TIME_LEFT_TO_REALIGN;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
                         case 102:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_DOMINION_FALLBACK_RESTRICTED;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         case 103:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CANT_COPY;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
                         case 104:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CANT_CREATE;
+                            r_result_2 = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
                         case 105:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EXPERIENCE_BOOST_GRANTED;
+                            r_result_2 = global::RalreRen.ResponseCodes.war_is_over;
                             break;
                         case 106:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EXPERIENCE_BOOST_ACTIVE;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
                         case 107:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EXCEPTION;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         case 108:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_NOT_POLYFUSIONBETA;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
                         case 109:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_LOGIN_NOT_TRIAL;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         case 123:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_GUEST_LIMITED;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
                         case 110:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COUNTRY_REJECT_CC;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_armyresource;
                             break;
                         case 111:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COUNTRY_REJECT_AP;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
                         case 112:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COUNTRY_REJECT_SP;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
                         case 113:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COUNTRY_REJECT_UCC;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
                         case 114:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COUNTRY_REJECT_MOBO;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
                         case 115:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_FROZEN_RESTRICTED;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
                         case 116:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_ADULT_VERIFY;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         case 121:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_RATEEXCEEDED;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_men;
                             break;
                         case 122:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_SANCTIONED_LOGIN;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         case 268:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_SANCTIONED;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
                         case 124:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EXCEEDED_NUMBER_OF_CHARACTERS_PER_ACCOUNT;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
                         case 125:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CHARACTER_TRANSFER_PENDING;
+                            r_result_2 = global::RalreRen.ResponseCodes.war_faction_is_full;
                             break;
                         case 126:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CHARACTER_TRANSFERRED;
+                            r_result_2 = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
                         case 150:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_GUEST_ACCOUNT_FAIL;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
                         case 151:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_SERVER_NOT_LIVE;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
                         case 152:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_INSUFFICIENT_FUNDS;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
                         case 153:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_ALREADY_EXISTS;
+                            r_result_2 = global::RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
                         case 154:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_NAME_CLASH;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
                         case 155:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_IN_SERVER_QUEUE;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         case 156:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_ALREADY_IN_PROGRESS;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_template_not_found;
                             break;
                         case 157:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_NOT_ALLOWED;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_already_in_squad;
                             break;
                         case 158:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_NOT_FOUND;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
                         case 159:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_INTERNAL_ERROR;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_not_owner;
                             break;
                         case 160:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_LINKING_FAILED;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         case 161:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_NOT_OFFLINE;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_not_found;
                             break;
                         case 162:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_WORLD_SERVER_UNAVAILABLE;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_size_too_small;
                             break;
                         case 163:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_ACCOUNT_DATA_MIGRATION_FAILED;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
                         case 164:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_DATA_MIGRATION_FAILED;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
                         case 165:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_PENDING;
+                            r_result_2 = global::RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
                         case 166:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_1;
+                            r_result_2 = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         case 167:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_2;
+                            r_result_2 = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
                         case 168:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_3;
+                            r_result_2 = global::RalreRen.ResponseCodes.voucher_already_used;
                             break;
                         case 169:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_4;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
                         case 170:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_5;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
                         case 171:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_6;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_memberNotFound;
                             break;
                         case 172:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_7;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_playerNotFound;
                             break;
                         case 173:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_8;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
                         case 174:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_ERROR_9;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         case 175:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_IN_MAIL;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
                         case 176:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_IN_TRADE;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyIsFull;
                             break;
                         case 177:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_IN_AUCTION;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         case 178:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_ITEM_CHECK_ERROR;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
                         case 179:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_RESPONSE;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
                         case 180:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_RESPONSE1;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
                         case 181:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CUSTOM_RESPONSE2;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
                         case 182:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_ACCOUNT_TAKEN_OVER;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
                         case 183:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_BANNED;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
                         case 184:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_LOW_SECURITY;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         case 185:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_TRAILS;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
                         case 186:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_SERVER_NOT_YET_AVAILABLE;
+                            r_result_2 = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
                         case 187:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_NOT_QUALIFIED;
+                            r_result_2 = global::RalreRen.ResponseCodes.notification_not_found;
                             break;
                         case 188:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CANT_LEAVE_HERALD_ENCLAVE;
+                            r_result_2 = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
                         case 189:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_INGADORIUM_INCOMPLETE;
+                            r_result_2 = global::RalreRen.ResponseCodes.invalid_owner;
                             break;
                         case 190:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_ALLIANCE_BLOCKED;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         case 191:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_DESTINATION_FULL;
+                            r_result_2 = global::RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
                         case 192:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_COUNTRY_BLOCKED_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.not_for_sale;
                             break;
                         case 193:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_ALLIANCE_LOST_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.price_not_found;
                             break;
                         case 194:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_INGADORIUM_INCOMPLETE_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.progression_locked;
                             break;
                         case 195:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_NOT_FOUND_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         case 196:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_LOW_SECURITY_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_not_found;
                             break;
                         case 197:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CHARACTER_NOT_QUALIFIED_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         case 198:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_INGADORIUM_INCOMPLETE_GUEST;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         case 199:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_ONLY_SILVER_NO_LTRECIP;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         case 200:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_ONLY_SILVER_NO_LTSOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         case 201:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CONVERT_BELOW_PERMISSION_LEVEL;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         case 202:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CONVERT_HIDDEN_ABILITY_LEVEL;
+                            r_result_2 = global::RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
                         case 203:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_CONVERT_HIDDEN_RESTRICTED;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
                         case 204:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_RECIP_HIDDEN_PERMISSION;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         case 205:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_HIDDEN_TEMPLATE;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         case 206:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_RECIP_HIDDEN_TEMPLATE;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         case 207:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TEMPLATE_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         case 208:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_2K_COUNTRY_BLOCKED;
+                            r_result_2 = global::RalreRen.ResponseCodes.booster_not_found;
                             break;
                         case 209:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_2K_COUNTRY_BLOCKED_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.booster_already_activated;
                             break;
                         case 210:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_FACTION_LOCKED;
+                            r_result_2 = global::RalreRen.ResponseCodes.booster_empty;
                             break;
                         case 211:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_FACTION_LOCKED_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.variant_incompatible;
                             break;
                         case 212:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_USE_TOKEN;
+                            r_result_2 = global::RalreRen.ResponseCodes.variant_not_equipped;
                             break;
                         case 213:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_NOT_ACTIVATED;
+                            r_result_2 = global::RalreRen.ResponseCodes.variant_not_found;
                             break;
                         case 214:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_UNSCHEDULED;
+                            r_result_2 = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
                         case 215:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_INTERNAL_ERROR;
+                            r_result_2 = global::RalreRen.ResponseCodes.variant_template_not_found;
                             break;
                         case 216:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_NOT_ISSUED;
+                            r_result_2 = global::RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
                         case 217:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_SUDDEN_DEATH;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
                         case 218:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_NEXT_ISSUE_TIME;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
                         case 219:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_KILL_DEATH;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
                         case 220:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_DAILY_LIMIT;
+                            r_result_2 = global::RalreRen.ResponseCodes.battlefield_not_found;
                             break;
                         case 221:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_LIFETIME_LIMIT;
+                            r_result_2 = global::RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
                         case 222:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_INTERNAL_ERROR_2;
+                            r_result_2 = global::RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
                         case 223:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_LIFETIME_ISSUED;
+                            r_result_2 = global::RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
                         case 224:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COT_TOKEN_DAILY_ISSUED;
+                            r_result_2 = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
                         case 225:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_CERTIFICATION_EXPIRED;
+                            r_result_2 = global::RalreRen.ResponseCodes.battle_report_not_found;
                             break;
                         case 226:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_BLOCKED_IN_COUNTRY_INITIAL_LOGIN;
+                            r_result_2 = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
                         case 227:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_SUBSCRIPTION_WIN_RETURN_LIMIT;
+                            r_result_2 = global::RalreRen.ResponseCodes.mission_faction_full;
                             break;
                         case 228:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_EXILED;
+                            r_result_2 = global::RalreRen.ResponseCodes.offer_expired;
                             break;
                         case 229:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COUNTRY_REJECT_UAE;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_not_premium;
                             break;
                         case 230:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COUNTRY_REJECT_LK;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_already_premium;
                             break;
                         case 231:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_COUNTRY_REJECT_VN;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_broken;
                             break;
                         case 232:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_WIN_TRIAL;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_depleted;
                             break;
                         case 233:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_STEAM_TRIAL;
+                            r_result_2 = global::RalreRen.ResponseCodes.vehicle_broken;
                             break;
                         case 234:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_FROZEN_EXTENDED_BAN;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_not_in_war;
                             break;
                         case 235:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRIAL_STATIC_ACCOUNT_CREATION_FAILED;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         case 236:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRIAL_IGM_ACCOUNT_TERMINATED;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
                         case 237:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_MINIMAL_CHARACTER_ACCESS;
+                            r_result_2 = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         case 238:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_RC_NO_ACCESS;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_already_added;
                             break;
                         case 239:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_FROZEN_ADULT_VERIFY_NEEDED;
+                            r_result_2 = global::RalreRen.ResponseCodes.operation_not_permitted;
                             break;
                         case 240:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_LOGIN_RESTRICTED;
+                            r_result_2 = global::RalreRen.ResponseCodes.invalid_currency;
                             break;
                         case 241:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_LOGIN_TRIAL_STATIC;
+                            r_result_2 = global::RalreRen.ResponseCodes.not_enough_morale;
                             break;
                         case 242:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_REMOTE_MAIL_CHECK_CANTMAIL;
+                            r_result_2 = global::RalreRen.ResponseCodes.membership_mismatch;
                             break;
                         case 243:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_REMOTE_MAIL_CHECK_CANTMAIL_CHECK_FAILED;
+                            r_result_2 = global::RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
                         case 244:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_LOGIN_TRIAL_EXPIRED;
+                            r_result_2 = global::RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
                         case 245:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_ACCOUNT_BLOCKED_BY_DISINTEREST_POLICY;
+                            r_result_2 = global::RalreRen.ResponseCodes.account_locked;
                             break;
                         case 246:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PLAN_NOT_OFFLINE_FOR_TRANSFER;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
                         case 247:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TOO_KILLY_FOR_GAMMA_AT_TRANSFER;
+                            r_result_2 = global::RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
                         case 248:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TOO_KILLY_FOR_GAMMA_AT_TRANSFER_SOURCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
                         case 249:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_LOGIN_BLOCKED_BY_COUNTRY_CORD_BLOCK;
+                            r_result_2 = global::RalreRen.ResponseCodes.store_discount_not_found;
                             break;
                         case 250:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_INSUFFICENT_RESOURCES;
+                            r_result_2 = global::RalreRen.ResponseCodes.store_discount_not_active;
                             break;
                         case 251:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_TUTORIAL;
+                            r_result_2 = global::RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
                         case 252:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_ALREADY_IN_ALLIANCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.pricing_mismatch;
                             break;
                         case 253:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_ALREADY_ATTEMPTING_TO_JOIN_ALLIANCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.invite_pending;
                             break;
                         case 254:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_REALIGNMENT_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.invite_accepted;
                             break;
                         case 255:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_CANT_JOIN_ENEMY_ALLIANCE;
+                            r_result_2 = global::RalreRen.ResponseCodes.player_ignored;
                             break;
                         case 256:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_WAR_DECLARATION_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
                         case 257:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_CANT_WAR_FRIENDLIES;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
                         case 258:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_REALIGNED_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_type_not_found;
                             break;
                         case 259:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_REALIGN_WAR_TERMINATION_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
                         case 260:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_PA_HP_CANT_WAR_LESS_KILLY;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
                         case 261:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_SOURCE_WAR_FRONT_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
                         case 262:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_RECEIVER_WAR_FRONT_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
                         case 263:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_SOURCE_TRADING_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.squad_not_eligible;
                             break;
                         case 264:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_RECEIVER_TRADING_COOLDOWN;
+                            r_result_2 = global::RalreRen.ResponseCodes.character_id_needed;
                             break;
                         case 265:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_SOURCE_CALIBRATION_NEVER_PLAYED;
+                            r_result_2 = global::RalreRen.ResponseCodes.invalid_steam_id;
                             break;
                         case 266:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_SOURCE_CALIBRATION_UNCOMPLETED;
+                            r_result_2 = global::RalreRen.ResponseCodes.steam_call_failed;
                             break;
                         case 267:
-                            r_result_2 = global::RalreRen.ResponseCodes.RESPONSE_CODE_TRANSFER_RECEIVER_CALIBRATION_UNCOMPLETED;
+                            r_result_2 = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
 
                         // An unknown code raises an enum exception from the reader. The assignment

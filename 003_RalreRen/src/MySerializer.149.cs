@@ -11,22 +11,22 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Each kind goes out as field 1 with its fixed wire number 0 to 15; these numbers are the
         // protocol and must not be renumbered when the enum changes.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        if (a == RalreRen.logmessagetype.message) { global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b); }
-        else if (a == RalreRen.logmessagetype.warning) { global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b); }
-        else if (a == RalreRen.logmessagetype.error) { global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b); }
-        else if (a == RalreRen.logmessagetype.login) { global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b); }
-        else if (a == RalreRen.logmessagetype.logout) { global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b); }
-        else if (a == RalreRen.logmessagetype.playerinit) { global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b); }
-        else if (a == RalreRen.logmessagetype.map) { global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b); }
-        else if (a == RalreRen.logmessagetype.host) { global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b); }
-        else if (a == RalreRen.logmessagetype.unhostgame) { global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b); }
-        else if (a == RalreRen.logmessagetype.unhost) { global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b); }
-        else if (a == RalreRen.logmessagetype.RALREREN_SYNC_ALLPLAYERS) { global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b); }
-        else if (a == RalreRen.logmessagetype.RALREREN_SYNC_ALLPOINTS) { global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b); }
-        else if (a == RalreRen.logmessagetype.setallplayertypes) { global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b); }
-        else if (a == RalreRen.logmessagetype.RALREREN_SYNC_ALLROLES) { global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b); }
-        else if (a == RalreRen.logmessagetype.RALREREN_SETPLAYERROLEID) { global::ProtoBuf.ProtoWriter.WriteInt32((int)14, b); }
-        else if (a == RalreRen.logmessagetype.ForeignPlayerId) { global::ProtoBuf.ProtoWriter.WriteInt32((int)15, b); }
+        if (a == RalreRen.logmessagetype.Unknown) { global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b); }
+        else if (a == RalreRen.logmessagetype.Info) { global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b); }
+        else if (a == RalreRen.logmessagetype.Warning) { global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b); }
+        else if (a == RalreRen.logmessagetype.Error) { global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b); }
+        else if (a == RalreRen.logmessagetype.Exception) { global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b); }
+        else if (a == RalreRen.logmessagetype.Graph) { global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b); }
+        else if (a == RalreRen.logmessagetype.Connections) { global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b); }
+        else if (a == RalreRen.logmessagetype.Debug) { global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b); }
+        else if (a == RalreRen.logmessagetype.AlertMail) { global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b); }
+        else if (a == RalreRen.logmessagetype.ClientLoginFail) { global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b); }
+        else if (a == RalreRen.logmessagetype.BeginEvent) { global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b); }
+        else if (a == RalreRen.logmessagetype.EndEvent) { global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b); }
+        else if (a == RalreRen.logmessagetype.AdminTool) { global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b); }
+        else if (a == RalreRen.logmessagetype.Transaction) { global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b); }
+        else if (a == RalreRen.logmessagetype.EventAnalysis) { global::ProtoBuf.ProtoWriter.WriteInt32((int)14, b); }
+        else if (a == RalreRen.logmessagetype.ClientException) { global::ProtoBuf.ProtoWriter.WriteInt32((int)15, b); }
         else { global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); }
     }
 
@@ -36,22 +36,22 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
         // Any number outside 0 to 15 throws rather than producing an undefined enum value.
         int num = b.ReadInt32();
-        if (num == 0) { s = RalreRen.logmessagetype.message; }
-        else if (num == 1) { s = RalreRen.logmessagetype.warning; }
-        else if (num == 2) { s = RalreRen.logmessagetype.error; }
-        else if (num == 3) { s = RalreRen.logmessagetype.login; }
-        else if (num == 4) { s = RalreRen.logmessagetype.logout; }
-        else if (num == 5) { s = RalreRen.logmessagetype.playerinit; }
-        else if (num == 6) { s = RalreRen.logmessagetype.map; }
-        else if (num == 7) { s = RalreRen.logmessagetype.host; }
-        else if (num == 8) { s = RalreRen.logmessagetype.unhostgame; }
-        else if (num == 9) { s = RalreRen.logmessagetype.unhost; }
-        else if (num == 10) { s = RalreRen.logmessagetype.RALREREN_SYNC_ALLPLAYERS; }
-        else if (num == 11) { s = RalreRen.logmessagetype.RALREREN_SYNC_ALLPOINTS; }
-        else if (num == 12) { s = RalreRen.logmessagetype.setallplayertypes; }
-        else if (num == 13) { s = RalreRen.logmessagetype.RALREREN_SYNC_ALLROLES; }
-        else if (num == 14) { s = RalreRen.logmessagetype.RALREREN_SETPLAYERROLEID; }
-        else if (num == 15) { s = RalreRen.logmessagetype.ForeignPlayerId; }
+        if (num == 0) { s = RalreRen.logmessagetype.Unknown; }
+        else if (num == 1) { s = RalreRen.logmessagetype.Info; }
+        else if (num == 2) { s = RalreRen.logmessagetype.Warning; }
+        else if (num == 3) { s = RalreRen.logmessagetype.Error; }
+        else if (num == 4) { s = RalreRen.logmessagetype.Exception; }
+        else if (num == 5) { s = RalreRen.logmessagetype.Graph; }
+        else if (num == 6) { s = RalreRen.logmessagetype.Connections; }
+        else if (num == 7) { s = RalreRen.logmessagetype.Debug; }
+        else if (num == 8) { s = RalreRen.logmessagetype.AlertMail; }
+        else if (num == 9) { s = RalreRen.logmessagetype.ClientLoginFail; }
+        else if (num == 10) { s = RalreRen.logmessagetype.BeginEvent; }
+        else if (num == 11) { s = RalreRen.logmessagetype.EndEvent; }
+        else if (num == 12) { s = RalreRen.logmessagetype.AdminTool; }
+        else if (num == 13) { s = RalreRen.logmessagetype.Transaction; }
+        else if (num == 14) { s = RalreRen.logmessagetype.EventAnalysis; }
+        else if (num == 15) { s = RalreRen.logmessagetype.ClientException; }
         else { b.ThrowEnumException(typeof(RalreRen.logmessagetype), num); }
         return s;
     }

@@ -45,740 +45,740 @@ public sealed partial class MySerializer : TypeModel
                         // Zero maps to undefined, and zero is also the value protobuf treats as
                         // the enum's default.
                         case 0:
-                            val = global::RalreRen.ResponseCodes.undefined;
+                            val = global::RalreRen.ResponseCodes.fail;
                         break;
                         case 1:
-                            val = global::RalreRen.ResponseCodes.succes;
+                            val = global::RalreRen.ResponseCodes.ok;
                         break;
                         case 2:
-                            val = global::RalreRen.ResponseCodes.failed;
+                            val = global::RalreRen.ResponseCodes.add_operation_fail;
                         break;
                         case 3:
-                            val = global::RalreRen.ResponseCodes.loginSuccessful;
+                            val = global::RalreRen.ResponseCodes.already_friend;
                         break;
                         case 4:
-                            val = global::RalreRen.ResponseCodes.loginBanned;
+                            val = global::RalreRen.ResponseCodes.already_in_battle;
                         break;
                         case 5:
-                            val = global::RalreRen.ResponseCodes.loginAlreadyInGame;
+                            val = global::RalreRen.ResponseCodes.badge_already_selected;
                         break;
                         case 6:
-                            val = global::RalreRen.ResponseCodes.loginServerReset;
+                            val = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                         break;
                         case 7:
-                            val = global::RalreRen.ResponseCodes.loginFailed;
+                            val = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                         break;
                         case 8:
-                            val = global::RalreRen.ResponseCodes.loginTooMany;
+                            val = global::RalreRen.ResponseCodes.censored;
                         break;
                         case 9:
-                            val = global::RalreRen.ResponseCodes.pinInvalid;
+                            val = global::RalreRen.ResponseCodes.channel_already_added;
                         break;
                         case 10:
-                            val = global::RalreRen.ResponseCodes.serverIsDown;
+                            val = global::RalreRen.ResponseCodes.channel_creation_failed;
                         break;
                         case 11:
-                            val = global::RalreRen.ResponseCodes.hauntingIsOn;
+                            val = global::RalreRen.ResponseCodes.channel_membership_failed;
                         break;
                         case 12:
-                            val = global::RalreRen.ResponseCodes.joinedRoom;
+                            val = global::RalreRen.ResponseCodes.channel_not_found;
                         break;
                         case 13:
-                            val = global::RalreRen.ResponseCodes.leftRoom;
+                            val = global::RalreRen.ResponseCodes.character_locked;
                         break;
                         case 14:
-                            val = global::RalreRen.ResponseCodes.registerUsernameTooShort;
+                            val = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                         break;
                         case 15:
-                            val = global::RalreRen.ResponseCodes.registerUsernameTooLong;
+                            val = global::RalreRen.ResponseCodes.character_not_found;
                         break;
                         case 16:
-                            val = global::RalreRen.ResponseCodes.registerPasswordTooShort;
+                            val = global::RalreRen.ResponseCodes.character_not_in_mission;
                         break;
                         case 17:
-                            val = global::RalreRen.ResponseCodes.registerPasswordTooLong;
+                            val = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                         break;
                         case 18:
-                            val = global::RalreRen.ResponseCodes.registerEmailTooShort;
+                            val = global::RalreRen.ResponseCodes.character_wrong_faction;
                         break;
                         case 19:
-                            val = global::RalreRen.ResponseCodes.registerEmailTooLong;
+                            val = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                         break;
                         case 20:
-                            val = global::RalreRen.ResponseCodes.registerUsernameTaken;
+                            val = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                         break;
                         case 21:
-                            val = global::RalreRen.ResponseCodes.registerUsernameAlreadyLoggedIn;
+                            val = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                         break;
                         case 22:
-                            val = global::RalreRen.ResponseCodes.registerEmailAlreadyUsed;
+                            val = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                         break;
                         case 23:
-                            val = global::RalreRen.ResponseCodes.registerInvalidEmail;
+                            val = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                         break;
                         case 24:
-                            val = global::RalreRen.ResponseCodes.registerInvalidDOB;
+                            val = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                         break;
                         case 25:
-                            val = global::RalreRen.ResponseCodes.registerInvalidName;
+                            val = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                         break;
                         case 26:
-                            val = global::RalreRen.ResponseCodes.registerProblem;
+                            val = global::RalreRen.ResponseCodes.equipment_already_selected;
                         break;
                         case 27:
-                            val = global::RalreRen.ResponseCodes.registerSuccessful;
+                            val = global::RalreRen.ResponseCodes.equipment_not_equipped;
                         break;
                         case 28:
-                            val = global::RalreRen.ResponseCodes.registerFailed;
+                            val = global::RalreRen.ResponseCodes.equipment_not_found;
                         break;
                         case 29:
-                            val = global::RalreRen.ResponseCodes.registerBanIPs;
+                            val = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                         break;
                         case 30:
-                            val = global::RalreRen.ResponseCodes.userLoggedIn;
+                            val = global::RalreRen.ResponseCodes.equipment_unequipped;
                         break;
                         case 31:
-                            val = global::RalreRen.ResponseCodes.userBanned;
+                            val = global::RalreRen.ResponseCodes.faction_has_no_hq;
                         break;
                         case 32:
-                            val = global::RalreRen.ResponseCodes.userAlreadyInGame;
+                            val = global::RalreRen.ResponseCodes.faction_not_found;
                         break;
                         case 33:
-                            val = global::RalreRen.ResponseCodes.userServerReset;
+                            val = global::RalreRen.ResponseCodes.failure_already_in_transport;
                         break;
                         case 34:
-                            val = global::RalreRen.ResponseCodes.userTooManyAttempts;
+                            val = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                         break;
                         case 35:
-                            val = global::RalreRen.ResponseCodes.userInvalidDetails;
+                            val = global::RalreRen.ResponseCodes.info_found;
                         break;
                         case 36:
-                            val = global::RalreRen.ResponseCodes.userLoginFailed;
+                            val = global::RalreRen.ResponseCodes.invalid_name;
                         break;
                         case 37:
-                            val = global::RalreRen.ResponseCodes.userLoggedOut;
+                            val = global::RalreRen.ResponseCodes.invalid_path;
                         break;
                         case 38:
-                            val = global::RalreRen.ResponseCodes.userInvalidPin;
+                            val = global::RalreRen.ResponseCodes.invalid_slot;
                         break;
                         case 39:
-                            val = global::RalreRen.ResponseCodes.messageDeleted;
+                            val = global::RalreRen.ResponseCodes.last_remaining_character;
                         break;
                         case 40:
-                            val = global::RalreRen.ResponseCodes.messageReported;
+                            val = global::RalreRen.ResponseCodes.ldap_connection_error;
                         break;
                         case 41:
-                            val = global::RalreRen.ResponseCodes.messageDeleteFailed;
+                            val = global::RalreRen.ResponseCodes.mission_already_running;
                         break;
                         case 42:
-                            val = global::RalreRen.ResponseCodes.messageSent;
+                            val = global::RalreRen.ResponseCodes.mission_locked;
                         break;
                         case 43:
-                            val = global::RalreRen.ResponseCodes.messageNoPlayer;
+                            val = global::RalreRen.ResponseCodes.mission_not_found;
                         break;
                         case 44:
-                            val = global::RalreRen.ResponseCodes.messageSendFailed;
+                            val = global::RalreRen.ResponseCodes.mission_not_initiated;
                         break;
                         case 45:
-                            val = global::RalreRen.ResponseCodes.messageSenderInvalid;
+                            val = global::RalreRen.ResponseCodes.mission_not_running;
                         break;
                         case 46:
-                            val = global::RalreRen.ResponseCodes.messageReceiverInvalid;
+                            val = global::RalreRen.ResponseCodes.modifier_not_found;
                         break;
                         case 47:
-                            val = global::RalreRen.ResponseCodes.messageReceiverBlockedSender;
+                            val = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                         break;
                         case 48:
-                            val = global::RalreRen.ResponseCodes.messageReceiverIsSleeping;
+                            val = global::RalreRen.ResponseCodes.moving_to_same_war;
                         break;
                         case 49:
-                            val = global::RalreRen.ResponseCodes.messageContainedAllCaps;
+                            val = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                         break;
                         case 50:
-                            val = global::RalreRen.ResponseCodes.messageContainedBlockedContent;
+                            val = global::RalreRen.ResponseCodes.no_free_game_server;
                         break;
                         case 51:
-                            val = global::RalreRen.ResponseCodes.removeFriendFailed;
+                            val = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                         break;
                         case 52:
-                            val = global::RalreRen.ResponseCodes.removeFriendSuccessful;
+                            val = global::RalreRen.ResponseCodes.no_info_found;
                         break;
                         case 53:
-                            val = global::RalreRen.ResponseCodes.blockPlayerFailed;
+                            val = global::RalreRen.ResponseCodes.no_name;
                         break;
                         case 54:
-                            val = global::RalreRen.ResponseCodes.blockPlayerSuccessful;
+                            val = global::RalreRen.ResponseCodes.no_such_membership_type;
                         break;
                         case 55:
-                            val = global::RalreRen.ResponseCodes.reportPlayerFailed;
+                            val = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                         break;
                         case 56:
-                            val = global::RalreRen.ResponseCodes.reportPlayerSuccessful;
+                            val = global::RalreRen.ResponseCodes.not_enough_credits;
                         break;
                         case 57:
-                            val = global::RalreRen.ResponseCodes.friendSent;
+                            val = global::RalreRen.ResponseCodes.not_enough_gold;
                         break;
                         case 58:
-                            val = global::RalreRen.ResponseCodes.friendAddFailed;
+                            val = global::RalreRen.ResponseCodes.not_owned_by_player;
                         break;
                         case 59:
-                            val = global::RalreRen.ResponseCodes.friendAccepted;
+                            val = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                         break;
                         case 60:
-                            val = global::RalreRen.ResponseCodes.friendRejected;
+                            val = global::RalreRen.ResponseCodes.player_already_in_match_making;
                         break;
                         case 61:
-                            val = global::RalreRen.ResponseCodes.friendBirthdayUpdated;
+                            val = global::RalreRen.ResponseCodes.player_already_joined;
                         break;
                         case 62:
-                            val = global::RalreRen.ResponseCodes.friendBirthdayFailedToUpdate;
+                            val = global::RalreRen.ResponseCodes.player_faction_invalid;
                         break;
                         case 63:
-                            val = global::RalreRen.ResponseCodes.characterDeleted;
+                            val = global::RalreRen.ResponseCodes.player_in_match_making;
                         break;
                         case 64:
-                            val = global::RalreRen.ResponseCodes.characterDeleteFail;
+                            val = global::RalreRen.ResponseCodes.player_not_found;
                         break;
                         case 65:
-                            val = global::RalreRen.ResponseCodes.characterCreationFail;
+                            val = global::RalreRen.ResponseCodes.player_not_friend;
                         break;
                         case 66:
-                            val = global::RalreRen.ResponseCodes.characterCreationSuccess;
+                            val = global::RalreRen.ResponseCodes.player_not_joined;
                         break;
                         case 67:
-                            val = global::RalreRen.ResponseCodes.encounterItemReward;
+                            val = global::RalreRen.ResponseCodes.players_found;
                         break;
                         case 68:
-                            val = global::RalreRen.ResponseCodes.questAccept;
+                            val = global::RalreRen.ResponseCodes.players_not_found;
                         break;
                         case 69:
-                            val = global::RalreRen.ResponseCodes.questFailAccept;
+                            val = global::RalreRen.ResponseCodes.price_in_credits_negative;
                         break;
                         case 70:
-                            val = global::RalreRen.ResponseCodes.questComplete;
+                            val = global::RalreRen.ResponseCodes.price_in_gold_negative;
                         break;
                         case 71:
-                            val = global::RalreRen.ResponseCodes.questFailComplete;
+                            val = global::RalreRen.ResponseCodes.reconnect;
                         break;
                         case 72:
-                            val = global::RalreRen.ResponseCodes.questCompleteItemReward;
+                            val = global::RalreRen.ResponseCodes.remove_operation_fail;
                         break;
                         case 73:
-                            val = global::RalreRen.ResponseCodes.questCompleteXPReward;
+                            val = global::RalreRen.ResponseCodes.series_closed;
                         break;
                         case 74:
-                            val = global::RalreRen.ResponseCodes.questCompleteExpHitsMaxHit;
+                            val = global::RalreRen.ResponseCodes.shop_item_not_found;
                         break;
                         case 75:
-                            val = global::RalreRen.ResponseCodes.questFailedItemGet;
+                            val = global::RalreRen.ResponseCodes.slot_index_mismatch;
                         break;
                         case 76:
-                            val = global::RalreRen.ResponseCodes.battleQueueAdded;
+                            val = global::RalreRen.ResponseCodes.target_equals_source;
                         break;
                         case 77:
-                            val = global::RalreRen.ResponseCodes.battleQueueRemoved;
+                            val = global::RalreRen.ResponseCodes.war_not_found;
                         break;
                         case 78:
-                            val = global::RalreRen.ResponseCodes.battleQueueFailed;
+                            val = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                         break;
                         case 79:
-                            val = global::RalreRen.ResponseCodes.newPlayerTutorialComplete;
+                            val = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                         break;
                         case 80:
-                            val = global::RalreRen.ResponseCodes.tutorialComplete;
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                         break;
                         case 81:
-                            val = global::RalreRen.ResponseCodes.questStarted;
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                         break;
                         case 82:
-                            val = global::RalreRen.ResponseCodes.characterUnlocked;
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                         break;
                         case 83:
-                            val = global::RalreRen.ResponseCodes.characterPrestiged;
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                         break;
                         case 84:
-                            val = global::RalreRen.ResponseCodes.characterBattleUnlocked;
+                            val = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                         break;
                         case 85:
-                            val = global::RalreRen.ResponseCodes.characterPrestigeUnlocked;
+                            val = global::RalreRen.ResponseCodes.weapon_not_found;
                         break;
                         case 86:
-                            val = global::RalreRen.ResponseCodes.spendSkillFail;
+                            val = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                         break;
                         case 87:
-                            val = global::RalreRen.ResponseCodes.spendSkillSuccess;
+                            val = global::RalreRen.ResponseCodes.server_error;
                         break;
                         case 88:
-                            val = global::RalreRen.ResponseCodes.itemPurchaseSuccess;
+                            val = global::RalreRen.ResponseCodes.too_many_players;
                         break;
                         case 89:
-                            val = global::RalreRen.ResponseCodes.itemReceived;
+                            val = global::RalreRen.ResponseCodes.unknown_user;
                         break;
                         case 90:
-                            val = global::RalreRen.ResponseCodes.avatarItemPurchaseSuccess;
+                            val = global::RalreRen.ResponseCodes.no_access;
                         break;
                         case 91:
-                            val = global::RalreRen.ResponseCodes.itemConsumableSuccess;
+                            val = global::RalreRen.ResponseCodes.user_ban_permanent;
                         break;
                         case 92:
-                            val = global::RalreRen.ResponseCodes.itemConsumableFail;
+                            val = global::RalreRen.ResponseCodes.user_ban_temporary;
                         break;
                         case 93:
-                            val = global::RalreRen.ResponseCodes.craftSuccess;
+                            val = global::RalreRen.ResponseCodes.redirect;
                         break;
                         case 94:
-                            val = global::RalreRen.ResponseCodes.craftFail;
+                            val = global::RalreRen.ResponseCodes.no_handlers_available;
                         break;
                         case 95:
-                            val = global::RalreRen.ResponseCodes.itemDiscardedSuccess;
+                            val = global::RalreRen.ResponseCodes.already_logged_on;
                         break;
                         case 96:
-                            val = global::RalreRen.ResponseCodes.itemDiscardFail;
+                            val = global::RalreRen.ResponseCodes.challenge;
                         break;
                         case 97:
-                            val = global::RalreRen.ResponseCodes.itemEquipped;
+                            val = global::RalreRen.ResponseCodes.login_success;
                         break;
                         case 98:
-                            val = global::RalreRen.ResponseCodes.itemSentToDepo;
+                            val = global::RalreRen.ResponseCodes.wrong_password;
                         break;
                         case 99:
-                            val = global::RalreRen.ResponseCodes.itemStoredClobbered;
+                            val = global::RalreRen.ResponseCodes.unknown_id;
                         break;
                         case 100:
-                            val = global::RalreRen.ResponseCodes.itemSentToSafe;
+                            val = global::RalreRen.ResponseCodes.login_timeout;
                         break;
                         case 101:
-                            val = global::RalreRen.ResponseCodes.battleSuccess;
+                            val = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                         break;
                         case 102:
-                            val = global::RalreRen.ResponseCodes.battleFailed;
+                            val = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                         break;
                         case 103:
-                            val = global::RalreRen.ResponseCodes.battleRunAway;
+                            val = global::RalreRen.ResponseCodes.no_resupply_already_full;
                         break;
                         case 104:
-                            val = global::RalreRen.ResponseCodes.battleLoss;
+                            val = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                         break;
                         case 105:
-                            val = global::RalreRen.ResponseCodes.recoupItemBoughtSuccess;
+                            val = global::RalreRen.ResponseCodes.war_is_over;
                         break;
                         case 106:
-                            val = global::RalreRen.ResponseCodes.recoupItemBoughtFail;
+                            val = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                         break;
                         case 107:
-                            val = global::RalreRen.ResponseCodes.recoupItemSoldSuccess;
+                            val = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                         break;
                         case 108:
-                            val = global::RalreRen.ResponseCodes.recoupItemSoldFail;
+                            val = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                         break;
                         case 109:
-                            val = global::RalreRen.ResponseCodes.resourceAmountToHigh;
+                            val = global::RalreRen.ResponseCodes.commandnode_in_battle;
                         break;
                         case 110:
-                            val = global::RalreRen.ResponseCodes.resourceOldAmountLower;
+                            val = global::RalreRen.ResponseCodes.no_armyresource;
                         break;
                         case 111:
-                            val = global::RalreRen.ResponseCodes.craftTimeSuccess;
+                            val = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                         break;
                         case 112:
-                            val = global::RalreRen.ResponseCodes.craftTimeFail;
+                            val = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                         break;
                         case 113:
-                            val = global::RalreRen.ResponseCodes.herbReturnSignUpdates;
+                            val = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                         break;
                         case 114:
-                            val = global::RalreRen.ResponseCodes.herbsActiveChanged;
+                            val = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                         break;
                         case 115:
-                            val = global::RalreRen.ResponseCodes.hiddenCraft;
+                            val = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                         break;
                         case 116:
-                            val = global::RalreRen.ResponseCodes.equippedItemUpdate;
+                            val = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                         break;
                         // The cases from here on are not in numeric order: 123 comes before 121
                         // and 122, and 268 sits among them. Order does not matter to a switch, but
                         // anyone checking for gaps should look at the whole list, not just the
                         // running sequence.
                         case 123:
-                            val = global::RalreRen.ResponseCodes.electiveRepaired;
+                            val = global::RalreRen.ResponseCodes.commandnode_already_reset;
                         break;
                         // Wire numbers 117 to 120 have no case, so receiving any of them throws
                         // through the default branch. The same holds for 127 to 149.
                         case 121:
-                            val = global::RalreRen.ResponseCodes.questStartFail;
+                            val = global::RalreRen.ResponseCodes.no_men;
                         break;
                         case 122:
-                            val = global::RalreRen.ResponseCodes.newWeekUpdate;
+                            val = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                         break;
                         // 268 is the highest number accepted. It appears here, away from 267, so a
                         // search for the top value must cover the whole switch.
                         case 268:
-                            val = global::RalreRen.ResponseCodes.tournamentFighterLevelChompImbued;
+                            val = global::RalreRen.ResponseCodes.no_retreat_position_available;
                         break;
                         case 124:
-                            val = global::RalreRen.ResponseCodes.messageReceived;
+                            val = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                         break;
                         case 125:
-                            val = global::RalreRen.ResponseCodes.blockedUser;
+                            val = global::RalreRen.ResponseCodes.war_faction_is_full;
                         break;
                         case 126:
-                            val = global::RalreRen.ResponseCodes.reportedUser;
+                            val = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                         break;
                         // The numbering jumps from 126 to 150. Only the listed numbers are valid
                         // on the wire.
                         case 150:
-                            val = global::RalreRen.ResponseCodes.achievementProgress;
+                            val = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                         break;
                         case 151:
-                            val = global::RalreRen.ResponseCodes.achievementCompleted;
+                            val = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                         break;
                         case 152:
-                            val = global::RalreRen.ResponseCodes.foeExpanded;
+                            val = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                         break;
                         case 153:
-                            val = global::RalreRen.ResponseCodes.deleteMessageSuccess;
+                            val = global::RalreRen.ResponseCodes.not_enough_warfunds;
                         break;
                         case 154:
-                            val = global::RalreRen.ResponseCodes.deleteMessageFail;
+                            val = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                         break;
                         case 155:
-                            val = global::RalreRen.ResponseCodes.reportMessageSuccess;
+                            val = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                         break;
                         case 156:
-                            val = global::RalreRen.ResponseCodes.reportMessageFail;
+                            val = global::RalreRen.ResponseCodes.character_template_not_found;
                         break;
                         case 157:
-                            val = global::RalreRen.ResponseCodes.readMessageFail;
+                            val = global::RalreRen.ResponseCodes.player_already_in_squad;
                         break;
                         case 158:
-                            val = global::RalreRen.ResponseCodes.documentOpenFail;
+                            val = global::RalreRen.ResponseCodes.squad_slot_not_found;
                         break;
                         case 159:
-                            val = global::RalreRen.ResponseCodes.documentArchiveFail;
+                            val = global::RalreRen.ResponseCodes.player_not_owner;
                         break;
                         case 160:
-                            val = global::RalreRen.ResponseCodes.googleProductCloseSuccess;
+                            val = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                         break;
                         case 161:
-                            val = global::RalreRen.ResponseCodes.googleProductCloseFail;
+                            val = global::RalreRen.ResponseCodes.squad_not_found;
                         break;
                         case 162:
-                            val = global::RalreRen.ResponseCodes.googleConsumeSuccess;
+                            val = global::RalreRen.ResponseCodes.squad_size_too_small;
                         break;
                         case 163:
-                            val = global::RalreRen.ResponseCodes.googleConsumeFail;
+                            val = global::RalreRen.ResponseCodes.squad_slot_in_use;
                         break;
                         case 164:
-                            val = global::RalreRen.ResponseCodes.itemMoveSuccess;
+                            val = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                         break;
                         case 165:
-                            val = global::RalreRen.ResponseCodes.itemMoveFail;
+                            val = global::RalreRen.ResponseCodes.voucher_invalid_key;
                         break;
                         case 166:
-                            val = global::RalreRen.ResponseCodes.joinTournamentFail;
+                            val = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                         break;
                         case 167:
-                            val = global::RalreRen.ResponseCodes.removeTournamentFail;
+                            val = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                         break;
                         case 168:
-                            val = global::RalreRen.ResponseCodes.promotionClaimSuccess;
+                            val = global::RalreRen.ResponseCodes.voucher_already_used;
                         break;
                         case 169:
-                            val = global::RalreRen.ResponseCodes.promotionClaimFail;
+                            val = global::RalreRen.ResponseCodes.player_tier_mismatch;
                         break;
                         case 170:
-                            val = global::RalreRen.ResponseCodes.formationFlavourSuccess;
+                            val = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                         break;
                         case 171:
-                            val = global::RalreRen.ResponseCodes.formationFlavourFail;
+                            val = global::RalreRen.ResponseCodes.company_memberNotFound;
                         break;
                         case 172:
-                            val = global::RalreRen.ResponseCodes.transferCodeClaimSuccess;
+                            val = global::RalreRen.ResponseCodes.company_playerNotFound;
                         break;
                         case 173:
-                            val = global::RalreRen.ResponseCodes.transferCodeClaimFail;
+                            val = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                         break;
                         case 174:
-                            val = global::RalreRen.ResponseCodes.updateWeeklyScheduleSuccess;
+                            val = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                         break;
                         case 175:
-                            val = global::RalreRen.ResponseCodes.updateWeeklyScheduleFail;
+                            val = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                         break;
                         case 176:
-                            val = global::RalreRen.ResponseCodes.renameSuccess;
+                            val = global::RalreRen.ResponseCodes.company_companyIsFull;
                         break;
                         case 177:
-                            val = global::RalreRen.ResponseCodes.renameFail;
+                            val = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                         break;
                         case 178:
-                            val = global::RalreRen.ResponseCodes.friendUnlockedHalloween;
+                            val = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                         break;
                         case 179:
-                            val = global::RalreRen.ResponseCodes.friendUnlockedChristmas;
+                            val = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                         break;
                         case 180:
-                            val = global::RalreRen.ResponseCodes.voucherCodeClaimSuccess;
+                            val = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                         break;
                         case 181:
-                            val = global::RalreRen.ResponseCodes.voucherCodeClaimFail;
+                            val = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                         break;
                         case 182:
-                            val = global::RalreRen.ResponseCodes.friendResetInvestments;
+                            val = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                         break;
                         case 183:
-                            val = global::RalreRen.ResponseCodes.trainingSpeedHerbClaimSuccess;
+                            val = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                         break;
                         case 184:
-                            val = global::RalreRen.ResponseCodes.trainingSpeedHerbClaimFail;
+                            val = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                         break;
                         case 185:
-                            val = global::RalreRen.ResponseCodes.removeRaidPartyFail;
+                            val = global::RalreRen.ResponseCodes.company_invitationNotFound;
                         break;
                         case 186:
-                            val = global::RalreRen.ResponseCodes.raidRewardStored;
+                            val = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                         break;
                         case 187:
-                            val = global::RalreRen.ResponseCodes.raidRewardSuccess;
+                            val = global::RalreRen.ResponseCodes.notification_not_found;
                         break;
                         case 188:
-                            val = global::RalreRen.ResponseCodes.raidRewardFail;
+                            val = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                         break;
                         case 189:
-                            val = global::RalreRen.ResponseCodes.specialEventBeginSuccess;
+                            val = global::RalreRen.ResponseCodes.invalid_owner;
                         break;
                         case 190:
-                            val = global::RalreRen.ResponseCodes.specialEventBeginFail;
+                            val = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                         break;
                         case 191:
-                            val = global::RalreRen.ResponseCodes.specialEventShardSuccess;
+                            val = global::RalreRen.ResponseCodes.no_flying_armyresource;
                         break;
                         case 192:
-                            val = global::RalreRen.ResponseCodes.specialEventShardFail;
+                            val = global::RalreRen.ResponseCodes.not_for_sale;
                         break;
                         case 193:
-                            val = global::RalreRen.ResponseCodes.specialEventShardNoSequence;
+                            val = global::RalreRen.ResponseCodes.price_not_found;
                         break;
                         case 194:
-                            val = global::RalreRen.ResponseCodes.specialEventBattleFail;
+                            val = global::RalreRen.ResponseCodes.progression_locked;
                         break;
                         case 195:
-                            val = global::RalreRen.ResponseCodes.specialEventBattleDone;
+                            val = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                         break;
                         case 196:
-                            val = global::RalreRen.ResponseCodes.resourceRewardGift;
+                            val = global::RalreRen.ResponseCodes.vehicle_not_found;
                         break;
                         case 197:
-                            val = global::RalreRen.ResponseCodes.resourceRewardBattle;
+                            val = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                         break;
                         case 198:
-                            val = global::RalreRen.ResponseCodes.resourceRewardQuest;
+                            val = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                         break;
                         case 199:
-                            val = global::RalreRen.ResponseCodes.upgradeConsume;
+                            val = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                         break;
                         case 200:
-                            val = global::RalreRen.ResponseCodes.upgradeReward;
+                            val = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                         break;
                         case 201:
-                            val = global::RalreRen.ResponseCodes.debugMoveSuccess;
+                            val = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                         break;
                         case 202:
-                            val = global::RalreRen.ResponseCodes.debugMoveFail;
+                            val = global::RalreRen.ResponseCodes.ammo_template_not_found;
                         break;
                         case 203:
-                            val = global::RalreRen.ResponseCodes.debugMoveReward;
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                         break;
                         case 204:
-                            val = global::RalreRen.ResponseCodes.debugMoveConsume;
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                         break;
                         case 205:
-                            val = global::RalreRen.ResponseCodes.rogueRunStarting;
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                         break;
                         case 206:
-                            val = global::RalreRen.ResponseCodes.rogueRunStartingActive;
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                         break;
                         case 207:
-                            val = global::RalreRen.ResponseCodes.rogueRunStartingNeedToUpdate;
+                            val = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                         break;
                         case 208:
-                            val = global::RalreRen.ResponseCodes.roguePVEStarted;
+                            val = global::RalreRen.ResponseCodes.booster_not_found;
                         break;
                         case 209:
-                            val = global::RalreRen.ResponseCodes.roguePVPStarted;
+                            val = global::RalreRen.ResponseCodes.booster_already_activated;
                         break;
                         case 210:
-                            val = global::RalreRen.ResponseCodes.rogueRunFail;
+                            val = global::RalreRen.ResponseCodes.booster_empty;
                         break;
                         case 211:
-                            val = global::RalreRen.ResponseCodes.rogueRunDisabled;
+                            val = global::RalreRen.ResponseCodes.variant_incompatible;
                         break;
                         case 212:
-                            val = global::RalreRen.ResponseCodes.rogueRunFormationSuccess;
+                            val = global::RalreRen.ResponseCodes.variant_not_equipped;
                         break;
                         case 213:
-                            val = global::RalreRen.ResponseCodes.rogueRunFormationFail;
+                            val = global::RalreRen.ResponseCodes.variant_not_found;
                         break;
                         case 214:
-                            val = global::RalreRen.ResponseCodes.rogueRunItemGet;
+                            val = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                         break;
                         case 215:
-                            val = global::RalreRen.ResponseCodes.rogueRunSkillGet;
+                            val = global::RalreRen.ResponseCodes.variant_template_not_found;
                         break;
                         case 216:
-                            val = global::RalreRen.ResponseCodes.rogueRunChallengeUnlocked;
+                            val = global::RalreRen.ResponseCodes.steam_id_mismatch;
                         break;
                         case 217:
-                            val = global::RalreRen.ResponseCodes.emoteBlockedStart;
+                            val = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                         break;
                         case 218:
-                            val = global::RalreRen.ResponseCodes.emoteBlockedEnd;
+                            val = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                         break;
                         case 219:
-                            val = global::RalreRen.ResponseCodes.pollResponseSuccess;
+                            val = global::RalreRen.ResponseCodes.equipment_not_allowed;
                         break;
                         case 220:
-                            val = global::RalreRen.ResponseCodes.pollResponseFail;
+                            val = global::RalreRen.ResponseCodes.battlefield_not_found;
                         break;
                         case 221:
-                            val = global::RalreRen.ResponseCodes.leaderboardFail;
+                            val = global::RalreRen.ResponseCodes.deploy_location_not_found;
                         break;
                         case 222:
-                            val = global::RalreRen.ResponseCodes.rogueRunKingdomActive;
+                            val = global::RalreRen.ResponseCodes.a_bridge_too_far;
                         break;
                         case 223:
-                            val = global::RalreRen.ResponseCodes.rogueRunKingdomStarted;
+                            val = global::RalreRen.ResponseCodes.message_invalid_recipient;
                         break;
                         case 224:
-                            val = global::RalreRen.ResponseCodes.rogueRunKingdomRoundTimeOut;
+                            val = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                         break;
                         case 225:
-                            val = global::RalreRen.ResponseCodes.patchSuccess;
+                            val = global::RalreRen.ResponseCodes.battle_report_not_found;
                         break;
                         case 226:
-                            val = global::RalreRen.ResponseCodes.patchFail;
+                            val = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                         break;
                         case 227:
-                            val = global::RalreRen.ResponseCodes.tournamentTeamSetSuccess;
+                            val = global::RalreRen.ResponseCodes.mission_faction_full;
                         break;
                         case 228:
-                            val = global::RalreRen.ResponseCodes.tournamentTeamSetFail;
+                            val = global::RalreRen.ResponseCodes.offer_expired;
                         break;
                         case 229:
-                            val = global::RalreRen.ResponseCodes.tournamentStartOPPActive;
+                            val = global::RalreRen.ResponseCodes.player_not_premium;
                         break;
                         case 230:
-                            val = global::RalreRen.ResponseCodes.tournamentStartOPPFail;
+                            val = global::RalreRen.ResponseCodes.player_already_premium;
                         break;
                         case 231:
-                            val = global::RalreRen.ResponseCodes.tournamentStartPowerbarFail;
+                            val = global::RalreRen.ResponseCodes.equipment_broken;
                         break;
                         case 232:
-                            val = global::RalreRen.ResponseCodes.tournamentStartOPPStart;
+                            val = global::RalreRen.ResponseCodes.equipment_depleted;
                         break;
                         case 233:
-                            val = global::RalreRen.ResponseCodes.tournamentLeaveSuccess;
+                            val = global::RalreRen.ResponseCodes.vehicle_broken;
                         break;
                         case 234:
-                            val = global::RalreRen.ResponseCodes.tournamentLeaveFail;
+                            val = global::RalreRen.ResponseCodes.player_not_in_war;
                         break;
                         case 235:
-                            val = global::RalreRen.ResponseCodes.xpHitsUpdate;
+                            val = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                         break;
                         case 236:
-                            val = global::RalreRen.ResponseCodes.xpHitsFail;
+                            val = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                         break;
                         case 237:
-                            val = global::RalreRen.ResponseCodes.oppEnemyListFail;
+                            val = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                         break;
                         case 238:
-                            val = global::RalreRen.ResponseCodes.oppEnemyListFailActive;
+                            val = global::RalreRen.ResponseCodes.character_already_added;
                         break;
                         case 239:
-                            val = global::RalreRen.ResponseCodes.removeBattleFromQueueFail;
+                            val = global::RalreRen.ResponseCodes.operation_not_permitted;
                         break;
                         case 240:
-                            val = global::RalreRen.ResponseCodes.oppPowerUpFail;
+                            val = global::RalreRen.ResponseCodes.invalid_currency;
                         break;
                         case 241:
-                            val = global::RalreRen.ResponseCodes.factionAdd;
+                            val = global::RalreRen.ResponseCodes.not_enough_morale;
                         break;
                         case 242:
-                            val = global::RalreRen.ResponseCodes.factionAddFail;
+                            val = global::RalreRen.ResponseCodes.membership_mismatch;
                         break;
                         case 243:
-                            val = global::RalreRen.ResponseCodes.factionRemove;
+                            val = global::RalreRen.ResponseCodes.steam_not_logged_on;
                         break;
                         case 244:
-                            val = global::RalreRen.ResponseCodes.factionRemoveFail;
+                            val = global::RalreRen.ResponseCodes.progression_already_unlocked;
                         break;
                         case 245:
-                            val = global::RalreRen.ResponseCodes.noItemsOfCraft;
+                            val = global::RalreRen.ResponseCodes.account_locked;
                         break;
                         case 246:
-                            val = global::RalreRen.ResponseCodes.showElective;
+                            val = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                         break;
                         case 247:
-                            val = global::RalreRen.ResponseCodes.showElectiveFail;
+                            val = global::RalreRen.ResponseCodes.store_bundle_not_found;
                         break;
                         case 248:
-                            val = global::RalreRen.ResponseCodes.showElectiveTraining;
+                            val = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                         break;
                         case 249:
-                            val = global::RalreRen.ResponseCodes.showElectiveQuest;
+                            val = global::RalreRen.ResponseCodes.store_discount_not_found;
                         break;
                         case 250:
-                            val = global::RalreRen.ResponseCodes.oppQueueFail;
+                            val = global::RalreRen.ResponseCodes.store_discount_not_active;
                         break;
                         case 251:
-                            val = global::RalreRen.ResponseCodes.oppQueueFailActive;
+                            val = global::RalreRen.ResponseCodes.store_discount_mismatch;
                         break;
                         case 252:
-                            val = global::RalreRen.ResponseCodes.oppQueueSuccess;
+                            val = global::RalreRen.ResponseCodes.pricing_mismatch;
                         break;
                         case 253:
-                            val = global::RalreRen.ResponseCodes.oppQueueRandomRematch;
+                            val = global::RalreRen.ResponseCodes.invite_pending;
                         break;
                         case 254:
-                            val = global::RalreRen.ResponseCodes.oppQueueRandomRevenge;
+                            val = global::RalreRen.ResponseCodes.invite_accepted;
                         break;
                         case 255:
-                            val = global::RalreRen.ResponseCodes.updateChampions;
+                            val = global::RalreRen.ResponseCodes.player_ignored;
                         break;
                         case 256:
-                            val = global::RalreRen.ResponseCodes.mapUpdated;
+                            val = global::RalreRen.ResponseCodes.not_enough_squad_points;
                         break;
                         case 257:
-                            val = global::RalreRen.ResponseCodes.mapUpdateFail;
+                            val = global::RalreRen.ResponseCodes.squad_leader_not_found;
                         break;
                         case 258:
-                            val = global::RalreRen.ResponseCodes.debugUnlockFail;
+                            val = global::RalreRen.ResponseCodes.squad_type_not_found;
                         break;
                         case 259:
-                            val = global::RalreRen.ResponseCodes.debugUnlockItem;
+                            val = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                         break;
                         case 260:
-                            val = global::RalreRen.ResponseCodes.skillShowElective;
+                            val = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                         break;
                         case 261:
-                            val = global::RalreRen.ResponseCodes.skillShowElectiveFail;
+                            val = global::RalreRen.ResponseCodes.squad_in_locked_state;
                         break;
                         case 262:
-                            val = global::RalreRen.ResponseCodes.debugOppEnemyListFail;
+                            val = global::RalreRen.ResponseCodes.squad_members_not_ready;
                         break;
                         case 263:
-                            val = global::RalreRen.ResponseCodes.jobRemoveSuccess;
+                            val = global::RalreRen.ResponseCodes.squad_not_eligible;
                         break;
                         case 264:
-                            val = global::RalreRen.ResponseCodes.jobRemoveFail;
+                            val = global::RalreRen.ResponseCodes.character_id_needed;
                         break;
                         case 265:
-                            val = global::RalreRen.ResponseCodes.jobUpgradeSuccess;
+                            val = global::RalreRen.ResponseCodes.invalid_steam_id;
                         break;
                         case 266:
-                            val = global::RalreRen.ResponseCodes.jobUpgradeFail;
+                            val = global::RalreRen.ResponseCodes.steam_call_failed;
                         break;
                         case 267:
-                            val = global::RalreRen.ResponseCodes.friendsLeaveGuild;
+                            val = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                         break;
                         // An int32 with no case, whether it is a gap, a negative number or a code
                         // from a newer peer, makes ThrowEnumException raise an error. The whole

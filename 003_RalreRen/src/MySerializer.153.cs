@@ -486,13 +486,13 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
 		switch (status)
 		{
-		case global::RalreRen.MissionStatus.PENDING:
+		case global::RalreRen.MissionStatus.MissionOpen:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case global::RalreRen.MissionStatus.FINALIZED:
+		case global::RalreRen.MissionStatus.MissionRunning:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case global::RalreRen.MissionStatus.ACTIVE:
+		case global::RalreRen.MissionStatus.MissionEnding:
 			ProtoWriter.WriteInt32(3, b);
 			break;
 		default:
@@ -602,13 +602,13 @@ public sealed partial class MySerializer : TypeModel
 				switch (statusValue)
 				{
 				case 1:
-					status = global::RalreRen.MissionStatus.PENDING;
+					status = global::RalreRen.MissionStatus.MissionOpen;
 					break;
 				case 2:
-					status = global::RalreRen.MissionStatus.FINALIZED;
+					status = global::RalreRen.MissionStatus.MissionRunning;
 					break;
 				case 3:
-					status = global::RalreRen.MissionStatus.ACTIVE;
+					status = global::RalreRen.MissionStatus.MissionEnding;
 					break;
 				default:
 					b.ThrowEnumException(typeof(global::RalreRen.MissionStatus), statusValue);

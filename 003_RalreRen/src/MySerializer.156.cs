@@ -16,13 +16,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 			case global::RalreRen.NotificationReadStatus.Unread:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::RalreRen.NotificationReadStatus.ReadBefore:
+			case global::RalreRen.NotificationReadStatus.ReadButKeep:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::RalreRen.NotificationReadStatus.OpenedBefore:
+			case global::RalreRen.NotificationReadStatus.Read:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::RalreRen.NotificationReadStatus.Count:
+			case global::RalreRen.NotificationReadStatus.Seen:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -41,11 +41,11 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		case 0:
 			return global::RalreRen.NotificationReadStatus.Unread;
 		case 1:
-			return global::RalreRen.NotificationReadStatus.ReadBefore;
+			return global::RalreRen.NotificationReadStatus.ReadButKeep;
 		case 2:
-			return global::RalreRen.NotificationReadStatus.OpenedBefore;
+			return global::RalreRen.NotificationReadStatus.Read;
 		case 3:
-			return global::RalreRen.NotificationReadStatus.Count;
+			return global::RalreRen.NotificationReadStatus.Seen;
 		default:
 			// The return after ThrowEnumException only gives every path a value for the compiler;
 			// the unmapped number itself is reported through the reader.
@@ -60,22 +60,22 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		private static void Write(global::RalreRen.NotificationResponseCode obj, ProtoBuf.ProtoWriter writer) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(obj) {
-			case global::RalreRen.NotificationResponseCode.Rejected:
+			case global::RalreRen.NotificationResponseCode.Notification_OK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.InvalidParameters:
+			case global::RalreRen.NotificationResponseCode.NoActionNeededFromUser:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.InvalidUserID:
+			case global::RalreRen.NotificationResponseCode.NeedActionFromUser:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.InvalidNotificationID:
+			case global::RalreRen.NotificationResponseCode.AcceptRankUnlock:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.Accepted:
+			case global::RalreRen.NotificationResponseCode.DeclineRankUnlock:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.AlreadyAccepted:
+			case global::RalreRen.NotificationResponseCode.TrialRankUnlock:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -91,17 +91,17 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		int value = reader.ReadInt32();
 		switch(value) {
 		case 0:
-			return global::RalreRen.NotificationResponseCode.Rejected;
+			return global::RalreRen.NotificationResponseCode.Notification_OK;
 		case 1:
-			return global::RalreRen.NotificationResponseCode.InvalidParameters;
+			return global::RalreRen.NotificationResponseCode.NoActionNeededFromUser;
 		case 2:
-			return global::RalreRen.NotificationResponseCode.InvalidUserID;
+			return global::RalreRen.NotificationResponseCode.NeedActionFromUser;
 		case 3:
-			return global::RalreRen.NotificationResponseCode.InvalidNotificationID;
+			return global::RalreRen.NotificationResponseCode.AcceptRankUnlock;
 		case 4:
-			return global::RalreRen.NotificationResponseCode.Accepted;
+			return global::RalreRen.NotificationResponseCode.DeclineRankUnlock;
 		case 5:
-			return global::RalreRen.NotificationResponseCode.AlreadyAccepted;
+			return global::RalreRen.NotificationResponseCode.TrialRankUnlock;
 		default:
 			reader.ThrowEnumException(typeof(global::RalreRen.NotificationResponseCode), value);
 			return default(global::RalreRen.NotificationResponseCode);
@@ -114,49 +114,49 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		private static void Write(global::RalreRen.NotificationType obj, ProtoBuf.ProtoWriter writer) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(obj) {
-			case global::RalreRen.NotificationType.Experience:
+			case global::RalreRen.NotificationType.Default:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::RalreRen.NotificationType.Promotion_Squadron:
+			case global::RalreRen.NotificationType.NewMessageReceived:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::RalreRen.NotificationType.Promotion_Battalion:
+			case global::RalreRen.NotificationType.AssaultTeamDefeated:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::RalreRen.NotificationType.Promotion_Brigade:
+			case global::RalreRen.NotificationType.AssaultTeamResupplied:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::RalreRen.NotificationType.Promotion_Company:
+			case global::RalreRen.NotificationType.NewBattleReport:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::RalreRen.NotificationType.KR_Daily:
+			case global::RalreRen.NotificationType.ItemMaintenance:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::RalreRen.NotificationType.KR_Monthly:
+			case global::RalreRen.NotificationType.CurrencyReceived:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::RalreRen.NotificationType.Admin_Warning:
+			case global::RalreRen.NotificationType.CharacterTemplateUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::RalreRen.NotificationType.Admin_Announcement:
+			case global::RalreRen.NotificationType.MissionTypeUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::RalreRen.NotificationType.Resupply:
+			case global::RalreRen.NotificationType.ShopMembershipItemReceived:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case global::RalreRen.NotificationType.Radar:
+			case global::RalreRen.NotificationType.WeaponGroupUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::RalreRen.NotificationType.MissionAward:
+			case global::RalreRen.NotificationType.WarUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::RalreRen.NotificationType.Friendiversary:
+			case global::RalreRen.NotificationType.MatchmakingGroupUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::RalreRen.NotificationType.WarTrophies:
+			case global::RalreRen.NotificationType.FactionsUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::RalreRen.NotificationType.Count:
+			case global::RalreRen.NotificationType.ReferredPlayerSignup:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -170,35 +170,35 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		// than decoding to a default.
 		switch(value) {
 		case 1:
-			return global::RalreRen.NotificationType.Experience;
+			return global::RalreRen.NotificationType.Default;
 		case 2:
-			return global::RalreRen.NotificationType.Promotion_Squadron;
+			return global::RalreRen.NotificationType.NewMessageReceived;
 		case 3:
-			return global::RalreRen.NotificationType.Promotion_Battalion;
+			return global::RalreRen.NotificationType.AssaultTeamDefeated;
 		case 4:
-			return global::RalreRen.NotificationType.Promotion_Brigade;
+			return global::RalreRen.NotificationType.AssaultTeamResupplied;
 		case 5:
-			return global::RalreRen.NotificationType.Promotion_Company;
+			return global::RalreRen.NotificationType.NewBattleReport;
 		case 6:
-			return global::RalreRen.NotificationType.KR_Daily;
+			return global::RalreRen.NotificationType.ItemMaintenance;
 		case 7:
-			return global::RalreRen.NotificationType.KR_Monthly;
+			return global::RalreRen.NotificationType.CurrencyReceived;
 		case 8:
-			return global::RalreRen.NotificationType.Admin_Warning;
+			return global::RalreRen.NotificationType.CharacterTemplateUnlocked;
 		case 9:
-			return global::RalreRen.NotificationType.Admin_Announcement;
+			return global::RalreRen.NotificationType.MissionTypeUnlocked;
 		case 10:
-			return global::RalreRen.NotificationType.Resupply;
+			return global::RalreRen.NotificationType.ShopMembershipItemReceived;
 		case 11:
-			return global::RalreRen.NotificationType.Radar;
+			return global::RalreRen.NotificationType.WeaponGroupUnlocked;
 		case 12:
-			return global::RalreRen.NotificationType.MissionAward;
+			return global::RalreRen.NotificationType.WarUnlocked;
 		case 13:
-			return global::RalreRen.NotificationType.Friendiversary;
+			return global::RalreRen.NotificationType.MatchmakingGroupUnlocked;
 		case 14:
-			return global::RalreRen.NotificationType.WarTrophies;
+			return global::RalreRen.NotificationType.FactionsUnlocked;
 		case 15:
-			return global::RalreRen.NotificationType.Count;
+			return global::RalreRen.NotificationType.ReferredPlayerSignup;
 		default:
 			reader.ThrowEnumException(typeof(global::RalreRen.NotificationType), value);
 			return default(global::RalreRen.NotificationType);

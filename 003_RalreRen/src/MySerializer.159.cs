@@ -8,9 +8,9 @@ public sealed partial class MySerializer:TypeModel{
 /// Any value without a case throws rather than being written.
 /// </summary>
 private static void Write(RalreRen.PlayerMissionConnectionState a, ProtoBuf.ProtoWriter b){ ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,b); switch(a){
-case RalreRen.PlayerMissionConnectionState.JoinedServer: ProtoBuf.ProtoWriter.WriteInt32(1,b); break;
-case RalreRen.PlayerMissionConnectionState.ConnectedToServer: ProtoBuf.ProtoWriter.WriteInt32(2,b); break;
-case RalreRen.PlayerMissionConnectionState.RemoveFromServer: ProtoBuf.ProtoWriter.WriteInt32(3,b); break;
+case RalreRen.PlayerMissionConnectionState.Queued: ProtoBuf.ProtoWriter.WriteInt32(1,b); break;
+case RalreRen.PlayerMissionConnectionState.Admitted: ProtoBuf.ProtoWriter.WriteInt32(2,b); break;
+case RalreRen.PlayerMissionConnectionState.Entered: ProtoBuf.ProtoWriter.WriteInt32(3,b); break;
 default: ProtoBuf.ProtoWriter.ThrowEnumException(b,a); break;
 }
 }
@@ -19,9 +19,9 @@ default: ProtoBuf.ProtoWriter.ThrowEnumException(b,a); break;
 /// other than 1 to 3 throws, so c is never returned as its default value.
 /// </summary>
 private static RalreRen.PlayerMissionConnectionState Read(RalreRen.PlayerMissionConnectionState a, ProtoBuf.ProtoReader b){ RalreRen.PlayerMissionConnectionState c = default(RalreRen.PlayerMissionConnectionState); int num = b.ReadInt32(); switch(num){
-case 1: c = RalreRen.PlayerMissionConnectionState.JoinedServer; break;
-case 2: c = RalreRen.PlayerMissionConnectionState.ConnectedToServer; break;
-case 3: c = RalreRen.PlayerMissionConnectionState.RemoveFromServer; break;
+case 1: c = RalreRen.PlayerMissionConnectionState.Queued; break;
+case 2: c = RalreRen.PlayerMissionConnectionState.Admitted; break;
+case 3: c = RalreRen.PlayerMissionConnectionState.Entered; break;
 default: b.ThrowEnumException(typeof(RalreRen.PlayerMissionConnectionState),num); break;
 }
 return c; }
@@ -31,9 +31,9 @@ return c; }
 /// is simply absent on the wire.
 /// </summary>
 private static void Write(RalreRen.PlayerMissionSession a, ProtoBuf.ProtoWriter b){ if(a.GetType()!=typeof(RalreRen.PlayerMissionSession)) TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.PlayerMissionSession),a.GetType()); long num = a.id; ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num,b); long num2 = a.playerId; ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num2,b); string str = a.playerGamerTag; if(str != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str,b);} long num3 = a.characterId; ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num3,b); long num4 = a.characterFactionId; ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num4,b); string str2 = a.characterName; if(str2 != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str2,b);} int num5 = a.characterRank; ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt32(num5,b); long num6 = a.missionId; ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num6,b); long num7 = a.missionSessionId; ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num7,b); long num8 = a.missionAssaultTeamId; ProtoBuf.ProtoWriter.WriteFieldHeader(11,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num8,b); int num9 = a.missionAssaultTeamSlot; ProtoBuf.ProtoWriter.WriteFieldHeader(12,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt32(num9,b); string str3 = a.timeAdmitted; if(str3 != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(13,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str3,b);} RalreRen.PlayerMissionConnectionState playerMissionConnectionState = a.connectionState; ProtoBuf.ProtoWriter.WriteFieldHeader(14,ProtoBuf.WireType.Variant,b); switch(playerMissionConnectionState){
-   case RalreRen.PlayerMissionConnectionState.JoinedServer: ProtoBuf.ProtoWriter.WriteInt32(1,b); break;
-   case RalreRen.PlayerMissionConnectionState.ConnectedToServer: ProtoBuf.ProtoWriter.WriteInt32(2,b); break;
-   case RalreRen.PlayerMissionConnectionState.RemoveFromServer: ProtoBuf.ProtoWriter.WriteInt32(3,b); break;
+   case RalreRen.PlayerMissionConnectionState.Queued: ProtoBuf.ProtoWriter.WriteInt32(1,b); break;
+   case RalreRen.PlayerMissionConnectionState.Admitted: ProtoBuf.ProtoWriter.WriteInt32(2,b); break;
+   case RalreRen.PlayerMissionConnectionState.Entered: ProtoBuf.ProtoWriter.WriteInt32(3,b); break;
    default: ProtoBuf.ProtoWriter.ThrowEnumException(b,playerMissionConnectionState); break;
 }
 // Extension data is appended last, so unknown fields captured on read are written back after the
@@ -60,9 +60,9 @@ private static RalreRen.PlayerMissionSession Read(RalreRen.PlayerMissionSession 
    // Connection state is decoded through the same fixed 1 to 3 table used by Write, and an unknown
    // number throws.
    case 14: if(a==null){ a=new RalreRen.PlayerMissionSession(); ProtoBuf.ProtoReader.NoteObject(a,b);} int num2 = b.ReadInt32(); RalreRen.PlayerMissionConnectionState connectionState = default(RalreRen.PlayerMissionConnectionState); switch(num2){
-   case 1: connectionState = RalreRen.PlayerMissionConnectionState.JoinedServer; break;
-   case 2: connectionState = RalreRen.PlayerMissionConnectionState.ConnectedToServer; break;
-   case 3: connectionState = RalreRen.PlayerMissionConnectionState.RemoveFromServer; break;
+   case 1: connectionState = RalreRen.PlayerMissionConnectionState.Queued; break;
+   case 2: connectionState = RalreRen.PlayerMissionConnectionState.Admitted; break;
+   case 3: connectionState = RalreRen.PlayerMissionConnectionState.Entered; break;
    default: b.ThrowEnumException(typeof(RalreRen.PlayerMissionConnectionState),num2); break;
 }
 a.connectionState=connectionState; break;
@@ -101,21 +101,21 @@ if(a==null){ a=new RalreRen.PlayerReferral(); ProtoBuf.ProtoReader.NoteObject(a,
 /// exists, throws instead of being written.
 /// </summary>
 private static void Write(RalreRen.PlayerReport a, ProtoBuf.ProtoWriter b){ if(a.GetType()!=typeof(RalreRen.PlayerReport)) TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.PlayerReport),a.GetType()); long num = a.id; ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num,b); RalreRen.EPlayerReportStatus ePlayerReportStatus = a.status; ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,b); switch(ePlayerReportStatus){
-   case RalreRen.EPlayerReportStatus.Opened: ProtoBuf.ProtoWriter.WriteInt32(1,b); break;
-   case RalreRen.EPlayerReportStatus.Resolved: ProtoBuf.ProtoWriter.WriteInt32(2,b); break;
-   case RalreRen.EPlayerReportStatus.AcceptedWarning: ProtoBuf.ProtoWriter.WriteInt32(3,b); break;
-   case RalreRen.EPlayerReportStatus.AcceptedViolated: ProtoBuf.ProtoWriter.WriteInt32(4,b); break;
+   case RalreRen.EPlayerReportStatus.eUnconfirmed: ProtoBuf.ProtoWriter.WriteInt32(1,b); break;
+   case RalreRen.EPlayerReportStatus.eConfirmed_ActionTaken: ProtoBuf.ProtoWriter.WriteInt32(2,b); break;
+   case RalreRen.EPlayerReportStatus.eConfirmed_NoActionTaken: ProtoBuf.ProtoWriter.WriteInt32(3,b); break;
+   case RalreRen.EPlayerReportStatus.eInvalid: ProtoBuf.ProtoWriter.WriteInt32(4,b); break;
    default: ProtoBuf.ProtoWriter.ThrowEnumException(b,ePlayerReportStatus); break;
 }
 // EPlayerReportCategory maps Cheating to wire value 0, while the status and connection enums start
 // at 1. Because the category field is always written, a Cheating report still carries field 6 on
 // the wire.
 string str = a.timestamp; if(str != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str,b);} long num2 = a.reporter; ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num2,b); long num3 = a.reportedplayer; ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num3,b); RalreRen.EPlayerReportCategory ePlayerReportCategory = a.category; ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,b); switch(ePlayerReportCategory){
-   case RalreRen.EPlayerReportCategory.Cheating: ProtoBuf.ProtoWriter.WriteInt32(0,b); break;
-   case RalreRen.EPlayerReportCategory.Harassment: ProtoBuf.ProtoWriter.WriteInt32(1,b); break;
-   case RalreRen.EPlayerReportCategory.BehaviourIssues: ProtoBuf.ProtoWriter.WriteInt32(2,b); break;
-   case RalreRen.EPlayerReportCategory.Unsportsmanlike: ProtoBuf.ProtoWriter.WriteInt32(3,b); break;
-   case RalreRen.EPlayerReportCategory.Other: ProtoBuf.ProtoWriter.WriteInt32(4,b); break;
+   case RalreRen.EPlayerReportCategory.eInvalidReport: ProtoBuf.ProtoWriter.WriteInt32(0,b); break;
+   case RalreRen.EPlayerReportCategory.eAFK: ProtoBuf.ProtoWriter.WriteInt32(1,b); break;
+   case RalreRen.EPlayerReportCategory.eHarassment: ProtoBuf.ProtoWriter.WriteInt32(2,b); break;
+   case RalreRen.EPlayerReportCategory.eCheat: ProtoBuf.ProtoWriter.WriteInt32(3,b); break;
+   case RalreRen.EPlayerReportCategory.eGriefing: ProtoBuf.ProtoWriter.WriteInt32(4,b); break;
    default: ProtoBuf.ProtoWriter.ThrowEnumException(b,ePlayerReportCategory); break;
 }
 // actiongamesession is written only when nonzero and chatlogs only when non-null and non-empty, so
@@ -126,10 +126,10 @@ private static RalreRen.PlayerReport Read(RalreRen.PlayerReport a, ProtoBuf.Prot
    // The wire number is mapped back to the enum member by explicit cases rather than a cast, so a
    // value outside 1 to 4 throws instead of producing an undefined EPlayerReportStatus.
    case 2: if(a==null){ a=new RalreRen.PlayerReport(); ProtoBuf.ProtoReader.NoteObject(a,b);} int num3 = b.ReadInt32(); RalreRen.EPlayerReportStatus status = default(RalreRen.EPlayerReportStatus); switch(num3){
-   case 1: status = RalreRen.EPlayerReportStatus.Opened; break;
-   case 2: status = RalreRen.EPlayerReportStatus.Resolved; break;
-   case 3: status = RalreRen.EPlayerReportStatus.AcceptedWarning; break;
-   case 4: status = RalreRen.EPlayerReportStatus.AcceptedViolated; break;
+   case 1: status = RalreRen.EPlayerReportStatus.eUnconfirmed; break;
+   case 2: status = RalreRen.EPlayerReportStatus.eConfirmed_ActionTaken; break;
+   case 3: status = RalreRen.EPlayerReportStatus.eConfirmed_NoActionTaken; break;
+   case 4: status = RalreRen.EPlayerReportStatus.eInvalid; break;
    default: b.ThrowEnumException(typeof(RalreRen.EPlayerReportStatus),num3); break;
 }
 a.status=status; break;
@@ -139,11 +139,11 @@ a.status=status; break;
    // Only wire values 0 to 4 are accepted. Any other number throws, so adding a category requires
    // a new case both here and in Write.
    case 6: if(a==null){ a=new RalreRen.PlayerReport(); ProtoBuf.ProtoReader.NoteObject(a,b);} int num4 = b.ReadInt32(); RalreRen.EPlayerReportCategory category = default(RalreRen.EPlayerReportCategory); switch(num4){
-   case 0: category = RalreRen.EPlayerReportCategory.Cheating; break;
-   case 1: category = RalreRen.EPlayerReportCategory.Harassment; break;
-   case 2: category = RalreRen.EPlayerReportCategory.BehaviourIssues; break;
-   case 3: category = RalreRen.EPlayerReportCategory.Unsportsmanlike; break;
-   case 4: category = RalreRen.EPlayerReportCategory.Other; break;
+   case 0: category = RalreRen.EPlayerReportCategory.eInvalidReport; break;
+   case 1: category = RalreRen.EPlayerReportCategory.eAFK; break;
+   case 2: category = RalreRen.EPlayerReportCategory.eHarassment; break;
+   case 3: category = RalreRen.EPlayerReportCategory.eCheat; break;
+   case 4: category = RalreRen.EPlayerReportCategory.eGriefing; break;
    default: b.ThrowEnumException(typeof(RalreRen.EPlayerReportCategory),num4); break;
 }
 a.category=category; break;

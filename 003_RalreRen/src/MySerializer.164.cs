@@ -258,15 +258,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // The wire values 0, 1 and 2 are spelled out here. Reordering or renumbering the enum
         // members in C# does not change the bytes, but a new member throws until it is mapped here
         // and in both readers.
-        if (code == global::RalreRen.ProtobufChecksumResponseCode.OK)
+        if (code == global::RalreRen.ProtobufChecksumResponseCode.checksum_ok)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
-        else if (code == global::RalreRen.ProtobufChecksumResponseCode.ERROR_RESPONSE)
+        else if (code == global::RalreRen.ProtobufChecksumResponseCode.unknown_type)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
-        else if (code == global::RalreRen.ProtobufChecksumResponseCode.WARNING_RESPONSE)
+        else if (code == global::RalreRen.ProtobufChecksumResponseCode.internal_error)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
@@ -317,15 +317,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                 number = reader.ReadInt32();
                 if (number == 0)
                 {
-                    responseCode = global::RalreRen.ProtobufChecksumResponseCode.OK;
+                    responseCode = global::RalreRen.ProtobufChecksumResponseCode.checksum_ok;
                 }
                 else if (number == 1)
                 {
-                    responseCode = global::RalreRen.ProtobufChecksumResponseCode.ERROR_RESPONSE;
+                    responseCode = global::RalreRen.ProtobufChecksumResponseCode.unknown_type;
                 }
                 else if (number == 2)
                 {
-                    responseCode = global::RalreRen.ProtobufChecksumResponseCode.WARNING_RESPONSE;
+                    responseCode = global::RalreRen.ProtobufChecksumResponseCode.internal_error;
                 }
                 else
                 {
@@ -400,15 +400,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::RalreRen.ProtobufChecksumResponseCode value, global::ProtoBuf.ProtoWriter writer)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        if (value == global::RalreRen.ProtobufChecksumResponseCode.OK)
+        if (value == global::RalreRen.ProtobufChecksumResponseCode.checksum_ok)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
-        else if (value == global::RalreRen.ProtobufChecksumResponseCode.ERROR_RESPONSE)
+        else if (value == global::RalreRen.ProtobufChecksumResponseCode.unknown_type)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         }
-        else if (value == global::RalreRen.ProtobufChecksumResponseCode.WARNING_RESPONSE)
+        else if (value == global::RalreRen.ProtobufChecksumResponseCode.internal_error)
         {
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         }
@@ -427,15 +427,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         int number = reader.ReadInt32();
         if (number == 0)
         {
-            result = global::RalreRen.ProtobufChecksumResponseCode.OK;
+            result = global::RalreRen.ProtobufChecksumResponseCode.checksum_ok;
         }
         else if (number == 1)
         {
-            result = global::RalreRen.ProtobufChecksumResponseCode.ERROR_RESPONSE;
+            result = global::RalreRen.ProtobufChecksumResponseCode.unknown_type;
         }
         else if (number == 2)
         {
-            result = global::RalreRen.ProtobufChecksumResponseCode.WARNING_RESPONSE;
+            result = global::RalreRen.ProtobufChecksumResponseCode.internal_error;
         }
         else
         {

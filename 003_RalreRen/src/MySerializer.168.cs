@@ -37,735 +37,735 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           switch (value)
           {
             case 0:
-              response = global::RalreRen.ResponseCodes.LB_SUCCESS;
+              response = global::RalreRen.ResponseCodes.fail;
               break;
             case 1:
-              response = global::RalreRen.ResponseCodes.LB_UNEXPECTED_RESPONSE;
+              response = global::RalreRen.ResponseCodes.ok;
               break;
             case 2:
-              response = global::RalreRen.ResponseCodes.LB_NETWORK_ERROR;
+              response = global::RalreRen.ResponseCodes.add_operation_fail;
               break;
             case 3:
-              response = global::RalreRen.ResponseCodes.LB_NOT_CONNECTED;
+              response = global::RalreRen.ResponseCodes.already_friend;
               break;
             case 4:
-              response = global::RalreRen.ResponseCodes.LB_ALREADY_CONNECTED;
+              response = global::RalreRen.ResponseCodes.already_in_battle;
               break;
             case 5:
-              response = global::RalreRen.ResponseCodes.LB_PLAYERNAME_CONFLICT;
+              response = global::RalreRen.ResponseCodes.badge_already_selected;
               break;
             case 6:
-              response = global::RalreRen.ResponseCodes.LB_UNKNOWN_PLAYERNAME;
+              response = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
               break;
             case 7:
-              response = global::RalreRen.ResponseCodes.LB_AUTHENTICATION_FAILED;
+              response = global::RalreRen.ResponseCodes.cannot_find_commandnode;
               break;
             case 8:
-              response = global::RalreRen.ResponseCodes.LB_NOT_AUTHENTICATED;
+              response = global::RalreRen.ResponseCodes.censored;
               break;
             case 9:
-              response = global::RalreRen.ResponseCodes.LB_ALREADY_AUTHENTICATED;
+              response = global::RalreRen.ResponseCodes.channel_already_added;
               break;
             case 10:
-              response = global::RalreRen.ResponseCodes.LB_GAME_CONFLICT;
+              response = global::RalreRen.ResponseCodes.channel_creation_failed;
               break;
             case 11:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_GAMESIG;
+              response = global::RalreRen.ResponseCodes.channel_membership_failed;
               break;
             case 12:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_GUID;
+              response = global::RalreRen.ResponseCodes.channel_not_found;
               break;
             case 13:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PARTSIZE;
+              response = global::RalreRen.ResponseCodes.character_locked;
               break;
             case 14:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_PARTS;
+              response = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
               break;
             case 15:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_GROUP_MEMBERSHIPS;
+              response = global::RalreRen.ResponseCodes.character_not_found;
               break;
             case 16:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_GROUP_SERIALIZED_PROPERTIES;
+              response = global::RalreRen.ResponseCodes.character_not_in_mission;
               break;
             case 17:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_ANALYTICS;
+              response = global::RalreRen.ResponseCodes.character_not_owned_by_player;
               break;
             case 18:
-              response = global::RalreRen.ResponseCodes.LB_NOT_GROUP_OWNER;
+              response = global::RalreRen.ResponseCodes.character_wrong_faction;
               break;
             case 19:
-              response = global::RalreRen.ResponseCodes.LB_GROUP_FULL;
+              response = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
               break;
             case 20:
-              response = global::RalreRen.ResponseCodes.LB_GROUP_EMPTY;
+              response = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
               break;
             case 21:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_INVITEINFO;
+              response = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
               break;
             case 22:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_INVITEINFOENCODING;
+              response = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
               break;
             case 23:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PARTY_LIMIT;
+              response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
               break;
             case 24:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_PLAYERS_TO_TERMINATE;
+              response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
               break;
             case 25:
-              response = global::RalreRen.ResponseCodes.LB_MULTI_CONNECTION_NOT_ALLOWED;
+              response = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
               break;
             case 26:
-              response = global::RalreRen.ResponseCodes.LB_UGC_LIMIT_REACHED;
+              response = global::RalreRen.ResponseCodes.equipment_already_selected;
               break;
             case 27:
-              response = global::RalreRen.ResponseCodes.LB_UGC_UPDATE_MODE_ALREADY_UPLOADING;
+              response = global::RalreRen.ResponseCodes.equipment_not_equipped;
               break;
             case 28:
-              response = global::RalreRen.ResponseCodes.LB_INACTIVE_UGC;
+              response = global::RalreRen.ResponseCodes.equipment_not_found;
               break;
             case 29:
-              response = global::RalreRen.ResponseCodes.LB_PENALTY_REASON_LEN;
+              response = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
               break;
             case 30:
-              response = global::RalreRen.ResponseCodes.LB_TIME_QUOTA_EXCEEDED;
+              response = global::RalreRen.ResponseCodes.equipment_unequipped;
               break;
             case 31:
-              response = global::RalreRen.ResponseCodes.LB_SPEND_QUOTA_EXCEEDED;
+              response = global::RalreRen.ResponseCodes.faction_has_no_hq;
               break;
             case 32:
-              response = global::RalreRen.ResponseCodes.LB_QUOTA_EXCEEDED;
+              response = global::RalreRen.ResponseCodes.faction_not_found;
               break;
             case 33:
-              response = global::RalreRen.ResponseCodes.LB_IDENTITY_ACQUISITION_FAILURE;
+              response = global::RalreRen.ResponseCodes.failure_already_in_transport;
               break;
             case 34:
-              response = global::RalreRen.ResponseCodes.LB_PLAYER_NOT_FOUND;
+              response = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
               break;
             case 35:
-              response = global::RalreRen.ResponseCodes.LB_PLAYER_BLACK_LISTED;
+              response = global::RalreRen.ResponseCodes.info_found;
               break;
             case 36:
-              response = global::RalreRen.ResponseCodes.LB_PLAYER_ACCESS_RESTRICTED;
+              response = global::RalreRen.ResponseCodes.invalid_name;
               break;
             case 37:
-              response = global::RalreRen.ResponseCodes.LB_MISSING_ITEM;
+              response = global::RalreRen.ResponseCodes.invalid_path;
               break;
             case 38:
-              response = global::RalreRen.ResponseCodes.LB_INSUFFICIENT_FUNDS;
+              response = global::RalreRen.ResponseCodes.invalid_slot;
               break;
             case 39:
-              response = global::RalreRen.ResponseCodes.LB_MAX_ITEM_LIMIT;
+              response = global::RalreRen.ResponseCodes.last_remaining_character;
               break;
             case 40:
-              response = global::RalreRen.ResponseCodes.LB_ITEM_EXPIRED;
+              response = global::RalreRen.ResponseCodes.ldap_connection_error;
               break;
             case 41:
-              response = global::RalreRen.ResponseCodes.LB_REPUTATION_TOO_LOW;
+              response = global::RalreRen.ResponseCodes.mission_already_running;
               break;
             case 42:
-              response = global::RalreRen.ResponseCodes.LB_NO_MATCHES_FOUND;
+              response = global::RalreRen.ResponseCodes.mission_locked;
               break;
             case 43:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_DOWNLOAD_TICKET;
+              response = global::RalreRen.ResponseCodes.mission_not_found;
               break;
             case 44:
-              response = global::RalreRen.ResponseCodes.LB_GUEST_ACCESS_API_DENIED;
+              response = global::RalreRen.ResponseCodes.mission_not_initiated;
               break;
             case 45:
-              response = global::RalreRen.ResponseCodes.LB_PLAYERNAME_INVALID;
+              response = global::RalreRen.ResponseCodes.mission_not_running;
               break;
             case 46:
-              response = global::RalreRen.ResponseCodes.LB_TOS_ACCEPTANCE_REQUIRED;
+              response = global::RalreRen.ResponseCodes.modifier_not_found;
               break;
             case 47:
-              response = global::RalreRen.ResponseCodes.LB_TOS_CONTENT_FAILED;
+              response = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
               break;
             case 48:
-              response = global::RalreRen.ResponseCodes.LB_TOS_CONTENT_RESPONSE_INVALID;
+              response = global::RalreRen.ResponseCodes.moving_to_same_war;
               break;
             case 49:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_COMPETITIONS_ENTERED;
+              response = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
               break;
             case 50:
-              response = global::RalreRen.ResponseCodes.LB_STORAGE_LIMIT_PER_ITEM_EXCEEDED;
+              response = global::RalreRen.ResponseCodes.no_free_game_server;
               break;
             case 51:
-              response = global::RalreRen.ResponseCodes.LB_STORAGE_LIMIT_SET_EXCEEDED;
+              response = global::RalreRen.ResponseCodes.no_free_spawn_slot;
               break;
             case 52:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_CAPTION_TOO_LONG;
+              response = global::RalreRen.ResponseCodes.no_info_found;
               break;
             case 53:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_CATEGORY_INVALID;
+              response = global::RalreRen.ResponseCodes.no_name;
               break;
             case 54:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_REWARD_DETAILS_TOO_LONG;
+              response = global::RalreRen.ResponseCodes.no_such_membership_type;
               break;
             case 55:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_CLAIMED;
+              response = global::RalreRen.ResponseCodes.no_such_war_bond_type;
               break;
             case 56:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_NOT_CLAIMED;
+              response = global::RalreRen.ResponseCodes.not_enough_credits;
               break;
             case 57:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_DESCRIPTION_TOO_LONG;
+              response = global::RalreRen.ResponseCodes.not_enough_gold;
               break;
             case 58:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_VALIDITY_END_IS_INVALID;
+              response = global::RalreRen.ResponseCodes.not_owned_by_player;
               break;
             case 59:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_MUST_EXPIRE_BEFORE_START;
+              response = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
               break;
             case 60:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_CLAIM_IS_NO_LONGER_POSSIBLE;
+              response = global::RalreRen.ResponseCodes.player_already_in_match_making;
               break;
             case 61:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_ID_INVALID;
+              response = global::RalreRen.ResponseCodes.player_already_joined;
               break;
             case 62:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_ASSERTION_INVALID;
+              response = global::RalreRen.ResponseCodes.player_faction_invalid;
               break;
             case 63:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_NAME_TOO_LONG;
+              response = global::RalreRen.ResponseCodes.player_in_match_making;
               break;
             case 64:
-              response = global::RalreRen.ResponseCodes.LB_CARE_PACKAGE_HAS_EXPIRED;
+              response = global::RalreRen.ResponseCodes.player_not_found;
               break;
             case 65:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_COMPETITION_ID;
+              response = global::RalreRen.ResponseCodes.player_not_friend;
               break;
             case 66:
-              response = global::RalreRen.ResponseCodes.LB_WORTHY_HERO_BATTLE_ID_INVALID;
+              response = global::RalreRen.ResponseCodes.player_not_joined;
               break;
             case 67:
-              response = global::RalreRen.ResponseCodes.LB_WORTHY_HERO_BATTLE_HAS_ENDED;
+              response = global::RalreRen.ResponseCodes.players_found;
               break;
             case 68:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_LEADERBOARD_ID;
+              response = global::RalreRen.ResponseCodes.players_not_found;
               break;
             case 69:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_INVALID_QUEUE_ID;
+              response = global::RalreRen.ResponseCodes.price_in_credits_negative;
               break;
             case 70:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_INVALID_PARTY_SIZE;
+              response = global::RalreRen.ResponseCodes.price_in_gold_negative;
               break;
             case 71:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_NOT_AUTHORITATIVE;
+              response = global::RalreRen.ResponseCodes.reconnect;
               break;
             case 72:
-              response = global::RalreRen.ResponseCodes.LB_TOURNAMENT_HAS_ENDED;
+              response = global::RalreRen.ResponseCodes.remove_operation_fail;
               break;
             case 73:
-              response = global::RalreRen.ResponseCodes.LB_BATTLEFIELD_ACTION_FAIL;
+              response = global::RalreRen.ResponseCodes.series_closed;
               break;
             case 74:
-              response = global::RalreRen.ResponseCodes.LB_INSUFFICIENT_BATTLE_PASS_LEVEL;
+              response = global::RalreRen.ResponseCodes.shop_item_not_found;
               break;
             case 75:
               // This value carries the prefix LB_OPEN_, not LB_, so it must not be renamed to
               // match the others.
-              response = global::RalreRen.ResponseCodes.LB_OPEN_CRIMES_CHECK_FAIL;
+              response = global::RalreRen.ResponseCodes.slot_index_mismatch;
               break;
             case 76:
-              response = global::RalreRen.ResponseCodes.LB_ACTION_STATE_TOO_RECENT;
+              response = global::RalreRen.ResponseCodes.target_equals_source;
               break;
             case 77:
-              response = global::RalreRen.ResponseCodes.LB_TRANSACTION_CURRENTLY_PROCCESSING;
+              response = global::RalreRen.ResponseCodes.war_not_found;
               break;
             case 78:
-              response = global::RalreRen.ResponseCodes.LB_BATTLEFIELD_ACTION_INVALID;
+              response = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
               break;
             case 79:
-              response = global::RalreRen.ResponseCodes.LB_DEVICE_LIMIT_REACHED;
+              response = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
               break;
             case 80:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PARTY_ATTRIBUTES;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
               break;
             case 81:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_DISTRIBUTION_POINT;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
               break;
             case 82:
-              response = global::RalreRen.ResponseCodes.LB_CANT_ACCEPT_SAME_PLAYER_TWICE;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
               break;
             case 83:
-              response = global::RalreRen.ResponseCodes.LB_GROUP_SIZE_SMALLER_THAN_NEEDED;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
               break;
             case 84:
-              response = global::RalreRen.ResponseCodes.LB_FRIENDS_LIST_FULL;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
               break;
             case 85:
-              response = global::RalreRen.ResponseCodes.LB_FRIENDS_LIST_LIMIT_REACHED;
+              response = global::RalreRen.ResponseCodes.weapon_not_found;
               break;
             case 86:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_ALREADY_QUEUED;
+              response = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
               break;
             case 87:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_NOT_QUEUED;
+              response = global::RalreRen.ResponseCodes.server_error;
               break;
             case 88:
-              response = global::RalreRen.ResponseCodes.LB_FRIEND_CONFIRMATION_REQUIRED;
+              response = global::RalreRen.ResponseCodes.too_many_players;
               break;
             case 89:
-              response = global::RalreRen.ResponseCodes.LB_IDENTICAL_SERIALIZED_PROPERTY_SET_EXISTS;
+              response = global::RalreRen.ResponseCodes.unknown_user;
               break;
             case 90:
-              response = global::RalreRen.ResponseCodes.LB_ALREADY_MADE_LOAD_REQUEST_THIS_CYCLE;
+              response = global::RalreRen.ResponseCodes.no_access;
               break;
             case 91:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PROGRESSION_LINE;
+              response = global::RalreRen.ResponseCodes.user_ban_permanent;
               break;
             case 92:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_FULL;
+              response = global::RalreRen.ResponseCodes.user_ban_temporary;
               break;
             case 93:
-              response = global::RalreRen.ResponseCodes.LB_NOT_A_CLAN_MEMBER;
+              response = global::RalreRen.ResponseCodes.redirect;
               break;
             case 94:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_NOT_ACCEPTING_JOIN_REQUESTS;
+              response = global::RalreRen.ResponseCodes.no_handlers_available;
               break;
             case 95:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_NOTICE_TOO_LONG;
+              response = global::RalreRen.ResponseCodes.already_logged_on;
               break;
             case 96:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_JOIN_CLAN_FEE_REQUIRED;
+              response = global::RalreRen.ResponseCodes.challenge;
               break;
             case 97:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_JOIN_CLAN_PROPERTY_REQUIREMENT_NOT_MET;
+              response = global::RalreRen.ResponseCodes.login_success;
               break;
             case 98:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_TOO_PERMISSIVE_JOIN_CLAN_PROPERTY_FILTER;
+              response = global::RalreRen.ResponseCodes.wrong_password;
               break;
             case 99:
-              response = global::RalreRen.ResponseCodes.LB_GROUP_INTERNAL_MATCHMAKING_ALREADY_STARTED;
+              response = global::RalreRen.ResponseCodes.unknown_id;
               break;
             case 100:
-              response = global::RalreRen.ResponseCodes.LB_GROUP_INTERNAL_MATCHMAKING_NOT_QUEUED;
+              response = global::RalreRen.ResponseCodes.login_timeout;
               break;
             case 101:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_TRANSACTION_CURRENTLY_PROCCESSING;
+              response = global::RalreRen.ResponseCodes.no_resupply_in_battle;
               break;
             case 102:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_CAREPACKAGE;
+              response = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
               break;
             case 103:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_RESOURCE;
+              response = global::RalreRen.ResponseCodes.no_resupply_already_full;
               break;
             case 104:
-              response = global::RalreRen.ResponseCodes.LB_ITEM_STILL_HAS_RESOURCE;
+              response = global::RalreRen.ResponseCodes.hq_move_not_allowed;
               break;
             case 105:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_LIBERATION_ACTION_ID;
+              response = global::RalreRen.ResponseCodes.war_is_over;
               break;
             case 106:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_TAGS;
+              response = global::RalreRen.ResponseCodes.commandnode_template_not_found;
               break;
             case 107:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_CRITERIA_SET;
+              response = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
               break;
             case 108:
-              response = global::RalreRen.ResponseCodes.LB_DUPLICATE_COMPETITION_ENTRY;
+              response = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
               break;
             case 109:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_CLAN_INVALID_CLAN_SEARCH_CRITERIA;
+              response = global::RalreRen.ResponseCodes.commandnode_in_battle;
               break;
             case 110:
-              response = global::RalreRen.ResponseCodes.LB_MESSAGE_SPAM_THROTTLE;
+              response = global::RalreRen.ResponseCodes.no_armyresource;
               break;
             case 111:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_NAME_TOO_SHORT;
+              response = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
               break;
             case 112:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_INVALID_NAME;
+              response = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
               break;
             case 113:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_TAG_TOO_LONG;
+              response = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
               break;
             case 114:
-              response = global::RalreRen.ResponseCodes.LB_CLAN_INVALID_TAG;
+              response = global::RalreRen.ResponseCodes.commandnode_limit_reached;
               break;
             case 115:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_TEAM_NUM;
+              response = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
               break;
             case 116:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_ITEM_SELECTION;
+              response = global::RalreRen.ResponseCodes.no_resupply_in_transport;
               break;
             case 121:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_VISIBILITY_VALUE;
+              response = global::RalreRen.ResponseCodes.no_men;
               break;
             case 122:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_FETCH_MODE;
+              response = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
               break;
             case 123:
-              response = global::RalreRen.ResponseCodes.LB_CAMPAIGN_NOT_FOUND;
+              response = global::RalreRen.ResponseCodes.commandnode_already_reset;
               break;
             // 268 is listed among the 120s out of numeric order; a switch matches by value, so the
             // position has no effect. The numbers 117 to 120 and 127 to 149 have no case and fall
             // through to the default.
             case 268:
-              response = global::RalreRen.ResponseCodes.EXP_ALSO_LOGGED_IN_ON_ANOTHER_PRODUCT;
+              response = global::RalreRen.ResponseCodes.no_retreat_position_available;
               break;
             case 124:
-              response = global::RalreRen.ResponseCodes.LB_ATHENA_SERVER_DATA_PROBLEM;
+              response = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
               break;
             case 125:
-              response = global::RalreRen.ResponseCodes.LB_NOT_YET_IMPLEMENTED;
+              response = global::RalreRen.ResponseCodes.war_faction_is_full;
               break;
             case 126:
-              response = global::RalreRen.ResponseCodes.LB_BATTLEFIELD_CHECK_IN_PROGRESS;
+              response = global::RalreRen.ResponseCodes.require_new_privacy_policy;
               break;
             case 150:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_ACQUIRE_ITEM_SELECTION;
+              response = global::RalreRen.ResponseCodes.commandnode_already_deployed;
               break;
             case 151:
-              response = global::RalreRen.ResponseCodes.LB_INELIGIBLE_TO_SEE_STORE;
+              response = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
               break;
             case 152:
-              response = global::RalreRen.ResponseCodes.LB_MULTI_PLAYER_ONLY_EMOTE;
+              response = global::RalreRen.ResponseCodes.commandnode_not_deployable;
               break;
             case 153:
-              response = global::RalreRen.ResponseCodes.LB_PROGRESSION_SCORE_TOO_SMALL;
+              response = global::RalreRen.ResponseCodes.not_enough_warfunds;
               break;
             case 154:
-              response = global::RalreRen.ResponseCodes.LB_PROGRESSION_SCORE_TOO_LARGE;
+              response = global::RalreRen.ResponseCodes.equipment_points_exceeded;
               break;
             case 155:
-              response = global::RalreRen.ResponseCodes.LB_RESOURCE_ACTION_PARAMETERS_INVALID;
+              response = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
               break;
             case 156:
-              response = global::RalreRen.ResponseCodes.LB_BATTLEFIELD_CHALLENGE_SLOT_IS_LOCKED;
+              response = global::RalreRen.ResponseCodes.character_template_not_found;
               break;
             case 157:
-              response = global::RalreRen.ResponseCodes.LB_NO_FREE_BATTLEFIELD_DURING_GAME_CLOSED_PERIOD;
+              response = global::RalreRen.ResponseCodes.player_already_in_squad;
               break;
             case 158:
-              response = global::RalreRen.ResponseCodes.LB_NO_FREE_BATTLEFIELD_FOR_TIER;
+              response = global::RalreRen.ResponseCodes.squad_slot_not_found;
               break;
             case 159:
-              response = global::RalreRen.ResponseCodes.LB_LIBERATION_VIA_MATCHMAKIING_FAILED;
+              response = global::RalreRen.ResponseCodes.player_not_owner;
               break;
             case 160:
-              response = global::RalreRen.ResponseCodes.LB_IS_ALREADY_BATTLEFEILD_LEADER;
+              response = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
               break;
             case 161:
-              response = global::RalreRen.ResponseCodes.LB_UI_AREA_NOT_LOCKED;
+              response = global::RalreRen.ResponseCodes.squad_not_found;
               break;
             case 162:
-              response = global::RalreRen.ResponseCodes.LB_ALREADY_LIBERATED_BATTLEFIELD;
+              response = global::RalreRen.ResponseCodes.squad_size_too_small;
               break;
             case 163:
-              response = global::RalreRen.ResponseCodes.LB_AP_802_AUTH_FAILED;
+              response = global::RalreRen.ResponseCodes.squad_slot_in_use;
               break;
             case 164:
-              response = global::RalreRen.ResponseCodes.LB_BF_LTM_OBJECTIVE_PARAMS_INVALID;
+              response = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
               break;
             case 165:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_REWARD_ID;
+              response = global::RalreRen.ResponseCodes.voucher_invalid_key;
               break;
             case 166:
-              response = global::RalreRen.ResponseCodes.LB_HERO_IN_USE;
+              response = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
               break;
             case 167:
-              response = global::RalreRen.ResponseCodes.LB_ALREADY_HAVE_COSTUME_FOR_THIS_HERO;
+              response = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
               break;
             case 168:
-              response = global::RalreRen.ResponseCodes.LB_REWARD_IS_NOT_COSMETIC;
+              response = global::RalreRen.ResponseCodes.voucher_already_used;
               break;
             case 169:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_ITEM_ID_PROVIDED;
+              response = global::RalreRen.ResponseCodes.player_tier_mismatch;
               break;
             case 170:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PACK_OPENING_ATTEMPT;
+              response = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
               break;
             case 171:
-              response = global::RalreRen.ResponseCodes.LB_ALREADY_HAVE_UPGRADED_COSTUME_FOR_THIS_HERO;
+              response = global::RalreRen.ResponseCodes.company_memberNotFound;
               break;
             case 172:
-              response = global::RalreRen.ResponseCodes.LB_PACK_IDENTIFIER_UNKNOWN;
+              response = global::RalreRen.ResponseCodes.company_playerNotFound;
               break;
             case 173:
-              response = global::RalreRen.ResponseCodes.LB_INSUFFICIENT_PACK_QUANTITY;
+              response = global::RalreRen.ResponseCodes.company_cannotKickSelf;
               break;
             case 174:
-              response = global::RalreRen.ResponseCodes.LB_TRADE_REQUEST_ALREADY_ACTIVE;
+              response = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
               break;
             case 175:
-              response = global::RalreRen.ResponseCodes.LB_MODE_DISABLED_DUE_TO_ISP_REQUIREMENT;
+              response = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
               break;
             case 176:
-              response = global::RalreRen.ResponseCodes.LB_FACTION_ALLEGIANCE_IS_SET;
+              response = global::RalreRen.ResponseCodes.company_companyIsFull;
               break;
             case 177:
-              response = global::RalreRen.ResponseCodes.LB_FACTION_ALLEGIANCE_IS_NOT_SET;
+              response = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
               break;
             case 178:
-              response = global::RalreRen.ResponseCodes.LB_FACTION_ALLEGIANCE_WRONG_CHOICE;
+              response = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
               break;
             case 179:
-              response = global::RalreRen.ResponseCodes.LB_PLAYER_NOT_IN_ALLEGIANCE_SPACE;
+              response = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
               break;
             case 180:
-              response = global::RalreRen.ResponseCodes.LB_CANT_SET_FACTION_ALLEGIANCE_WHILE_CONNECTED_TO_APS;
+              response = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
               break;
             case 181:
-              response = global::RalreRen.ResponseCodes.LB_CONFIG_DATA_CONFLICT;
+              response = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
               break;
             case 182:
-              response = global::RalreRen.ResponseCodes.LB_CONFIG_DATA_IS_LARGER_THAN_4KB;
+              response = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
               break;
             case 183:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_PLAYERS_PER_LOBBY;
+              response = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
               break;
             case 184:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PRESTIGE_LIMIT;
+              response = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
               break;
             case 185:
-              response = global::RalreRen.ResponseCodes.LB_LEGION_NOT_ALLOWED;
+              response = global::RalreRen.ResponseCodes.company_invitationNotFound;
               break;
             case 186:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_GAME_MODE;
+              response = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
               break;
             case 187:
-              response = global::RalreRen.ResponseCodes.LB_BOT_MISSING_AP_LIBERATION_COHORT;
+              response = global::RalreRen.ResponseCodes.notification_not_found;
               break;
             case 188:
-              response = global::RalreRen.ResponseCodes.LB_AUSE_ACTION_LIMIT_REACHED;
+              response = global::RalreRen.ResponseCodes.incorrect_notification_owner;
               break;
             case 189:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BATTLEFIELD_TIER;
+              response = global::RalreRen.ResponseCodes.invalid_owner;
               break;
             case 190:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_CLOSED_MODE_HERO_ID;
+              response = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
               break;
             case 191:
-              response = global::RalreRen.ResponseCodes.LB_NOT_ENOUGH_PLAYERS_TO_USE_CROSS_LEADER_EMOTE;
+              response = global::RalreRen.ResponseCodes.no_flying_armyresource;
               break;
             case 192:
-              response = global::RalreRen.ResponseCodes.LB_SPELL_IS_ALREADY_UNLOCKED;
+              response = global::RalreRen.ResponseCodes.not_for_sale;
               break;
             case 193:
-              response = global::RalreRen.ResponseCodes.LB_NO_ACP_FOR_NO_SPELLS;
+              response = global::RalreRen.ResponseCodes.price_not_found;
               break;
             case 194:
-              response = global::RalreRen.ResponseCodes.LB_NOT_ALL_REQUIRED_SPELLS_FOR_A_MODE_UNLOCKED;
+              response = global::RalreRen.ResponseCodes.progression_locked;
               break;
             case 195:
-              response = global::RalreRen.ResponseCodes.LB_NOT_ALL_SPELLS_FOR_A_MODE_EQUIPPED;
+              response = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
               break;
             case 196:
-              response = global::RalreRen.ResponseCodes.LB_PROMO_CODE_CANNOT_BE_REDEEMED;
+              response = global::RalreRen.ResponseCodes.vehicle_not_found;
               break;
             case 197:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BATTLEFIELD_ID;
+              response = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
               break;
             case 198:
-              response = global::RalreRen.ResponseCodes.LB_NOT_IN_AP_TODAY;
+              response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
               break;
             case 199:
-              response = global::RalreRen.ResponseCodes.LB_BF_NOT_SUPPORTED_IN_OPEN_WORLD;
+              response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
               break;
             case 200:
-              response = global::RalreRen.ResponseCodes.LB_NOT_ENOUGH_ACTIVE_SCORING_CONTRACTS_OF_TYPE;
+              response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
               break;
             case 201:
-              response = global::RalreRen.ResponseCodes.LB_KV_PARAMS_MALFORMED;
+              response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
               break;
             case 202:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_IN_SAME_POD;
+              response = global::RalreRen.ResponseCodes.ammo_template_not_found;
               break;
             case 203:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_SAME_AUTH_EXISTS;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
               break;
             case 204:
-              response = global::RalreRen.ResponseCodes.LB_CLAIM_BADGE_OFFLOAD_TIME_OUT;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
               break;
             case 205:
-              response = global::RalreRen.ResponseCodes.LB_CUSTOM_MATCH_PARAMETER_VALIDATION_FAILURE_ERROR;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
               break;
             case 206:
-              response = global::RalreRen.ResponseCodes.LB_CUSTOM_MATCH_MALFORMED_REQUEST_ERROR;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
               break;
             case 207:
-              response = global::RalreRen.ResponseCodes.LB_REWARD_TOO_HIGH;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
               break;
             case 208:
-              response = global::RalreRen.ResponseCodes.LB_PURCHASE_VIA_PCG_MGMT_FAILED;
+              response = global::RalreRen.ResponseCodes.booster_not_found;
               break;
             case 209:
-              response = global::RalreRen.ResponseCodes.LB_CROSS_CONFIRMATION_PLAYER_UNAVAILABLE;
+              response = global::RalreRen.ResponseCodes.booster_already_activated;
               break;
             case 210:
-              response = global::RalreRen.ResponseCodes.LB_CROSS_CONFIRMATION_SELECTION_MISMATCHED;
+              response = global::RalreRen.ResponseCodes.booster_empty;
               break;
             case 211:
-              response = global::RalreRen.ResponseCodes.LB_CROSS_CONFIRMATION_SELECTION_TIMEOUT;
+              response = global::RalreRen.ResponseCodes.variant_incompatible;
               break;
             case 212:
-              response = global::RalreRen.ResponseCodes.LB_PLAYER_STATS_WORKLOAD_NOT_FOUND;
+              response = global::RalreRen.ResponseCodes.variant_not_equipped;
               break;
             case 213:
-              response = global::RalreRen.ResponseCodes.LB_COSMETIC_INVENTORY_IS_FULL;
+              response = global::RalreRen.ResponseCodes.variant_not_found;
               break;
             case 214:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_CUSTOM_WEAPONS_PARAMETERS;
+              response = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
               break;
             case 215:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_DISALLOWED_CUSTOM_KV_TYPE;
+              response = global::RalreRen.ResponseCodes.variant_template_not_found;
               break;
             case 216:
-              response = global::RalreRen.ResponseCodes.LB_ENTITLEMENT_ALREADY_EQUIPPED;
+              response = global::RalreRen.ResponseCodes.steam_id_mismatch;
               break;
             case 217:
-              response = global::RalreRen.ResponseCodes.LB_ENTITLEMENT_NOT_EQUIPPED;
+              response = global::RalreRen.ResponseCodes.commandnode_already_equipped;
               break;
             case 218:
-              response = global::RalreRen.ResponseCodes.LB_ENTITLEMENT_TYPE_MISMATCH;
+              response = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
               break;
             case 219:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PURCHASE_SEASON_VALUE;
+              response = global::RalreRen.ResponseCodes.equipment_not_allowed;
               break;
             case 220:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_ACCESS_WEAPON_TYPES;
+              response = global::RalreRen.ResponseCodes.battlefield_not_found;
               break;
             case 221:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_PLATFORM_NOT_ALLOWED;
+              response = global::RalreRen.ResponseCodes.deploy_location_not_found;
               break;
             case 222:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_PLATFORM_CONSTRAINT_VIOLATION;
+              response = global::RalreRen.ResponseCodes.a_bridge_too_far;
               break;
             case 223:
-              response = global::RalreRen.ResponseCodes.LB_PARTY_OR_DEVICE_LIMIT_REACHED;
+              response = global::RalreRen.ResponseCodes.message_invalid_recipient;
               break;
             case 224:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PRESTIGE_LOCK_VALUE;
+              response = global::RalreRen.ResponseCodes.message_invalid_replyTo;
               break;
             case 225:
-              response = global::RalreRen.ResponseCodes.LB_PLAYER_ALREADY_HAS_ALLEGIANCE;
+              response = global::RalreRen.ResponseCodes.battle_report_not_found;
               break;
             case 226:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BADGE_ID;
+              response = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
               break;
             case 227:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BADGE_NAME;
+              response = global::RalreRen.ResponseCodes.mission_faction_full;
               break;
             case 228:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BADGE_DESCRIPTION;
+              response = global::RalreRen.ResponseCodes.offer_expired;
               break;
             case 229:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BADGE_REWARD_DETAILS;
+              response = global::RalreRen.ResponseCodes.player_not_premium;
               break;
             case 230:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BADGE_VALIDITY_PARAMETERS;
+              response = global::RalreRen.ResponseCodes.player_already_premium;
               break;
             case 231:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BADGE_CATEGORY;
+              response = global::RalreRen.ResponseCodes.equipment_broken;
               break;
             case 232:
-              response = global::RalreRen.ResponseCodes.LB_BADGE_CREATION_OFFLOAD_TIMED_OUT;
+              response = global::RalreRen.ResponseCodes.equipment_depleted;
               break;
             case 233:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_BADGE_PARAMETERS;
+              response = global::RalreRen.ResponseCodes.vehicle_broken;
               break;
             case 234:
-              response = global::RalreRen.ResponseCodes.LB_LAZLALALA_IDENTITY_ACQUISITION_TIMED_OUT;
+              response = global::RalreRen.ResponseCodes.player_not_in_war;
               break;
             case 235:
-              response = global::RalreRen.ResponseCodes.LB_USER_ACCOUNT_RESOURCE_NOT_FOUND;
+              response = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
               break;
             case 236:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_MAP_ID;
+              response = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
               break;
             case 237:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_GAME_MODE_IN_BATTLEFIELD;
+              response = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
               break;
             case 238:
-              response = global::RalreRen.ResponseCodes.LB_THIRD_PARTY_SERVICE_FAILURE;
+              response = global::RalreRen.ResponseCodes.character_already_added;
               break;
             case 239:
-              response = global::RalreRen.ResponseCodes.LB_AATKS_TOKEN_NOT_AUTHENTICATED;
+              response = global::RalreRen.ResponseCodes.operation_not_permitted;
               break;
             case 240:
-              response = global::RalreRen.ResponseCodes.LB_AATKS_SERVICE_FAILURE;
+              response = global::RalreRen.ResponseCodes.invalid_currency;
               break;
             case 241:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_TEMPLATE_ID;
+              response = global::RalreRen.ResponseCodes.not_enough_morale;
               break;
             case 242:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_TEMPLATE_PARAMS;
+              response = global::RalreRen.ResponseCodes.membership_mismatch;
               break;
             case 243:
-              response = global::RalreRen.ResponseCodes.LB_MISSING_TEMPLATE_BINDING;
+              response = global::RalreRen.ResponseCodes.steam_not_logged_on;
               break;
             case 244:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_ANNOUNCEMENT_TYPE;
+              response = global::RalreRen.ResponseCodes.progression_already_unlocked;
               break;
             case 245:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_ANNOUNCEMENT_PARAMS;
+              response = global::RalreRen.ResponseCodes.account_locked;
               break;
             case 246:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_ITEM_ID;
+              response = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
               break;
             case 247:
-              response = global::RalreRen.ResponseCodes.LB_MATCHMAKING_BATTLE_ID_INVALID;
+              response = global::RalreRen.ResponseCodes.store_bundle_not_found;
               break;
             case 248:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_THRESHOLD;
+              response = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
               break;
             case 249:
-              response = global::RalreRen.ResponseCodes.LB_LEGION_MEMBER_USE_EMOTE;
+              response = global::RalreRen.ResponseCodes.store_discount_not_found;
               break;
             case 250:
-              response = global::RalreRen.ResponseCodes.LB_ANTI_REMATCH_THRESHOLD_EXPIRED;
+              response = global::RalreRen.ResponseCodes.store_discount_not_active;
               break;
             case 251:
-              response = global::RalreRen.ResponseCodes.LB_ALL_SCORE_CONTRACTS_LIBERATED;
+              response = global::RalreRen.ResponseCodes.store_discount_mismatch;
               break;
             case 252:
-              response = global::RalreRen.ResponseCodes.LB_CUSTOM_MATCH_MATCHMAKING_DISABLED;
+              response = global::RalreRen.ResponseCodes.pricing_mismatch;
               break;
             case 253:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_UPGRADE_LEVEL;
+              response = global::RalreRen.ResponseCodes.invite_pending;
               break;
             case 254:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_MATCHMAKING_DATA;
+              response = global::RalreRen.ResponseCodes.invite_accepted;
               break;
             case 255:
-              response = global::RalreRen.ResponseCodes.LB_EMAIL_HAS_BEEN_USED;
+              response = global::RalreRen.ResponseCodes.player_ignored;
               break;
             case 256:
-              response = global::RalreRen.ResponseCodes.LB_TOO_MANY_INVALID_PROMO_CODE_ENTRIES;
+              response = global::RalreRen.ResponseCodes.not_enough_squad_points;
               break;
             case 257:
-              response = global::RalreRen.ResponseCodes.LB_PROMO_CODE_HAS_BEEN_USED;
+              response = global::RalreRen.ResponseCodes.squad_leader_not_found;
               break;
             case 258:
-              response = global::RalreRen.ResponseCodes.LB_CBT_SIGN_UP_FAILURE;
+              response = global::RalreRen.ResponseCodes.squad_type_not_found;
               break;
             case 259:
-              response = global::RalreRen.ResponseCodes.LB_CBT_STEAM_ATTRIBUTE_ALREADY_SET;
+              response = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
               break;
             case 260:
-              response = global::RalreRen.ResponseCodes.LB_VLCP_FULL;
+              response = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
               break;
             case 261:
-              response = global::RalreRen.ResponseCodes.LB_NOT_A_VLCP_MEMBER;
+              response = global::RalreRen.ResponseCodes.squad_in_locked_state;
               break;
             case 262:
-              response = global::RalreRen.ResponseCodes.LB_VLCP_NOTICE_TOO_LONG;
+              response = global::RalreRen.ResponseCodes.squad_members_not_ready;
               break;
             case 263:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_PLAYER_LEVEL;
+              response = global::RalreRen.ResponseCodes.squad_not_eligible;
               break;
             case 264:
-              response = global::RalreRen.ResponseCodes.LB_PQS_REQUIRED;
+              response = global::RalreRen.ResponseCodes.character_id_needed;
               break;
             case 265:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_GRAVITYLOCK_VALUE;
+              response = global::RalreRen.ResponseCodes.invalid_steam_id;
               break;
             case 266:
-              response = global::RalreRen.ResponseCodes.LB_PC_INVITE_RESTRICTION;
+              response = global::RalreRen.ResponseCodes.steam_call_failed;
               break;
             case 267:
-              response = global::RalreRen.ResponseCodes.LB_INVALID_J_UPGRADE_LEVEL;
+              response = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
               break;
             // An unlisted number, such as 117 or a negative value, throws here instead of storing
             // an unknown code, so a server that adds a code breaks decoding of the whole reply

@@ -33,975 +33,975 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel {
 				// added here with their exact wire number, or they will be rejected on read.
 				switch (num2) {
 				case 0: {
-					variant_responsecode = global::RalreRen.ResponseCodes.OK;
+					variant_responsecode = global::RalreRen.ResponseCodes.fail;
 					break;
 				}
 				case 1: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotAddAccount;
+					variant_responsecode = global::RalreRen.ResponseCodes.ok;
 					break;
 				}
 				case 2: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotChangePassword;
+					variant_responsecode = global::RalreRen.ResponseCodes.add_operation_fail;
 					break;
 				}
 				case 3: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotChangeTeamName;
+					variant_responsecode = global::RalreRen.ResponseCodes.already_friend;
 					break;
 				}
 				case 4: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotCreateClan;
+					variant_responsecode = global::RalreRen.ResponseCodes.already_in_battle;
 					break;
 				}
 				case 5: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotCreateLeague;
+					variant_responsecode = global::RalreRen.ResponseCodes.badge_already_selected;
 					break;
 				}
 				case 6: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotCreateTeam;
+					variant_responsecode = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 					break;
 				}
 				case 7: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotCurrencyPurchase;
+					variant_responsecode = global::RalreRen.ResponseCodes.cannot_find_commandnode;
 					break;
 				}
 				case 8: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotDeleteClan;
+					variant_responsecode = global::RalreRen.ResponseCodes.censored;
 					break;
 				}
 				case 9: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotDeleteTeam;
+					variant_responsecode = global::RalreRen.ResponseCodes.channel_already_added;
 					break;
 				}
 				case 10: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotDeleteAccount;
+					variant_responsecode = global::RalreRen.ResponseCodes.channel_creation_failed;
 					break;
 				}
 				case 11: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NotEnoughPokermonies;
+					variant_responsecode = global::RalreRen.ResponseCodes.channel_membership_failed;
 					break;
 				}
 				case 12: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetAccount;
+					variant_responsecode = global::RalreRen.ResponseCodes.channel_not_found;
 					break;
 				}
 				case 13: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetImplementation;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_locked;
 					break;
 				}
 				case 14: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetMatch;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
 					break;
 				}
 				case 15: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetMonitor;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_not_found;
 					break;
 				}
 				case 16: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetPlayer;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_not_in_mission;
 					break;
 				}
 				case 17: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetTeam;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_not_owned_by_player;
 					break;
 				}
 				case 18: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotJoinClan;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_wrong_faction;
 					break;
 				}
 				case 19: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotJoinLeague;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 					break;
 				}
 				case 20: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotJoinTeam;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
 					break;
 				}
 				case 21: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotJoinTournament;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 					break;
 				}
 				case 22: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotLeaveClan;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 					break;
 				}
 				case 23: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotLeaveLeague;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 					break;
 				}
 				case 24: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotLeaveTeam;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 					break;
 				}
 				case 25: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotLogin;
+					variant_responsecode = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 					break;
 				}
 				case 26: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotLogout;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_already_selected;
 					break;
 				}
 				case 27: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotPreparePurchase;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_not_equipped;
 					break;
 				}
 				case 28: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotProcessPurchase;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_not_found;
 					break;
 				}
 				case 29: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotPurchaseItem;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
 					break;
 				}
 				case 30: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotPurchaseTournament;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_unequipped;
 					break;
 				}
 				case 31: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotReceiveRewarded;
+					variant_responsecode = global::RalreRen.ResponseCodes.faction_has_no_hq;
 					break;
 				}
 				case 32: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotRegister;
+					variant_responsecode = global::RalreRen.ResponseCodes.faction_not_found;
 					break;
 				}
 				case 33: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotResetPassword;
+					variant_responsecode = global::RalreRen.ResponseCodes.failure_already_in_transport;
 					break;
 				}
 				case 34: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotSendRewarded;
+					variant_responsecode = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
 					break;
 				}
 				case 35: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PushPurchaseFailed;
+					variant_responsecode = global::RalreRen.ResponseCodes.info_found;
 					break;
 				}
 				case 36: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateAccount;
+					variant_responsecode = global::RalreRen.ResponseCodes.invalid_name;
 					break;
 				}
 				case 37: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateClan;
+					variant_responsecode = global::RalreRen.ResponseCodes.invalid_path;
 					break;
 				}
 				case 38: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateMatch;
+					variant_responsecode = global::RalreRen.ResponseCodes.invalid_slot;
 					break;
 				}
 				case 39: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateMonitor;
+					variant_responsecode = global::RalreRen.ResponseCodes.last_remaining_character;
 					break;
 				}
 				case 40: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateLeague;
+					variant_responsecode = global::RalreRen.ResponseCodes.ldap_connection_error;
 					break;
 				}
 				case 41: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdatePlayer;
+					variant_responsecode = global::RalreRen.ResponseCodes.mission_already_running;
 					break;
 				}
 				case 42: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateTeam;
+					variant_responsecode = global::RalreRen.ResponseCodes.mission_locked;
 					break;
 				}
 				case 43: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateTournament;
+					variant_responsecode = global::RalreRen.ResponseCodes.mission_not_found;
 					break;
 				}
 				case 44: {
-					variant_responsecode = global::RalreRen.ResponseCodes.ChatChannelNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.mission_not_initiated;
 					break;
 				}
 				case 45: {
-					variant_responsecode = global::RalreRen.ResponseCodes.ClanNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.mission_not_running;
 					break;
 				}
 				case 46: {
-					variant_responsecode = global::RalreRen.ResponseCodes.FriendNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.modifier_not_found;
 					break;
 				}
 				case 47: {
-					variant_responsecode = global::RalreRen.ResponseCodes.ItemNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
 					break;
 				}
 				case 48: {
-					variant_responsecode = global::RalreRen.ResponseCodes.LeagueNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.moving_to_same_war;
 					break;
 				}
 				case 49: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NotificationNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
 					break;
 				}
 				case 50: {
-					variant_responsecode = global::RalreRen.ResponseCodes.ProductNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_free_game_server;
 					break;
 				}
 				case 51: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_free_spawn_slot;
 					break;
 				}
 				case 52: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TeamNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_info_found;
 					break;
 				}
 				case 53: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_name;
 					break;
 				}
 				case 54: {
-					variant_responsecode = global::RalreRen.ResponseCodes.AccountNotMatching;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_such_membership_type;
 					break;
 				}
 				case 55: {
-					variant_responsecode = global::RalreRen.ResponseCodes.DataNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_such_war_bond_type;
 					break;
 				}
 				case 56: {
-					variant_responsecode = global::RalreRen.ResponseCodes.DataNotMatching;
+					variant_responsecode = global::RalreRen.ResponseCodes.not_enough_credits;
 					break;
 				}
 				case 57: {
-					variant_responsecode = global::RalreRen.ResponseCodes.InvalidImplementation;
+					variant_responsecode = global::RalreRen.ResponseCodes.not_enough_gold;
 					break;
 				}
 				case 58: {
-					variant_responsecode = global::RalreRen.ResponseCodes.InvalidRequest;
+					variant_responsecode = global::RalreRen.ResponseCodes.not_owned_by_player;
 					break;
 				}
 				case 59: {
-					variant_responsecode = global::RalreRen.ResponseCodes.InvalidResponse;
+					variant_responsecode = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
 					break;
 				}
 				case 60: {
-					variant_responsecode = global::RalreRen.ResponseCodes.LoginFailed;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_already_in_match_making;
 					break;
 				}
 				case 61: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchFailed;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_already_joined;
 					break;
 				}
 				case 62: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxClansCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_faction_invalid;
 					break;
 				}
 				case 63: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxClansJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_in_match_making;
 					break;
 				}
 				case 64: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxLeaguesCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_not_found;
 					break;
 				}
 				case 65: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxLeaguesJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_not_friend;
 					break;
 				}
 				case 66: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxClanMembersReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_not_joined;
 					break;
 				}
 				case 67: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxLeagueMembersJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.players_found;
 					break;
 				}
 				case 68: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxMatchesCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.players_not_found;
 					break;
 				}
 				case 69: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxMonitorsCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.price_in_credits_negative;
 					break;
 				}
 				case 70: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxTeamMembersReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.price_in_gold_negative;
 					break;
 				}
 				case 71: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxTeamsReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.reconnect;
 					break;
 				}
 				case 72: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxTeamsCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.remove_operation_fail;
 					break;
 				}
 				case 73: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxTeamsJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.series_closed;
 					break;
 				}
 				case 74: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxTournamentsCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.shop_item_not_found;
 					break;
 				}
 				case 75: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxTournamentsJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.slot_index_mismatch;
 					break;
 				}
 				case 76: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxNameLengthReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.target_equals_source;
 					break;
 				}
 				case 77: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxMemberLimitReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.war_not_found;
 					break;
 				}
 				case 78: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinClansCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
 					break;
 				}
 				case 79: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinClansJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
 					break;
 				}
 				case 80: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinLeaguesCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
 					break;
 				}
 				case 81: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinLeaguesJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 					break;
 				}
 				case 82: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinClanMembersReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
 					break;
 				}
 				case 83: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinLeagueMembersJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
 					break;
 				}
 				case 84: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinMatchesCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
 					break;
 				}
 				case 85: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinMonitorsCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_not_found;
 					break;
 				}
 				case 86: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinTeamMembersReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
 					break;
 				}
 				case 87: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinTeamsCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.server_error;
 					break;
 				}
 				case 88: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinTeamsJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.too_many_players;
 					break;
 				}
 				case 89: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinTournamentsCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.unknown_user;
 					break;
 				}
 				case 90: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinTournamentsJoined;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_access;
 					break;
 				}
 				case 91: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinNameLengthReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.user_ban_permanent;
 					break;
 				}
 				case 92: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinMemberLimitReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.user_ban_temporary;
 					break;
 				}
 				case 93: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoAccount;
+					variant_responsecode = global::RalreRen.ResponseCodes.redirect;
 					break;
 				}
 				case 94: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoClan;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_handlers_available;
 					break;
 				}
 				case 95: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoImplementation;
+					variant_responsecode = global::RalreRen.ResponseCodes.already_logged_on;
 					break;
 				}
 				case 96: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoItemsFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.challenge;
 					break;
 				}
 				case 97: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoLeague;
+					variant_responsecode = global::RalreRen.ResponseCodes.login_success;
 					break;
 				}
 				case 98: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoNotificationsFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.wrong_password;
 					break;
 				}
 				case 99: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoPassword;
+					variant_responsecode = global::RalreRen.ResponseCodes.unknown_id;
 					break;
 				}
 				case 100: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoProduct;
+					variant_responsecode = global::RalreRen.ResponseCodes.login_timeout;
 					break;
 				}
 				case 101: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoPromotion;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_resupply_in_battle;
 					break;
 				}
 				case 102: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoRequest;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 					break;
 				}
 				case 103: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoResponse;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_resupply_already_full;
 					break;
 				}
 				case 104: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoTeam;
+					variant_responsecode = global::RalreRen.ResponseCodes.hq_move_not_allowed;
 					break;
 				}
 				case 105: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoTournament;
+					variant_responsecode = global::RalreRen.ResponseCodes.war_is_over;
 					break;
 				}
 				case 106: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoUserName;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_template_not_found;
 					break;
 				}
 				case 107: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoAccountName;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 					break;
 				}
 				case 108: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoLeagueName;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
 					break;
 				}
 				case 109: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoMatchName;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_in_battle;
 					break;
 				}
 				// Wire number 123 sits between 109 and 110 in this list, so listing order does not
 				// follow wire order. Match codes by the number in the case label, not by position.
 				case 123: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoNickName;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_already_reset;
 					break;
 				}
 				case 110: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoTeamName;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_armyresource;
 					break;
 				}
 				case 111: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoTournamentName;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
 					break;
 				}
 				case 112: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RawFailed;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
 					break;
 				}
 				case 113: {
-					variant_responsecode = global::RalreRen.ResponseCodes.ServerFailure;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
 					break;
 				}
 				case 114: {
-					variant_responsecode = global::RalreRen.ResponseCodes.SummaryFailed;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_limit_reached;
 					break;
 				}
 				case 115: {
-					variant_responsecode = global::RalreRen.ResponseCodes.ScoreFailed;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
 					break;
 				}
 				case 116: {
-					variant_responsecode = global::RalreRen.ResponseCodes.Timeout;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_resupply_in_transport;
 					break;
 				}
 				case 121: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoLatestVersion;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_men;
 					break;
 				}
 				case 122: {
-					variant_responsecode = global::RalreRen.ResponseCodes.VerifyRedirect;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 					break;
 				}
 				// Wire number 268 is the highest accepted code, even though it is listed among the
 				// 120s.
 				case 268: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoSignCert;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_retreat_position_available;
 					break;
 				}
 				case 124: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoDataValidation;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
 					break;
 				}
 				case 125: {
-					variant_responsecode = global::RalreRen.ResponseCodes.StateOutOfSync;
+					variant_responsecode = global::RalreRen.ResponseCodes.war_faction_is_full;
 					break;
 				}
 				case 126: {
-					variant_responsecode = global::RalreRen.ResponseCodes.AccountDisabled;
+					variant_responsecode = global::RalreRen.ResponseCodes.require_new_privacy_policy;
 					break;
 				}
 				case 150: {
-					variant_responsecode = global::RalreRen.ResponseCodes.LicenseMustBeAdded;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_already_deployed;
 					break;
 				}
 				case 151: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PurchaseCanceled;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
 					break;
 				}
 				case 152: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PurchaseDisabled;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_not_deployable;
 					break;
 				}
 				case 153: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PurchaseFailed;
+					variant_responsecode = global::RalreRen.ResponseCodes.not_enough_warfunds;
 					break;
 				}
 				case 154: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PurchasePending;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_points_exceeded;
 					break;
 				}
 				case 155: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PurchaseRestored;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 					break;
 				}
 				case 156: {
-					variant_responsecode = global::RalreRen.ResponseCodes.StoreUpdating;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_template_not_found;
 					break;
 				}
 				case 157: {
-					variant_responsecode = global::RalreRen.ResponseCodes.SubscriptionMustBeAdded;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_already_in_squad;
 					break;
 				}
 				case 158: {
-					variant_responsecode = global::RalreRen.ResponseCodes.UnSupportedStore;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_slot_not_found;
 					break;
 				}
 				case 159: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CurrencyNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_not_owner;
 					break;
 				}
 				case 160: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoCurrency;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 					break;
 				}
 				case 161: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxCurrenciesCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_not_found;
 					break;
 				}
 				case 162: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MinCurrenciesCreated;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_size_too_small;
 					break;
 				}
 				case 163: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NotEnoughEggdollars;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_slot_in_use;
 					break;
 				}
 				case 164: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NotEnoughSaphires;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
 					break;
 				}
 				case 165: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateCurrency;
+					variant_responsecode = global::RalreRen.ResponseCodes.voucher_invalid_key;
 					break;
 				}
 				case 166: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotCreateCurrency;
+					variant_responsecode = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 					break;
 				}
 				case 167: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CurrencyAlreadyExists;
+					variant_responsecode = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
 					break;
 				}
 				case 168: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotEarnCurrency;
+					variant_responsecode = global::RalreRen.ResponseCodes.voucher_already_used;
 					break;
 				}
 				case 169: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotSpendCurrency;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_tier_mismatch;
 					break;
 				}
 				case 170: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetCurrency;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
 					break;
 				}
 				case 171: {
-					variant_responsecode = global::RalreRen.ResponseCodes.StoreNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_memberNotFound;
 					break;
 				}
 				case 172: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoStore;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_playerNotFound;
 					break;
 				}
 				case 173: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NotValidPromotionCode;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_cannotKickSelf;
 					break;
 				}
 				case 174: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionCodeActive;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
 					break;
 				}
 				case 175: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionCodeInactive;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
 					break;
 				}
 				case 176: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionCodeHasExpired;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyIsFull;
 					break;
 				}
 				case 177: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionCodeNotEnabled;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
 					break;
 				}
 				case 178: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionCodeHasNotStarted;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
 					break;
 				}
 				case 179: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NoPromotionCode;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
 					break;
 				}
 				case 180: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdatePromotion;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
 					break;
 				}
 				case 181: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotCreatePromotion;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
 					break;
 				}
 				case 182: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionAlreadyExists;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
 					break;
 				}
 				case 183: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotRedeemPromotion;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
 					break;
 				}
 				case 184: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetPromotion;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
 					break;
 				}
 				case 185: {
-					variant_responsecode = global::RalreRen.ResponseCodes.IncorrectRewardTypeCount;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_invitationNotFound;
 					break;
 				}
 				case 186: {
-					variant_responsecode = global::RalreRen.ResponseCodes.UpgradeInProgress;
+					variant_responsecode = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
 					break;
 				}
 				case 187: {
-					variant_responsecode = global::RalreRen.ResponseCodes.SetupNotCompleted;
+					variant_responsecode = global::RalreRen.ResponseCodes.notification_not_found;
 					break;
 				}
 				case 188: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionAlreadyRedeemed;
+					variant_responsecode = global::RalreRen.ResponseCodes.incorrect_notification_owner;
 					break;
 				}
 				case 189: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PromotionCodeChanged;
+					variant_responsecode = global::RalreRen.ResponseCodes.invalid_owner;
 					break;
 				}
 				case 190: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotSendCurrencyGift;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
 					break;
 				}
 				case 191: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotReceiveCurrencyGift;
+					variant_responsecode = global::RalreRen.ResponseCodes.no_flying_armyresource;
 					break;
 				}
 				case 192: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MaxPromotionFriendCodes;
+					variant_responsecode = global::RalreRen.ResponseCodes.not_for_sale;
 					break;
 				}
 				case 193: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotAddFriend;
+					variant_responsecode = global::RalreRen.ResponseCodes.price_not_found;
 					break;
 				}
 				case 194: {
-					variant_responsecode = global::RalreRen.ResponseCodes.IncompatiblePromotation;
+					variant_responsecode = global::RalreRen.ResponseCodes.progression_locked;
 					break;
 				}
 				case 195: {
-					variant_responsecode = global::RalreRen.ResponseCodes.InvalidImage;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
 					break;
 				}
 				case 196: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotDeletePromotion;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_not_found;
 					break;
 				}
 				case 197: {
-					variant_responsecode = global::RalreRen.ResponseCodes.DeviceNotMobile;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
 					break;
 				}
 				case 198: {
-					variant_responsecode = global::RalreRen.ResponseCodes.DeviceNotWeb;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
 					break;
 				}
 				case 199: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PasswordTooShort;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
 					break;
 				}
 				case 200: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PlayerSubscriptionExpired;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
 					break;
 				}
 				case 201: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NetworkMaintenance;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
 					break;
 				}
 				case 202: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PlayerAssociatedWithTooManyClans;
+					variant_responsecode = global::RalreRen.ResponseCodes.ammo_template_not_found;
 					break;
 				}
 				case 203: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PlayerAssociatedWithTooManyLeagues;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
 					break;
 				}
 				case 204: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PlayerAssociatedWithTooManyTeams;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
 					break;
 				}
 				case 205: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PlayerAssociatedWithTooManyTournaments;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
 					break;
 				}
 				case 206: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateNickname;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
 					break;
 				}
 				case 207: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PlayerAlreadyMemberOfLeague;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
 					break;
 				}
 				case 208: {
-					variant_responsecode = global::RalreRen.ResponseCodes.KeyAlreadyExists;
+					variant_responsecode = global::RalreRen.ResponseCodes.booster_not_found;
 					break;
 				}
 				case 209: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TeamAlreadyExistsInLeague;
+					variant_responsecode = global::RalreRen.ResponseCodes.booster_already_activated;
 					break;
 				}
 				case 210: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PlayerAlreadyMemberOfLeagueDivision;
+					variant_responsecode = global::RalreRen.ResponseCodes.booster_empty;
 					break;
 				}
 				case 211: {
-					variant_responsecode = global::RalreRen.ResponseCodes.PlayerAlreadyMemberOfClan;
+					variant_responsecode = global::RalreRen.ResponseCodes.variant_incompatible;
 					break;
 				}
 				case 212: {
-					variant_responsecode = global::RalreRen.ResponseCodes.KeyRestrictedFromCreateOperation;
+					variant_responsecode = global::RalreRen.ResponseCodes.variant_not_equipped;
 					break;
 				}
 				case 213: {
-					variant_responsecode = global::RalreRen.ResponseCodes.KeyRestrictedFromEditOperation;
+					variant_responsecode = global::RalreRen.ResponseCodes.variant_not_found;
 					break;
 				}
 				case 214: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotAddMatchScoringParameter;
+					variant_responsecode = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
 					break;
 				}
 				case 215: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotCreateMatchScoringParameter;
+					variant_responsecode = global::RalreRen.ResponseCodes.variant_template_not_found;
 					break;
 				}
 				case 216: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotGetMatchScoringParameter;
+					variant_responsecode = global::RalreRen.ResponseCodes.steam_id_mismatch;
 					break;
 				}
 				case 217: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotRemoveMatchScoringParameter;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_already_equipped;
 					break;
 				}
 				case 218: {
-					variant_responsecode = global::RalreRen.ResponseCodes.CannotUpdateMatchScoringParameter;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
 					break;
 				}
 				case 219: {
-					variant_responsecode = global::RalreRen.ResponseCodes.EventMasterAlreadyClosed;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_not_allowed;
 					break;
 				}
 				case 220: {
-					variant_responsecode = global::RalreRen.ResponseCodes.EventMasterAlreadyFinished;
+					variant_responsecode = global::RalreRen.ResponseCodes.battlefield_not_found;
 					break;
 				}
 				case 221: {
-					variant_responsecode = global::RalreRen.ResponseCodes.EventMasterNotFinished;
+					variant_responsecode = global::RalreRen.ResponseCodes.deploy_location_not_found;
 					break;
 				}
 				case 222: {
-					variant_responsecode = global::RalreRen.ResponseCodes.EventMasterObjectAlreadyCancelled;
+					variant_responsecode = global::RalreRen.ResponseCodes.a_bridge_too_far;
 					break;
 				}
 				case 223: {
-					variant_responsecode = global::RalreRen.ResponseCodes.EventMasterObjectAlreadyClosed;
+					variant_responsecode = global::RalreRen.ResponseCodes.message_invalid_recipient;
 					break;
 				}
 				case 224: {
-					variant_responsecode = global::RalreRen.ResponseCodes.EventMasterObjectAlreadyFinished;
+					variant_responsecode = global::RalreRen.ResponseCodes.message_invalid_replyTo;
 					break;
 				}
 				case 225: {
-					variant_responsecode = global::RalreRen.ResponseCodes.EventMasterObjectNotFinished;
+					variant_responsecode = global::RalreRen.ResponseCodes.battle_report_not_found;
 					break;
 				}
 				case 226: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterInvalidRequest;
+					variant_responsecode = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
 					break;
 				}
 				case 227: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterChallengeMethodNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.mission_faction_full;
 					break;
 				}
 				case 228: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterChallengeCallbackMustBeReturned;
+					variant_responsecode = global::RalreRen.ResponseCodes.offer_expired;
 					break;
 				}
 				case 229: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterChallengeExists;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_not_premium;
 					break;
 				}
 				case 230: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterChallengeInProgress;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_already_premium;
 					break;
 				}
 				case 231: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterChallengeMissingScoreData;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_broken;
 					break;
 				}
 				case 232: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterMatchDoesNotExist;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_depleted;
 					break;
 				}
 				case 233: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterIncorrectScoreData;
+					variant_responsecode = global::RalreRen.ResponseCodes.vehicle_broken;
 					break;
 				}
 				case 234: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterNoScoringDataSubmitted;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_not_in_war;
 					break;
 				}
 				case 235: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterPlayerSubmitDataForASingleTeam;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
 					break;
 				}
 				case 236: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterResultsConflictResolutionDisabled;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
 					break;
 				}
 				case 237: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterSubmitDataFailed;
+					variant_responsecode = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
 					break;
 				}
 				case 238: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterSubmitDataForPlayerOnTeamsNotInMatch;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_already_added;
 					break;
 				}
 				case 239: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterSubmitDataForTeamsNotPlaying;
+					variant_responsecode = global::RalreRen.ResponseCodes.operation_not_permitted;
 					break;
 				}
 				case 240: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterSubmitDataAlreadySubmittedForMatchPlayer;
+					variant_responsecode = global::RalreRen.ResponseCodes.invalid_currency;
 					break;
 				}
 				case 241: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterSubmitDataFailedWithUnexpectedScoreData;
+					variant_responsecode = global::RalreRen.ResponseCodes.not_enough_morale;
 					break;
 				}
 				case 242: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterSubmitDataFailedWithInvalidScoreData;
+					variant_responsecode = global::RalreRen.ResponseCodes.membership_mismatch;
 					break;
 				}
 				case 243: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterSubmitScorePlayerNotPartOfMatch;
+					variant_responsecode = global::RalreRen.ResponseCodes.steam_not_logged_on;
 					break;
 				}
 				case 244: {
-					variant_responsecode = global::RalreRen.ResponseCodes.MatchMasterSubmitDataTooLarge;
+					variant_responsecode = global::RalreRen.ResponseCodes.progression_already_unlocked;
 					break;
 				}
 				case 245: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterTournamentRequiresMoreMatches;
+					variant_responsecode = global::RalreRen.ResponseCodes.account_locked;
 					break;
 				}
 				case 246: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterInvalidTimerType;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
 					break;
 				}
 				case 247: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterMatchNotPartOfTournament;
+					variant_responsecode = global::RalreRen.ResponseCodes.store_bundle_not_found;
 					break;
 				}
 				case 248: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterTournamentAlreadyCancelled;
+					variant_responsecode = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
 					break;
 				}
 				case 249: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterTournamentAlreadyClosed;
+					variant_responsecode = global::RalreRen.ResponseCodes.store_discount_not_found;
 					break;
 				}
 				case 250: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterTournamentAlreadyFinished;
+					variant_responsecode = global::RalreRen.ResponseCodes.store_discount_not_active;
 					break;
 				}
 				case 251: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterTournamentNotFinished;
+					variant_responsecode = global::RalreRen.ResponseCodes.store_discount_mismatch;
 					break;
 				}
 				case 252: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RedeemVoucherNotEligiblePlayer;
+					variant_responsecode = global::RalreRen.ResponseCodes.pricing_mismatch;
 					break;
 				}
 				case 253: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RedeemVoucherNotEnabled;
+					variant_responsecode = global::RalreRen.ResponseCodes.invite_pending;
 					break;
 				}
 				case 254: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RedeemVoucherHasExpired;
+					variant_responsecode = global::RalreRen.ResponseCodes.invite_accepted;
 					break;
 				}
 				case 255: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RedeemVoucherHasNotStarted;
+					variant_responsecode = global::RalreRen.ResponseCodes.player_ignored;
 					break;
 				}
 				case 256: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RedeemVoucherInvalidCode;
+					variant_responsecode = global::RalreRen.ResponseCodes.not_enough_squad_points;
 					break;
 				}
 				case 257: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RedeemVoucherInvalidSerialNumber;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_leader_not_found;
 					break;
 				}
 				case 258: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RedeemVoucherNoCode;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_type_not_found;
 					break;
 				}
 				case 259: {
-					variant_responsecode = global::RalreRen.ResponseCodes.RedeemVoucherUsageLimitReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
 					break;
 				}
 				case 260: {
-					variant_responsecode = global::RalreRen.ResponseCodes.EventMasterObjectNotStarted;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
 					break;
 				}
 				case 261: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterTournamentNotStarted;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_in_locked_state;
 					break;
 				}
 				case 262: {
-					variant_responsecode = global::RalreRen.ResponseCodes.ProductNotAvailable;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_members_not_ready;
 					break;
 				}
 				case 263: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentLimitReached;
+					variant_responsecode = global::RalreRen.ResponseCodes.squad_not_eligible;
 					break;
 				}
 				case 264: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentMasterTournamentRequireMoreParticipants;
+					variant_responsecode = global::RalreRen.ResponseCodes.character_id_needed;
 					break;
 				}
 				case 265: {
-					variant_responsecode = global::RalreRen.ResponseCodes.TournamentStartAlreadyRequested;
+					variant_responsecode = global::RalreRen.ResponseCodes.invalid_steam_id;
 					break;
 				}
 				case 266: {
-					variant_responsecode = global::RalreRen.ResponseCodes.NotValidForCurrency;
+					variant_responsecode = global::RalreRen.ResponseCodes.steam_call_failed;
 					break;
 				}
 				case 267: {
-					variant_responsecode = global::RalreRen.ResponseCodes.GiftNotFound;
+					variant_responsecode = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
 					break;
 				}
 				// A wire number with no matching case is reported through ThrowEnumException

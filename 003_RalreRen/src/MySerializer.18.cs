@@ -49,736 +49,736 @@ public sealed class MySerializer : TypeModel {
 			switch(rawResponse)
 			{
 			case 0:
-				Response = RalreRen.ResponseCodes.NotFriends;
+				Response = RalreRen.ResponseCodes.fail;
 				break;
 			case 1:
-				Response = RalreRen.ResponseCodes.OutOfLives;
+				Response = RalreRen.ResponseCodes.ok;
 				break;
 			case 2:
-				Response = RalreRen.ResponseCodes.NotOwner;
+				Response = RalreRen.ResponseCodes.add_operation_fail;
 				break;
 			case 3:
-				Response = RalreRen.ResponseCodes.Wait;
+				Response = RalreRen.ResponseCodes.already_friend;
 				break;
 			case 4:
-				Response = RalreRen.ResponseCodes.AlreadyInSquad;
+				Response = RalreRen.ResponseCodes.already_in_battle;
 				break;
 			case 5:
-				Response = RalreRen.ResponseCodes.SquadFull;
+				Response = RalreRen.ResponseCodes.badge_already_selected;
 				break;
 			case 6:
-				Response = RalreRen.ResponseCodes.NotOnline;
+				Response = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 				break;
 			case 7:
-				Response = RalreRen.ResponseCodes.SquadTooOld;
+				Response = RalreRen.ResponseCodes.cannot_find_commandnode;
 				break;
 			case 8:
-				Response = RalreRen.ResponseCodes.NotPublic;
+				Response = RalreRen.ResponseCodes.censored;
 				break;
 			case 9:
-				Response = RalreRen.ResponseCodes.NotInSquad;
+				Response = RalreRen.ResponseCodes.channel_already_added;
 				break;
 			case 10:
-				Response = RalreRen.ResponseCodes.NotInvitedToSquad;
+				Response = RalreRen.ResponseCodes.channel_creation_failed;
 				break;
 			case 11:
-				Response = RalreRen.ResponseCodes.NotInDivision;
+				Response = RalreRen.ResponseCodes.channel_membership_failed;
 				break;
 			case 12:
-				Response = RalreRen.ResponseCodes.Banned;
+				Response = RalreRen.ResponseCodes.channel_not_found;
 				break;
 			case 13:
-				Response = RalreRen.ResponseCodes.InvitesExceeded;
+				Response = RalreRen.ResponseCodes.character_locked;
 				break;
 			case 14:
-				Response = RalreRen.ResponseCodes.MemberNotFound;
+				Response = RalreRen.ResponseCodes.character_not_controlled_by_player;
 				break;
 			case 15:
-				Response = RalreRen.ResponseCodes.SquadFormationDisabled;
+				Response = RalreRen.ResponseCodes.character_not_found;
 				break;
 			case 16:
-				Response = RalreRen.ResponseCodes.NotEnoughReinforcements;
+				Response = RalreRen.ResponseCodes.character_not_in_mission;
 				break;
 			case 17:
-				Response = RalreRen.ResponseCodes.DuplicateAddRequest;
+				Response = RalreRen.ResponseCodes.character_not_owned_by_player;
 				break;
 			case 18:
-				Response = RalreRen.ResponseCodes.WaitToUpgrade;
+				Response = RalreRen.ResponseCodes.character_wrong_faction;
 				break;
 			case 19:
-				Response = RalreRen.ResponseCodes.WaitAfterMembershipEnds;
+				Response = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 				break;
 			case 20:
-				Response = RalreRen.ResponseCodes.OtherPlayerInMOTD;
+				Response = RalreRen.ResponseCodes.commandnode_not_flying_type;
 				break;
 			case 21:
-				Response = RalreRen.ResponseCodes.MissingAbilities;
+				Response = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 				break;
 			case 22:
-				Response = RalreRen.ResponseCodes.SquadLocked;
+				Response = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 				break;
 			case 23:
-				Response = RalreRen.ResponseCodes.OutOfInvites;
+				Response = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 				break;
 			case 24:
-				Response = RalreRen.ResponseCodes.BulkInviteCreated;
+				Response = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 				break;
 			case 25:
-				Response = RalreRen.ResponseCodes.InvalidMemberRank;
+				Response = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 				break;
 			case 26:
-				Response = RalreRen.ResponseCodes.AlreadyRequestedToJoinSquad;
+				Response = RalreRen.ResponseCodes.equipment_already_selected;
 				break;
 			case 27:
-				Response = RalreRen.ResponseCodes.AdminsNotAllowedInMotD;
+				Response = RalreRen.ResponseCodes.equipment_not_equipped;
 				break;
 			case 28:
-				Response = RalreRen.ResponseCodes.DemotingOwnerOnLeave;
+				Response = RalreRen.ResponseCodes.equipment_not_found;
 				break;
 			case 29:
-				Response = RalreRen.ResponseCodes.DemotingInactiveOwner;
+				Response = RalreRen.ResponseCodes.equipment_not_owned_by_player;
 				break;
 			case 30:
-				Response = RalreRen.ResponseCodes.NotSquadAdmin;
+				Response = RalreRen.ResponseCodes.equipment_unequipped;
 				break;
 			case 31:
-				Response = RalreRen.ResponseCodes.OwnerNotOnlineOrInMotD;
+				Response = RalreRen.ResponseCodes.faction_has_no_hq;
 				break;
 			case 32:
-				Response = RalreRen.ResponseCodes.CannotKickInactiveMember;
+				Response = RalreRen.ResponseCodes.faction_not_found;
 				break;
 			case 33:
-				Response = RalreRen.ResponseCodes.CannotInviteInMotD;
+				Response = RalreRen.ResponseCodes.failure_already_in_transport;
 				break;
 			case 34:
-				Response = RalreRen.ResponseCodes.CooldownCreateSquad;
+				Response = RalreRen.ResponseCodes.hosting_center_info_invalid;
 				break;
 			case 35:
-				Response = RalreRen.ResponseCodes.CooldownUpdateSquad;
+				Response = RalreRen.ResponseCodes.info_found;
 				break;
 			case 36:
-				Response = RalreRen.ResponseCodes.CooldownRenameSquad;
+				Response = RalreRen.ResponseCodes.invalid_name;
 				break;
 			case 37:
-				Response = RalreRen.ResponseCodes.CooldownReprogramSquad;
+				Response = RalreRen.ResponseCodes.invalid_path;
 				break;
 			case 38:
-				Response = RalreRen.ResponseCodes.NotOnSquadsTeam;
+				Response = RalreRen.ResponseCodes.invalid_slot;
 				break;
 			case 39:
-				Response = RalreRen.ResponseCodes.SquadCouncilPermission;
+				Response = RalreRen.ResponseCodes.last_remaining_character;
 				break;
 			case 40:
-				Response = RalreRen.ResponseCodes.SquadRestricted;
+				Response = RalreRen.ResponseCodes.ldap_connection_error;
 				break;
 			case 41:
-				Response = RalreRen.ResponseCodes.SquadNameInappropriate;
+				Response = RalreRen.ResponseCodes.mission_already_running;
 				break;
 			case 42:
-				Response = RalreRen.ResponseCodes.SquadAdminPermissions;
+				Response = RalreRen.ResponseCodes.mission_locked;
 				break;
 			case 43:
-				Response = RalreRen.ResponseCodes.SquadAdminMaxReached;
+				Response = RalreRen.ResponseCodes.mission_not_found;
 				break;
 			case 44:
-				Response = RalreRen.ResponseCodes.SquadIsNotOwnersAssociation;
+				Response = RalreRen.ResponseCodes.mission_not_initiated;
 				break;
 			case 45:
-				Response = RalreRen.ResponseCodes.SquadMustBeRecruiting;
+				Response = RalreRen.ResponseCodes.mission_not_running;
 				break;
 			case 46:
-				Response = RalreRen.ResponseCodes.AssociateSquadAlreadyLinked;
+				Response = RalreRen.ResponseCodes.modifier_not_found;
 				break;
 			case 47:
-				Response = RalreRen.ResponseCodes.CannotInviteSelf;
+				Response = RalreRen.ResponseCodes.modifier_not_owned_by_player;
 				break;
 			case 48:
-				Response = RalreRen.ResponseCodes.CannotKickSelf;
+				Response = RalreRen.ResponseCodes.moving_to_same_war;
 				break;
 			case 49:
-				Response = RalreRen.ResponseCodes.SquadNewsTooRecent;
+				Response = RalreRen.ResponseCodes.no_compatible_spawn_slot;
 				break;
 			case 50:
-				Response = RalreRen.ResponseCodes.SquadSizeFactorTooBig;
+				Response = RalreRen.ResponseCodes.no_free_game_server;
 				break;
 			case 51:
-				Response = RalreRen.ResponseCodes.SquadSizeFactorTooSmall;
+				Response = RalreRen.ResponseCodes.no_free_spawn_slot;
 				break;
 			case 52:
-				Response = RalreRen.ResponseCodes.PlayerAlreadyInviteToAnotherSquad;
+				Response = RalreRen.ResponseCodes.no_info_found;
 				break;
 			case 53:
-				Response = RalreRen.ResponseCodes.InviteeLimitReached;
+				Response = RalreRen.ResponseCodes.no_name;
 				break;
 			case 54:
-				Response = RalreRen.ResponseCodes.PlayerNotPremium;
+				Response = RalreRen.ResponseCodes.no_such_membership_type;
 				break;
 			case 55:
-				Response = RalreRen.ResponseCodes.CannotReinviteInMotd;
+				Response = RalreRen.ResponseCodes.no_such_war_bond_type;
 				break;
 			case 56:
-				Response = RalreRen.ResponseCodes.InviterNotAdmin;
+				Response = RalreRen.ResponseCodes.not_enough_credits;
 				break;
 			case 57:
-				Response = RalreRen.ResponseCodes.NotEnoughCaptains;
+				Response = RalreRen.ResponseCodes.not_enough_gold;
 				break;
 			case 58:
-				Response = RalreRen.ResponseCodes.TooManyCaptains;
+				Response = RalreRen.ResponseCodes.not_owned_by_player;
 				break;
 			case 59:
-				Response = RalreRen.ResponseCodes.CheckDashForInvalids;
+				Response = RalreRen.ResponseCodes.not_subscribed_to_channel;
 				break;
 			case 60:
-				Response = RalreRen.ResponseCodes.TooManyInvites;
+				Response = RalreRen.ResponseCodes.player_already_in_match_making;
 				break;
 			case 61:
-				Response = RalreRen.ResponseCodes.TooManyFollows;
+				Response = RalreRen.ResponseCodes.player_already_joined;
 				break;
 			case 62:
-				Response = RalreRen.ResponseCodes.InvalidQueueInfo;
+				Response = RalreRen.ResponseCodes.player_faction_invalid;
 				break;
 			case 63:
-				Response = RalreRen.ResponseCodes.RateLimit;
+				Response = RalreRen.ResponseCodes.player_in_match_making;
 				break;
 			case 64:
-				Response = RalreRen.ResponseCodes.ProfanedBanned;
+				Response = RalreRen.ResponseCodes.player_not_found;
 				break;
 			case 65:
-				Response = RalreRen.ResponseCodes.ProfanedMute;
+				Response = RalreRen.ResponseCodes.player_not_friend;
 				break;
 			case 66:
-				Response = RalreRen.ResponseCodes.PrilabexAccountRestriction;
+				Response = RalreRen.ResponseCodes.player_not_joined;
 				break;
 			case 67:
-				Response = RalreRen.ResponseCodes.ApplyLabelsNotAllowed;
+				Response = RalreRen.ResponseCodes.players_found;
 				break;
 			case 68:
-				Response = RalreRen.ResponseCodes.ApplyLabelsPermittedTooFewTimes;
+				Response = RalreRen.ResponseCodes.players_not_found;
 				break;
 			case 69:
-				Response = RalreRen.ResponseCodes.ApplyLabelsPermittedTooManyTimes;
+				Response = RalreRen.ResponseCodes.price_in_credits_negative;
 				break;
 			case 70:
-				Response = RalreRen.ResponseCodes.ApplyLabelsWasEnabledSeveralTimes;
+				Response = RalreRen.ResponseCodes.price_in_gold_negative;
 				break;
 			case 71:
-				Response = RalreRen.ResponseCodes.AdminCannotLeaveSquad;
+				Response = RalreRen.ResponseCodes.reconnect;
 				break;
 			case 72:
-				Response = RalreRen.ResponseCodes.ProfanedBodyTag;
+				Response = RalreRen.ResponseCodes.remove_operation_fail;
 				break;
 			case 73:
-				Response = RalreRen.ResponseCodes.ProfanedLabelsArray;
+				Response = RalreRen.ResponseCodes.series_closed;
 				break;
 			case 74:
-				Response = RalreRen.ResponseCodes.ProfanedPlayerReport;
+				Response = RalreRen.ResponseCodes.shop_item_not_found;
 				break;
 			case 75:
-				Response = RalreRen.ResponseCodes.PrilabexPlayerMuted;
+				Response = RalreRen.ResponseCodes.slot_index_mismatch;
 				break;
 			case 76:
-				Response = RalreRen.ResponseCodes.PrilabexSilencedForProfanity;
+				Response = RalreRen.ResponseCodes.target_equals_source;
 				break;
 			case 77:
-				Response = RalreRen.ResponseCodes.PrilabexBUSilencedForProfanity;
+				Response = RalreRen.ResponseCodes.war_not_found;
 				break;
 			case 78:
-				Response = RalreRen.ResponseCodes.PrilabexBUBanned;
+				Response = RalreRen.ResponseCodes.war_not_running_strategy_side;
 				break;
 			case 79:
-				Response = RalreRen.ResponseCodes.RestrictedBodyTag;
+				Response = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
 				break;
 			case 80:
-				Response = RalreRen.ResponseCodes.RestrictedLabelType;
+				Response = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
 				break;
 			case 81:
-				Response = RalreRen.ResponseCodes.RestrictedLabelText;
+				Response = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 				break;
 			case 82:
-				Response = RalreRen.ResponseCodes.RestrictedPlayerReport;
+				Response = RalreRen.ResponseCodes.weapon_modifier_not_found;
 				break;
 			case 83:
-				Response = RalreRen.ResponseCodes.BannedPermanently;
+				Response = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
 				break;
 			case 84:
-				Response = RalreRen.ResponseCodes.BannedTemporarily;
+				Response = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
 				break;
 			case 85:
-				Response = RalreRen.ResponseCodes.Muted;
+				Response = RalreRen.ResponseCodes.weapon_not_found;
 				break;
 			case 86:
-				Response = RalreRen.ResponseCodes.AdditionalWarning;
+				Response = RalreRen.ResponseCodes.weapon_not_owned_by_player;
 				break;
 			case 87:
-				Response = RalreRen.ResponseCodes.AdditionalMute;
+				Response = RalreRen.ResponseCodes.server_error;
 				break;
 			case 88:
-				Response = RalreRen.ResponseCodes.AdditionalReactivationWarning;
+				Response = RalreRen.ResponseCodes.too_many_players;
 				break;
 			case 89:
-				Response = RalreRen.ResponseCodes.AdditionalReactivationMute;
+				Response = RalreRen.ResponseCodes.unknown_user;
 				break;
 			case 90:
-				Response = RalreRen.ResponseCodes.PurchaseFailed;
+				Response = RalreRen.ResponseCodes.no_access;
 				break;
 			case 91:
-				Response = RalreRen.ResponseCodes.PurchaseSuccessful;
+				Response = RalreRen.ResponseCodes.user_ban_permanent;
 				break;
 			case 92:
-				Response = RalreRen.ResponseCodes.PurchaseFrequencyExceeded;
+				Response = RalreRen.ResponseCodes.user_ban_temporary;
 				break;
 			case 93:
-				Response = RalreRen.ResponseCodes.PurchaseReceived;
+				Response = RalreRen.ResponseCodes.redirect;
 				break;
 			case 94:
-				Response = RalreRen.ResponseCodes.NoCoinPackageProduct;
+				Response = RalreRen.ResponseCodes.no_handlers_available;
 				break;
 			case 95:
-				Response = RalreRen.ResponseCodes.NoGoldPackageProduct;
+				Response = RalreRen.ResponseCodes.already_logged_on;
 				break;
 			case 96:
-				Response = RalreRen.ResponseCodes.NoBundlePackageProduct;
+				Response = RalreRen.ResponseCodes.challenge;
 				break;
 			case 97:
-				Response = RalreRen.ResponseCodes.NoCoinPackageExists;
+				Response = RalreRen.ResponseCodes.login_success;
 				break;
 			case 98:
-				Response = RalreRen.ResponseCodes.NoGoldPackageExists;
+				Response = RalreRen.ResponseCodes.wrong_password;
 				break;
 			case 99:
-				Response = RalreRen.ResponseCodes.NoBundlePackageExists;
+				Response = RalreRen.ResponseCodes.unknown_id;
 				break;
 			case 100:
-				Response = RalreRen.ResponseCodes.NoItemsToRemove;
+				Response = RalreRen.ResponseCodes.login_timeout;
 				break;
 			case 101:
-				Response = RalreRen.ResponseCodes.ProductUnknown;
+				Response = RalreRen.ResponseCodes.no_resupply_in_battle;
 				break;
 			case 102:
-				Response = RalreRen.ResponseCodes.ProductAlreadyPurchased;
+				Response = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 				break;
 			case 103:
-				Response = RalreRen.ResponseCodes.MissingFriendsPremium;
+				Response = RalreRen.ResponseCodes.no_resupply_already_full;
 				break;
 			case 104:
-				Response = RalreRen.ResponseCodes.LatestVersion;
+				Response = RalreRen.ResponseCodes.hq_move_not_allowed;
 				break;
 			case 105:
-				Response = RalreRen.ResponseCodes.DownloadComplete;
+				Response = RalreRen.ResponseCodes.war_is_over;
 				break;
 			case 106:
-				Response = RalreRen.ResponseCodes.StopRequested;
+				Response = RalreRen.ResponseCodes.commandnode_template_not_found;
 				break;
 			case 107:
-				Response = RalreRen.ResponseCodes.CancelRequested;
+				Response = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 				break;
 			case 108:
-				Response = RalreRen.ResponseCodes.DownloadFailedSilent;
+				Response = RalreRen.ResponseCodes.commandnode_definition_not_found;
 				break;
 			case 109:
-				Response = RalreRen.ResponseCodes.RunningLatest;
+				Response = RalreRen.ResponseCodes.commandnode_in_battle;
 				break;
 			// The wire numbers are not in order here: 123 is handled before 110, and 268 before
 			// 124. Matching depends only on the case labels, so the order of cases does not
 			// matter. Wire numbers 117–120 and 127–149 have no case and are rejected by the
 			// default below.
 			case 123:
-				Response = RalreRen.ResponseCodes.UpToDateBuild;
+				Response = RalreRen.ResponseCodes.commandnode_already_reset;
 				break;
 			case 110:
-				Response = RalreRen.ResponseCodes.AlreadyDownloading;
+				Response = RalreRen.ResponseCodes.no_armyresource;
 				break;
 			case 111:
-				Response = RalreRen.ResponseCodes.AlreadyUpdating;
+				Response = RalreRen.ResponseCodes.commandnode_not_in_queue;
 				break;
 			case 112:
-				Response = RalreRen.ResponseCodes.NotReady;
+				Response = RalreRen.ResponseCodes.commandnode_last_in_queue;
 				break;
 			case 113:
-				Response = RalreRen.ResponseCodes.RestartRequired;
+				Response = RalreRen.ResponseCodes.commandnode_spawn_not_found;
 				break;
 			case 114:
-				Response = RalreRen.ResponseCodes.PromptUpdate;
+				Response = RalreRen.ResponseCodes.commandnode_limit_reached;
 				break;
 			case 115:
-				Response = RalreRen.ResponseCodes.UpdateRequestDismissed;
+				Response = RalreRen.ResponseCodes.commandnode_parent_not_found;
 				break;
 			case 116:
-				Response = RalreRen.ResponseCodes.UpdateRequestAccepted;
+				Response = RalreRen.ResponseCodes.no_resupply_in_transport;
 				break;
 			case 121:
-				Response = RalreRen.ResponseCodes.Waiting;
+				Response = RalreRen.ResponseCodes.no_men;
 				break;
 			case 122:
-				Response = RalreRen.ResponseCodes.StartingClient;
+				Response = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 				break;
 			// 268 maps to RequestTimedOut, although it is listed among the values in the 120s.
 			// Keep this number if the table is reordered.
 			case 268:
-				Response = RalreRen.ResponseCodes.RequestTimedOut;
+				Response = RalreRen.ResponseCodes.no_retreat_position_available;
 				break;
 			case 124:
-				Response = RalreRen.ResponseCodes.CentralRepoRequestTimedOut;
+				Response = RalreRen.ResponseCodes.no_player_commandnodes_found;
 				break;
 			case 125:
-				Response = RalreRen.ResponseCodes.LobbyRequestTimedOut;
+				Response = RalreRen.ResponseCodes.war_faction_is_full;
 				break;
 			case 126:
-				Response = RalreRen.ResponseCodes.MatchmakingRequestTimedOut;
+				Response = RalreRen.ResponseCodes.require_new_privacy_policy;
 				break;
 			case 150:
-				Response = RalreRen.ResponseCodes.ClosingForShop;
+				Response = RalreRen.ResponseCodes.commandnode_already_deployed;
 				break;
 			case 151:
-				Response = RalreRen.ResponseCodes.ClosingForModeSwitch;
+				Response = RalreRen.ResponseCodes.commandnode_deploy_limit;
 				break;
 			case 152:
-				Response = RalreRen.ResponseCodes.ClosingForHyperTracker;
+				Response = RalreRen.ResponseCodes.commandnode_not_deployable;
 				break;
 			case 153:
-				Response = RalreRen.ResponseCodes.ClosingForFriends;
+				Response = RalreRen.ResponseCodes.not_enough_warfunds;
 				break;
 			case 154:
-				Response = RalreRen.ResponseCodes.ClosingForQaTools;
+				Response = RalreRen.ResponseCodes.equipment_points_exceeded;
 				break;
 			case 155:
-				Response = RalreRen.ResponseCodes.ClosingForGamePlay;
+				Response = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 				break;
 			case 156:
-				Response = RalreRen.ResponseCodes.UserOwnedItemFlagTriggered;
+				Response = RalreRen.ResponseCodes.character_template_not_found;
 				break;
 			case 157:
-				Response = RalreRen.ResponseCodes.TtrInvalidValue;
+				Response = RalreRen.ResponseCodes.player_already_in_squad;
 				break;
 			case 158:
-				Response = RalreRen.ResponseCodes.TtrMissingCloses;
+				Response = RalreRen.ResponseCodes.squad_slot_not_found;
 				break;
 			case 159:
-				Response = RalreRen.ResponseCodes.MaintenanceTiers;
+				Response = RalreRen.ResponseCodes.player_not_owner;
 				break;
 			case 160:
-				Response = RalreRen.ResponseCodes.BillingMaintenance;
+				Response = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 				break;
 			case 161:
-				Response = RalreRen.ResponseCodes.UpgradingSquad;
+				Response = RalreRen.ResponseCodes.squad_not_found;
 				break;
 			case 162:
-				Response = RalreRen.ResponseCodes.UpgradingLobby;
+				Response = RalreRen.ResponseCodes.squad_size_too_small;
 				break;
 			case 163:
-				Response = RalreRen.ResponseCodes.UpgradingProfile;
+				Response = RalreRen.ResponseCodes.squad_slot_in_use;
 				break;
 			case 164:
-				Response = RalreRen.ResponseCodes.UpgradingMembership;
+				Response = RalreRen.ResponseCodes.squad_not_owned_by_player;
 				break;
 			case 165:
-				Response = RalreRen.ResponseCodes.UpgradingMMOInventory;
+				Response = RalreRen.ResponseCodes.voucher_invalid_key;
 				break;
 			case 166:
-				Response = RalreRen.ResponseCodes.UpgradingKeybinds;
+				Response = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 				break;
 			case 167:
-				Response = RalreRen.ResponseCodes.UpgradingLoadout;
+				Response = RalreRen.ResponseCodes.voucher_has_been_revoked;
 				break;
 			case 168:
-				Response = RalreRen.ResponseCodes.UpgradingScriptedRules;
+				Response = RalreRen.ResponseCodes.voucher_already_used;
 				break;
 			case 169:
-				Response = RalreRen.ResponseCodes.UpgradingServerFilters;
+				Response = RalreRen.ResponseCodes.player_tier_mismatch;
 				break;
 			case 170:
-				Response = RalreRen.ResponseCodes.UpgradingValidation;
+				Response = RalreRen.ResponseCodes.company_insufficientPrivileges;
 				break;
 			case 171:
-				Response = RalreRen.ResponseCodes.UpgradingCentralRepo;
+				Response = RalreRen.ResponseCodes.company_memberNotFound;
 				break;
 			case 172:
-				Response = RalreRen.ResponseCodes.UpgradingGameplaycfg;
+				Response = RalreRen.ResponseCodes.company_playerNotFound;
 				break;
 			case 173:
-				Response = RalreRen.ResponseCodes.UpgradingGroups;
+				Response = RalreRen.ResponseCodes.company_cannotKickSelf;
 				break;
 			case 174:
-				Response = RalreRen.ResponseCodes.UpgradingOptions;
+				Response = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
 				break;
 			case 175:
-				Response = RalreRen.ResponseCodes.UpgradingLimits;
+				Response = RalreRen.ResponseCodes.company_playerHasInvitationPending;
 				break;
 			case 176:
-				Response = RalreRen.ResponseCodes.UpgradingRotation;
+				Response = RalreRen.ResponseCodes.company_companyIsFull;
 				break;
 			case 177:
-				Response = RalreRen.ResponseCodes.UpgradingClosures;
+				Response = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
 				break;
 			case 178:
-				Response = RalreRen.ResponseCodes.UpgradingReinforcements;
+				Response = RalreRen.ResponseCodes.company_companyLongNameTooLong;
 				break;
 			case 179:
-				Response = RalreRen.ResponseCodes.UpgradingSeasons;
+				Response = RalreRen.ResponseCodes.company_companyLongNameTooShort;
 				break;
 			case 180:
-				Response = RalreRen.ResponseCodes.UpgradingSlaLimits;
+				Response = RalreRen.ResponseCodes.company_companyLongNameInvalid;
 				break;
 			case 181:
-				Response = RalreRen.ResponseCodes.UpgradingChatProfanity;
+				Response = RalreRen.ResponseCodes.company_companyShortNameTooLong;
 				break;
 			case 182:
-				Response = RalreRen.ResponseCodes.UpgradingReports;
+				Response = RalreRen.ResponseCodes.company_companyShortNameTooShort;
 				break;
 			case 183:
-				Response = RalreRen.ResponseCodes.UpgradingInvites;
+				Response = RalreRen.ResponseCodes.company_companyShortNameInvalid;
 				break;
 			case 184:
-				Response = RalreRen.ResponseCodes.UpgradingSoloq;
+				Response = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
 				break;
 			case 185:
-				Response = RalreRen.ResponseCodes.UpgradingHndMMQueues;
+				Response = RalreRen.ResponseCodes.company_invitationNotFound;
 				break;
 			case 186:
-				Response = RalreRen.ResponseCodes.UpgradingMplMMQueues;
+				Response = RalreRen.ResponseCodes.company_companyNoLongerExists;
 				break;
 			case 187:
-				Response = RalreRen.ResponseCodes.UpgradingChatProfanityMF;
+				Response = RalreRen.ResponseCodes.notification_not_found;
 				break;
 			case 188:
-				Response = RalreRen.ResponseCodes.UpgradingReportsMF;
+				Response = RalreRen.ResponseCodes.incorrect_notification_owner;
 				break;
 			case 189:
-				Response = RalreRen.ResponseCodes.UpgradingEnvVars;
+				Response = RalreRen.ResponseCodes.invalid_owner;
 				break;
 			case 190:
-				Response = RalreRen.ResponseCodes.UpgradingScriptedRulesMF;
+				Response = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
 				break;
 			case 191:
-				Response = RalreRen.ResponseCodes.UpgradingCheaterList;
+				Response = RalreRen.ResponseCodes.no_flying_armyresource;
 				break;
 			case 192:
-				Response = RalreRen.ResponseCodes.UpgradingPayments;
+				Response = RalreRen.ResponseCodes.not_for_sale;
 				break;
 			case 193:
-				Response = RalreRen.ResponseCodes.UpgradingMMOShop;
+				Response = RalreRen.ResponseCodes.price_not_found;
 				break;
 			case 194:
-				Response = RalreRen.ResponseCodes.UpgradingSocialRules;
+				Response = RalreRen.ResponseCodes.progression_locked;
 				break;
 			case 195:
-				Response = RalreRen.ResponseCodes.UpgradingCountry;
+				Response = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
 				break;
 			case 196:
-				Response = RalreRen.ResponseCodes.UpgradingSoloqPenalty;
+				Response = RalreRen.ResponseCodes.vehicle_not_found;
 				break;
 			case 197:
-				Response = RalreRen.ResponseCodes.UpgradingDisplayNames;
+				Response = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
 				break;
 			case 198:
-				Response = RalreRen.ResponseCodes.UpgradingScriptableSelections;
+				Response = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
 				break;
 			case 199:
-				Response = RalreRen.ResponseCodes.UpgradingBuildRestrictions;
+				Response = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
 				break;
 			case 200:
-				Response = RalreRen.ResponseCodes.UpgradingSDK;
+				Response = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
 				break;
 			case 201:
-				Response = RalreRen.ResponseCodes.UpgradingPrilabexMF;
+				Response = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
 				break;
 			case 202:
-				Response = RalreRen.ResponseCodes.UpgradingFriends;
+				Response = RalreRen.ResponseCodes.ammo_template_not_found;
 				break;
 			case 203:
-				Response = RalreRen.ResponseCodes.GameLire;
+				Response = RalreRen.ResponseCodes.vehicle_ammo_not_found;
 				break;
 			case 204:
-				Response = RalreRen.ResponseCodes.GameImperator;
+				Response = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
 				break;
 			case 205:
-				Response = RalreRen.ResponseCodes.RealmTribunalHQ;
+				Response = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
 				break;
 			case 206:
-				Response = RalreRen.ResponseCodes.RealmTribunalTribunal;
+				Response = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
 				break;
 			case 207:
-				Response = RalreRen.ResponseCodes.RealmStudio;
+				Response = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
 				break;
 			case 208:
-				Response = RalreRen.ResponseCodes.StudioHQ;
+				Response = RalreRen.ResponseCodes.booster_not_found;
 				break;
 			case 209:
-				Response = RalreRen.ResponseCodes.UpgradingEloRatingConfig;
+				Response = RalreRen.ResponseCodes.booster_already_activated;
 				break;
 			case 210:
-				Response = RalreRen.ResponseCodes.UpgradingElo;
+				Response = RalreRen.ResponseCodes.booster_empty;
 				break;
 			case 211:
-				Response = RalreRen.ResponseCodes.UpgradingCentralRepoMf;
+				Response = RalreRen.ResponseCodes.variant_incompatible;
 				break;
 			case 212:
-				Response = RalreRen.ResponseCodes.BannedForBadName;
+				Response = RalreRen.ResponseCodes.variant_not_equipped;
 				break;
 			case 213:
-				Response = RalreRen.ResponseCodes.BannedForPlayerReport;
+				Response = RalreRen.ResponseCodes.variant_not_found;
 				break;
 			case 214:
-				Response = RalreRen.ResponseCodes.BannedForMatchmakingMisconduct;
+				Response = RalreRen.ResponseCodes.variant_not_owned_by_player;
 				break;
 			case 215:
-				Response = RalreRen.ResponseCodes.BannedForActiveCheatsOrExploits;
+				Response = RalreRen.ResponseCodes.variant_template_not_found;
 				break;
 			case 216:
-				Response = RalreRen.ResponseCodes.BannedForClientModifications;
+				Response = RalreRen.ResponseCodes.steam_id_mismatch;
 				break;
 			case 217:
-				Response = RalreRen.ResponseCodes.BannedForCompromisedAccount;
+				Response = RalreRen.ResponseCodes.commandnode_already_equipped;
 				break;
 			case 218:
-				Response = RalreRen.ResponseCodes.InterServerCommunicationFailure;
+				Response = RalreRen.ResponseCodes.commandnode_already_unequipped;
 				break;
 			case 219:
-				Response = RalreRen.ResponseCodes.ServerTemporarilyUnavailable;
+				Response = RalreRen.ResponseCodes.equipment_not_allowed;
 				break;
 			case 220:
-				Response = RalreRen.ResponseCodes.PlayerServerSessionMismatch;
+				Response = RalreRen.ResponseCodes.battlefield_not_found;
 				break;
 			case 221:
-				Response = RalreRen.ResponseCodes.InvalidRequestObject;
+				Response = RalreRen.ResponseCodes.deploy_location_not_found;
 				break;
 			case 222:
-				Response = RalreRen.ResponseCodes.InvalidMFTrainingPlaylist;
+				Response = RalreRen.ResponseCodes.a_bridge_too_far;
 				break;
 			case 223:
-				Response = RalreRen.ResponseCodes.ObjectNotFoundWithUUID;
+				Response = RalreRen.ResponseCodes.message_invalid_recipient;
 				break;
 			case 224:
-				Response = RalreRen.ResponseCodes.CooldownPreventsPlay;
+				Response = RalreRen.ResponseCodes.message_invalid_replyTo;
 				break;
 			case 225:
-				Response = RalreRen.ResponseCodes.BrokenPlayerProfile;
+				Response = RalreRen.ResponseCodes.battle_report_not_found;
 				break;
 			case 226:
-				Response = RalreRen.ResponseCodes.NoSessionForGameReport;
+				Response = RalreRen.ResponseCodes.commandnode_queued_for_resources;
 				break;
 			case 227:
-				Response = RalreRen.ResponseCodes.TplayGateRefetchRequired;
+				Response = RalreRen.ResponseCodes.mission_faction_full;
 				break;
 			case 228:
-				Response = RalreRen.ResponseCodes.SoloqueueGameFinished;
+				Response = RalreRen.ResponseCodes.offer_expired;
 				break;
 			case 229:
-				Response = RalreRen.ResponseCodes.FillGameFinished;
+				Response = RalreRen.ResponseCodes.player_not_premium;
 				break;
 			case 230:
-				Response = RalreRen.ResponseCodes.GmmApiOversubscribed;
+				Response = RalreRen.ResponseCodes.player_already_premium;
 				break;
 			case 231:
-				Response = RalreRen.ResponseCodes.NumericValueOutOfBounds;
+				Response = RalreRen.ResponseCodes.equipment_broken;
 				break;
 			case 232:
-				Response = RalreRen.ResponseCodes.AITrainingTimeMissing;
+				Response = RalreRen.ResponseCodes.equipment_depleted;
 				break;
 			case 233:
-				Response = RalreRen.ResponseCodes.DashboardCallFailed;
+				Response = RalreRen.ResponseCodes.vehicle_broken;
 				break;
 			case 234:
-				Response = RalreRen.ResponseCodes.InvalidTrialsRequest;
+				Response = RalreRen.ResponseCodes.player_not_in_war;
 				break;
 			case 235:
-				Response = RalreRen.ResponseCodes.MaintenanceAutoRetryStartup;
+				Response = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
 				break;
 			case 236:
-				Response = RalreRen.ResponseCodes.MaintenanceAutoRetryInGame;
+				Response = RalreRen.ResponseCodes.weapon_ammo_not_found;
 				break;
 			case 237:
-				Response = RalreRen.ResponseCodes.DiscordOAuthStateMismatch;
+				Response = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
 				break;
 			case 238:
-				Response = RalreRen.ResponseCodes.DiscordAccountDetailsConflict;
+				Response = RalreRen.ResponseCodes.character_already_added;
 				break;
 			case 239:
-				Response = RalreRen.ResponseCodes.DiscordMissingCredentials;
+				Response = RalreRen.ResponseCodes.operation_not_permitted;
 				break;
 			case 240:
-				Response = RalreRen.ResponseCodes.DiscordCannotCreateNewUser;
+				Response = RalreRen.ResponseCodes.invalid_currency;
 				break;
 			case 241:
-				Response = RalreRen.ResponseCodes.DiscordConnectFailed;
+				Response = RalreRen.ResponseCodes.not_enough_morale;
 				break;
 			case 242:
-				Response = RalreRen.ResponseCodes.DiscordLoginFailed;
+				Response = RalreRen.ResponseCodes.membership_mismatch;
 				break;
 			case 243:
-				Response = RalreRen.ResponseCodes.DiscordCannotModifyAccount;
+				Response = RalreRen.ResponseCodes.steam_not_logged_on;
 				break;
 			case 244:
-				Response = RalreRen.ResponseCodes.InsufficientGemFunds;
+				Response = RalreRen.ResponseCodes.progression_already_unlocked;
 				break;
 			case 245:
-				Response = RalreRen.ResponseCodes.BrokenPlayerStatBlob;
+				Response = RalreRen.ResponseCodes.account_locked;
 				break;
 			case 246:
-				Response = RalreRen.ResponseCodes.StatisticGetFailed;
+				Response = RalreRen.ResponseCodes.equipment_not_owned_by_character;
 				break;
 			case 247:
-				Response = RalreRen.ResponseCodes.StatisticUpdateFailed;
+				Response = RalreRen.ResponseCodes.store_bundle_not_found;
 				break;
 			case 248:
-				Response = RalreRen.ResponseCodes.StatisticValdationFailed;
+				Response = RalreRen.ResponseCodes.store_bundle_not_for_sale;
 				break;
 			case 249:
-				Response = RalreRen.ResponseCodes.StatisticListCallFailure;
+				Response = RalreRen.ResponseCodes.store_discount_not_found;
 				break;
 			case 250:
-				Response = RalreRen.ResponseCodes.DiscordPlayerWhitelisted;
+				Response = RalreRen.ResponseCodes.store_discount_not_active;
 				break;
 			case 251:
-				Response = RalreRen.ResponseCodes.TrialsIncomplete;
+				Response = RalreRen.ResponseCodes.store_discount_mismatch;
 				break;
 			case 252:
-				Response = RalreRen.ResponseCodes.CodeRedCoolDown;
+				Response = RalreRen.ResponseCodes.pricing_mismatch;
 				break;
 			case 253:
-				Response = RalreRen.ResponseCodes.CodeRedCoolDownWBuild;
+				Response = RalreRen.ResponseCodes.invite_pending;
 				break;
 			case 254:
-				Response = RalreRen.ResponseCodes.SoloqueueMatchMispicked;
+				Response = RalreRen.ResponseCodes.invite_accepted;
 				break;
 			case 255:
-				Response = RalreRen.ResponseCodes.SoloqueueMatchMispickedWBuild;
+				Response = RalreRen.ResponseCodes.player_ignored;
 				break;
 			case 256:
-				Response = RalreRen.ResponseCodes.AoeResultFailure;
+				Response = RalreRen.ResponseCodes.not_enough_squad_points;
 				break;
 			case 257:
-				Response = RalreRen.ResponseCodes.GrinderRemoteError;
+				Response = RalreRen.ResponseCodes.squad_leader_not_found;
 				break;
 			case 258:
-				Response = RalreRen.ResponseCodes.RustmonMismatch;
+				Response = RalreRen.ResponseCodes.squad_type_not_found;
 				break;
 			case 259:
-				Response = RalreRen.ResponseCodes.RustmonMismatchWBuild;
+				Response = RalreRen.ResponseCodes.squad_support_slot_not_removable;
 				break;
 			case 260:
-				Response = RalreRen.ResponseCodes.RustmonSuccess;
+				Response = RalreRen.ResponseCodes.squad_does_not_support_resource;
 				break;
 			case 261:
-				Response = RalreRen.ResponseCodes.RustmonSuccessWBuild;
+				Response = RalreRen.ResponseCodes.squad_in_locked_state;
 				break;
 			case 262:
-				Response = RalreRen.ResponseCodes.AdInsufficientAge;
+				Response = RalreRen.ResponseCodes.squad_members_not_ready;
 				break;
 			case 263:
-				Response = RalreRen.ResponseCodes.AdAnotherExecutionInProgress;
+				Response = RalreRen.ResponseCodes.squad_not_eligible;
 				break;
 			case 264:
-				Response = RalreRen.ResponseCodes.AdRetriesExhausted;
+				Response = RalreRen.ResponseCodes.character_id_needed;
 				break;
 			case 265:
-				Response = RalreRen.ResponseCodes.AdRetries;
+				Response = RalreRen.ResponseCodes.invalid_steam_id;
 				break;
 			case 266:
-				Response = RalreRen.ResponseCodes.NeedRetry;
+				Response = RalreRen.ResponseCodes.steam_call_failed;
 				break;
 			case 267:
-				Response = RalreRen.ResponseCodes.TplayInstigatorRewardNotFound;
+				Response = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
 				break;
 			// Any number without a case, including negatives and the gaps listed above, throws
 			// through the reader instead of storing an undefined enum value. A single unknown code
@@ -828,19 +828,19 @@ public sealed class MySerializer : TypeModel {
 			// written as 4.
 			switch(tmp2)
 			{
-			case RalreRen.EPlayerReportCategory.Unknown:
+			case RalreRen.EPlayerReportCategory.eInvalidReport:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case RalreRen.EPlayerReportCategory.Cheating:
+			case RalreRen.EPlayerReportCategory.eAFK:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case RalreRen.EPlayerReportCategory.Harassing:
+			case RalreRen.EPlayerReportCategory.eHarassment:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case RalreRen.EPlayerReportCategory.BadUsername:
+			case RalreRen.EPlayerReportCategory.eCheat:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case RalreRen.EPlayerReportCategory.MatchmakingMisconduct:
+			case RalreRen.EPlayerReportCategory.eGriefing:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
 			// A category value that is not one of the five listed members throws. This happens

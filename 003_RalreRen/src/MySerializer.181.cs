@@ -50,489 +50,489 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 // taken. Numbers 117 to 120 and 127 to 149 have no branch, so a message carrying
                 // any of them fails to decode instead of yielding a default.
                 if (e == 0)
-                    d = RalreRen.ResponseCodes.SUCCESS;
+                    d = RalreRen.ResponseCodes.fail;
                 else if (e == 1)
-                    d = RalreRen.ResponseCodes.ERROR_BAD_REQUEST;
+                    d = RalreRen.ResponseCodes.ok;
                 else if (e == 2)
-                    d = RalreRen.ResponseCodes.ERROR_FORBIDDEN;
+                    d = RalreRen.ResponseCodes.add_operation_fail;
                 else if (e == 3)
-                    d = RalreRen.ResponseCodes.ERROR_UNAUTHORIZED;
+                    d = RalreRen.ResponseCodes.already_friend;
                 else if (e == 4)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_FOUND;
+                    d = RalreRen.ResponseCodes.already_in_battle;
                 else if (e == 5)
-                    d = RalreRen.ResponseCodes.ERROR_ALREADY_EXISTS;
+                    d = RalreRen.ResponseCodes.badge_already_selected;
                 else if (e == 6)
-                    d = RalreRen.ResponseCodes.ERROR_TIMED_OUT;
+                    d = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                 else if (e == 7)
-                    d = RalreRen.ResponseCodes.ERROR_SMTP;
+                    d = RalreRen.ResponseCodes.cannot_find_commandnode;
                 else if (e == 8)
-                    d = RalreRen.ResponseCodes.ERROR_DATABASE;
+                    d = RalreRen.ResponseCodes.censored;
                 else if (e == 9)
-                    d = RalreRen.ResponseCodes.ERROR_SERVER_DATABASE;
+                    d = RalreRen.ResponseCodes.channel_already_added;
                 else if (e == 10)
-                    d = RalreRen.ResponseCodes.ERROR_SERVER_MAIL;
+                    d = RalreRen.ResponseCodes.channel_creation_failed;
                 else if (e == 11)
-                    d = RalreRen.ResponseCodes.ERROR_CLIENT;
+                    d = RalreRen.ResponseCodes.channel_membership_failed;
                 else if (e == 12)
-                    d = RalreRen.ResponseCodes.ERROR_SERVER_BAD;
+                    d = RalreRen.ResponseCodes.channel_not_found;
                 else if (e == 13)
-                    d = RalreRen.ResponseCodes.ERROR_FATAL;
+                    d = RalreRen.ResponseCodes.character_locked;
                 else if (e == 14)
-                    d = RalreRen.ResponseCodes.ERROR_MUST_BE_LOGGED_IN;
+                    d = RalreRen.ResponseCodes.character_not_controlled_by_player;
                 else if (e == 15)
-                    d = RalreRen.ResponseCodes.ERROR_AUTHENTICATION_FAILED;
+                    d = RalreRen.ResponseCodes.character_not_found;
                 else if (e == 16)
-                    d = RalreRen.ResponseCodes.ERROR_YOU_ARE_BANNED;
+                    d = RalreRen.ResponseCodes.character_not_in_mission;
                 else if (e == 17)
-                    d = RalreRen.ResponseCodes.ERROR_RACE_IS_LOCKED;
+                    d = RalreRen.ResponseCodes.character_not_owned_by_player;
                 else if (e == 18)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_ENOUGH_CP;
+                    d = RalreRen.ResponseCodes.character_wrong_faction;
                 else if (e == 19)
-                    d = RalreRen.ResponseCodes.ERROR_MAP_NOT_FOUND;
+                    d = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                 else if (e == 20)
-                    d = RalreRen.ResponseCodes.ERROR_NO_MATCHMAKING;
+                    d = RalreRen.ResponseCodes.commandnode_not_flying_type;
                 else if (e == 21)
-                    d = RalreRen.ResponseCodes.ERROR_FACTION_IS_FULL;
+                    d = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                 else if (e == 22)
-                    d = RalreRen.ResponseCodes.SHIP_DIED;
+                    d = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                 else if (e == 23)
-                    d = RalreRen.ResponseCodes.NOT_ENOUGH_RESOURCES;
+                    d = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                 else if (e == 24)
-                    d = RalreRen.ResponseCodes.ERROR_COULD_NEVER_NOT_HAVE_CODED_THIS;
+                    d = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                 else if (e == 25)
-                    d = RalreRen.ResponseCodes.ERROR_CHANGE_YOUR_NICK;
+                    d = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                 else if (e == 26)
-                    d = RalreRen.ResponseCodes.ERROUR_MAYBE_TRY_THIS_NICK;
+                    d = RalreRen.ResponseCodes.equipment_already_selected;
                 else if (e == 27)
-                    d = RalreRen.ResponseCodes.ERROR_MINIMUM_NEEDS_TO_WAIT_MORE_TO_WIN;
+                    d = RalreRen.ResponseCodes.equipment_not_equipped;
                 else if (e == 28)
-                    d = RalreRen.ResponseCodes.MESSAGE_2_BROADCAST_INVALID;
+                    d = RalreRen.ResponseCodes.equipment_not_found;
                 else if (e == 29)
-                    d = RalreRen.ResponseCodes.MESSAGE_2_BROADCAST_SENDER_INVALID;
+                    d = RalreRen.ResponseCodes.equipment_not_owned_by_player;
                 else if (e == 30)
-                    d = RalreRen.ResponseCodes.MESSAGE_2_BROADCAST_ALREADY_SENT;
+                    d = RalreRen.ResponseCodes.equipment_unequipped;
                 else if (e == 31)
-                    d = RalreRen.ResponseCodes.SCHEDULED_MESSAGES_ALREADY_SET;
+                    d = RalreRen.ResponseCodes.faction_has_no_hq;
                 else if (e == 32)
-                    d = RalreRen.ResponseCodes.SCHEDULED_MESSAGES_FINISHED;
+                    d = RalreRen.ResponseCodes.faction_not_found;
                 else if (e == 33)
-                    d = RalreRen.ResponseCodes.BRIBE_BOT_BUSY;
+                    d = RalreRen.ResponseCodes.failure_already_in_transport;
                 else if (e == 34)
-                    d = RalreRen.ResponseCodes.ERROR_ALREADY_ENTERED;
+                    d = RalreRen.ResponseCodes.hosting_center_info_invalid;
                 else if (e == 35)
-                    d = RalreRen.ResponseCodes.ERROR_ALREADY_LEFT;
+                    d = RalreRen.ResponseCodes.info_found;
                 else if (e == 36)
-                    d = RalreRen.ResponseCodes.ERROR_DATABASE_ROLLBACK;
+                    d = RalreRen.ResponseCodes.invalid_name;
                 else if (e == 37)
-                    d = RalreRen.ResponseCodes.ERROR_DATABASE_COMMIT;
+                    d = RalreRen.ResponseCodes.invalid_path;
                 else if (e == 38)
-                    d = RalreRen.ResponseCodes.ERROR_DATABASE_COMMIT_OK;
+                    d = RalreRen.ResponseCodes.invalid_slot;
                 else if (e == 39)
-                    d = RalreRen.ResponseCodes.ERROR_DATABASE_FATAL;
+                    d = RalreRen.ResponseCodes.last_remaining_character;
                 else if (e == 40)
-                    d = RalreRen.ResponseCodes.FATAL_ERROR_AWAITING_SUPPORT_CALL;
+                    d = RalreRen.ResponseCodes.ldap_connection_error;
                 else if (e == 41)
-                    d = RalreRen.ResponseCodes.CONSOLE_SEND_DISABLED;
+                    d = RalreRen.ResponseCodes.mission_already_running;
                 else if (e == 42)
-                    d = RalreRen.ResponseCodes.INSUFFICIENT_RESOURCES;
+                    d = RalreRen.ResponseCodes.mission_locked;
                 else if (e == 43)
-                    d = RalreRen.ResponseCodes.NO_CURRENT_REAL_VARIATING_PLAYERS;
+                    d = RalreRen.ResponseCodes.mission_not_found;
                 else if (e == 44)
-                    d = RalreRen.ResponseCodes.CONSOLE_BROADCAST_LOGOUT;
+                    d = RalreRen.ResponseCodes.mission_not_initiated;
                 else if (e == 45)
-                    d = RalreRen.ResponseCodes.CONSOLE_BROADCAST_LOGIN;
+                    d = RalreRen.ResponseCodes.mission_not_running;
                 else if (e == 46)
-                    d = RalreRen.ResponseCodes.CONSOLE_BROADCAST;
+                    d = RalreRen.ResponseCodes.modifier_not_found;
                 else if (e == 47)
-                    d = RalreRen.ResponseCodes.MESSAGE_2_BROADCAST_SCHEDULED;
+                    d = RalreRen.ResponseCodes.modifier_not_owned_by_player;
                 else if (e == 48)
-                    d = RalreRen.ResponseCodes.BAD_SCHEDULING_TIME;
+                    d = RalreRen.ResponseCodes.moving_to_same_war;
                 else if (e == 49)
-                    d = RalreRen.ResponseCodes.INVALID_FLEET_NAME;
+                    d = RalreRen.ResponseCodes.no_compatible_spawn_slot;
                 else if (e == 50)
-                    d = RalreRen.ResponseCodes.SQUADRON_NAME_IS_ALREADY_TAKEN;
+                    d = RalreRen.ResponseCodes.no_free_game_server;
                 else if (e == 51)
-                    d = RalreRen.ResponseCodes.NOT_SQUADRON_LEADER_YOU_PUNY_HUMAN;
+                    d = RalreRen.ResponseCodes.no_free_spawn_slot;
                 else if (e == 52)
-                    d = RalreRen.ResponseCodes.SQUAD_SERVER_CANT_FIND_YOUR_SQUAD;
+                    d = RalreRen.ResponseCodes.no_info_found;
                 else if (e == 53)
-                    d = RalreRen.ResponseCodes.SQUAD_SERVER_IS_BROKEN;
+                    d = RalreRen.ResponseCodes.no_name;
                 else if (e == 54)
-                    d = RalreRen.ResponseCodes.CANT_SQUAD_SPY;
+                    d = RalreRen.ResponseCodes.no_such_membership_type;
                 else if (e == 55)
-                    d = RalreRen.ResponseCodes.ENLIST_QUALIFICATIONS_NOT_MET;
+                    d = RalreRen.ResponseCodes.no_such_war_bond_type;
                 else if (e == 56)
-                    d = RalreRen.ResponseCodes.UNABLE_TO_ENLIST_NEW_MEMBER;
+                    d = RalreRen.ResponseCodes.not_enough_credits;
                 else if (e == 57)
-                    d = RalreRen.ResponseCodes.INVALID_ENLIST_TYPE;
+                    d = RalreRen.ResponseCodes.not_enough_gold;
                 else if (e == 58)
-                    d = RalreRen.ResponseCodes.CANNOT_CONTACT_ENLIST_SERVER;
+                    d = RalreRen.ResponseCodes.not_owned_by_player;
                 else if (e == 59)
-                    d = RalreRen.ResponseCodes.ENLIST_PLAYER_TOO_FAR_FROM_HOME_BASE;
+                    d = RalreRen.ResponseCodes.not_subscribed_to_channel;
                 else if (e == 60)
-                    d = RalreRen.ResponseCodes.TEAM_CHAT_SEND_DELAY;
+                    d = RalreRen.ResponseCodes.player_already_in_match_making;
                 else if (e == 61)
-                    d = RalreRen.ResponseCodes.NO_SQUADRON_INVITE_TO_CANCEL;
+                    d = RalreRen.ResponseCodes.player_already_joined;
                 else if (e == 62)
-                    d = RalreRen.ResponseCodes.SQUADRON_INVITE_SQUADRON_INVALID;
+                    d = RalreRen.ResponseCodes.player_faction_invalid;
                 else if (e == 63)
-                    d = RalreRen.ResponseCodes.SQUADRON_INVITE_LEADER_PHRASE_INVALID;
+                    d = RalreRen.ResponseCodes.player_in_match_making;
                 else if (e == 64)
-                    d = RalreRen.ResponseCodes.SQUADRON_INVITE_NEWBIE_PHRASE_INVALID;
+                    d = RalreRen.ResponseCodes.player_not_found;
                 else if (e == 65)
-                    d = RalreRen.ResponseCodes.SQUADRON_INVITE_YOUR_INTERNET_IS_TOO_SLOW;
+                    d = RalreRen.ResponseCodes.player_not_friend;
                 else if (e == 66)
-                    d = RalreRen.ResponseCodes.YOU_ARE_NOT_A_MEMBER_OF_ANY_SQUADRON;
+                    d = RalreRen.ResponseCodes.player_not_joined;
                 else if (e == 67)
-                    d = RalreRen.ResponseCodes.YOU_MUST_LEAVE_YOUR_CURRENT_SQUADRON_FIRST;
+                    d = RalreRen.ResponseCodes.players_found;
                 else if (e == 68)
-                    d = RalreRen.ResponseCodes.THIS_SQUADRON_DOESNT_LIKE_YOU;
+                    d = RalreRen.ResponseCodes.players_not_found;
                 else if (e == 69)
-                    d = RalreRen.ResponseCodes.THIS_SQUADRON_IS_FULL;
+                    d = RalreRen.ResponseCodes.price_in_credits_negative;
                 else if (e == 70)
-                    d = RalreRen.ResponseCodes.YOU_DONT_HAVE_A_SQUADRON_INVITATION;
+                    d = RalreRen.ResponseCodes.price_in_gold_negative;
                 else if (e == 71)
-                    d = RalreRen.ResponseCodes.YOULL_NEED_A_SQUADRON_FIRST;
+                    d = RalreRen.ResponseCodes.reconnect;
                 else if (e == 72)
-                    d = RalreRen.ResponseCodes.SQUADRON_ALREADY_INVITED_YOU;
+                    d = RalreRen.ResponseCodes.remove_operation_fail;
                 else if (e == 73)
-                    d = RalreRen.ResponseCodes.YOU_HAVE_NO_ONE_TO_INVITE;
+                    d = RalreRen.ResponseCodes.series_closed;
                 else if (e == 74)
-                    d = RalreRen.ResponseCodes.THIS_PLAYER_ALREADY_HAS_AN_INVITATION_FROM_YA;
+                    d = RalreRen.ResponseCodes.shop_item_not_found;
                 else if (e == 75)
-                    d = RalreRen.ResponseCodes.YOU_ALREADY_HAVE_AN_INVITATION;
+                    d = RalreRen.ResponseCodes.slot_index_mismatch;
                 else if (e == 76)
-                    d = RalreRen.ResponseCodes.YOURE_ALREADY_A_SQUADRON_MEMBER;
+                    d = RalreRen.ResponseCodes.target_equals_source;
                 else if (e == 77)
-                    d = RalreRen.ResponseCodes.YOULL_HAVE_TO_WAIT_A_BIT_BEFORE_ENLISTING;
+                    d = RalreRen.ResponseCodes.war_not_found;
                 else if (e == 78)
-                    d = RalreRen.ResponseCodes.ITS_NO_USE_ENLISTING_TO_A_SQUADRON_ITS_GETTING_DISSOLVED;
+                    d = RalreRen.ResponseCodes.war_not_running_strategy_side;
                 else if (e == 79)
-                    d = RalreRen.ResponseCodes.CANT_INVITE_YOURSELF;
+                    d = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                 else if (e == 80)
-                    d = RalreRen.ResponseCodes.SQUAD_IS_BECOMING_A_CLAN_CANT_COUNTERACT;
+                    d = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                 else if (e == 81)
-                    d = RalreRen.ResponseCodes.ERROR_YOU_ARE_TEMPORARY_BANNED;
+                    d = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                 else if (e == 82)
-                    d = RalreRen.ResponseCodes.ERROR_YOU_ARE_TEMPORARY_BANNED_EM;
+                    d = RalreRen.ResponseCodes.weapon_modifier_not_found;
                 else if (e == 83)
-                    d = RalreRen.ResponseCodes.NOT_A_MEMBER;
+                    d = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                 else if (e == 84)
-                    d = RalreRen.ResponseCodes.ALREADY_A_MEMBER;
+                    d = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                 else if (e == 85)
-                    d = RalreRen.ResponseCodes.FULL;
+                    d = RalreRen.ResponseCodes.weapon_not_found;
                 else if (e == 86)
-                    d = RalreRen.ResponseCodes.NOT_ENOUGH_PLAYERS;
+                    d = RalreRen.ResponseCodes.weapon_not_owned_by_player;
                 else if (e == 87)
-                    d = RalreRen.ResponseCodes.NOT_FROM_SAME_SQUADRON;
+                    d = RalreRen.ResponseCodes.server_error;
                 else if (e == 88)
-                    d = RalreRen.ResponseCodes.NOT_THE_SAME_TEAM;
+                    d = RalreRen.ResponseCodes.too_many_players;
                 else if (e == 89)
-                    d = RalreRen.ResponseCodes.COMPLETED;
+                    d = RalreRen.ResponseCodes.unknown_user;
                 else if (e == 90)
-                    d = RalreRen.ResponseCodes.PROGRESS;
+                    d = RalreRen.ResponseCodes.no_access;
                 else if (e == 91)
-                    d = RalreRen.ResponseCodes.DUPLICATE_FORMATION;
+                    d = RalreRen.ResponseCodes.user_ban_permanent;
                 else if (e == 92)
-                    d = RalreRen.ResponseCodes.YOULL_HAVE_TO_WAIT_MORE_TO_JOIN;
+                    d = RalreRen.ResponseCodes.user_ban_temporary;
                 else if (e == 93)
-                    d = RalreRen.ResponseCodes.SQUADRON_ALREADY_SET_DEAL;
+                    d = RalreRen.ResponseCodes.redirect;
                 else if (e == 94)
-                    d = RalreRen.ResponseCodes.SQUADRON_TAG_IS_TAKEN;
+                    d = RalreRen.ResponseCodes.no_handlers_available;
                 else if (e == 95)
-                    d = RalreRen.ResponseCodes.NO_GALACTIC_BIDS_SET;
+                    d = RalreRen.ResponseCodes.already_logged_on;
                 else if (e == 96)
-                    d = RalreRen.ResponseCodes.ITEM_TOO_EXPENSIVE;
+                    d = RalreRen.ResponseCodes.challenge;
                 else if (e == 97)
-                    d = RalreRen.ResponseCodes.JUST_DONT_ACT_WEIRD;
+                    d = RalreRen.ResponseCodes.login_success;
                 else if (e == 98)
-                    d = RalreRen.ResponseCodes.SAVE_GROUP_APPROVAL_NEEDED_SHORT;
+                    d = RalreRen.ResponseCodes.wrong_password;
                 else if (e == 99)
-                    d = RalreRen.ResponseCodes.SAVE_GROUP_APPROVAL_NEEDED_LIST;
+                    d = RalreRen.ResponseCodes.unknown_id;
                 else if (e == 100)
-                    d = RalreRen.ResponseCodes.SAVE_GROUP_NO_LONGER_APPROVED_SHORT;
+                    d = RalreRen.ResponseCodes.login_timeout;
                 else if (e == 101)
-                    d = RalreRen.ResponseCodes.SAVE_GROUP_NO_LONGER_APPROVED_LIST;
+                    d = RalreRen.ResponseCodes.no_resupply_in_battle;
                 else if (e == 102)
-                    d = RalreRen.ResponseCodes.SAVE_GROUPING_APPROVAL_REVOKED;
+                    d = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                 else if (e == 103)
-                    d = RalreRen.ResponseCodes.SAVE_GROUPING_ORIGINAL_PLAY_SEQUENCE;
+                    d = RalreRen.ResponseCodes.no_resupply_already_full;
                 else if (e == 104)
-                    d = RalreRen.ResponseCodes.PLAYERS_YOU_HAVE_SAVED;
+                    d = RalreRen.ResponseCodes.hq_move_not_allowed;
                 else if (e == 105)
-                    d = RalreRen.ResponseCodes.NO_DATA_ON_BOUNTY_TARGET;
+                    d = RalreRen.ResponseCodes.war_is_over;
                 else if (e == 106)
-                    d = RalreRen.ResponseCodes.PARTICIPANT_ALREADY_SET_TO_ENLIST;
+                    d = RalreRen.ResponseCodes.commandnode_template_not_found;
                 else if (e == 107)
-                    d = RalreRen.ResponseCodes.NO_SPECIAL_ORDERS_FOR_YOU;
+                    d = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                 else if (e == 108)
-                    d = RalreRen.ResponseCodes.TERRITORY_DATA_UNAVAILABLE;
+                    d = RalreRen.ResponseCodes.commandnode_definition_not_found;
                 else if (e == 109)
-                    d = RalreRen.ResponseCodes.TERRITORY_STATE_CHANGE_DENIED;
+                    d = RalreRen.ResponseCodes.commandnode_in_battle;
                 else if (e == 123)
-                    d = RalreRen.ResponseCodes.SELECTED_BACKGROUND_NOT_AVAILABLE;
+                    d = RalreRen.ResponseCodes.commandnode_already_reset;
                 else if (e == 110)
-                    d = RalreRen.ResponseCodes.SELECTED_BACKGROUND_REVERTED_BY_STANDARD;
+                    d = RalreRen.ResponseCodes.no_armyresource;
                 else if (e == 111)
-                    d = RalreRen.ResponseCodes.SELECTED_BACKGROUND_REVERTED_BY_STANDARD_TOO;
+                    d = RalreRen.ResponseCodes.commandnode_not_in_queue;
                 else if (e == 112)
-                    d = RalreRen.ResponseCodes.MEMORIAL_TITLE_MUTED;
+                    d = RalreRen.ResponseCodes.commandnode_last_in_queue;
                 else if (e == 113)
-                    d = RalreRen.ResponseCodes.PROFILE_IMAGE_REVERTED_BY_STANDARD;
+                    d = RalreRen.ResponseCodes.commandnode_spawn_not_found;
                 else if (e == 114)
-                    d = RalreRen.ResponseCodes.SELECTED_AVATAR_NOT_AVAILABLE;
+                    d = RalreRen.ResponseCodes.commandnode_limit_reached;
                 else if (e == 115)
-                    d = RalreRen.ResponseCodes.INVALID_KEYWORD_USE;
+                    d = RalreRen.ResponseCodes.commandnode_parent_not_found;
                 else if (e == 116)
-                    d = RalreRen.ResponseCodes.PENDING_BUSY;
+                    d = RalreRen.ResponseCodes.no_resupply_in_transport;
                 else if (e == 121)
-                    d = RalreRen.ResponseCodes.ACCOUNT_TOO_YOUNG_OR_INACTIVE;
+                    d = RalreRen.ResponseCodes.no_men;
                 else if (e == 122)
-                    d = RalreRen.ResponseCodes.ACCOUNT_NOT_EXISTING;
+                    d = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                 else if (e == 268)
-                    d = RalreRen.ResponseCodes.MESSAGE_2_BROADCAST_ALREADY_SENT_TOONEAR;
+                    d = RalreRen.ResponseCodes.no_retreat_position_available;
                 else if (e == 124)
-                    d = RalreRen.ResponseCodes.ERROR_ALREADY_ENTERED_BATTLEFIELD;
+                    d = RalreRen.ResponseCodes.no_player_commandnodes_found;
                 else if (e == 125)
-                    d = RalreRen.ResponseCodes.ERROR_ALREADY_LEFT_BATTLEFIELD;
+                    d = RalreRen.ResponseCodes.war_faction_is_full;
                 else if (e == 126)
-                    d = RalreRen.ResponseCodes.ERROR_DONT_HAVE_TO_ENTER_BATTLEFIELD;
+                    d = RalreRen.ResponseCodes.require_new_privacy_policy;
                 else if (e == 150)
-                    d = RalreRen.ResponseCodes.ERROR_COMMAND_ROLE_IS_MISSING;
+                    d = RalreRen.ResponseCodes.commandnode_already_deployed;
                 else if (e == 151)
-                    d = RalreRen.ResponseCodes.ERROR_COMMAND_ROLE_IS_OCCUPIED;
+                    d = RalreRen.ResponseCodes.commandnode_deploy_limit;
                 else if (e == 152)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_CAPTAIN;
+                    d = RalreRen.ResponseCodes.commandnode_not_deployable;
                 else if (e == 153)
-                    d = RalreRen.ResponseCodes.ERROR_INVALID_ROLE;
+                    d = RalreRen.ResponseCodes.not_enough_warfunds;
                 else if (e == 154)
-                    d = RalreRen.ResponseCodes.ERROR_ALREADY_MUTED;
+                    d = RalreRen.ResponseCodes.equipment_points_exceeded;
                 else if (e == 155)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_MUTED;
+                    d = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                 else if (e == 156)
-                    d = RalreRen.ResponseCodes.ERROR_MEMORIAL_DOESNT_EXIST;
+                    d = RalreRen.ResponseCodes.character_template_not_found;
                 else if (e == 157)
-                    d = RalreRen.ResponseCodes.ERROR_MEMORIAL_TITLE_CONTAINS_NAUGHTY_WORDS;
+                    d = RalreRen.ResponseCodes.player_already_in_squad;
                 else if (e == 158)
-                    d = RalreRen.ResponseCodes.ERROR_MEMORIAL_BODY_CONTAINS_NAUGHTY_WORDS;
+                    d = RalreRen.ResponseCodes.squad_slot_not_found;
                 else if (e == 159)
-                    d = RalreRen.ResponseCodes.ERROR_MEMORIAL_ACCESS_DENIED;
+                    d = RalreRen.ResponseCodes.player_not_owner;
                 else if (e == 160)
-                    d = RalreRen.ResponseCodes.ERROR_MEMORIAL_TOO_MANY_MEMORIALS_THIS_SEASON;
+                    d = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                 else if (e == 161)
-                    d = RalreRen.ResponseCodes.ERROR_MEMORIAL_TOO_MANY_MEMORIALS_TODAY;
+                    d = RalreRen.ResponseCodes.squad_not_found;
                 else if (e == 162)
-                    d = RalreRen.ResponseCodes.YOURE_FOLLOWING_THIS_POLICY;
+                    d = RalreRen.ResponseCodes.squad_size_too_small;
                 else if (e == 163)
-                    d = RalreRen.ResponseCodes.YOURE_NO_LONGER_FOLLOWING_THIS_POLICY;
+                    d = RalreRen.ResponseCodes.squad_slot_in_use;
                 else if (e == 164)
-                    d = RalreRen.ResponseCodes.ERROR_YOURE_NOT_FOLLOWING_THIS_POLICY;
+                    d = RalreRen.ResponseCodes.squad_not_owned_by_player;
                 else if (e == 165)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_ENOUGH_VOTE_TICKETS;
+                    d = RalreRen.ResponseCodes.voucher_invalid_key;
                 else if (e == 166)
-                    d = RalreRen.ResponseCodes.YOU_ALREADY_VOTED_FOR_THIS;
+                    d = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                 else if (e == 167)
-                    d = RalreRen.ResponseCodes.YOU_ALREADY_SUPPORT_THIS_POLICY;
+                    d = RalreRen.ResponseCodes.voucher_has_been_revoked;
                 else if (e == 168)
-                    d = RalreRen.ResponseCodes.YOU_ALREADY_OPPOSE_THIS_POLICY;
+                    d = RalreRen.ResponseCodes.voucher_already_used;
                 else if (e == 169)
-                    d = RalreRen.ResponseCodes.IT_SEEMS_THAT_YOURE_ALREADY_FOLLOWING_THIS_POLICY;
+                    d = RalreRen.ResponseCodes.player_tier_mismatch;
                 else if (e == 170)
-                    d = RalreRen.ResponseCodes.YOURE_NOT_A_MEMBER_OF_ANY_GROUP;
+                    d = RalreRen.ResponseCodes.company_insufficientPrivileges;
                 else if (e == 171)
-                    d = RalreRen.ResponseCodes.ERROR_MEMORIAL_IS_ELITE_MEMBERS_ONLY;
+                    d = RalreRen.ResponseCodes.company_memberNotFound;
                 else if (e == 172)
-                    d = RalreRen.ResponseCodes.ERROR_HTTP_BAD_REQUEST;
+                    d = RalreRen.ResponseCodes.company_playerNotFound;
                 else if (e == 173)
-                    d = RalreRen.ResponseCodes.ERROR_HTTP_GATEWAY_TIMEOUT;
+                    d = RalreRen.ResponseCodes.company_cannotKickSelf;
                 else if (e == 174)
-                    d = RalreRen.ResponseCodes.ERROR_HTTP_INTERNAL_SERVER_ERROR;
+                    d = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                 else if (e == 175)
-                    d = RalreRen.ResponseCodes.ERROR_HTTP_NOT_FOUND;
+                    d = RalreRen.ResponseCodes.company_playerHasInvitationPending;
                 else if (e == 176)
-                    d = RalreRen.ResponseCodes.ERROR_HTTP_OTHER;
+                    d = RalreRen.ResponseCodes.company_companyIsFull;
                 else if (e == 177)
-                    d = RalreRen.ResponseCodes.BIDDING_FOR_THAT_ITEM_CLOSED;
+                    d = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                 else if (e == 178)
-                    d = RalreRen.ResponseCodes.CANT_BID_THAT_HIGH;
+                    d = RalreRen.ResponseCodes.company_companyLongNameTooLong;
                 else if (e == 179)
-                    d = RalreRen.ResponseCodes.COULDNT_WITHDRAW_ADD;
+                    d = RalreRen.ResponseCodes.company_companyLongNameTooShort;
                 else if (e == 180)
-                    d = RalreRen.ResponseCodes.COULDNT_WITHDRAW_REMOVE;
+                    d = RalreRen.ResponseCodes.company_companyLongNameInvalid;
                 else if (e == 181)
-                    d = RalreRen.ResponseCodes.MESSING_WITH_CURRENCY_REMOVING;
+                    d = RalreRen.ResponseCodes.company_companyShortNameTooLong;
                 else if (e == 182)
-                    d = RalreRen.ResponseCodes.MESSING_WITH_CURRENCY_ADDING;
+                    d = RalreRen.ResponseCodes.company_companyShortNameTooShort;
                 else if (e == 183)
-                    d = RalreRen.ResponseCodes.MESSING_WITH_CURRENCY_USING;
+                    d = RalreRen.ResponseCodes.company_companyShortNameInvalid;
                 else if (e == 184)
-                    d = RalreRen.ResponseCodes.YOUR_FLEET_IS_DESTROYED;
+                    d = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                 else if (e == 185)
-                    d = RalreRen.ResponseCodes.ALREADY_EQUIPPED_THIS_WATCHMAN;
+                    d = RalreRen.ResponseCodes.company_invitationNotFound;
                 else if (e == 186)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_ALREADY_MEMBER_OF_THIS_CLAN;
+                    d = RalreRen.ResponseCodes.company_companyNoLongerExists;
                 else if (e == 187)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_ALREADY_OFFERED;
+                    d = RalreRen.ResponseCodes.notification_not_found;
                 else if (e == 188)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_FOUND_MEMBER_OF_SOME_CLAN_ALREADY;
+                    d = RalreRen.ResponseCodes.incorrect_notification_owner;
                 else if (e == 189)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_FULL;
+                    d = RalreRen.ResponseCodes.invalid_owner;
                 else if (e == 190)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_INVALID_NAME;
+                    d = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                 else if (e == 191)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_NAME_ALREADY_TAKEN;
+                    d = RalreRen.ResponseCodes.no_flying_armyresource;
                 else if (e == 192)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_NAME_INVALID;
+                    d = RalreRen.ResponseCodes.not_for_sale;
                 else if (e == 193)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_OFFER_NOT_FOUND;
+                    d = RalreRen.ResponseCodes.price_not_found;
                 else if (e == 194)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_SQUADRON_ALREADY_HAS_CLAN;
+                    d = RalreRen.ResponseCodes.progression_locked;
                 else if (e == 195)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_TOO_NEW_OR_INACTIVE;
+                    d = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                 else if (e == 196)
-                    d = RalreRen.ResponseCodes.ERROR_CLAN_TWO_MIN_INTERVAL_FOR_MEMBERS;
+                    d = RalreRen.ResponseCodes.vehicle_not_found;
                 else if (e == 197)
-                    d = RalreRen.ResponseCodes.ITEM_NOT_AVAILABLE;
+                    d = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                 else if (e == 198)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_ENOUGH_RESEARCH_POINTS;
+                    d = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                 else if (e == 199)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_ENOUGH_CREDITS;
+                    d = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                 else if (e == 200)
-                    d = RalreRen.ResponseCodes.THIS_ITEM_IS_NOT_RESEARCHED;
+                    d = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                 else if (e == 201)
-                    d = RalreRen.ResponseCodes.ERROR_MIN_THREE_MEMBERS;
+                    d = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                 else if (e == 202)
-                    d = RalreRen.ResponseCodes.ERROR_PROPOSAL_IS_TYPE_VOTE;
+                    d = RalreRen.ResponseCodes.ammo_template_not_found;
                 else if (e == 203)
-                    d = RalreRen.ResponseCodes.ERROR_PROPOSAL_IS_TYPE_SPECIAL_ORDER;
+                    d = RalreRen.ResponseCodes.vehicle_ammo_not_found;
                 else if (e == 204)
-                    d = RalreRen.ResponseCodes.ERROR_PROPOSAL_INVALID;
+                    d = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                 else if (e == 205)
-                    d = RalreRen.ResponseCodes.ERROR_PROPOSAL_INVALID_ENLIST_CHECKUP;
+                    d = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                 else if (e == 206)
-                    d = RalreRen.ResponseCodes.ERROR_PROPOSAL_ALREADY_VOTED;
+                    d = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                 else if (e == 207)
-                    d = RalreRen.ResponseCodes.ERROR_MINE_IS_STILL_ACTIVE;
+                    d = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                 else if (e == 208)
-                    d = RalreRen.ResponseCodes.ERROR_MINE_LOCKED;
+                    d = RalreRen.ResponseCodes.booster_not_found;
                 else if (e == 209)
-                    d = RalreRen.ResponseCodes.ASTEROID_FIELD_MOVED;
+                    d = RalreRen.ResponseCodes.booster_already_activated;
                 else if (e == 210)
-                    d = RalreRen.ResponseCodes.IRREGULARITY_ERROR;
+                    d = RalreRen.ResponseCodes.booster_empty;
                 else if (e == 211)
-                    d = RalreRen.ResponseCodes.NOT_ENOUGH_PLAYERS_IN_OTHER_TEAMS;
+                    d = RalreRen.ResponseCodes.variant_incompatible;
                 else if (e == 212)
-                    d = RalreRen.ResponseCodes.PROPOSAL_POV_ACCOUNT_NOT_FOUND;
+                    d = RalreRen.ResponseCodes.variant_not_equipped;
                 else if (e == 213)
-                    d = RalreRen.ResponseCodes.SENTRY_GUN_CANT_BE_REPAIRED;
+                    d = RalreRen.ResponseCodes.variant_not_found;
                 else if (e == 214)
-                    d = RalreRen.ResponseCodes.SHIP_REPAIR_MUST_ASSIGN_CORPORATION;
+                    d = RalreRen.ResponseCodes.variant_not_owned_by_player;
                 else if (e == 215)
-                    d = RalreRen.ResponseCodes.CANNOT_ASSIGN_OWN_CORPORATION_TO_OWN_TERRITORY;
+                    d = RalreRen.ResponseCodes.variant_template_not_found;
                 else if (e == 216)
-                    d = RalreRen.ResponseCodes.ERROR_COULD_NEVER_NOT_HAVE_CODED_THIS2;
+                    d = RalreRen.ResponseCodes.steam_id_mismatch;
                 else if (e == 217)
-                    d = RalreRen.ResponseCodes.ERROR_SENTRY_GUN_ENERGY_EMPTY;
+                    d = RalreRen.ResponseCodes.commandnode_already_equipped;
                 else if (e == 218)
-                    d = RalreRen.ResponseCodes.ERROR_SHIP_REPAIR_ENERGY_EMPTY;
+                    d = RalreRen.ResponseCodes.commandnode_already_unequipped;
                 else if (e == 219)
-                    d = RalreRen.ResponseCodes.ERROR_ALREADY_MEMBER_OF_THIS_FACTION;
+                    d = RalreRen.ResponseCodes.equipment_not_allowed;
                 else if (e == 220)
-                    d = RalreRen.ResponseCodes.ERROR_ONLY_NOOBS_CAN_JOIN;
+                    d = RalreRen.ResponseCodes.battlefield_not_found;
                 else if (e == 221)
-                    d = RalreRen.ResponseCodes.ERROR_PILOT_ALREADY_SELECTED_OTHER_VARIATION;
+                    d = RalreRen.ResponseCodes.deploy_location_not_found;
                 else if (e == 222)
-                    d = RalreRen.ResponseCodes.ERROR_VARIATION_REVERTED_BY_STANDARD;
+                    d = RalreRen.ResponseCodes.a_bridge_too_far;
                 else if (e == 223)
-                    d = RalreRen.ResponseCodes.ERROR_VARIATION_REQUEST_PENDING;
+                    d = RalreRen.ResponseCodes.message_invalid_recipient;
                 else if (e == 224)
-                    d = RalreRen.ResponseCodes.ERROR_INVALID_PARTICIPATION_TYPE;
+                    d = RalreRen.ResponseCodes.message_invalid_replyTo;
                 else if (e == 225)
-                    d = RalreRen.ResponseCodes.SEND_INVITATIONS_FAIL;
+                    d = RalreRen.ResponseCodes.battle_report_not_found;
                 else if (e == 226)
-                    d = RalreRen.ResponseCodes.INVITATIONS_SENT_OUT;
+                    d = RalreRen.ResponseCodes.commandnode_queued_for_resources;
                 else if (e == 227)
-                    d = RalreRen.ResponseCodes.ERROR_MEMBERSHIP_BRONZE_OR_HIGHER_REQUIRED;
+                    d = RalreRen.ResponseCodes.mission_faction_full;
                 else if (e == 228)
-                    d = RalreRen.ResponseCodes.ERROR_ITEM_NOT_PURCHASED;
+                    d = RalreRen.ResponseCodes.offer_expired;
                 else if (e == 229)
-                    d = RalreRen.ResponseCodes.MESSING_WITH_PURCHASING;
+                    d = RalreRen.ResponseCodes.player_not_premium;
                 else if (e == 230)
-                    d = RalreRen.ResponseCodes.MESSING_WITH_SHIP_PURCHASING;
+                    d = RalreRen.ResponseCodes.player_already_premium;
                 else if (e == 231)
-                    d = RalreRen.ResponseCodes.MESSING_WITH_WINGMAN_PURCHASING;
+                    d = RalreRen.ResponseCodes.equipment_broken;
                 else if (e == 232)
-                    d = RalreRen.ResponseCodes.ERROR_ITEM_IS_LOCKED;
+                    d = RalreRen.ResponseCodes.equipment_depleted;
                 else if (e == 233)
-                    d = RalreRen.ResponseCodes.ERROR_LOADED_WEAPON_MUST_BE_UNLOADED;
+                    d = RalreRen.ResponseCodes.vehicle_broken;
                 else if (e == 234)
-                    d = RalreRen.ResponseCodes.ERROR_LOADED_WEAPON_SELECTED;
+                    d = RalreRen.ResponseCodes.player_not_in_war;
                 else if (e == 235)
-                    d = RalreRen.ResponseCodes.ERROR_SLOTARRANGEMENT_ALREADY_IN_USE;
+                    d = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                 else if (e == 236)
-                    d = RalreRen.ResponseCodes.ERROR_EMAIL_ALREADY_SENT;
+                    d = RalreRen.ResponseCodes.weapon_ammo_not_found;
                 else if (e == 237)
-                    d = RalreRen.ResponseCodes.ERROR_COVERT_OPS_SWITCH_FORBIDDEN;
+                    d = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                 else if (e == 238)
-                    d = RalreRen.ResponseCodes.ERROR_COVERT_OPS_SWITCHING_FORBIDDEN_NOW;
+                    d = RalreRen.ResponseCodes.character_already_added;
                 else if (e == 239)
-                    d = RalreRen.ResponseCodes.ERROR_YOU_ARE_ALREADY_COVERT;
+                    d = RalreRen.ResponseCodes.operation_not_permitted;
                 else if (e == 240)
-                    d = RalreRen.ResponseCodes.ERROR_COVERT_OPS_SWITCH_ALREADY_INVOKED;
+                    d = RalreRen.ResponseCodes.invalid_currency;
                 else if (e == 241)
-                    d = RalreRen.ResponseCodes.ERROR_IS_NOT_FOUNDER;
+                    d = RalreRen.ResponseCodes.not_enough_morale;
                 else if (e == 242)
-                    d = RalreRen.ResponseCodes.ERROR_NAME_TICKET_WITH_SQUAD_IS_ILLEGAL;
+                    d = RalreRen.ResponseCodes.membership_mismatch;
                 else if (e == 243)
-                    d = RalreRen.ResponseCodes.ERROR_NAME_TICKET_INVALID;
+                    d = RalreRen.ResponseCodes.steam_not_logged_on;
                 else if (e == 244)
-                    d = RalreRen.ResponseCodes.ERROR_MAXIMUM_ONE_FACTION_PER_ACCOUNT;
+                    d = RalreRen.ResponseCodes.progression_already_unlocked;
                 else if (e == 245)
-                    d = RalreRen.ResponseCodes.ERROR_MAXIMUM_ONE_FACTION_PER_USER;
+                    d = RalreRen.ResponseCodes.account_locked;
                 else if (e == 246)
-                    d = RalreRen.ResponseCodes.ERROR_MAXIMUM_ONE_FACTION_PER_USER_NOT_AT_CURRENT_TIME;
+                    d = RalreRen.ResponseCodes.equipment_not_owned_by_character;
                 else if (e == 247)
-                    d = RalreRen.ResponseCodes.ERROR_INVALID_FLEET_NAME_SHORT;
+                    d = RalreRen.ResponseCodes.store_bundle_not_found;
                 else if (e == 248)
-                    d = RalreRen.ResponseCodes.ERROR_INVALID_FLEET_NAME_LONG;
+                    d = RalreRen.ResponseCodes.store_bundle_not_for_sale;
                 else if (e == 249)
-                    d = RalreRen.ResponseCodes.STREAMER_MODE_IS_ACTIVE;
+                    d = RalreRen.ResponseCodes.store_discount_not_found;
                 else if (e == 250)
-                    d = RalreRen.ResponseCodes.ERROR_MOTHERSHIP_NOT_FOUND;
+                    d = RalreRen.ResponseCodes.store_discount_not_active;
                 else if (e == 251)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_A_VALID_OPTION;
+                    d = RalreRen.ResponseCodes.store_discount_mismatch;
                 else if (e == 252)
-                    d = RalreRen.ResponseCodes.ERROR_YOUR_FLEET_IS_NOW_LEAVING_ONE_TERRITORY;
+                    d = RalreRen.ResponseCodes.pricing_mismatch;
                 else if (e == 253)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_A_VALID_FLEET;
+                    d = RalreRen.ResponseCodes.invite_pending;
                 else if (e == 254)
-                    d = RalreRen.ResponseCodes.ERROR_YOU_ARE_BANNED_CL20;
+                    d = RalreRen.ResponseCodes.invite_accepted;
                 else if (e == 255)
-                    d = RalreRen.ResponseCodes.ERROR_YOU_ARE_BANNED_CL22;
+                    d = RalreRen.ResponseCodes.player_ignored;
                 else if (e == 256)
-                    d = RalreRen.ResponseCodes.ERROR_YOU_ARE_TEMPORARY_BANNED_CL22;
+                    d = RalreRen.ResponseCodes.not_enough_squad_points;
                 else if (e == 257)
-                    d = RalreRen.ResponseCodes.GIFT_BOX_EMPTY;
+                    d = RalreRen.ResponseCodes.squad_leader_not_found;
                 else if (e == 258)
-                    d = RalreRen.ResponseCodes.NO_SELECTION;
+                    d = RalreRen.ResponseCodes.squad_type_not_found;
                 else if (e == 259)
-                    d = RalreRen.ResponseCodes.VARIATION_COST_EMPTY;
+                    d = RalreRen.ResponseCodes.squad_support_slot_not_removable;
                 else if (e == 260)
-                    d = RalreRen.ResponseCodes.CORP_ID_EMPTY;
+                    d = RalreRen.ResponseCodes.squad_does_not_support_resource;
                 else if (e == 261)
-                    d = RalreRen.ResponseCodes.ERROR_ITEM_ALREADY_DAMAGED;
+                    d = RalreRen.ResponseCodes.squad_in_locked_state;
                 else if (e == 262)
-                    d = RalreRen.ResponseCodes.ERROR_NOTPROPOSING_NOW;
+                    d = RalreRen.ResponseCodes.squad_members_not_ready;
                 else if (e == 263)
-                    d = RalreRen.ResponseCodes.ERROR_CANT_ASSIGN_RACE;
+                    d = RalreRen.ResponseCodes.squad_not_eligible;
                 else if (e == 264)
-                    d = RalreRen.ResponseCodes.ERROR_NOT_ENOUGH_MEMBERS_ONLINE;
+                    d = RalreRen.ResponseCodes.character_id_needed;
                 else if (e == 265)
-                    d = RalreRen.ResponseCodes.ERROR_CANT_ENLIST;
+                    d = RalreRen.ResponseCodes.invalid_steam_id;
                 else if (e == 266)
-                    d = RalreRen.ResponseCodes.ERROR_PARTY_ALREADY_FULL;
+                    d = RalreRen.ResponseCodes.steam_call_failed;
                 else if (e == 267)
-                    d = RalreRen.ResponseCodes.MESSAGE_2_BROADCAST_ALREADY_SENT_OTHERNEAR;
+                    d = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                 else
                     b.ThrowEnumException(typeof(RalreRen.ResponseCodes), e);
                 // Reached only when the chain matched. An unknown value throws first, so the

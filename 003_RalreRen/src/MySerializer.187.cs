@@ -49,737 +49,737 @@ public sealed partial class MySerializer : TypeModel
 						// Wire value 0 means success. It is also what an int32 field with no
 						// explicit value encodes to.
 						case 0:
-							result = global::RalreRen.ResponseCodes.REQUEST_SUCCEDEED;
+							result = global::RalreRen.ResponseCodes.fail;
 							break;
 						case 1:
-							result = global::RalreRen.ResponseCodes.SYSTEM_ERROR_SQL;
+							result = global::RalreRen.ResponseCodes.ok;
 							break;
 						case 2:
-							result = global::RalreRen.ResponseCodes.SYSTEM_ERROR_SERVER;
+							result = global::RalreRen.ResponseCodes.add_operation_fail;
 							break;
 						case 3:
-							result = global::RalreRen.ResponseCodes.SYSTEM_ERROR_EPIC;
+							result = global::RalreRen.ResponseCodes.already_friend;
 							break;
 						case 4:
-							result = global::RalreRen.ResponseCodes.PROCESSING_ERROR;
+							result = global::RalreRen.ResponseCodes.already_in_battle;
 							break;
 						case 5:
-							result = global::RalreRen.ResponseCodes.UNKOWN_REQUEST;
+							result = global::RalreRen.ResponseCodes.badge_already_selected;
 							break;
 						case 6:
-							result = global::RalreRen.ResponseCodes.API_FIRST_CALL;
+							result = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 							break;
 						case 7:
-							result = global::RalreRen.ResponseCodes.CLIENT_VERSION_NOT_SET;
+							result = global::RalreRen.ResponseCodes.cannot_find_commandnode;
 							break;
 						case 8:
-							result = global::RalreRen.ResponseCodes.VALUE_TOO_LARGE;
+							result = global::RalreRen.ResponseCodes.censored;
 							break;
 						case 9:
-							result = global::RalreRen.ResponseCodes.MMR_KFACTOR_INCOMPLETE;
+							result = global::RalreRen.ResponseCodes.channel_already_added;
 							break;
 						case 10:
-							result = global::RalreRen.ResponseCodes.FRIEND_NAME_NULL;
+							result = global::RalreRen.ResponseCodes.channel_creation_failed;
 							break;
 						case 11:
-							result = global::RalreRen.ResponseCodes.FRIEND_ITSELF;
+							result = global::RalreRen.ResponseCodes.channel_membership_failed;
 							break;
 						case 12:
-							result = global::RalreRen.ResponseCodes.STATS_UNKONWN;
+							result = global::RalreRen.ResponseCodes.channel_not_found;
 							break;
 						case 13:
-							result = global::RalreRen.ResponseCodes.IPHUB_ERROR;
+							result = global::RalreRen.ResponseCodes.character_locked;
 							break;
 						case 14:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_DETECTED_CHEAT;
+							result = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
 							break;
 						case 15:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_FAILED;
+							result = global::RalreRen.ResponseCodes.character_not_found;
 							break;
 						case 16:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_MISSING_FIELD;
+							result = global::RalreRen.ResponseCodes.character_not_in_mission;
 							break;
 						case 17:
-							result = global::RalreRen.ResponseCodes.CANT_OPEN_CRATE_WEAPONS_FULL;
+							result = global::RalreRen.ResponseCodes.character_not_owned_by_player;
 							break;
 						case 18:
-							result = global::RalreRen.ResponseCodes.WEAPON_COUNT_INVALID;
+							result = global::RalreRen.ResponseCodes.character_wrong_faction;
 							break;
 						case 19:
-							result = global::RalreRen.ResponseCodes.INSUFFICIENT_FUNDS;
+							result = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 							break;
 						case 20:
-							result = global::RalreRen.ResponseCodes.DIRECTORY_EXISTS_ALREADY;
+							result = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
 							break;
 						case 21:
-							result = global::RalreRen.ResponseCodes.SOURCE_NOTNEXIST;
+							result = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 							break;
 						case 22:
-							result = global::RalreRen.ResponseCodes.NODE_EXISTSALREADY;
+							result = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 							break;
 						case 23:
-							result = global::RalreRen.ResponseCodes.MAXIMUM_NESTED_FOLDERS_EXCEEDED;
+							result = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 							break;
 						case 24:
-							result = global::RalreRen.ResponseCodes.SOURCE_NAME_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 							break;
 						case 25:
-							result = global::RalreRen.ResponseCodes.NODE_ID_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 							break;
 						case 26:
-							result = global::RalreRen.ResponseCodes.CIRCULAR_MOVE;
+							result = global::RalreRen.ResponseCodes.equipment_already_selected;
 							break;
 						case 27:
-							result = global::RalreRen.ResponseCodes.NODE_NOT_FOLDER;
+							result = global::RalreRen.ResponseCodes.equipment_not_equipped;
 							break;
 						case 28:
-							result = global::RalreRen.ResponseCodes.NODE_HAS_CHILD;
+							result = global::RalreRen.ResponseCodes.equipment_not_found;
 							break;
 						case 29:
-							result = global::RalreRen.ResponseCodes.NOTFOUND_CRATE_ID;
+							result = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
 							break;
 						case 30:
-							result = global::RalreRen.ResponseCodes.NODE_STILL_HAS_CHILD;
+							result = global::RalreRen.ResponseCodes.equipment_unequipped;
 							break;
 						case 31:
-							result = global::RalreRen.ResponseCodes.INSUFFICIENT_PERMISSION_MODIFY;
+							result = global::RalreRen.ResponseCodes.faction_has_no_hq;
 							break;
 						case 32:
-							result = global::RalreRen.ResponseCodes.CAN_ONLY_OPEN_1_CRATE_PER_SECOND;
+							result = global::RalreRen.ResponseCodes.faction_not_found;
 							break;
 						case 33:
-							result = global::RalreRen.ResponseCodes.ORDER_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.failure_already_in_transport;
 							break;
 						case 34:
-							result = global::RalreRen.ResponseCodes.MULTIPLE_ACTIVE_ORDERS_FOUND;
+							result = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
 							break;
 						case 35:
-							result = global::RalreRen.ResponseCodes.DISCOUNT_EXPR_ALREADY_APPLY_TO_WEAPON;
+							result = global::RalreRen.ResponseCodes.info_found;
 							break;
 						case 36:
-							result = global::RalreRen.ResponseCodes.INELIGIBLE_DISCOUNT;
+							result = global::RalreRen.ResponseCodes.invalid_name;
 							break;
 						case 37:
-							result = global::RalreRen.ResponseCodes.DISCOUNT_HAS_EXPIRED;
+							result = global::RalreRen.ResponseCodes.invalid_path;
 							break;
 						case 38:
-							result = global::RalreRen.ResponseCodes.PRICE_HAS_CHANGED;
+							result = global::RalreRen.ResponseCodes.invalid_slot;
 							break;
 						case 39:
-							result = global::RalreRen.ResponseCodes.INVALID_PRICING_PRODUCT_ID;
+							result = global::RalreRen.ResponseCodes.last_remaining_character;
 							break;
 						case 40:
-							result = global::RalreRen.ResponseCodes.ORDER_HAS_EXPIRED;
+							result = global::RalreRen.ResponseCodes.ldap_connection_error;
 							break;
 						case 41:
-							result = global::RalreRen.ResponseCodes.DISCOUNT_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.mission_already_running;
 							break;
 						case 42:
-							result = global::RalreRen.ResponseCodes.STARTING_DATE_EXCEEDS_ENDDATE;
+							result = global::RalreRen.ResponseCodes.mission_locked;
 							break;
 						case 43:
-							result = global::RalreRen.ResponseCodes.ENDDATE_IS_BEFORE_PRESENT;
+							result = global::RalreRen.ResponseCodes.mission_not_found;
 							break;
 						case 44:
-							result = global::RalreRen.ResponseCodes.COULD_NOT_DEACTIVATE_PROMO_CODE;
+							result = global::RalreRen.ResponseCodes.mission_not_initiated;
 							break;
 						case 45:
-							result = global::RalreRen.ResponseCodes.SKIN_DOES_NOT_EXIST;
+							result = global::RalreRen.ResponseCodes.mission_not_running;
 							break;
 						case 46:
-							result = global::RalreRen.ResponseCodes.SKIN_NOT_OWNED_BY_USER;
+							result = global::RalreRen.ResponseCodes.modifier_not_found;
 							break;
 						case 47:
-							result = global::RalreRen.ResponseCodes.SKIN_ALREADY_OWNED;
+							result = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
 							break;
 						case 48:
-							result = global::RalreRen.ResponseCodes.INVALID_SKIN_INDEX;
+							result = global::RalreRen.ResponseCodes.moving_to_same_war;
 							break;
 						case 49:
-							result = global::RalreRen.ResponseCodes.SKIN_EQUIPPED_ALREADY;
+							result = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
 							break;
 						case 50:
-							result = global::RalreRen.ResponseCodes.ITEM_ALREADY_EQUIPPED;
+							result = global::RalreRen.ResponseCodes.no_free_game_server;
 							break;
 						case 51:
-							result = global::RalreRen.ResponseCodes.GAME_STATUS_INVALID_ID;
+							result = global::RalreRen.ResponseCodes.no_free_spawn_slot;
 							break;
 						case 52:
-							result = global::RalreRen.ResponseCodes.GAME_STATUS_SESSION_ENDED;
+							result = global::RalreRen.ResponseCodes.no_info_found;
 							break;
 						case 53:
-							result = global::RalreRen.ResponseCodes.GAME_STATUS_NONCOOP;
+							result = global::RalreRen.ResponseCodes.no_name;
 							break;
 						case 54:
-							result = global::RalreRen.ResponseCodes.GAME_STATUS_FULL;
+							result = global::RalreRen.ResponseCodes.no_such_membership_type;
 							break;
 						case 55:
-							result = global::RalreRen.ResponseCodes.GAME_STATUS_WAIT;
+							result = global::RalreRen.ResponseCodes.no_such_war_bond_type;
 							break;
 						case 56:
-							result = global::RalreRen.ResponseCodes.GAME_STATUS_MMRRANGE;
+							result = global::RalreRen.ResponseCodes.not_enough_credits;
 							break;
 						case 57:
-							result = global::RalreRen.ResponseCodes.GAME_STATUS_EXPERIENCE;
+							result = global::RalreRen.ResponseCodes.not_enough_gold;
 							break;
 						case 58:
-							result = global::RalreRen.ResponseCodes.GAME_STATUS_SETTINGS;
+							result = global::RalreRen.ResponseCodes.not_owned_by_player;
 							break;
 						case 59:
-							result = global::RalreRen.ResponseCodes.NO_BALANCE_CARD_EQUIPPED;
+							result = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
 							break;
 						case 60:
-							result = global::RalreRen.ResponseCodes.INCORRECT_NAME_PARAMETER_ERROR;
+							result = global::RalreRen.ResponseCodes.player_already_in_match_making;
 							break;
 						case 61:
-							result = global::RalreRen.ResponseCodes.INVALID_PARAMS_SENT;
+							result = global::RalreRen.ResponseCodes.player_already_joined;
 							break;
 						case 62:
-							result = global::RalreRen.ResponseCodes.PRESTIGE_MAX_LEVEL;
+							result = global::RalreRen.ResponseCodes.player_faction_invalid;
 							break;
 						case 63:
-							result = global::RalreRen.ResponseCodes.WEAPON_DOES_NOT_EXIST;
+							result = global::RalreRen.ResponseCodes.player_in_match_making;
 							break;
 						case 64:
-							result = global::RalreRen.ResponseCodes.NO_ACTIVE_BOOSTERS;
+							result = global::RalreRen.ResponseCodes.player_not_found;
 							break;
 						case 65:
-							result = global::RalreRen.ResponseCodes.HRESETS_NOT_EQUAL_ON_SERVER;
+							result = global::RalreRen.ResponseCodes.player_not_friend;
 							break;
 						case 66:
-							result = global::RalreRen.ResponseCodes.ASSIST_HAS_NO_WEAPONS_OWNED;
+							result = global::RalreRen.ResponseCodes.player_not_joined;
 							break;
 						case 67:
-							result = global::RalreRen.ResponseCodes.ASSIST_NO_SUCH_OWNED_WEAPON;
+							result = global::RalreRen.ResponseCodes.players_found;
 							break;
 						case 68:
-							result = global::RalreRen.ResponseCodes.FEW_ACTIVE_ASSISTS;
+							result = global::RalreRen.ResponseCodes.players_not_found;
 							break;
 						case 69:
-							result = global::RalreRen.ResponseCodes.ASSIST_IS_NOT_EQUIPPED;
+							result = global::RalreRen.ResponseCodes.price_in_credits_negative;
 							break;
 						case 70:
-							result = global::RalreRen.ResponseCodes.ASSIST_OPERATION_SAME_SLOT;
+							result = global::RalreRen.ResponseCodes.price_in_gold_negative;
 							break;
 						case 71:
-							result = global::RalreRen.ResponseCodes.ASSIST_SLOTS_NOT_EMPTY;
+							result = global::RalreRen.ResponseCodes.reconnect;
 							break;
 						case 72:
-							result = global::RalreRen.ResponseCodes.ASSIST_SOURCE_TARGET_DIFFERENT;
+							result = global::RalreRen.ResponseCodes.remove_operation_fail;
 							break;
 						case 73:
-							result = global::RalreRen.ResponseCodes.ASSIST_INVALID_DESTINATION_TYPE;
+							result = global::RalreRen.ResponseCodes.series_closed;
 							break;
 						case 74:
-							result = global::RalreRen.ResponseCodes.ASSIST_INVALID_SLOT_PARAMS;
+							result = global::RalreRen.ResponseCodes.shop_item_not_found;
 							break;
 						case 75:
-							result = global::RalreRen.ResponseCodes.FRIEND_LIST_IS_EMPTY;
+							result = global::RalreRen.ResponseCodes.slot_index_mismatch;
 							break;
 						case 76:
-							result = global::RalreRen.ResponseCodes.NUMBER_EXPERIENCE_EXCEEDED;
+							result = global::RalreRen.ResponseCodes.target_equals_source;
 							break;
 						case 77:
-							result = global::RalreRen.ResponseCodes.UNAUTHORIZED;
+							result = global::RalreRen.ResponseCodes.war_not_found;
 							break;
 						case 78:
-							result = global::RalreRen.ResponseCodes.PLAYER_BANNED_FROM_GAME;
+							result = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
 							break;
 						case 79:
-							result = global::RalreRen.ResponseCodes.DBG_INVALID_HARDCORE_DATA;
+							result = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
 							break;
 						case 80:
-							result = global::RalreRen.ResponseCodes.DBG_INVALID_NAME_IN_REQUEST;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
 							break;
 						case 81:
-							result = global::RalreRen.ResponseCodes.DBG_INVALID_SESSION_ID;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 							break;
 						case 82:
-							result = global::RalreRen.ResponseCodes.DBG_INVALID_BALANCE_CARD;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
 							break;
 						case 83:
-							result = global::RalreRen.ResponseCodes.GAME_STATE_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
 							break;
 						case 84:
-							result = global::RalreRen.ResponseCodes.DBG_STATE_ALREADY_CHOSEN;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
 							break;
 						case 85:
-							result = global::RalreRen.ResponseCodes.ERROR_JSON_MALFORMED;
+							result = global::RalreRen.ResponseCodes.weapon_not_found;
 							break;
 						case 86:
-							result = global::RalreRen.ResponseCodes.ERROR_PARTICIPANT_ID;
+							result = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
 							break;
 						case 87:
-							result = global::RalreRen.ResponseCodes.ERROR_PARTICIPANT_COUNT;
+							result = global::RalreRen.ResponseCodes.server_error;
 							break;
 						case 88:
-							result = global::RalreRen.ResponseCodes.ERROR_PARTICIPANT_NAMES;
+							result = global::RalreRen.ResponseCodes.too_many_players;
 							break;
 						case 89:
-							result = global::RalreRen.ResponseCodes.ERROR_WORLD_COUNT_MORE_THAN_WEAPONS_FOUND;
+							result = global::RalreRen.ResponseCodes.unknown_user;
 							break;
 						case 90:
-							result = global::RalreRen.ResponseCodes.ERROR_NOT_A_GOD;
+							result = global::RalreRen.ResponseCodes.no_access;
 							break;
 						case 91:
-							result = global::RalreRen.ResponseCodes.WORLD_STATE_HASD_CHANGED;
+							result = global::RalreRen.ResponseCodes.user_ban_permanent;
 							break;
 						case 92:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_UNCOMMON_WEAPON_ATTACHMENT;
+							result = global::RalreRen.ResponseCodes.user_ban_temporary;
 							break;
 						case 93:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_UNCOMMON_WEAPON_MODEL;
+							result = global::RalreRen.ResponseCodes.redirect;
 							break;
 						case 94:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_UNCOMMON_WEAPON;
+							result = global::RalreRen.ResponseCodes.no_handlers_available;
 							break;
 						case 95:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_COMMON_WEAPON;
+							result = global::RalreRen.ResponseCodes.already_logged_on;
 							break;
 						case 96:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_RARE_WEAPON;
+							result = global::RalreRen.ResponseCodes.challenge;
 							break;
 						case 97:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_EPIC_WEAPON;
+							result = global::RalreRen.ResponseCodes.login_success;
 							break;
 						case 98:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_LEGENDARY_WEAPON;
+							result = global::RalreRen.ResponseCodes.wrong_password;
 							break;
 						case 99:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_EXOTIC_WEAPON;
+							result = global::RalreRen.ResponseCodes.unknown_id;
 							break;
 						case 100:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_UNKNOWN_CRATE;
+							result = global::RalreRen.ResponseCodes.login_timeout;
 							break;
 						case 101:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_HACKED_WEAPON;
+							result = global::RalreRen.ResponseCodes.no_resupply_in_battle;
 							break;
 						case 102:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_TAMPERED_CHEST;
+							result = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 							break;
 						case 103:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_UNKNOWN_WEAPON;
+							result = global::RalreRen.ResponseCodes.no_resupply_already_full;
 							break;
 						case 104:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_WEAPON_CHANGED_AFTER_HIT;
+							result = global::RalreRen.ResponseCodes.hq_move_not_allowed;
 							break;
 						case 105:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_GET_STATS;
+							result = global::RalreRen.ResponseCodes.war_is_over;
 							break;
 						case 106:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_CALCULATE_STATS_IMPROPER;
+							result = global::RalreRen.ResponseCodes.commandnode_template_not_found;
 							break;
 						case 107:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_LOCAL_PLAYER_NOT_PRESENT;
+							result = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 							break;
 						case 108:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_DIFFERENT_WEAPON_EQUIPPED;
+							result = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
 							break;
 						case 109:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_JUMPED_TOO_FAR_BACK;
+							result = global::RalreRen.ResponseCodes.commandnode_in_battle;
 							break;
 						case 110:
-							result = global::RalreRen.ResponseCodes.FORGED_MEDAL_CLAIM_ATTEMPT;
+							result = global::RalreRen.ResponseCodes.no_armyresource;
 							break;
 						case 111:
-							result = global::RalreRen.ResponseCodes.INVALID_MEDAL_MISSING_ARGS;
+							result = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
 							break;
 						case 112:
-							result = global::RalreRen.ResponseCodes.INVALID_MEDAL_SLOT;
+							result = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
 							break;
 						case 113:
-							result = global::RalreRen.ResponseCodes.INVALID_MEDAL_INDEX;
+							result = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
 							break;
 						case 114:
-							result = global::RalreRen.ResponseCodes.INVALID_MEDAL_SWAP;
+							result = global::RalreRen.ResponseCodes.commandnode_limit_reached;
 							break;
 						case 115:
-							result = global::RalreRen.ResponseCodes.INVALID_MEDAL_CLAIM;
+							result = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
 							break;
 						case 116:
-							result = global::RalreRen.ResponseCodes.INVALID_GAMEMODE;
+							result = global::RalreRen.ResponseCodes.no_resupply_in_transport;
 							break;
 						// The numbering jumps from 116 to 121 here. A code in the gap fails the
 						// whole read rather than being ignored.
 						case 121:
-							result = global::RalreRen.ResponseCodes.ST_PASS_ERROR_DB;
+							result = global::RalreRen.ResponseCodes.no_men;
 							break;
 						case 122:
-							result = global::RalreRen.ResponseCodes.ST_PASS_NOT_BOUGHT;
+							result = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 							break;
 						case 123:
-							result = global::RalreRen.ResponseCodes.EXPORT_ERROR_CODE;
+							result = global::RalreRen.ResponseCodes.commandnode_already_reset;
 							break;
 						case 124:
-							result = global::RalreRen.ResponseCodes.PSS_INVENTORY_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
 							break;
 						case 125:
-							result = global::RalreRen.ResponseCodes.INVALID_PSS_ITEM_GID;
+							result = global::RalreRen.ResponseCodes.war_faction_is_full;
 							break;
 						case 126:
-							result = global::RalreRen.ResponseCodes.BAD_ARGS;
+							result = global::RalreRen.ResponseCodes.require_new_privacy_policy;
 							break;
 						// The numbering jumps again, from 126 to 150. The same failure rule
 						// applies to values 127 to 149.
 						case 150:
-							result = global::RalreRen.ResponseCodes.SERVER_FULL;
+							result = global::RalreRen.ResponseCodes.commandnode_already_deployed;
 							break;
 						case 151:
-							result = global::RalreRen.ResponseCodes.SERVER_CONNECTION_TIMEOUT;
+							result = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
 							break;
 						case 152:
-							result = global::RalreRen.ResponseCodes.SESSION_FULL;
+							result = global::RalreRen.ResponseCodes.commandnode_not_deployable;
 							break;
 						case 153:
-							result = global::RalreRen.ResponseCodes.SESSION_STARTED_ALREADY;
+							result = global::RalreRen.ResponseCodes.not_enough_warfunds;
 							break;
 						case 154:
-							result = global::RalreRen.ResponseCodes.INVALID_SERVER_ID;
+							result = global::RalreRen.ResponseCodes.equipment_points_exceeded;
 							break;
 						case 155:
-							result = global::RalreRen.ResponseCodes.INVALID_GAME_MODE;
+							result = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 							break;
 						case 156:
-							result = global::RalreRen.ResponseCodes.INVALID_CLIENT_RESET;
+							result = global::RalreRen.ResponseCodes.character_template_not_found;
 							break;
 						case 157:
-							result = global::RalreRen.ResponseCodes.EXPIRED_JOINKEY;
+							result = global::RalreRen.ResponseCodes.player_already_in_squad;
 							break;
 						case 158:
-							result = global::RalreRen.ResponseCodes.INVALID_JOINKEY;
+							result = global::RalreRen.ResponseCodes.squad_slot_not_found;
 							break;
 						case 159:
-							result = global::RalreRen.ResponseCodes.DEACTIVATED_SERVER;
+							result = global::RalreRen.ResponseCodes.player_not_owner;
 							break;
 						case 160:
-							result = global::RalreRen.ResponseCodes.INVALID_SERVER_STATE;
+							result = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 							break;
 						case 161:
-							result = global::RalreRen.ResponseCodes.DATA_ERROR_PAST_GAME;
+							result = global::RalreRen.ResponseCodes.squad_not_found;
 							break;
 						case 162:
-							result = global::RalreRen.ResponseCodes.DATA_ERROR_AUTO_ENABLE;
+							result = global::RalreRen.ResponseCodes.squad_size_too_small;
 							break;
 						case 163:
-							result = global::RalreRen.ResponseCodes.INVALID_SERVER_FOR_CHANGE_STATE;
+							result = global::RalreRen.ResponseCodes.squad_slot_in_use;
 							break;
 						case 164:
-							result = global::RalreRen.ResponseCodes.UNDER_RESURRECTION_REQUEST;
+							result = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
 							break;
 						case 165:
-							result = global::RalreRen.ResponseCodes.INVALID_SKELETON_OWNER;
+							result = global::RalreRen.ResponseCodes.voucher_invalid_key;
 							break;
 						case 166:
-							result = global::RalreRen.ResponseCodes.RESURRECTED_ALREADY;
+							result = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 							break;
 						case 167:
-							result = global::RalreRen.ResponseCodes.SNIPER_CHALLENGE_MODE_INVALID;
+							result = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
 							break;
 						case 168:
-							result = global::RalreRen.ResponseCodes.SNIPER_CHALLENGE_WEAPON_INVALID;
+							result = global::RalreRen.ResponseCodes.voucher_already_used;
 							break;
 						case 169:
-							result = global::RalreRen.ResponseCodes.AI_NO_FREE_PLAYER_SLOT;
+							result = global::RalreRen.ResponseCodes.player_tier_mismatch;
 							break;
 						case 170:
-							result = global::RalreRen.ResponseCodes.AI_IN_WAVE_STARTING_SOON;
+							result = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
 							break;
 						case 171:
-							result = global::RalreRen.ResponseCodes.INVALID_INSTANCE_IP;
+							result = global::RalreRen.ResponseCodes.company_memberNotFound;
 							break;
 						case 172:
-							result = global::RalreRen.ResponseCodes.INVALID_INSTANCE_PORT;
+							result = global::RalreRen.ResponseCodes.company_playerNotFound;
 							break;
 						case 173:
-							result = global::RalreRen.ResponseCodes.SESSION_NOT_JOINABLE;
+							result = global::RalreRen.ResponseCodes.company_cannotKickSelf;
 							break;
 						case 174:
-							result = global::RalreRen.ResponseCodes.SESSION_ENDED;
+							result = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
 							break;
 						case 175:
-							result = global::RalreRen.ResponseCodes.SESSION_STATUS_NOT_BROADCASTING;
+							result = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
 							break;
 						case 176:
-							result = global::RalreRen.ResponseCodes.INVALID_SESSION_ID;
+							result = global::RalreRen.ResponseCodes.company_companyIsFull;
 							break;
 						case 177:
-							result = global::RalreRen.ResponseCodes.SERVER_FAILED_TO_RESPOND;
+							result = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
 							break;
 						case 178:
-							result = global::RalreRen.ResponseCodes.SERVER_FAILED_TO_SYNCRHONIZE;
+							result = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
 							break;
 						case 179:
-							result = global::RalreRen.ResponseCodes.SERVER_FOUND_BUT_UNVALIDED;
+							result = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
 							break;
 						case 180:
-							result = global::RalreRen.ResponseCodes.CREATE_SESSION_INVALID_MAX_PLAYERS;
+							result = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
 							break;
 						case 181:
-							result = global::RalreRen.ResponseCodes.CREATE_SESSION_INVALID_GAMEMODE;
+							result = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
 							break;
 						case 182:
-							result = global::RalreRen.ResponseCodes.CREATE_SESSION_INVALID_MAX_BOTS;
+							result = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
 							break;
 						case 183:
-							result = global::RalreRen.ResponseCodes.CREATE_SESSION_INVALID_CLIENT_VERSION;
+							result = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
 							break;
 						case 184:
-							result = global::RalreRen.ResponseCodes.JOIN_TOKEN_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
 							break;
 						case 185:
-							result = global::RalreRen.ResponseCodes.INVALID_SERVER_TYPE;
+							result = global::RalreRen.ResponseCodes.company_invitationNotFound;
 							break;
 						case 186:
-							result = global::RalreRen.ResponseCodes.WORLD_ID_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
 							break;
 						case 187:
-							result = global::RalreRen.ResponseCodes.WORLD_ALREADY_COMPLETED;
+							result = global::RalreRen.ResponseCodes.notification_not_found;
 							break;
 						case 188:
-							result = global::RalreRen.ResponseCodes.WORLD_UNDER_PROCESSING;
+							result = global::RalreRen.ResponseCodes.incorrect_notification_owner;
 							break;
 						case 189:
-							result = global::RalreRen.ResponseCodes.CANT_GET_NEXT_MAP;
+							result = global::RalreRen.ResponseCodes.invalid_owner;
 							break;
 						case 190:
-							result = global::RalreRen.ResponseCodes.CANT_ACUMULATE_SCORE;
+							result = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
 							break;
 						case 191:
-							result = global::RalreRen.ResponseCodes.CANT_RETRIEVE_SCORE;
+							result = global::RalreRen.ResponseCodes.no_flying_armyresource;
 							break;
 						case 192:
-							result = global::RalreRen.ResponseCodes.POST_MODE_CANT_RESOLVE_DEATH;
+							result = global::RalreRen.ResponseCodes.not_for_sale;
 							break;
 						case 193:
-							result = global::RalreRen.ResponseCodes.CHARACTER_IS_DEAD;
+							result = global::RalreRen.ResponseCodes.price_not_found;
 							break;
 						case 194:
-							result = global::RalreRen.ResponseCodes.INVALID_STATE_TO_RESOLVE_BUY;
+							result = global::RalreRen.ResponseCodes.progression_locked;
 							break;
 						case 195:
-							result = global::RalreRen.ResponseCodes.PENDING_TRANSACTION_FAILED;
+							result = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
 							break;
 						case 196:
-							result = global::RalreRen.ResponseCodes.INFO_REQUEST_SUCCEDED_EXTENSION;
+							result = global::RalreRen.ResponseCodes.vehicle_not_found;
 							break;
 						case 197:
-							result = global::RalreRen.ResponseCodes.SUBSCRIBE_CLIENT_GONE;
+							result = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
 							break;
 						case 198:
-							result = global::RalreRen.ResponseCodes.SUBSCRIBE_CLIENT_GOT_ERROR;
+							result = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
 							break;
 						case 199:
-							result = global::RalreRen.ResponseCodes.SUBSCRIBE_SERVER_GONE;
+							result = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
 							break;
 						case 200:
-							result = global::RalreRen.ResponseCodes.CLIENT_GRANT_STATUS_CHANGED;
+							result = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
 							break;
 						case 201:
-							result = global::RalreRen.ResponseCodes.INVALID_PERMISSION_CODE;
+							result = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
 							break;
 						case 202:
-							result = global::RalreRen.ResponseCodes.PLAYER_NOT_ELIGIBLE_FOR_ACTION;
+							result = global::RalreRen.ResponseCodes.ammo_template_not_found;
 							break;
 						case 203:
-							result = global::RalreRen.ResponseCodes.ACTION_ALREADY_DONE;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
 							break;
 						case 204:
 							// Wire values 204 to 253 map one-to-one onto the RESERVED_ members.
 							// This keeps those codes decodable without giving them any meaning
 							// here.
-							result = global::RalreRen.ResponseCodes.RESERVED_204;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
 							break;
 						case 205:
-							result = global::RalreRen.ResponseCodes.RESERVED_205;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
 							break;
 						case 206:
-							result = global::RalreRen.ResponseCodes.RESERVED_206;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
 							break;
 						case 207:
-							result = global::RalreRen.ResponseCodes.RESERVED_207;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
 							break;
 						case 208:
-							result = global::RalreRen.ResponseCodes.RESERVED_208;
+							result = global::RalreRen.ResponseCodes.booster_not_found;
 							break;
 						case 209:
-							result = global::RalreRen.ResponseCodes.RESERVED_209;
+							result = global::RalreRen.ResponseCodes.booster_already_activated;
 							break;
 						case 210:
-							result = global::RalreRen.ResponseCodes.RESERVED_210;
+							result = global::RalreRen.ResponseCodes.booster_empty;
 							break;
 						case 211:
-							result = global::RalreRen.ResponseCodes.RESERVED_211;
+							result = global::RalreRen.ResponseCodes.variant_incompatible;
 							break;
 						case 212:
-							result = global::RalreRen.ResponseCodes.RESERVED_212;
+							result = global::RalreRen.ResponseCodes.variant_not_equipped;
 							break;
 						case 213:
-							result = global::RalreRen.ResponseCodes.RESERVED_213;
+							result = global::RalreRen.ResponseCodes.variant_not_found;
 							break;
 						case 214:
-							result = global::RalreRen.ResponseCodes.RESERVED_214;
+							result = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
 							break;
 						case 215:
-							result = global::RalreRen.ResponseCodes.RESERVED_215;
+							result = global::RalreRen.ResponseCodes.variant_template_not_found;
 							break;
 						case 216:
-							result = global::RalreRen.ResponseCodes.RESERVED_216;
+							result = global::RalreRen.ResponseCodes.steam_id_mismatch;
 							break;
 						case 217:
-							result = global::RalreRen.ResponseCodes.RESERVED_217;
+							result = global::RalreRen.ResponseCodes.commandnode_already_equipped;
 							break;
 						case 218:
-							result = global::RalreRen.ResponseCodes.RESERVED_218;
+							result = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
 							break;
 						case 219:
-							result = global::RalreRen.ResponseCodes.RESERVED_219;
+							result = global::RalreRen.ResponseCodes.equipment_not_allowed;
 							break;
 						case 220:
-							result = global::RalreRen.ResponseCodes.RESERVED_220;
+							result = global::RalreRen.ResponseCodes.battlefield_not_found;
 							break;
 						case 221:
-							result = global::RalreRen.ResponseCodes.RESERVED_221;
+							result = global::RalreRen.ResponseCodes.deploy_location_not_found;
 							break;
 						case 222:
-							result = global::RalreRen.ResponseCodes.RESERVED_222;
+							result = global::RalreRen.ResponseCodes.a_bridge_too_far;
 							break;
 						case 223:
-							result = global::RalreRen.ResponseCodes.RESERVED_223;
+							result = global::RalreRen.ResponseCodes.message_invalid_recipient;
 							break;
 						case 224:
-							result = global::RalreRen.ResponseCodes.RESERVED_224;
+							result = global::RalreRen.ResponseCodes.message_invalid_replyTo;
 							break;
 						case 225:
-							result = global::RalreRen.ResponseCodes.RESERVED_225;
+							result = global::RalreRen.ResponseCodes.battle_report_not_found;
 							break;
 						case 226:
-							result = global::RalreRen.ResponseCodes.RESERVED_226;
+							result = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
 							break;
 						case 227:
-							result = global::RalreRen.ResponseCodes.RESERVED_227;
+							result = global::RalreRen.ResponseCodes.mission_faction_full;
 							break;
 						case 228:
-							result = global::RalreRen.ResponseCodes.RESERVED_228;
+							result = global::RalreRen.ResponseCodes.offer_expired;
 							break;
 						case 229:
-							result = global::RalreRen.ResponseCodes.RESERVED_229;
+							result = global::RalreRen.ResponseCodes.player_not_premium;
 							break;
 						case 230:
-							result = global::RalreRen.ResponseCodes.RESERVED_230;
+							result = global::RalreRen.ResponseCodes.player_already_premium;
 							break;
 						case 231:
-							result = global::RalreRen.ResponseCodes.RESERVED_231;
+							result = global::RalreRen.ResponseCodes.equipment_broken;
 							break;
 						case 232:
-							result = global::RalreRen.ResponseCodes.RESERVED_232;
+							result = global::RalreRen.ResponseCodes.equipment_depleted;
 							break;
 						case 233:
-							result = global::RalreRen.ResponseCodes.RESERVED_233;
+							result = global::RalreRen.ResponseCodes.vehicle_broken;
 							break;
 						case 234:
-							result = global::RalreRen.ResponseCodes.RESERVED_234;
+							result = global::RalreRen.ResponseCodes.player_not_in_war;
 							break;
 						case 235:
-							result = global::RalreRen.ResponseCodes.RESERVED_235;
+							result = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
 							break;
 						case 236:
-							result = global::RalreRen.ResponseCodes.RESERVED_236;
+							result = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
 							break;
 						case 237:
-							result = global::RalreRen.ResponseCodes.RESERVED_237;
+							result = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
 							break;
 						case 238:
-							result = global::RalreRen.ResponseCodes.RESERVED_238;
+							result = global::RalreRen.ResponseCodes.character_already_added;
 							break;
 						case 239:
-							result = global::RalreRen.ResponseCodes.RESERVED_239;
+							result = global::RalreRen.ResponseCodes.operation_not_permitted;
 							break;
 						case 240:
-							result = global::RalreRen.ResponseCodes.RESERVED_240;
+							result = global::RalreRen.ResponseCodes.invalid_currency;
 							break;
 						case 241:
-							result = global::RalreRen.ResponseCodes.RESERVED_241;
+							result = global::RalreRen.ResponseCodes.not_enough_morale;
 							break;
 						case 242:
-							result = global::RalreRen.ResponseCodes.RESERVED_242;
+							result = global::RalreRen.ResponseCodes.membership_mismatch;
 							break;
 						case 243:
-							result = global::RalreRen.ResponseCodes.RESERVED_243;
+							result = global::RalreRen.ResponseCodes.steam_not_logged_on;
 							break;
 						case 244:
-							result = global::RalreRen.ResponseCodes.RESERVED_244;
+							result = global::RalreRen.ResponseCodes.progression_already_unlocked;
 							break;
 						case 245:
-							result = global::RalreRen.ResponseCodes.RESERVED_245;
+							result = global::RalreRen.ResponseCodes.account_locked;
 							break;
 						case 246:
-							result = global::RalreRen.ResponseCodes.RESERVED_246;
+							result = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
 							break;
 						case 247:
-							result = global::RalreRen.ResponseCodes.RESERVED_247;
+							result = global::RalreRen.ResponseCodes.store_bundle_not_found;
 							break;
 						case 248:
-							result = global::RalreRen.ResponseCodes.RESERVED_248;
+							result = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
 							break;
 						case 249:
-							result = global::RalreRen.ResponseCodes.RESERVED_249;
+							result = global::RalreRen.ResponseCodes.store_discount_not_found;
 							break;
 						case 250:
-							result = global::RalreRen.ResponseCodes.RESERVED_250;
+							result = global::RalreRen.ResponseCodes.store_discount_not_active;
 							break;
 						case 251:
-							result = global::RalreRen.ResponseCodes.RESERVED_251;
+							result = global::RalreRen.ResponseCodes.store_discount_mismatch;
 							break;
 						case 252:
-							result = global::RalreRen.ResponseCodes.RESERVED_252;
+							result = global::RalreRen.ResponseCodes.pricing_mismatch;
 							break;
 						case 253:
-							result = global::RalreRen.ResponseCodes.RESERVED_253;
+							result = global::RalreRen.ResponseCodes.invite_pending;
 							break;
 						case 254:
-							result = global::RalreRen.ResponseCodes.INFO_REQUEST_INVALID_EXTENSION;
+							result = global::RalreRen.ResponseCodes.invite_accepted;
 							break;
 						case 255:
-							result = global::RalreRen.ResponseCodes.INFO_ACTION_ALREADY_ENDED;
+							result = global::RalreRen.ResponseCodes.player_ignored;
 							break;
 						case 256:
-							result = global::RalreRen.ResponseCodes.ERROR_VALIDATE_GONE_WRONG;
+							result = global::RalreRen.ResponseCodes.not_enough_squad_points;
 							break;
 						case 257:
-							result = global::RalreRen.ResponseCodes.ERROR_ENTITLEMENTS_GONE_WRONG;
+							result = global::RalreRen.ResponseCodes.squad_leader_not_found;
 							break;
 						case 258:
-							result = global::RalreRen.ResponseCodes.ERROR_ENTITLEMENTS_EMPTY;
+							result = global::RalreRen.ResponseCodes.squad_type_not_found;
 							break;
 						case 259:
-							result = global::RalreRen.ResponseCodes.LOBBY_TOO_MANY_PLAYERS;
+							result = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
 							break;
 						case 260:
-							result = global::RalreRen.ResponseCodes.LOBBY_INVALID_NAME;
+							result = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
 							break;
 						case 261:
-							result = global::RalreRen.ResponseCodes.LOBBY_ALREADY_EXISTS;
+							result = global::RalreRen.ResponseCodes.squad_in_locked_state;
 							break;
 						case 262:
-							result = global::RalreRen.ResponseCodes.LOBBY_ALREADY_JOINED;
+							result = global::RalreRen.ResponseCodes.squad_members_not_ready;
 							break;
 						case 263:
-							result = global::RalreRen.ResponseCodes.LOBBY_PLAYER_BANNED;
+							result = global::RalreRen.ResponseCodes.squad_not_eligible;
 							break;
 						case 264:
-							result = global::RalreRen.ResponseCodes.LOBBY_NOT_FOUND;
+							result = global::RalreRen.ResponseCodes.character_id_needed;
 							break;
 						case 265:
-							result = global::RalreRen.ResponseCodes.LOBBY_CREATION_FAILED;
+							result = global::RalreRen.ResponseCodes.invalid_steam_id;
 							break;
 						case 266:
-							result = global::RalreRen.ResponseCodes.LOBBY_PLAYER_NOT_IN_CLIENT;
+							result = global::RalreRen.ResponseCodes.steam_call_failed;
 							break;
 						case 267:
-							result = global::RalreRen.ResponseCodes.LOBBY_ALREADY_STARTED;
+							result = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
 							break;
 						case 268:
-							result = global::RalreRen.ResponseCodes.ANTI_CHEAT_ENCRYPTION_FAILED;
+							result = global::RalreRen.ResponseCodes.no_retreat_position_available;
 							break;
 						default:
 							// An unmapped code does not become a default value. It throws, which

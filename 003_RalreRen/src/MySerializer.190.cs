@@ -32,730 +32,730 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                // A zero on the wire decodes to INVALID, so a sender that writes the default
                // integer is read as this member rather than as OK.
                case 0:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID;
+                  ResponseCode = global::RalreRen.ResponseCodes.fail;
                  break;
                case 1:
-                  ResponseCode = global::RalreRen.ResponseCodes.OK;
+                  ResponseCode = global::RalreRen.ResponseCodes.ok;
                  break;
                case 2:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_REQUEST;
+                  ResponseCode = global::RalreRen.ResponseCodes.add_operation_fail;
                  break;
                case 3:
-                  ResponseCode = global::RalreRen.ResponseCodes.WRONG_PARAMETERS;
+                  ResponseCode = global::RalreRen.ResponseCodes.already_friend;
                  break;
                case 4:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.already_in_battle;
                  break;
                case 5:
-                  ResponseCode = global::RalreRen.ResponseCodes.SESSION_MISSMATCH;
+                  ResponseCode = global::RalreRen.ResponseCodes.badge_already_selected;
                  break;
                case 6:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_ITEM_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                  break;
                case 7:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_ITEM_NOT_ACTIVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                  break;
                case 8:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_ITEM_NOT_ON_TIME;
+                  ResponseCode = global::RalreRen.ResponseCodes.censored;
                  break;
                case 9:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_BUY_ITEM_PART_OF_KIT;
+                  ResponseCode = global::RalreRen.ResponseCodes.channel_already_added;
                  break;
                case 10:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_ITEM_ALREADY_OWNED_FOREVER;
+                  ResponseCode = global::RalreRen.ResponseCodes.channel_creation_failed;
                  break;
                case 11:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_ITEM_ALREADY_OWNED_UNTIL;
+                  ResponseCode = global::RalreRen.ResponseCodes.channel_membership_failed;
                  break;
                case 12:
-                  ResponseCode = global::RalreRen.ResponseCodes.RESOURCE_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.channel_not_found;
                  break;
                case 13:
-                  ResponseCode = global::RalreRen.ResponseCodes.RESOURCE_ALREADY_OWNED;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_locked;
                  break;
                case 14:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_PRICING_NOT_VALID_FOR_ITEM;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                  break;
                case 15:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_PRICING_NOT_VALID;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_not_found;
                  break;
                case 16:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_PRICING_EXPIRED;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_not_in_mission;
                  break;
                case 17:
-                  ResponseCode = global::RalreRen.ResponseCodes.NOT_ENOUGH_CREDITS;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                  break;
                case 18:
-                  ResponseCode = global::RalreRen.ResponseCodes.LOYALTY_ITEM_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_wrong_faction;
                  break;
                case 19:
-                  ResponseCode = global::RalreRen.ResponseCodes.ITEM_ALREADY_OWNED;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                  break;
                case 20:
-                  ResponseCode = global::RalreRen.ResponseCodes.LOYALTY_ITEM_NOT_UNLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                  break;
                case 21:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_PKC_AMOUNT;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                  break;
                case 22:
-                  ResponseCode = global::RalreRen.ResponseCodes.PKC_UNLIMITED_PURCHASE_FAILED;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                  break;
                case 23:
-                  ResponseCode = global::RalreRen.ResponseCodes.PKC_LIMITED_PURCHASE_FAILED;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                  break;
                case 24:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_REFERENCE_ID;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                  break;
                case 25:
-                  ResponseCode = global::RalreRen.ResponseCodes.ACHIEVEMENT_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                  break;
                case 26:
-                  ResponseCode = global::RalreRen.ResponseCodes.ACHIEVEMENT_NOT_COMPLETE;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_already_selected;
                  break;
                case 27:
-                  ResponseCode = global::RalreRen.ResponseCodes.REWARD_ITEM_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_not_equipped;
                  break;
                case 28:
-                  ResponseCode = global::RalreRen.ResponseCodes.LOYALTY_ITEM_NOT_UNLOCKABLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_not_found;
                  break;
                case 29:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVENTORY_ITEM_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                  break;
                case 30:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_unequipped;
                  break;
                case 31:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_NOT_ACTIVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.faction_has_no_hq;
                  break;
                case 32:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_CLASSES_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.faction_not_found;
                  break;
                case 33:
-                  ResponseCode = global::RalreRen.ResponseCodes.NO_RESOURCES_FOR_VEHICLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.failure_already_in_transport;
                  break;
                case 34:
-                  ResponseCode = global::RalreRen.ResponseCodes.COMPONENTS_NOT_VALID_FOR_THIS_VEHICLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                  break;
                case 35:
-                  ResponseCode = global::RalreRen.ResponseCodes.NOT_OWNED_BY_THIS_PLAYER;
+                  ResponseCode = global::RalreRen.ResponseCodes.info_found;
                  break;
                case 36:
-                  ResponseCode = global::RalreRen.ResponseCodes.MODIFICATION_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.invalid_name;
                  break;
                case 37:
-                  ResponseCode = global::RalreRen.ResponseCodes.NO_RESOURCES_FOR_COMPONENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.invalid_path;
                  break;
                case 38:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLASS_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.invalid_slot;
                  break;
                case 39:
-                  ResponseCode = global::RalreRen.ResponseCodes.COMPONENT_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.last_remaining_character;
                  break;
                case 40:
-                  ResponseCode = global::RalreRen.ResponseCodes.ACHIEVEMENT_STAGE_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.ldap_connection_error;
                  break;
                case 41:
-                  ResponseCode = global::RalreRen.ResponseCodes.QUEST_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.mission_already_running;
                  break;
                case 42:
-                  ResponseCode = global::RalreRen.ResponseCodes.QUEST_QUALIFICATION_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.mission_locked;
                  break;
                case 43:
-                  ResponseCode = global::RalreRen.ResponseCodes.QUEST_AREA_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.mission_not_found;
                  break;
                case 44:
-                  ResponseCode = global::RalreRen.ResponseCodes.QUEST_REWARD_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.mission_not_initiated;
                  break;
                case 45:
-                  ResponseCode = global::RalreRen.ResponseCodes.QUEST_NOT_UNLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.mission_not_running;
                  break;
                case 46:
-                  ResponseCode = global::RalreRen.ResponseCodes.STORE_ITEM_SYSTEM_ACCESS_ONLY;
+                  ResponseCode = global::RalreRen.ResponseCodes.modifier_not_found;
                  break;
                case 47:
-                  ResponseCode = global::RalreRen.ResponseCodes.NOT_ENOUGH_PEARLS;
+                  ResponseCode = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                  break;
                case 48:
-                  ResponseCode = global::RalreRen.ResponseCodes.PERK_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.moving_to_same_war;
                  break;
                case 49:
-                  ResponseCode = global::RalreRen.ResponseCodes.PERK_COLUMN_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                  break;
                case 50:
-                  ResponseCode = global::RalreRen.ResponseCodes.PERK_ALREADY_UNLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_free_game_server;
                  break;
                case 51:
-                  ResponseCode = global::RalreRen.ResponseCodes.PERK_NOT_UNLOCKABLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                  break;
                case 52:
-                  ResponseCode = global::RalreRen.ResponseCodes.PERK_NOT_UNLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_info_found;
                  break;
                case 53:
-                  ResponseCode = global::RalreRen.ResponseCodes.ALREADY_AT_MAX_AMOUNT;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_name;
                  break;
                case 54:
-                  ResponseCode = global::RalreRen.ResponseCodes.PERK_LEVEL_MAX_SET_PERK_PARAM_MISSING;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_such_membership_type;
                  break;
                case 55:
-                  ResponseCode = global::RalreRen.ResponseCodes.PERK_ITEM_TYPE_INVALID;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                  break;
                case 56:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_INVENTORY_ITEM_ID;
+                  ResponseCode = global::RalreRen.ResponseCodes.not_enough_credits;
                  break;
                case 57:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_COMPONENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.not_enough_gold;
                  break;
                case 58:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_MODIFICATION;
+                  ResponseCode = global::RalreRen.ResponseCodes.not_owned_by_player;
                  break;
                case 59:
-                  ResponseCode = global::RalreRen.ResponseCodes.ITEM_TOKEN_IS_INACTIVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                  break;
                case 60:
-                  ResponseCode = global::RalreRen.ResponseCodes.GAME_TYPE_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_already_in_match_making;
                  break;
                case 61:
-                  ResponseCode = global::RalreRen.ResponseCodes.ITEM_FAILED_FUSION_VALIDATION;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_already_joined;
                  break;
                case 62:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVENTORY_ITEM_CLASS_MISMATCH;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_faction_invalid;
                  break;
                case 63:
-                  ResponseCode = global::RalreRen.ResponseCodes.ACHIEVEMENT_MONEY_ONLY_PRICING;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_in_match_making;
                  break;
                case 64:
-                  ResponseCode = global::RalreRen.ResponseCodes.ZONE_RESTRICTED;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_not_found;
                  break;
                case 65:
-                  ResponseCode = global::RalreRen.ResponseCodes.COMPONENT_INACTIVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_not_friend;
                  break;
                case 66:
-                  ResponseCode = global::RalreRen.ResponseCodes.COMPONENTS_NOT_PREMIUM_COMPATIBLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_not_joined;
                  break;
                case 67:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_ALREADY_OWNED;
+                  ResponseCode = global::RalreRen.ResponseCodes.players_found;
                  break;
                case 68:
-                  ResponseCode = global::RalreRen.ResponseCodes.PREMIUM_VEHICLE_PACKAGE_HAS_USED_TOKENS;
+                  ResponseCode = global::RalreRen.ResponseCodes.players_not_found;
                  break;
                case 69:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_IS_PACKAGED_TOKEN_IS_INACTIVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.price_in_credits_negative;
                  break;
                case 70:
-                  ResponseCode = global::RalreRen.ResponseCodes.PRICING_NOT_VALID_FOR_VEHICLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.price_in_gold_negative;
                  break;
                case 71:
-                  ResponseCode = global::RalreRen.ResponseCodes.COMPONENT_NOT_FOUND_ON_VEHICLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.reconnect;
                  break;
                case 72:
-                  ResponseCode = global::RalreRen.ResponseCodes.MODIFICATION_NOT_FOUND_ON_COMPONENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.remove_operation_fail;
                  break;
                case 73:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVENTORY_ITEM_OWNED_BY_ANOTHER_PLAYER;
+                  ResponseCode = global::RalreRen.ResponseCodes.series_closed;
                  break;
                case 74:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_VEHICLE_INVENTORY_ID;
+                  ResponseCode = global::RalreRen.ResponseCodes.shop_item_not_found;
                  break;
                case 75:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYERS_ARE_NOT_IN_THE_SAME_GAME;
+                  ResponseCode = global::RalreRen.ResponseCodes.slot_index_mismatch;
                  break;
                case 76:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_HAS_LIMITED_USE_COMPONENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.target_equals_source;
                  break;
                case 77:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_IN_COOLDOWN;
+                  ResponseCode = global::RalreRen.ResponseCodes.war_not_found;
                  break;
                case 78:
-                  ResponseCode = global::RalreRen.ResponseCodes.ACHIEVEMENT_ALREADY_COMPLETE;
+                  ResponseCode = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                  break;
                case 79:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_LICENSE_LEVEL_NOT_HIGH_ENOUGH;
+                  ResponseCode = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                  break;
                case 80:
-                  ResponseCode = global::RalreRen.ResponseCodes.FUSION_TOKEN_PLAYER_NOT_OWNED;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                  break;
                case 81:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLUTCH_ITEM_DISABLED;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                  break;
                case 82:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_LEVEL_NOT_HIGH_ENOUGH;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                  break;
                case 83:
-                  ResponseCode = global::RalreRen.ResponseCodes.COMPONENT_SETTING_IS_150_PERCENT_PARTNER_ONLY;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                  break;
                case 84:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_IS_LOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                  break;
                case 85:
-                  ResponseCode = global::RalreRen.ResponseCodes.ACHIEVEMENT_VEHICLE_MISSING_PARTNER_ONLY_COMPONENT_MOD;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_not_found;
                  break;
                case 86:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_TIME;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                  break;
                case 87:
-                  ResponseCode = global::RalreRen.ResponseCodes.RECIPE_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.server_error;
                  break;
                case 88:
-                  ResponseCode = global::RalreRen.ResponseCodes.RECIPE_NOT_ACTIVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.too_many_players;
                  break;
                case 89:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVENTORY_ITEM_IS_IN_USE;
+                  ResponseCode = global::RalreRen.ResponseCodes.unknown_user;
                  break;
                case 90:
-                  ResponseCode = global::RalreRen.ResponseCodes.QUEST_RSR_DISABLED;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_access;
                  break;
                case 91:
-                  ResponseCode = global::RalreRen.ResponseCodes.HANDLER_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.user_ban_permanent;
                  break;
                case 92:
-                  ResponseCode = global::RalreRen.ResponseCodes.COMPONENTS_MISSING_FOR_BASE_VEHICLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.user_ban_temporary;
                  break;
                case 93:
-                  ResponseCode = global::RalreRen.ResponseCodes.COMPONENTS_DISABLED_MUST_BE_ENABLED;
+                  ResponseCode = global::RalreRen.ResponseCodes.redirect;
                  break;
                case 94:
-                  ResponseCode = global::RalreRen.ResponseCodes.RECIPE_COULD_NOT_BE_CONSUMED;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_handlers_available;
                  break;
                case 95:
-                  ResponseCode = global::RalreRen.ResponseCodes.ACCELERATION_TOKEN_ALREADY_UNLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.already_logged_on;
                  break;
                case 96:
-                  ResponseCode = global::RalreRen.ResponseCodes.TURBO_TOKEN_ALREADY_UNLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.challenge;
                  break;
                case 97:
-                  ResponseCode = global::RalreRen.ResponseCodes.SPECIAL_ATTACK_TOKEN_ALREADY_UNLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.login_success;
                  break;
                case 98:
-                  ResponseCode = global::RalreRen.ResponseCodes.NOTHING_TO_PURCHASE;
+                  ResponseCode = global::RalreRen.ResponseCodes.wrong_password;
                  break;
                case 99:
-                  ResponseCode = global::RalreRen.ResponseCodes.BLACK_MARKET_ITEM_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.unknown_id;
                  break;
                case 100:
-                  ResponseCode = global::RalreRen.ResponseCodes.PURCHASED_BLACK_MARKET_ITEM_STILL_ACTIVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.login_timeout;
                  break;
                case 101:
-                  ResponseCode = global::RalreRen.ResponseCodes.SELECT_ANOTHER_BLACK_MARKET_ITEM;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                  break;
                case 102:
-                  ResponseCode = global::RalreRen.ResponseCodes.BLACK_MARKET_ITEM_ALREADY_PURCHASED;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                  break;
                case 103:
-                  ResponseCode = global::RalreRen.ResponseCodes.PROGRESSION_SPINE_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_resupply_already_full;
                  break;
                case 104:
-                  ResponseCode = global::RalreRen.ResponseCodes.PROGRESSION_REWARD_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                  break;
                case 105:
-                  ResponseCode = global::RalreRen.ResponseCodes.PROGRESSION_REWARD_NOT_UNLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.war_is_over;
                  break;
                case 106:
-                  ResponseCode = global::RalreRen.ResponseCodes.PROGRESSION_REWARD_ALREADY_CLAIMED;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                  break;
                case 107:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_NAME_IN_USE;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                  break;
                case 108:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_TAG_IN_USE;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                  break;
                case 109:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_ALREADY_MEMBER;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_in_battle;
                  break;
                case 123:
-                  ResponseCode = global::RalreRen.ResponseCodes.ADMIN_ALREADY_ASSIGNED;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_already_reset;
                  break;
                case 110:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_DOES_NOT_EXIST;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_armyresource;
                  break;
                case 111:
-                  ResponseCode = global::RalreRen.ResponseCodes.COULDNT_PULL_SQUAD_LIST;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                  break;
                case 112:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVITE_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                  break;
                case 113:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_NAME_PATTERN_IS_INVALID;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                  break;
                case 114:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_TAG_PATTERN_IS_INVALID;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                  break;
                case 115:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_HAS_NO_SQUADS;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                  break;
                case 116:
-                  ResponseCode = global::RalreRen.ResponseCodes.NEW_SQUAD_SIZE_BELOW_MEMBER_COUNT;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                  break;
                case 121:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_FIND_SQUAD;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_men;
                  break;
                case 122:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_ALREADY_IN_CLAN;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                  break;
                case 268:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_CANT_POST_ANNOUNCEMENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_retreat_position_available;
                  break;
                case 124:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_JOIN_OPEN_SQUAD_YOURE_AN_ADMIN_OF_ANOTHER_SQUAD;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                  break;
                case 125:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_ADD_PLAYER_TO_CLAN_SYSTEM_ERROR;
+                  ResponseCode = global::RalreRen.ResponseCodes.war_faction_is_full;
                  break;
                case 126:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_JOIN_CLAN_CLAN_IS_FULL;
+                  ResponseCode = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                  break;
                case 150:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_CHANGE_PERMISSION_FAILED_INSUFFICIENT_RANK;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                  break;
                case 151:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_FAILED_TO_DISSOLVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                  break;
                case 152:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_ADD_INVITE_BECAUSE_TARGET_PLAYER_IS_IN_CLAN;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                  break;
                case 153:
-                  ResponseCode = global::RalreRen.ResponseCodes.YOU_ARE_NOT_AN_ADMIN_OF_THIS_SQUAD;
+                  ResponseCode = global::RalreRen.ResponseCodes.not_enough_warfunds;
                  break;
                case 154:
-                  ResponseCode = global::RalreRen.ResponseCodes.SQUAD_IS_NOT_ON_OF_THIS_CLAN;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                  break;
                case 155:
-                  ResponseCode = global::RalreRen.ResponseCodes.USERNAME_DOESNT_EXIST;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                  break;
                case 156:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_YOURE_NOT_AN_ADMIN;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_template_not_found;
                  break;
                case 157:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_DO_X_ON_YOURSELF;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_already_in_squad;
                  break;
                case 158:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_TARGET_ISNT_IN_YOUR_CLAN_SQUAD;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_slot_not_found;
                  break;
                case 159:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_USE_YOUR_CHOSEN_CLAN_TAG_RIGHT_NOW;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_not_owner;
                  break;
                case 160:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_USE_YOUR_CHOSEN_CLAN_NAME_RIGHT_NOW;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                  break;
                case 161:
-                  ResponseCode = global::RalreRen.ResponseCodes.INSUFFICIENT_FUNDS_TO_UPDATE_NAME_TAG;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_not_found;
                  break;
                case 162:
-                  ResponseCode = global::RalreRen.ResponseCodes.USERNAME_IN_USE;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_size_too_small;
                  break;
                case 163:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_USE_YOUR_CHOSEN_USERNAME_RIGHT_NOW;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_slot_in_use;
                  break;
                case 164:
-                  ResponseCode = global::RalreRen.ResponseCodes.NAME_CHANGE_ITEM_ALREADY_RESERVED;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                  break;
                case 165:
-                  ResponseCode = global::RalreRen.ResponseCodes.ERROR_RESERVING_NAMECHANGE_ITEM;
+                  ResponseCode = global::RalreRen.ResponseCodes.voucher_invalid_key;
                  break;
                case 166:
-                  ResponseCode = global::RalreRen.ResponseCodes.NAME_CHANGE_RESERVATION_COULDNT_BE_FULFILLED;
+                  ResponseCode = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                  break;
                case 167:
-                  ResponseCode = global::RalreRen.ResponseCodes.NAME_CHANGE_RESERVATION_DOESNT_EXIST;
+                  ResponseCode = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                  break;
                case 168:
-                  ResponseCode = global::RalreRen.ResponseCodes.COULDNT_UNRESERVE_NAME_CHANGE_ITEM;
+                  ResponseCode = global::RalreRen.ResponseCodes.voucher_already_used;
                  break;
                case 169:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_CHAT_TARGET_ISNT_IN_CLAN;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_tier_mismatch;
                  break;
                case 170:
-                  ResponseCode = global::RalreRen.ResponseCodes.RECENT_STATS_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                  break;
                case 171:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_CHANGE_BILLING_RETURN_URL;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_memberNotFound;
                  break;
                case 172:
-                  ResponseCode = global::RalreRen.ResponseCodes.FIREWALL_FRAUD_CHECK_FAIL;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_playerNotFound;
                  break;
                case 173:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_ACCEPT_AUTO_JOIN_INVITE_BECAUSE_YOURE_ALREADY_IN_A_CLAN;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                  break;
                case 174:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_JOIN_AUTOJOIN_BECAUSE_YOURE_ALREADY_IN_A_CLAN;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                  break;
                case 175:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_SEASON_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                  break;
                case 176:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_ACTIVITY_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyIsFull;
                  break;
                case 177:
-                  ResponseCode = global::RalreRen.ResponseCodes.USER_CONSENT_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                  break;
                case 178:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANNOT_PURCHASE_THIS_ITEM;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                  break;
                case 179:
-                  ResponseCode = global::RalreRen.ResponseCodes.USER_UNDER_PURCHASE_CONSENT_AGE;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                  break;
                case 180:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_VEHICLE_HAS_MATCHING_CLASS;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                  break;
                case 181:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_VEHICLE_DOESNT_HAVE_MATCHING_CLASS;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                  break;
                case 182:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_VEHICLE_HAS_MATCHING_COMPONENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                  break;
                case 183:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_VEHICLE_DOESNT_HAVE_MATCHING_COMPONENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                  break;
                case 184:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_CLASS_IS_MATCHING_COMPONENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                  break;
                case 185:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_CLASS_ISNT_MATCHING_COMPONENT;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_invitationNotFound;
                  break;
                case 186:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_CLASS_PROGRESS_CHANGED;
+                  ResponseCode = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                  break;
                case 187:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_COMPONENT_PROGRESS_CHANGED;
+                  ResponseCode = global::RalreRen.ResponseCodes.notification_not_found;
                  break;
                case 188:
-                  ResponseCode = global::RalreRen.ResponseCodes.VIRTUAL_QUEST_CLAN_PROGRESS_CHANGED;
+                  ResponseCode = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                  break;
                case 189:
-                  ResponseCode = global::RalreRen.ResponseCodes.VQ_GROUP_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.invalid_owner;
                  break;
                case 190:
-                  ResponseCode = global::RalreRen.ResponseCodes.VQ_GROUP_HAS_WRONG_TYPE;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                  break;
                case 191:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_HAS_TOO_MANY_CLAN_INVITES;
+                  ResponseCode = global::RalreRen.ResponseCodes.no_flying_armyresource;
                  break;
                case 192:
-                  ResponseCode = global::RalreRen.ResponseCodes.INSPECT_RTP_DATA_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.not_for_sale;
                  break;
                case 193:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_TRACK_CLAIM_REQUIRES_PARTNER;
+                  ResponseCode = global::RalreRen.ResponseCodes.price_not_found;
                  break;
                case 194:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_TRACK_CLAIM_REQUIRES_CLAN_LEVEL_X;
+                  ResponseCode = global::RalreRen.ResponseCodes.progression_locked;
                  break;
                case 195:
-                  ResponseCode = global::RalreRen.ResponseCodes.CUSTOMER_SUPPORT_TICKET_RATE_LIMITED;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                  break;
                case 196:
-                  ResponseCode = global::RalreRen.ResponseCodes.BUG_REPORT_RATE_LIMITED;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_not_found;
                  break;
                case 197:
-                  ResponseCode = global::RalreRen.ResponseCodes.ATLAS_LOG_ERROR;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                  break;
                case 198:
-                  ResponseCode = global::RalreRen.ResponseCodes.FB_MARKETING_CONSENT_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                  break;
                case 199:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_IS_LOCKED_WITH_PROGRESS;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                  break;
                case 200:
-                  ResponseCode = global::RalreRen.ResponseCodes.CLAN_ACTIVITY_NOT_ACTIVE;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                  break;
                case 201:
-                  ResponseCode = global::RalreRen.ResponseCodes.CUSTOMER_MESSAGE_IS_NEW_ENOUGH_TO_CLOSE;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                  break;
                case 202:
-                  ResponseCode = global::RalreRen.ResponseCodes.COULDNT_UPDATE_TICKETS_TABLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.ammo_template_not_found;
                  break;
                case 203:
-                  ResponseCode = global::RalreRen.ResponseCodes.TICKET_TITLE_HAD_DISALLOWED_WORD;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                  break;
                case 204:
-                  ResponseCode = global::RalreRen.ResponseCodes.MAX_ALIASES_SET;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                  break;
                case 205:
-                  ResponseCode = global::RalreRen.ResponseCodes.ALIAS_ALREADY_EXISTS;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                  break;
                case 206:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_FIND_ALIAS_RECORD;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                  break;
                case 207:
-                  ResponseCode = global::RalreRen.ResponseCodes.ALIAS_USER_ID_MISSING_MAPPING;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                  break;
                case 208:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_CHANGE_OVERRIDDEN_ALIASES;
+                  ResponseCode = global::RalreRen.ResponseCodes.booster_not_found;
                  break;
                case 209:
-                  ResponseCode = global::RalreRen.ResponseCodes.HAS_MAXED_OUT_TEAMS;
+                  ResponseCode = global::RalreRen.ResponseCodes.booster_already_activated;
                  break;
                case 210:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_TEAM_ID;
+                  ResponseCode = global::RalreRen.ResponseCodes.booster_empty;
                  break;
                case 211:
-                  ResponseCode = global::RalreRen.ResponseCodes.USER_ALREADY_ON_TEAM;
+                  ResponseCode = global::RalreRen.ResponseCodes.variant_incompatible;
                  break;
                case 212:
-                  ResponseCode = global::RalreRen.ResponseCodes.PARTNER_ONBOARDING_NOT_FOUND;
+                  ResponseCode = global::RalreRen.ResponseCodes.variant_not_equipped;
                  break;
                case 213:
-                  ResponseCode = global::RalreRen.ResponseCodes.PARTNER_ONBOARDING_ALREADY_DONE;
+                  ResponseCode = global::RalreRen.ResponseCodes.variant_not_found;
                  break;
                case 214:
-                  ResponseCode = global::RalreRen.ResponseCodes.PARTNER_EVENT_NOT_FOUND_OR_ALREADY_REFUNDED;
+                  ResponseCode = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                  break;
                case 215:
-                  ResponseCode = global::RalreRen.ResponseCodes.PARTNER_EVENT_ALREADY_REFUNDED;
+                  ResponseCode = global::RalreRen.ResponseCodes.variant_template_not_found;
                  break;
                case 216:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_DELETE_OWNER;
+                  ResponseCode = global::RalreRen.ResponseCodes.steam_id_mismatch;
                  break;
                case 217:
-                  ResponseCode = global::RalreRen.ResponseCodes.INSUFFICIENT_ECONOMY_BALANCE;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                  break;
                case 218:
-                  ResponseCode = global::RalreRen.ResponseCodes.USERNAME_IS_AN_ALIAS;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                  break;
                case 219:
-                  ResponseCode = global::RalreRen.ResponseCodes.INVALID_SC_ID;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_not_allowed;
                  break;
                case 220:
-                  ResponseCode = global::RalreRen.ResponseCodes.MODERATION_CHECK_IS_BLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.battlefield_not_found;
                  break;
                case 221:
-                  ResponseCode = global::RalreRen.ResponseCodes.ONBOARDING_NAME_UPDATE_ONLY;
+                  ResponseCode = global::RalreRen.ResponseCodes.deploy_location_not_found;
                  break;
                case 222:
-                  ResponseCode = global::RalreRen.ResponseCodes.USER_IS_NOT_ALIAS;
+                  ResponseCode = global::RalreRen.ResponseCodes.a_bridge_too_far;
                  break;
                case 223:
-                  ResponseCode = global::RalreRen.ResponseCodes.ALIAS_REWARD_NOTIFICATION_ALREADY_COLLECTED;
+                  ResponseCode = global::RalreRen.ResponseCodes.message_invalid_recipient;
                  break;
                case 224:
-                  ResponseCode = global::RalreRen.ResponseCodes.CUSTOM_EXPRESSION_NAME_ALREADY_IN_USED;
+                  ResponseCode = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                  break;
                case 225:
-                  ResponseCode = global::RalreRen.ResponseCodes.CUSTOM_EXPRESSION_DOES_NOT_EXIST;
+                  ResponseCode = global::RalreRen.ResponseCodes.battle_report_not_found;
                  break;
                case 226:
-                  ResponseCode = global::RalreRen.ResponseCodes.CUSTOM_EXPRESSION_IS_MALFORMED;
+                  ResponseCode = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                  break;
                case 227:
-                  ResponseCode = global::RalreRen.ResponseCodes.CUSTOM_EXPRESSION_BAD_WORD;
+                  ResponseCode = global::RalreRen.ResponseCodes.mission_faction_full;
                  break;
                case 228:
-                  ResponseCode = global::RalreRen.ResponseCodes.MISSING_REQUIRED_PERMISSION;
+                  ResponseCode = global::RalreRen.ResponseCodes.offer_expired;
                  break;
                case 229:
-                  ResponseCode = global::RalreRen.ResponseCodes.NO_CODES_AVAILABLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_not_premium;
                  break;
                case 230:
-                  ResponseCode = global::RalreRen.ResponseCodes.FAILED_TO_REQUEST_CODE;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_already_premium;
                  break;
                case 231:
-                  ResponseCode = global::RalreRen.ResponseCodes.YOU_MAXED_OUT_REF_CODES;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_broken;
                  break;
                case 232:
-                  ResponseCode = global::RalreRen.ResponseCodes.REF_CODE_DOESNT_EXIST;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_depleted;
                  break;
                case 233:
-                  ResponseCode = global::RalreRen.ResponseCodes.REF_CODE_NOT_ACTIVE_YET;
+                  ResponseCode = global::RalreRen.ResponseCodes.vehicle_broken;
                  break;
                case 234:
-                  ResponseCode = global::RalreRen.ResponseCodes.REF_CODE_EXPIRED;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_not_in_war;
                  break;
                case 235:
-                  ResponseCode = global::RalreRen.ResponseCodes.ALREADY_USED_YOUR_ONE_REF_CODE;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                  break;
                case 236:
-                  ResponseCode = global::RalreRen.ResponseCodes.YOU_CANT_USE_YOUR_OWN_REF_CODES;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                  break;
                case 237:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_VERIFY_DEVICE_PLATFORM;
+                  ResponseCode = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                  break;
                case 238:
-                  ResponseCode = global::RalreRen.ResponseCodes.SHAPER_ERROR;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_already_added;
                  break;
                case 239:
-                  ResponseCode = global::RalreRen.ResponseCodes.ITEM_NOT_TRANSFERRABLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.operation_not_permitted;
                  break;
                case 240:
-                  ResponseCode = global::RalreRen.ResponseCodes.CURRENCY_PURCHASE_FRAUD_CHECK_FAIL;
+                  ResponseCode = global::RalreRen.ResponseCodes.invalid_currency;
                  break;
                case 241:
-                  ResponseCode = global::RalreRen.ResponseCodes.CURRENCY_PURCHASE_BLOCKED_BY_STORE_OWNER;
+                  ResponseCode = global::RalreRen.ResponseCodes.not_enough_morale;
                  break;
                case 242:
-                  ResponseCode = global::RalreRen.ResponseCodes.FB_MARKETING_CONSENT_NOT_UPDATABLE;
+                  ResponseCode = global::RalreRen.ResponseCodes.membership_mismatch;
                  break;
                case 243:
-                  ResponseCode = global::RalreRen.ResponseCodes.FB_MARKETING_CONSENT_HAS_INVALID_LAST_PROMPT;
+                  ResponseCode = global::RalreRen.ResponseCodes.steam_not_logged_on;
                  break;
                case 244:
-                  ResponseCode = global::RalreRen.ResponseCodes.CHAT_BLOCKED;
+                  ResponseCode = global::RalreRen.ResponseCodes.progression_already_unlocked;
                  break;
                case 245:
-                  ResponseCode = global::RalreRen.ResponseCodes.CANT_FIND_TARGET_PEARL_AMOUNT_FOR_PLAYER_LEVEL;
+                  ResponseCode = global::RalreRen.ResponseCodes.account_locked;
                  break;
                case 246:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_HAS_UNENFORCEABLE_COLLECTIONS;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                  break;
                case 247:
-                  ResponseCode = global::RalreRen.ResponseCodes.FML_RX_MUST_HAVE_SMALL_CONDITION;
+                  ResponseCode = global::RalreRen.ResponseCodes.store_bundle_not_found;
                  break;
                case 248:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_VEHICLE_MISSING_WEAPON;
+                  ResponseCode = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                  break;
                case 249:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_VEHICLE_MISSING_CASE;
+                  ResponseCode = global::RalreRen.ResponseCodes.store_discount_not_found;
                  break;
                case 250:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_VEHICLE_MISSING_CASE_UPGRADE;
+                  ResponseCode = global::RalreRen.ResponseCodes.store_discount_not_active;
                  break;
                case 251:
-                  ResponseCode = global::RalreRen.ResponseCodes.MULTIPLE_CASE_COMPONENTS;
+                  ResponseCode = global::RalreRen.ResponseCodes.store_discount_mismatch;
                  break;
                case 252:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_VEHICLE_MISSING_CASE_LIFT_KIT;
+                  ResponseCode = global::RalreRen.ResponseCodes.pricing_mismatch;
                  break;
                case 253:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_VEHICLE_MISSING_WEAPON_LIFT_KIT;
+                  ResponseCode = global::RalreRen.ResponseCodes.invite_pending;
                  break;
                case 254:
-                  ResponseCode = global::RalreRen.ResponseCodes.VEHICLE_WEAPON_FILTER_OUT_OF_RANGE;
+                  ResponseCode = global::RalreRen.ResponseCodes.invite_accepted;
                  break;
                case 255:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_VEHICLE_MISSING_WEAPON_CLASS;
+                  ResponseCode = global::RalreRen.ResponseCodes.player_ignored;
                  break;
                case 256:
-                  ResponseCode = global::RalreRen.ResponseCodes.PLAYER_VEHICLE_MISSING_CASE_CLASS;
+                  ResponseCode = global::RalreRen.ResponseCodes.not_enough_squad_points;
                  break;
                case 257:
-                  ResponseCode = global::RalreRen.ResponseCodes.SPLASH_DAMAGE_DISABLED_MODELS_NOT_SUPPORTED;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_leader_not_found;
                  break;
                case 258:
-                  ResponseCode = global::RalreRen.ResponseCodes.WRONG_COMPONENT_TYPE;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_type_not_found;
                  break;
                case 259:
-                  ResponseCode = global::RalreRen.ResponseCodes.REDEMPTION_UNIQUE_CODE_ALREADY_REDEEMED_ON_DEVICE;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                  break;
                case 260:
-                  ResponseCode = global::RalreRen.ResponseCodes.MISSION_TRACKER_MISSION_REWARD_ALREADY_DISPENSED;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                  break;
                case 261:
-                  ResponseCode = global::RalreRen.ResponseCodes.FML_AW_DONT_RECOGNIZE_GIVEN_RAM;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_in_locked_state;
                  break;
                case 262:
-                  ResponseCode = global::RalreRen.ResponseCodes.VQ_ENGINE_PEDIGREE_CHECK_ALREADY_FAILED;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_members_not_ready;
                  break;
                case 263:
-                  ResponseCode = global::RalreRen.ResponseCodes.FML_FUSION_LIFT_TIER_VALIDATION_FAILED;
+                  ResponseCode = global::RalreRen.ResponseCodes.squad_not_eligible;
                  break;
                case 264:
-                  ResponseCode = global::RalreRen.ResponseCodes.THROWDOWN_ALIAS_DOES_NOT_HAVE_EXPECTED_COMPONENTS;
+                  ResponseCode = global::RalreRen.ResponseCodes.character_id_needed;
                  break;
                case 265:
-                  ResponseCode = global::RalreRen.ResponseCodes.ALIAS_POINTER_ALREADY_EXISTS;
+                  ResponseCode = global::RalreRen.ResponseCodes.invalid_steam_id;
                  break;
                case 266:
-                  ResponseCode = global::RalreRen.ResponseCodes.ALIAS_POINTER_DOESNT_EXIST;
+                  ResponseCode = global::RalreRen.ResponseCodes.steam_call_failed;
                  break;
                case 267:
-                  ResponseCode = global::RalreRen.ResponseCodes.USER_CONSENT_AGE_VERIFICATION_FAILED;
+                  ResponseCode = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                  break;
                default:
                   // Any number without a case below ends the read here by throwing, so a reply

@@ -66,732 +66,732 @@ public sealed partial class MySerializer : TypeModel
 				// Wire value 0 is SUCCESS. If field 1 is never present, obj.response is never
 				// assigned by this method.
 				case 0:
-					responseCodes = RalreRen.ResponseCodes.SUCCESS;
+					responseCodes = RalreRen.ResponseCodes.fail;
 					break;
 				case 1:
-					responseCodes = RalreRen.ResponseCodes.INSUFFICIENT_FUNDS;
+					responseCodes = RalreRen.ResponseCodes.ok;
 					break;
 				case 2:
-					responseCodes = RalreRen.ResponseCodes.INVALID_WEAPON;
+					responseCodes = RalreRen.ResponseCodes.add_operation_fail;
 					break;
 				case 3:
-					responseCodes = RalreRen.ResponseCodes.INVALID_BULLETS;
+					responseCodes = RalreRen.ResponseCodes.already_friend;
 					break;
 				case 4:
-					responseCodes = RalreRen.ResponseCodes.NO_BULLETS_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.already_in_battle;
 					break;
 				case 5:
-					responseCodes = RalreRen.ResponseCodes.AMMO_TO_BUY_GREATER_THAN_WEAPON_MAGAZINE_CAPACITY;
+					responseCodes = RalreRen.ResponseCodes.badge_already_selected;
 					break;
 				case 6:
-					responseCodes = RalreRen.ResponseCodes.NO_WEAPONS_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 					break;
 				case 7:
-					responseCodes = RalreRen.ResponseCodes.PREGAME;
+					responseCodes = RalreRen.ResponseCodes.cannot_find_commandnode;
 					break;
 				case 8:
-					responseCodes = RalreRen.ResponseCodes.INCORRECT_MAP_READINESS;
+					responseCodes = RalreRen.ResponseCodes.censored;
 					break;
 				case 9:
-					responseCodes = RalreRen.ResponseCodes.NO_HMG;
+					responseCodes = RalreRen.ResponseCodes.channel_already_added;
 					break;
 				case 10:
-					responseCodes = RalreRen.ResponseCodes.NO_HMG_BELTS_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.channel_creation_failed;
 					break;
 				case 11:
-					responseCodes = RalreRen.ResponseCodes.HMG_TO_BUY_GREATER_THAN_HMG_CAPACITY;
+					responseCodes = RalreRen.ResponseCodes.channel_membership_failed;
 					break;
 				case 12:
-					responseCodes = RalreRen.ResponseCodes.HMG_TO_BUY_GREATER_THAN_BELT_CAPACITY;
+					responseCodes = RalreRen.ResponseCodes.channel_not_found;
 					break;
 				case 13:
-					responseCodes = RalreRen.ResponseCodes.INVALID_RESUPPLY_AMOUNT;
+					responseCodes = RalreRen.ResponseCodes.character_locked;
 					break;
 				case 14:
-					responseCodes = RalreRen.ResponseCodes.NOT_BIGHOUSE;
+					responseCodes = RalreRen.ResponseCodes.character_not_controlled_by_player;
 					break;
 				case 15:
-					responseCodes = RalreRen.ResponseCodes.VEHICLE_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.character_not_found;
 					break;
 				case 16:
-					responseCodes = RalreRen.ResponseCodes.NOT_ENOUGH_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.character_not_in_mission;
 					break;
 				case 17:
-					responseCodes = RalreRen.ResponseCodes.HMG_ALREADY_EQUIPPED;
+					responseCodes = RalreRen.ResponseCodes.character_not_owned_by_player;
 					break;
 				case 18:
-					responseCodes = RalreRen.ResponseCodes.INVALID_EXISTING_BINDING;
+					responseCodes = RalreRen.ResponseCodes.character_wrong_faction;
 					break;
 				case 19:
-					responseCodes = RalreRen.ResponseCodes.INVALID_CHARACTER_ID;
+					responseCodes = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 					break;
 				case 20:
-					responseCodes = RalreRen.ResponseCodes.INVALID_HMG;
+					responseCodes = RalreRen.ResponseCodes.commandnode_not_flying_type;
 					break;
 				case 21:
-					responseCodes = RalreRen.ResponseCodes.INVALID_HMG_BELTS;
+					responseCodes = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 					break;
 				case 22:
-					responseCodes = RalreRen.ResponseCodes.TOO_MANY_PURCHASES;
+					responseCodes = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 					break;
 				case 23:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PURCHASE;
+					responseCodes = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 					break;
 				case 24:
-					responseCodes = RalreRen.ResponseCodes.INVALID_DATASTORE;
+					responseCodes = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 					break;
 				case 25:
-					responseCodes = RalreRen.ResponseCodes.DUPLICATE_ORDERID;
+					responseCodes = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 					break;
 				case 26:
-					responseCodes = RalreRen.ResponseCodes.INVALID_STORE;
+					responseCodes = RalreRen.ResponseCodes.equipment_already_selected;
 					break;
 				case 27:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PROVIDER;
+					responseCodes = RalreRen.ResponseCodes.equipment_not_equipped;
 					break;
 				case 28:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PRODUCT;
+					responseCodes = RalreRen.ResponseCodes.equipment_not_found;
 					break;
 				case 29:
-					responseCodes = RalreRen.ResponseCodes.DUPLICATE_PRODUCT_IN_PURCHASE;
+					responseCodes = RalreRen.ResponseCodes.equipment_not_owned_by_player;
 					break;
 				case 30:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PRODUCT_PURCHASE_OPTION;
+					responseCodes = RalreRen.ResponseCodes.equipment_unequipped;
 					break;
 				case 31:
-					responseCodes = RalreRen.ResponseCodes.INVALID_DATA_IN_REQUEST;
+					responseCodes = RalreRen.ResponseCodes.faction_has_no_hq;
 					break;
 				case 32:
-					responseCodes = RalreRen.ResponseCodes.INVALID_CURRENCY;
+					responseCodes = RalreRen.ResponseCodes.faction_not_found;
 					break;
 				case 33:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PAYMENT;
+					responseCodes = RalreRen.ResponseCodes.failure_already_in_transport;
 					break;
 				case 34:
-					responseCodes = RalreRen.ResponseCodes.UPDATE_FAILED;
+					responseCodes = RalreRen.ResponseCodes.hosting_center_info_invalid;
 					break;
 				case 35:
-					responseCodes = RalreRen.ResponseCodes.INVALID_REQUEST;
+					responseCodes = RalreRen.ResponseCodes.info_found;
 					break;
 				case 36:
-					responseCodes = RalreRen.ResponseCodes.SERVICE_DOWN_FOR_MAINTENANCE;
+					responseCodes = RalreRen.ResponseCodes.invalid_name;
 					break;
 				case 37:
-					responseCodes = RalreRen.ResponseCodes.UP_TO_DATE;
+					responseCodes = RalreRen.ResponseCodes.invalid_path;
 					break;
 				case 38:
-					responseCodes = RalreRen.ResponseCodes.VERSION_UPDATED;
+					responseCodes = RalreRen.ResponseCodes.invalid_slot;
 					break;
 				case 39:
-					responseCodes = RalreRen.ResponseCodes.INCOMPATIBLE_VERSION;
+					responseCodes = RalreRen.ResponseCodes.last_remaining_character;
 					break;
 				case 40:
-					responseCodes = RalreRen.ResponseCodes.INVALID_INVENTORY_ITEM;
+					responseCodes = RalreRen.ResponseCodes.ldap_connection_error;
 					break;
 				case 41:
-					responseCodes = RalreRen.ResponseCodes.NOT_YOUR_CHARACTER;
+					responseCodes = RalreRen.ResponseCodes.mission_already_running;
 					break;
 				case 42:
-					responseCodes = RalreRen.ResponseCodes.CHARACTER_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.mission_locked;
 					break;
 				case 43:
-					responseCodes = RalreRen.ResponseCodes.CHARACTER_DATA_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.mission_not_found;
 					break;
 				case 44:
-					responseCodes = RalreRen.ResponseCodes.CHARACTER_NOT_IN_INVENTORY;
+					responseCodes = RalreRen.ResponseCodes.mission_not_initiated;
 					break;
 				case 45:
-					responseCodes = RalreRen.ResponseCodes.INVALID_AMMO_TYPE;
+					responseCodes = RalreRen.ResponseCodes.mission_not_running;
 					break;
 				case 46:
-					responseCodes = RalreRen.ResponseCodes.WEAPON_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.modifier_not_found;
 					break;
 				case 47:
-					responseCodes = RalreRen.ResponseCodes.WEAPON_NOT_BOUND;
+					responseCodes = RalreRen.ResponseCodes.modifier_not_owned_by_player;
 					break;
 				case 48:
-					responseCodes = RalreRen.ResponseCodes.WEAPON_NOT_IN_INVENTORY;
+					responseCodes = RalreRen.ResponseCodes.moving_to_same_war;
 					break;
 				case 49:
-					responseCodes = RalreRen.ResponseCodes.WEAPON_NOT_PART_OF_ROUND_PLAN;
+					responseCodes = RalreRen.ResponseCodes.no_compatible_spawn_slot;
 					break;
 				case 50:
-					responseCodes = RalreRen.ResponseCodes.RELOAD_ALREADY_IN_PROGRESS;
+					responseCodes = RalreRen.ResponseCodes.no_free_game_server;
 					break;
 				case 51:
-					responseCodes = RalreRen.ResponseCodes.HMG_LOCKED;
+					responseCodes = RalreRen.ResponseCodes.no_free_spawn_slot;
 					break;
 				case 52:
-					responseCodes = RalreRen.ResponseCodes.HMG_NOT_EQUIPPED;
+					responseCodes = RalreRen.ResponseCodes.no_info_found;
 					break;
 				case 53:
-					responseCodes = RalreRen.ResponseCodes.INVALID_RESPAWN_PARAMETERS;
+					responseCodes = RalreRen.ResponseCodes.no_name;
 					break;
 				case 54:
-					responseCodes = RalreRen.ResponseCodes.ROUND_NOT_WAITINGFORPLAYERS;
+					responseCodes = RalreRen.ResponseCodes.no_such_membership_type;
 					break;
 				case 55:
-					responseCodes = RalreRen.ResponseCodes.NO_BS_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.no_such_war_bond_type;
 					break;
 				case 56:
-					responseCodes = RalreRen.ResponseCodes.INVALID_HEADSHOT_RECOIL_DATA;
+					responseCodes = RalreRen.ResponseCodes.not_enough_credits;
 					break;
 				case 57:
-					responseCodes = RalreRen.ResponseCodes.PLAYER_NOT_IN_GAME;
+					responseCodes = RalreRen.ResponseCodes.not_enough_gold;
 					break;
 				case 58:
-					responseCodes = RalreRen.ResponseCodes.RESUPPLY_DISABLED;
+					responseCodes = RalreRen.ResponseCodes.not_owned_by_player;
 					break;
 				case 59:
-					responseCodes = RalreRen.ResponseCodes.NO_PRODUCTS_TO_SELL;
+					responseCodes = RalreRen.ResponseCodes.not_subscribed_to_channel;
 					break;
 				case 60:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PRODUCT_COUNT_TO_SELL;
+					responseCodes = RalreRen.ResponseCodes.player_already_in_match_making;
 					break;
 				case 61:
-					responseCodes = RalreRen.ResponseCodes.TOO_MANY_PRODUCTS_TO_SELL;
+					responseCodes = RalreRen.ResponseCodes.player_already_joined;
 					break;
 				case 62:
-					responseCodes = RalreRen.ResponseCodes.INSUFFICIENT_INVENTORY;
+					responseCodes = RalreRen.ResponseCodes.player_faction_invalid;
 					break;
 				case 63:
-					responseCodes = RalreRen.ResponseCodes.INVALID_CURRENCY_TYPE;
+					responseCodes = RalreRen.ResponseCodes.player_in_match_making;
 					break;
 				case 64:
-					responseCodes = RalreRen.ResponseCodes.RESPAWN_LIMIT;
+					responseCodes = RalreRen.ResponseCodes.player_not_found;
 					break;
 				case 65:
-					responseCodes = RalreRen.ResponseCodes.INVALID_STORE_DISCOUNT_ID;
+					responseCodes = RalreRen.ResponseCodes.player_not_friend;
 					break;
 				case 66:
-					responseCodes = RalreRen.ResponseCodes.DUPLICATE_PRODUCT_IN_SALE;
+					responseCodes = RalreRen.ResponseCodes.player_not_joined;
 					break;
 				case 67:
-					responseCodes = RalreRen.ResponseCodes.PRODUCT_NOT_SELLABLE;
+					responseCodes = RalreRen.ResponseCodes.players_found;
 					break;
 				case 68:
-					responseCodes = RalreRen.ResponseCodes.SALE_NOT_ENOUGH_CURRENCIES;
+					responseCodes = RalreRen.ResponseCodes.players_not_found;
 					break;
 				case 69:
-					responseCodes = RalreRen.ResponseCodes.INVALID_INVENTORY;
+					responseCodes = RalreRen.ResponseCodes.price_in_credits_negative;
 					break;
 				case 70:
-					responseCodes = RalreRen.ResponseCodes.DUPLICATE_ODEN_GOLD_SOURCE_ID;
+					responseCodes = RalreRen.ResponseCodes.price_in_gold_negative;
 					break;
 				case 71:
-					responseCodes = RalreRen.ResponseCodes.DUPLICATE_HERO_LICENSE_ID;
+					responseCodes = RalreRen.ResponseCodes.reconnect;
 					break;
 				case 72:
-					responseCodes = RalreRen.ResponseCodes.NO_GAMES_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.remove_operation_fail;
 					break;
 				case 73:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PLAYLIST;
+					responseCodes = RalreRen.ResponseCodes.series_closed;
 					break;
 				case 74:
-					responseCodes = RalreRen.ResponseCodes.NO_SERVICE_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.shop_item_not_found;
 					break;
 				case 75:
-					responseCodes = RalreRen.ResponseCodes.NUM_PLAYERS_HAS_TO_MATCH;
+					responseCodes = RalreRen.ResponseCodes.slot_index_mismatch;
 					break;
 				case 76:
-					responseCodes = RalreRen.ResponseCodes.TOO_MANY_PLAYERS;
+					responseCodes = RalreRen.ResponseCodes.target_equals_source;
 					break;
 				case 77:
-					responseCodes = RalreRen.ResponseCodes.INSUFFICIENT_NUMBER_OF_PLAYERS_PER_TEAM;
+					responseCodes = RalreRen.ResponseCodes.war_not_found;
 					break;
 				case 78:
-					responseCodes = RalreRen.ResponseCodes.INSUFFICIENT_NUMBER_OF_PLAYERS_IN_GROUP;
+					responseCodes = RalreRen.ResponseCodes.war_not_running_strategy_side;
 					break;
 				case 79:
-					responseCodes = RalreRen.ResponseCodes.NOT_PARTY_LEADER;
+					responseCodes = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
 					break;
 				case 80:
-					responseCodes = RalreRen.ResponseCodes.PARTY_IS_FULL;
+					responseCodes = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
 					break;
 				case 81:
-					responseCodes = RalreRen.ResponseCodes.LEFT_PARTY_MID_MATCH_SO_CANCEL_MATCH;
+					responseCodes = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 					break;
 				case 82:
-					responseCodes = RalreRen.ResponseCodes.CANT_START_MATCH_IF_MEMBER_LEFT_PARTY;
+					responseCodes = RalreRen.ResponseCodes.weapon_modifier_not_found;
 					break;
 				case 83:
-					responseCodes = RalreRen.ResponseCodes.INCOMPLETE_TEAMS;
+					responseCodes = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
 					break;
 				case 84:
-					responseCodes = RalreRen.ResponseCodes.COMMENCE_MATCH_TIMED_OUT;
+					responseCodes = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
 					break;
 				case 85:
-					responseCodes = RalreRen.ResponseCodes.INVENTORY_CHECK_FAILED;
+					responseCodes = RalreRen.ResponseCodes.weapon_not_found;
 					break;
 				case 86:
-					responseCodes = RalreRen.ResponseCodes.INVALID_LOADOUT;
+					responseCodes = RalreRen.ResponseCodes.weapon_not_owned_by_player;
 					break;
 				case 87:
-					responseCodes = RalreRen.ResponseCodes.WALLET_UPDATE_FAILED;
+					responseCodes = RalreRen.ResponseCodes.server_error;
 					break;
 				case 88:
-					responseCodes = RalreRen.ResponseCodes.INVALID_GAME_TYPE_GROUP;
+					responseCodes = RalreRen.ResponseCodes.too_many_players;
 					break;
 				case 89:
-					responseCodes = RalreRen.ResponseCodes.INVALID_MAP;
+					responseCodes = RalreRen.ResponseCodes.unknown_user;
 					break;
 				case 90:
-					responseCodes = RalreRen.ResponseCodes.INVALID_VOTE;
+					responseCodes = RalreRen.ResponseCodes.no_access;
 					break;
 				case 91:
-					responseCodes = RalreRen.ResponseCodes.INVALID_ADMIN;
+					responseCodes = RalreRen.ResponseCodes.user_ban_permanent;
 					break;
 				case 92:
-					responseCodes = RalreRen.ResponseCodes.DUPLICATE_REQUEST;
+					responseCodes = RalreRen.ResponseCodes.user_ban_temporary;
 					break;
 				case 93:
-					responseCodes = RalreRen.ResponseCodes.PLAYER_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.redirect;
 					break;
 				case 94:
-					responseCodes = RalreRen.ResponseCodes.APS_GROUP_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.no_handlers_available;
 					break;
 				case 95:
-					responseCodes = RalreRen.ResponseCodes.PLAYERS_ARE_FOLLOWING;
+					responseCodes = RalreRen.ResponseCodes.already_logged_on;
 					break;
 				case 96:
-					responseCodes = RalreRen.ResponseCodes.MAX_KICK_LIMIT_REACHED;
+					responseCodes = RalreRen.ResponseCodes.challenge;
 					break;
 				case 97:
-					responseCodes = RalreRen.ResponseCodes.ROUND_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.login_success;
 					break;
 				case 98:
-					responseCodes = RalreRen.ResponseCodes.NO_TOURNEY_PLANS;
+					responseCodes = RalreRen.ResponseCodes.wrong_password;
 					break;
 				case 99:
-					responseCodes = RalreRen.ResponseCodes.NO_MORE_QUEUES;
+					responseCodes = RalreRen.ResponseCodes.unknown_id;
 					break;
 				case 100:
-					responseCodes = RalreRen.ResponseCodes.FAILED_MATCHMAKING;
+					responseCodes = RalreRen.ResponseCodes.login_timeout;
 					break;
 				case 101:
-					responseCodes = RalreRen.ResponseCodes.ALREADY_JOINED;
+					responseCodes = RalreRen.ResponseCodes.no_resupply_in_battle;
 					break;
 				case 102:
-					responseCodes = RalreRen.ResponseCodes.ALREADY_QUEUED;
+					responseCodes = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 					break;
 				case 103:
-					responseCodes = RalreRen.ResponseCodes.INVALID_MATCH_TYPE;
+					responseCodes = RalreRen.ResponseCodes.no_resupply_already_full;
 					break;
 				case 104:
-					responseCodes = RalreRen.ResponseCodes.INVALID_GROUPS_ARRAY;
+					responseCodes = RalreRen.ResponseCodes.hq_move_not_allowed;
 					break;
 				case 105:
-					responseCodes = RalreRen.ResponseCodes.ROUND_FILLED_UP;
+					responseCodes = RalreRen.ResponseCodes.war_is_over;
 					break;
 				case 106:
-					responseCodes = RalreRen.ResponseCodes.PARTY_NOT_QUEUED;
+					responseCodes = RalreRen.ResponseCodes.commandnode_template_not_found;
 					break;
 				case 107:
-					responseCodes = RalreRen.ResponseCodes.INVALID_ROUND_PLAN_INDEX;
+					responseCodes = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 					break;
 				case 108:
-					responseCodes = RalreRen.ResponseCodes.INVALID_ROUND_PLAN_ID;
+					responseCodes = RalreRen.ResponseCodes.commandnode_definition_not_found;
 					break;
 				// Values 110 to 116 follow below. They come after 123 in the source, but only the
 				// numeric values count.
 				case 109:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PARAMETERS;
+					responseCodes = RalreRen.ResponseCodes.commandnode_in_battle;
 					break;
 				case 123:
-					responseCodes = RalreRen.ResponseCodes.TOURNAMENT_TEAM;
+					responseCodes = RalreRen.ResponseCodes.commandnode_already_reset;
 					break;
 				case 110:
-					responseCodes = RalreRen.ResponseCodes.PHOTON_AUTH_PLAYER_LIMIT;
+					responseCodes = RalreRen.ResponseCodes.no_armyresource;
 					break;
 				case 111:
-					responseCodes = RalreRen.ResponseCodes.NAMECALL_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.commandnode_not_in_queue;
 					break;
 				case 112:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PLAYER_IN_GROUP;
+					responseCodes = RalreRen.ResponseCodes.commandnode_last_in_queue;
 					break;
 				case 113:
-					responseCodes = RalreRen.ResponseCodes.MU_PROGRAM_NOT_IN_GROUP;
+					responseCodes = RalreRen.ResponseCodes.commandnode_spawn_not_found;
 					break;
 				case 114:
-					responseCodes = RalreRen.ResponseCodes.NO_PLAYERS_IN_GROUP;
+					responseCodes = RalreRen.ResponseCodes.commandnode_limit_reached;
 					break;
 				case 115:
-					responseCodes = RalreRen.ResponseCodes.INVALID_GROUP;
+					responseCodes = RalreRen.ResponseCodes.commandnode_parent_not_found;
 					break;
 				case 116:
-					responseCodes = RalreRen.ResponseCodes.PING_HIGH;
+					responseCodes = RalreRen.ResponseCodes.no_resupply_in_transport;
 					break;
 				case 121:
-					responseCodes = RalreRen.ResponseCodes.INVALID_RECEIPT;
+					responseCodes = RalreRen.ResponseCodes.no_men;
 					break;
 				case 122:
-					responseCodes = RalreRen.ResponseCodes.INVALID_CLIENT_RECEIPT_USAGE;
+					responseCodes = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 					break;
 				case 268:
-					responseCodes = RalreRen.ResponseCodes.INVALID_UNITY_IAP_PACKAGE;
+					responseCodes = RalreRen.ResponseCodes.no_retreat_position_available;
 					break;
 				case 124:
-					responseCodes = RalreRen.ResponseCodes.IAP_NOT_VALIDATED;
+					responseCodes = RalreRen.ResponseCodes.no_player_commandnodes_found;
 					break;
 				case 125:
-					responseCodes = RalreRen.ResponseCodes.DUPLICATE_RECEIPT;
+					responseCodes = RalreRen.ResponseCodes.war_faction_is_full;
 					break;
 				case 126:
-					responseCodes = RalreRen.ResponseCodes.UPGRADE_FAILED;
+					responseCodes = RalreRen.ResponseCodes.require_new_privacy_policy;
 					break;
 				case 150:
-					responseCodes = RalreRen.ResponseCodes.STEAM_NOT_INITIALIZED;
+					responseCodes = RalreRen.ResponseCodes.commandnode_already_deployed;
 					break;
 				case 151:
-					responseCodes = RalreRen.ResponseCodes.STEAM_ALREADY_INITIALIZED;
+					responseCodes = RalreRen.ResponseCodes.commandnode_deploy_limit;
 					break;
 				case 152:
-					responseCodes = RalreRen.ResponseCodes.STRANGE_STEAM_FAILURE;
+					responseCodes = RalreRen.ResponseCodes.commandnode_not_deployable;
 					break;
 				case 153:
-					responseCodes = RalreRen.ResponseCodes.STEAMID_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.not_enough_warfunds;
 					break;
 				case 154:
-					responseCodes = RalreRen.ResponseCodes.STEAMID_NOT_LINKED;
+					responseCodes = RalreRen.ResponseCodes.equipment_points_exceeded;
 					break;
 				case 155:
-					responseCodes = RalreRen.ResponseCodes.NOT_ENOUGH_STEAM_TOKENS;
+					responseCodes = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 					break;
 				case 156:
-					responseCodes = RalreRen.ResponseCodes.INVALID_PRICE_MULTIPLE;
+					responseCodes = RalreRen.ResponseCodes.character_template_not_found;
 					break;
 				case 157:
-					responseCodes = RalreRen.ResponseCodes.INVALID_AMOUNT_OF_STEAM_TOKENS;
+					responseCodes = RalreRen.ResponseCodes.player_already_in_squad;
 					break;
 				case 158:
-					responseCodes = RalreRen.ResponseCodes.INVALID_TIME_SOURCE;
+					responseCodes = RalreRen.ResponseCodes.squad_slot_not_found;
 					break;
 				case 159:
-					responseCodes = RalreRen.ResponseCodes.NO_PAYOUTS_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.player_not_owner;
 					break;
 				case 160:
-					responseCodes = RalreRen.ResponseCodes.TOO_MANY_TOKENS_CLAIMED;
+					responseCodes = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 					break;
 				case 161:
-					responseCodes = RalreRen.ResponseCodes.VALIDITY_TIME_ELAPSED;
+					responseCodes = RalreRen.ResponseCodes.squad_not_found;
 					break;
 				case 162:
-					responseCodes = RalreRen.ResponseCodes.ORDERID_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.squad_size_too_small;
 					break;
 				case 163:
-					responseCodes = RalreRen.ResponseCodes.REFUND_NOT_PROCESSED;
+					responseCodes = RalreRen.ResponseCodes.squad_slot_in_use;
 					break;
 				case 164:
-					responseCodes = RalreRen.ResponseCodes.ODEN_ALLOCATION_FAILED;
+					responseCodes = RalreRen.ResponseCodes.squad_not_owned_by_player;
 					break;
 				case 165:
-					responseCodes = RalreRen.ResponseCodes.STEAM_API_CALL_ERROR;
+					responseCodes = RalreRen.ResponseCodes.voucher_invalid_key;
 					break;
 				case 166:
-					responseCodes = RalreRen.ResponseCodes.FLAGGED_FOR_BANNING;
+					responseCodes = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 					break;
 				case 167:
-					responseCodes = RalreRen.ResponseCodes.DANGEROUS_ITEMS_PRESENT;
+					responseCodes = RalreRen.ResponseCodes.voucher_has_been_revoked;
 					break;
 				case 168:
-					responseCodes = RalreRen.ResponseCodes.TOO_MANY_TIME_MISMATCHES;
+					responseCodes = RalreRen.ResponseCodes.voucher_already_used;
 					break;
 				case 169:
-					responseCodes = RalreRen.ResponseCodes.PHYSICS_CHECK_FAILED;
+					responseCodes = RalreRen.ResponseCodes.player_tier_mismatch;
 					break;
 				case 170:
-					responseCodes = RalreRen.ResponseCodes.LOADOUT_CHECK_FAILED;
+					responseCodes = RalreRen.ResponseCodes.company_insufficientPrivileges;
 					break;
 				case 171:
-					responseCodes = RalreRen.ResponseCodes.EMAIL_NOT_SUPPLIED;
+					responseCodes = RalreRen.ResponseCodes.company_memberNotFound;
 					break;
 				case 172:
-					responseCodes = RalreRen.ResponseCodes.ILLEGAL_MULTIPLE_KILL_ATTEMPT;
+					responseCodes = RalreRen.ResponseCodes.company_playerNotFound;
 					break;
 				case 173:
-					responseCodes = RalreRen.ResponseCodes.XM_ID_NOT_SUPPLIED;
+					responseCodes = RalreRen.ResponseCodes.company_cannotKickSelf;
 					break;
 				case 174:
-					responseCodes = RalreRen.ResponseCodes.XM_ACTION_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
 					break;
 				case 175:
-					responseCodes = RalreRen.ResponseCodes.MODEL_RENDER_SCORE_CHECK_FAILED;
+					responseCodes = RalreRen.ResponseCodes.company_playerHasInvitationPending;
 					break;
 				case 176:
-					responseCodes = RalreRen.ResponseCodes.DEV;
+					responseCodes = RalreRen.ResponseCodes.company_companyIsFull;
 					break;
 				case 177:
-					responseCodes = RalreRen.ResponseCodes.INVALID_XM_MESSAGE_ACTION;
+					responseCodes = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
 					break;
 				case 178:
-					responseCodes = RalreRen.ResponseCodes.KICKED;
+					responseCodes = RalreRen.ResponseCodes.company_companyLongNameTooLong;
 					break;
 				case 179:
-					responseCodes = RalreRen.ResponseCodes.NOT_ZER0POW3R;
+					responseCodes = RalreRen.ResponseCodes.company_companyLongNameTooShort;
 					break;
 				case 180:
-					responseCodes = RalreRen.ResponseCodes.CANT_LEAVE_QUEUE_ALREADY_DEPARTED;
+					responseCodes = RalreRen.ResponseCodes.company_companyLongNameInvalid;
 					break;
 				case 181:
-					responseCodes = RalreRen.ResponseCodes.SERVER_DOWN;
+					responseCodes = RalreRen.ResponseCodes.company_companyShortNameTooLong;
 					break;
 				case 182:
-					responseCodes = RalreRen.ResponseCodes.USER_BANNED;
+					responseCodes = RalreRen.ResponseCodes.company_companyShortNameTooShort;
 					break;
 				case 183:
-					responseCodes = RalreRen.ResponseCodes.INVALID_FRIEND;
+					responseCodes = RalreRen.ResponseCodes.company_companyShortNameInvalid;
 					break;
 				case 184:
-					responseCodes = RalreRen.ResponseCodes.SOCIAL_NOT_LINKED;
+					responseCodes = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
 					break;
 				case 185:
-					responseCodes = RalreRen.ResponseCodes.NOT_ALL_PLAYERS_IN_GAME;
+					responseCodes = RalreRen.ResponseCodes.company_invitationNotFound;
 					break;
 				case 186:
-					responseCodes = RalreRen.ResponseCodes.NO_NAMECALLS_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.company_companyNoLongerExists;
 					break;
 				case 187:
-					responseCodes = RalreRen.ResponseCodes.USED_ALL_NAMECALLS;
+					responseCodes = RalreRen.ResponseCodes.notification_not_found;
 					break;
 				case 188:
-					responseCodes = RalreRen.ResponseCodes.SAME_NAMECALL_NAME;
+					responseCodes = RalreRen.ResponseCodes.incorrect_notification_owner;
 					break;
 				case 189:
-					responseCodes = RalreRen.ResponseCodes.PEER9_COMMAND_FAILED;
+					responseCodes = RalreRen.ResponseCodes.invalid_owner;
 					break;
 				case 190:
-					responseCodes = RalreRen.ResponseCodes.INVALID_GLOBAL_SPAWN;
+					responseCodes = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
 					break;
 				case 191:
-					responseCodes = RalreRen.ResponseCodes.INVALID_SPECTATE_TARGET;
+					responseCodes = RalreRen.ResponseCodes.no_flying_armyresource;
 					break;
 				case 192:
-					responseCodes = RalreRen.ResponseCodes.ROUND_FULL_BUT_QUEUED;
+					responseCodes = RalreRen.ResponseCodes.not_for_sale;
 					break;
 				case 193:
-					responseCodes = RalreRen.ResponseCodes.CHARACTER_DATA_MISSING_TW;
+					responseCodes = RalreRen.ResponseCodes.price_not_found;
 					break;
 				case 194:
-					responseCodes = RalreRen.ResponseCodes.PERSONA_NOT_PREMIUM;
+					responseCodes = RalreRen.ResponseCodes.progression_locked;
 					break;
 				case 195:
-					responseCodes = RalreRen.ResponseCodes.UNLOCKS_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
 					break;
 				case 196:
-					responseCodes = RalreRen.ResponseCodes.INVALID_INDEX_FOR_PERSONA;
+					responseCodes = RalreRen.ResponseCodes.vehicle_not_found;
 					break;
 				case 197:
-					responseCodes = RalreRen.ResponseCodes.EXPONENT_ERROR;
+					responseCodes = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
 					break;
 				case 198:
-					responseCodes = RalreRen.ResponseCodes.LICENSE_3D_STATE_INVALID;
+					responseCodes = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
 					break;
 				case 199:
-					responseCodes = RalreRen.ResponseCodes.CODE_ALREADY_USED;
+					responseCodes = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
 					break;
 				case 200:
-					responseCodes = RalreRen.ResponseCodes.BU_STARTER_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
 					break;
 				case 201:
-					responseCodes = RalreRen.ResponseCodes.BU_KU_NOT_FOUND;
+					responseCodes = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
 					break;
 				case 202:
-					responseCodes = RalreRen.ResponseCodes.BU_STARTER_AND_KU;
+					responseCodes = RalreRen.ResponseCodes.ammo_template_not_found;
 					break;
 				case 203:
-					responseCodes = RalreRen.ResponseCodes.BU_NO_LINK;
+					responseCodes = RalreRen.ResponseCodes.vehicle_ammo_not_found;
 					break;
 				case 204:
-					responseCodes = RalreRen.ResponseCodes.BU_INVALID_ACCESS_POINT;
+					responseCodes = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
 					break;
 				case 205:
-					responseCodes = RalreRen.ResponseCodes.BU_LINK_LOGIN_MISMATCH;
+					responseCodes = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
 					break;
 				case 206:
-					responseCodes = RalreRen.ResponseCodes.BU_LINK_CP_USER_MISMATCH;
+					responseCodes = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
 					break;
 				case 207:
-					responseCodes = RalreRen.ResponseCodes.BU_STARTER_NOT_ACTIVE;
+					responseCodes = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
 					break;
 				case 208:
-					responseCodes = RalreRen.ResponseCodes.BU_INVALID_PLATFORM;
+					responseCodes = RalreRen.ResponseCodes.booster_not_found;
 					break;
 				case 209:
-					responseCodes = RalreRen.ResponseCodes.INVALID_BU_INSTALL_TYPE;
+					responseCodes = RalreRen.ResponseCodes.booster_already_activated;
 					break;
 				case 210:
-					responseCodes = RalreRen.ResponseCodes.BU_LOGIN_EMPTY;
+					responseCodes = RalreRen.ResponseCodes.booster_empty;
 					break;
 				case 211:
-					responseCodes = RalreRen.ResponseCodes.BU_USER_EMPTY;
+					responseCodes = RalreRen.ResponseCodes.variant_incompatible;
 					break;
 				case 212:
-					responseCodes = RalreRen.ResponseCodes.NOT_FORWARDED;
+					responseCodes = RalreRen.ResponseCodes.variant_not_equipped;
 					break;
 				case 213:
-					responseCodes = RalreRen.ResponseCodes.NO_MODELS;
+					responseCodes = RalreRen.ResponseCodes.variant_not_found;
 					break;
 				case 214:
-					responseCodes = RalreRen.ResponseCodes.PROTO_VERSION_MISMATCH;
+					responseCodes = RalreRen.ResponseCodes.variant_not_owned_by_player;
 					break;
 				case 215:
-					responseCodes = RalreRen.ResponseCodes.BU_COUPON_USED;
+					responseCodes = RalreRen.ResponseCodes.variant_template_not_found;
 					break;
 				case 216:
-					responseCodes = RalreRen.ResponseCodes.BU_CREDS_MISSING;
+					responseCodes = RalreRen.ResponseCodes.steam_id_mismatch;
 					break;
 				case 217:
-					responseCodes = RalreRen.ResponseCodes.BU_GENERAL_INSERT_FAILED;
+					responseCodes = RalreRen.ResponseCodes.commandnode_already_equipped;
 					break;
 				case 218:
-					responseCodes = RalreRen.ResponseCodes.BU_OWNER_ATTEMPT;
+					responseCodes = RalreRen.ResponseCodes.commandnode_already_unequipped;
 					break;
 				case 219:
-					responseCodes = RalreRen.ResponseCodes.BU_CREDS_MISMATCH;
+					responseCodes = RalreRen.ResponseCodes.equipment_not_allowed;
 					break;
 				case 220:
-					responseCodes = RalreRen.ResponseCodes.TOO_MANY_WEAP_MODS;
+					responseCodes = RalreRen.ResponseCodes.battlefield_not_found;
 					break;
 				case 221:
-					responseCodes = RalreRen.ResponseCodes.TOO_MANY_WEAP_HWA;
+					responseCodes = RalreRen.ResponseCodes.deploy_location_not_found;
 					break;
 				case 222:
-					responseCodes = RalreRen.ResponseCodes.USER_AUTH_IN_PROGRESS;
+					responseCodes = RalreRen.ResponseCodes.a_bridge_too_far;
 					break;
 				case 223:
-					responseCodes = RalreRen.ResponseCodes.THIRDPARTY_AUTH_FAILED;
+					responseCodes = RalreRen.ResponseCodes.message_invalid_recipient;
 					break;
 				case 224:
-					responseCodes = RalreRen.ResponseCodes.THIRDPARTY_AUTH_RESPONSE_FORMAT_MISMATCH;
+					responseCodes = RalreRen.ResponseCodes.message_invalid_replyTo;
 					break;
 				case 225:
-					responseCodes = RalreRen.ResponseCodes.THIRDPARTY_USER_EMPTY;
+					responseCodes = RalreRen.ResponseCodes.battle_report_not_found;
 					break;
 				case 226:
-					responseCodes = RalreRen.ResponseCodes.THIRDPARTY_TOKEN_EMPTY;
+					responseCodes = RalreRen.ResponseCodes.commandnode_queued_for_resources;
 					break;
 				case 227:
-					responseCodes = RalreRen.ResponseCodes.THIRDPARTY_USER_NOT_VERIFIED;
+					responseCodes = RalreRen.ResponseCodes.mission_faction_full;
 					break;
 				case 228:
-					responseCodes = RalreRen.ResponseCodes.THIRDPARTY_AUTHALREADY_RUNNING;
+					responseCodes = RalreRen.ResponseCodes.offer_expired;
 					break;
 				case 229:
-					responseCodes = RalreRen.ResponseCodes.THIRDPARTY_AUTHEXPIRED;
+					responseCodes = RalreRen.ResponseCodes.player_not_premium;
 					break;
 				case 230:
-					responseCodes = RalreRen.ResponseCodes.BU_USER_UPDATE_FAILED;
+					responseCodes = RalreRen.ResponseCodes.player_already_premium;
 					break;
 				case 231:
-					responseCodes = RalreRen.ResponseCodes.BU_PROFILE_UPDATE_FAILED;
+					responseCodes = RalreRen.ResponseCodes.equipment_broken;
 					break;
 				case 232:
-					responseCodes = RalreRen.ResponseCodes.BU_PROFILE_INSERT_FAILED;
+					responseCodes = RalreRen.ResponseCodes.equipment_depleted;
 					break;
 				case 233:
-					responseCodes = RalreRen.ResponseCodes.BU_LICENSE_INSERT_FAILED;
+					responseCodes = RalreRen.ResponseCodes.vehicle_broken;
 					break;
 				case 234:
-					responseCodes = RalreRen.ResponseCodes.BU_LICENSE_UPDATE_FAILED;
+					responseCodes = RalreRen.ResponseCodes.player_not_in_war;
 					break;
 				case 235:
-					responseCodes = RalreRen.ResponseCodes.PROFILE_INSERT_FAILED;
+					responseCodes = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
 					break;
 				case 236:
-					responseCodes = RalreRen.ResponseCodes.BU_NOT_EXIST;
+					responseCodes = RalreRen.ResponseCodes.weapon_ammo_not_found;
 					break;
 				case 237:
-					responseCodes = RalreRen.ResponseCodes.BU_COUPON_CODE_EMPTY;
+					responseCodes = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
 					break;
 				case 238:
-					responseCodes = RalreRen.ResponseCodes.HAT_SPOTS_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.character_already_added;
 					break;
 				case 239:
-					responseCodes = RalreRen.ResponseCodes.FACE_SPOTS_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.operation_not_permitted;
 					break;
 				case 240:
-					responseCodes = RalreRen.ResponseCodes.PERSONA_SPOTS_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.invalid_currency;
 					break;
 				case 241:
-					responseCodes = RalreRen.ResponseCodes.GADGET_SPOT_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.not_enough_morale;
 					break;
 				case 242:
-					responseCodes = RalreRen.ResponseCodes.PS4_NO_LICENSE_BALANCE;
+					responseCodes = RalreRen.ResponseCodes.membership_mismatch;
 					break;
 				case 243:
-					responseCodes = RalreRen.ResponseCodes.PS4_NO_CHARACTER_SPACE;
+					responseCodes = RalreRen.ResponseCodes.steam_not_logged_on;
 					break;
 				case 244:
-					responseCodes = RalreRen.ResponseCodes.PS4_OVER_CHARACTER_LIMIT;
+					responseCodes = RalreRen.ResponseCodes.progression_already_unlocked;
 					break;
 				case 245:
-					responseCodes = RalreRen.ResponseCodes.PS4_NO_CHARACTER_FOUND;
+					responseCodes = RalreRen.ResponseCodes.account_locked;
 					break;
 				case 246:
-					responseCodes = RalreRen.ResponseCodes.MIGRATION_ERROR_RULE_NOT_MATCHED;
+					responseCodes = RalreRen.ResponseCodes.equipment_not_owned_by_character;
 					break;
 				case 247:
-					responseCodes = RalreRen.ResponseCodes.MIGRATION_ERROR_IN_INTERNAL_STEPS;
+					responseCodes = RalreRen.ResponseCodes.store_bundle_not_found;
 					break;
 				case 248:
-					responseCodes = RalreRen.ResponseCodes.MIGRATION_ERROR_SAME_SERVICE_TYPE;
+					responseCodes = RalreRen.ResponseCodes.store_bundle_not_for_sale;
 					break;
 				case 249:
-					responseCodes = RalreRen.ResponseCodes.MIGRATION_ERROR_INVALID_INPUT;
+					responseCodes = RalreRen.ResponseCodes.store_discount_not_found;
 					break;
 				case 250:
-					responseCodes = RalreRen.ResponseCodes.INDICES_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.store_discount_not_active;
 					break;
 				case 251:
-					responseCodes = RalreRen.ResponseCodes.CONCEPT_ART_SPOTS_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.store_discount_mismatch;
 					break;
 				case 252:
-					responseCodes = RalreRen.ResponseCodes.BU_ACTIVITY_UPDATE_FAIL;
+					responseCodes = RalreRen.ResponseCodes.pricing_mismatch;
 					break;
 				case 253:
-					responseCodes = RalreRen.ResponseCodes.PROFILE_IMPORT_ERROR;
+					responseCodes = RalreRen.ResponseCodes.invite_pending;
 					break;
 				case 254:
-					responseCodes = RalreRen.ResponseCodes.PS4_AUTH_SERVER_ERROR;
+					responseCodes = RalreRen.ResponseCodes.invite_accepted;
 					break;
 				case 255:
-					responseCodes = RalreRen.ResponseCodes.PS4_AUTH_PROC_ERROR;
+					responseCodes = RalreRen.ResponseCodes.player_ignored;
 					break;
 				case 256:
-					responseCodes = RalreRen.ResponseCodes.PS4_AUTH_USERRESTER_ERROR;
+					responseCodes = RalreRen.ResponseCodes.not_enough_squad_points;
 					break;
 				case 257:
-					responseCodes = RalreRen.ResponseCodes.PS4_AUTH_LICENSE_ERROR;
+					responseCodes = RalreRen.ResponseCodes.squad_leader_not_found;
 					break;
 				case 258:
-					responseCodes = RalreRen.ResponseCodes.PS4_AUTH_APPLICATION_ERROR;
+					responseCodes = RalreRen.ResponseCodes.squad_type_not_found;
 					break;
 				case 259:
-					responseCodes = RalreRen.ResponseCodes.PS4_AUTH_ADMIN_ERROR;
+					responseCodes = RalreRen.ResponseCodes.squad_support_slot_not_removable;
 					break;
 				case 260:
-					responseCodes = RalreRen.ResponseCodes.HAT_ENGRAVING_SPOT_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.squad_does_not_support_resource;
 					break;
 				case 261:
-					responseCodes = RalreRen.ResponseCodes.FACE_ENGRAVING_SPOT_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.squad_in_locked_state;
 					break;
 				case 262:
-					responseCodes = RalreRen.ResponseCodes.CHARACTER_ENGRAVING_SPOT_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.squad_members_not_ready;
 					break;
 				case 263:
-					responseCodes = RalreRen.ResponseCodes.GADGET_ENGRAVING_SPOT_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.squad_not_eligible;
 					break;
 				case 264:
-					responseCodes = RalreRen.ResponseCodes.CONCEPT_ART_ENGRAVING_SPOT_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.character_id_needed;
 					break;
 				case 265:
-					responseCodes = RalreRen.ResponseCodes.ENGRAVING_ASSET_SOLD;
+					responseCodes = RalreRen.ResponseCodes.invalid_steam_id;
 					break;
 				case 266:
-					responseCodes = RalreRen.ResponseCodes.INACCESSIBLE_CHARACTER;
+					responseCodes = RalreRen.ResponseCodes.steam_call_failed;
 					break;
 				case 267:
-					responseCodes = RalreRen.ResponseCodes.GADGET_NOT_AVAILABLE;
+					responseCodes = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
 					break;
 				}
 				// Assigned only after a value has been mapped, because the default case throws

@@ -28,744 +28,744 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 		{
 			// NONE is still written as an explicit 0, so the reply is 0x08 0x00 and field 1 is
 			// always present, even for the zero value.
-			case global::RalreRen.ResponseCodes.NONE:
+			case global::RalreRen.ResponseCodes.fail:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_1_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.ok:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_1_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.add_operation_fail:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_1_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.already_friend:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_1_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.already_in_battle:
 			ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_2_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.badge_already_selected:
 			ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_2_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
 			ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_2_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.cannot_find_commandnode:
 			ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_2_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.censored:
 			ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_3_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.channel_already_added:
 			ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_3_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.channel_creation_failed:
 			ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_3_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.channel_membership_failed:
 			ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_3_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.channel_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_4_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.character_locked:
 			ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_4_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_4_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.character_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_4_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.character_not_in_mission:
 			ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_5_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.character_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_5_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.character_wrong_faction:
 			ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_5_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
 			ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_5_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
 			ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_6_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
 			ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_6_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
 			ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_6_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
 			ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_6_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
 			ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_7_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
 			ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_7_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.equipment_already_selected:
 			ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_7_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.equipment_not_equipped:
 			ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_7_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.equipment_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_8_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_8_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.equipment_unequipped:
 			ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_8_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.faction_has_no_hq:
 			ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_8_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.faction_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_9_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.failure_already_in_transport:
 			ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_9_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
 			ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_9_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.info_found:
 			ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_9_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.invalid_name:
 			ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_10_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.invalid_path:
 			ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_10_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.invalid_slot:
 			ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_10_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.last_remaining_character:
 			ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_10_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.ldap_connection_error:
 			ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 			break;
-			case global::RalreRen.ResponseCodes.DAMAGE_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.mission_already_running:
 			ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 			break;
-			case global::RalreRen.ResponseCodes.DAMAGE_TOO_LOW:
+			case global::RalreRen.ResponseCodes.mission_locked:
 			ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 			break;
-			case global::RalreRen.ResponseCodes.TOO_MANY_SHOTGUN_PELLETS:
+			case global::RalreRen.ResponseCodes.mission_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(43, writer);
 			break;
-			case global::RalreRen.ResponseCodes.TOO_FEW_SHOTGUN_PELLETS:
+			case global::RalreRen.ResponseCodes.mission_not_initiated:
 			ProtoBuf.ProtoWriter.WriteInt32(44, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_EXP_EARNED_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.mission_not_running:
 			ProtoBuf.ProtoWriter.WriteInt32(45, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_EXP_EARNED_TOO_LOW:
+			case global::RalreRen.ResponseCodes.modifier_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(46, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_CURRENCY_EARNED_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(47, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_CURRENCY_EARNED_TOO_LOW:
+			case global::RalreRen.ResponseCodes.moving_to_same_war:
 			ProtoBuf.ProtoWriter.WriteInt32(48, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_AP_EARNED_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
 			ProtoBuf.ProtoWriter.WriteInt32(49, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_AP_EARNED_TOO_LOW:
+			case global::RalreRen.ResponseCodes.no_free_game_server:
 			ProtoBuf.ProtoWriter.WriteInt32(50, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_REPAIR_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.no_free_spawn_slot:
 			ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_REPAIR_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.no_info_found:
 			ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_UPGRADE_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.no_name:
 			ProtoBuf.ProtoWriter.WriteInt32(53, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_UPGRADE_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.no_such_membership_type:
 			ProtoBuf.ProtoWriter.WriteInt32(54, writer);
 			break;
-			case global::RalreRen.ResponseCodes.HEALTH_UPGRADE_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.no_such_war_bond_type:
 			ProtoBuf.ProtoWriter.WriteInt32(55, writer);
 			break;
-			case global::RalreRen.ResponseCodes.HEALTH_UPGRADE_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.not_enough_credits:
 			ProtoBuf.ProtoWriter.WriteInt32(56, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_UPGRADE_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.not_enough_gold:
 			ProtoBuf.ProtoWriter.WriteInt32(57, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_UPGRADE_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(58, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
 			ProtoBuf.ProtoWriter.WriteInt32(59, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.player_already_in_match_making:
 			ProtoBuf.ProtoWriter.WriteInt32(60, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_1_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.player_already_joined:
 			ProtoBuf.ProtoWriter.WriteInt32(61, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_1_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.player_faction_invalid:
 			ProtoBuf.ProtoWriter.WriteInt32(62, writer);
 			break;
 			// The cost codes for weapon upgrade 10 use 63 and 64, between upgrade 1 and upgrade 2.
 			// The numbers follow this listing and not the upgrade index, so they must not be
 			// renumbered into index order.
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_10_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.player_in_match_making:
 			ProtoBuf.ProtoWriter.WriteInt32(63, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_10_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.player_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(64, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_2_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.player_not_friend:
 			ProtoBuf.ProtoWriter.WriteInt32(65, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_2_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.player_not_joined:
 			ProtoBuf.ProtoWriter.WriteInt32(66, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_3_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.players_found:
 			ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_3_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.players_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(68, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_4_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.price_in_credits_negative:
 			ProtoBuf.ProtoWriter.WriteInt32(69, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_4_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.price_in_gold_negative:
 			ProtoBuf.ProtoWriter.WriteInt32(70, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_5_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.reconnect:
 			ProtoBuf.ProtoWriter.WriteInt32(71, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_5_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.remove_operation_fail:
 			ProtoBuf.ProtoWriter.WriteInt32(72, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_6_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.series_closed:
 			ProtoBuf.ProtoWriter.WriteInt32(73, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_6_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.shop_item_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_7_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.slot_index_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(75, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_7_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.target_equals_source:
 			ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_8_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.war_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_8_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
 			ProtoBuf.ProtoWriter.WriteInt32(78, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_9_COST_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
 			ProtoBuf.ProtoWriter.WriteInt32(79, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_9_COST_TOO_LOW:
+			case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
 			ProtoBuf.ProtoWriter.WriteInt32(80, writer);
 			break;
-			case global::RalreRen.ResponseCodes.MISSION_BONUS_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
 			ProtoBuf.ProtoWriter.WriteInt32(81, writer);
 			break;
-			case global::RalreRen.ResponseCodes.MISSION_BONUS_TOO_LOW:
+			case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(82, writer);
 			break;
-			case global::RalreRen.ResponseCodes.CULT_JOB_BONUS_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(83, writer);
 			break;
-			case global::RalreRen.ResponseCodes.CULT_JOB_BONUS_TOO_LOW:
+			case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(84, writer);
 			break;
-			case global::RalreRen.ResponseCodes.FACTORY_REWARD_TOO_HIGH:
+			case global::RalreRen.ResponseCodes.weapon_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(85, writer);
 			break;
-			case global::RalreRen.ResponseCodes.FACTORY_REWARD_TOO_LOW:
+			case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(86, writer);
 			break;
 			// These codes, 87 to 91, belong to the ammo refill request this reply answers. Like
 			// every other entry, they keep their fixed numbers.
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_AMMO_NOT_FULLY_REPAIRED:
+			case global::RalreRen.ResponseCodes.server_error:
 			ProtoBuf.ProtoWriter.WriteInt32(87, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_AMMO_SOME_AMMO_REPAIRS:
+			case global::RalreRen.ResponseCodes.too_many_players:
 			ProtoBuf.ProtoWriter.WriteInt32(88, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_AMMO_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.unknown_user:
 			ProtoBuf.ProtoWriter.WriteInt32(89, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_AMMO_INVALID_AMMO_SLOT:
+			case global::RalreRen.ResponseCodes.no_access:
 			ProtoBuf.ProtoWriter.WriteInt32(90, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_AMMO_FILLS_ALL_AMMO_SLOTS:
+			case global::RalreRen.ResponseCodes.user_ban_permanent:
 			ProtoBuf.ProtoWriter.WriteInt32(91, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_REPAIR_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.user_ban_temporary:
 			ProtoBuf.ProtoWriter.WriteInt32(92, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_REPAIR_REPAIR_AMOUNT_IS_0:
+			case global::RalreRen.ResponseCodes.redirect:
 			ProtoBuf.ProtoWriter.WriteInt32(93, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_REPAIR_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.no_handlers_available:
 			ProtoBuf.ProtoWriter.WriteInt32(94, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_UPGRADE_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.already_logged_on:
 			ProtoBuf.ProtoWriter.WriteInt32(95, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_UPGRADE_MAX_LEVEL:
+			case global::RalreRen.ResponseCodes.challenge:
 			ProtoBuf.ProtoWriter.WriteInt32(96, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_UPGRADE_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.login_success:
 			ProtoBuf.ProtoWriter.WriteInt32(97, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_CASE_PAID:
+			case global::RalreRen.ResponseCodes.wrong_password:
 			ProtoBuf.ProtoWriter.WriteInt32(98, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_CASE_ZERO_EARNED:
+			case global::RalreRen.ResponseCodes.unknown_id:
 			ProtoBuf.ProtoWriter.WriteInt32(99, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_CASE_INSUFFICOENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.login_timeout:
 			ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_REPAIR_AMOUNT_IS_ZERO:
+			case global::RalreRen.ResponseCodes.no_resupply_in_battle:
 			ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_REPAIR_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
 			ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_REPAIR_MAX_LEVEL_REACHED:
+			case global::RalreRen.ResponseCodes.no_resupply_already_full:
 			ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_REPAIR_NOT_FULLY_REPAIRBED:
+			case global::RalreRen.ResponseCodes.hq_move_not_allowed:
 			ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_UPGRADE_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.war_is_over:
 			ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_UPGRADE_MAX_LEVEL:
+			case global::RalreRen.ResponseCodes.commandnode_template_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 			break;
-			case global::RalreRen.ResponseCodes.HEALTH_UPGRADE_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 			break;
-			case global::RalreRen.ResponseCodes.HEALTH_UPGRADE_MAX_LEVEL:
+			case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WRONG_TOKEN_TYPE:
+			case global::RalreRen.ResponseCodes.commandnode_in_battle:
 			ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 			break;
 			// ERROR is written as 123, which lies between INVALID_STORE_ITEM (122) and
 			// EMPTY_PLAYER_COLLECTION (124) and not next to the cases around it. Keep it at 123.
-			case global::RalreRen.ResponseCodes.ERROR:
+			case global::RalreRen.ResponseCodes.commandnode_already_reset:
 			ProtoBuf.ProtoWriter.WriteInt32(123, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_MISSION_DIFFICULTY_STATE:
+			case global::RalreRen.ResponseCodes.no_armyresource:
 			ProtoBuf.ProtoWriter.WriteInt32(110, writer);
 			break;
-			case global::RalreRen.ResponseCodes.MISSION_COMPLETE_TIME_TOO_QUICK:
+			case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
 			ProtoBuf.ProtoWriter.WriteInt32(111, writer);
 			break;
-			case global::RalreRen.ResponseCodes.UNLOCKED_DIFFICULTY_GREATER_THAN_2:
+			case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
 			ProtoBuf.ProtoWriter.WriteInt32(112, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_LOCATION:
+			case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(113, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_WEAPON_SLOT:
+			case global::RalreRen.ResponseCodes.commandnode_limit_reached:
 			ProtoBuf.ProtoWriter.WriteInt32(114, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_EXP_REWARD:
+			case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(115, writer);
 			break;
-			case global::RalreRen.ResponseCodes.MISSION_ALREADY_COMPLETED:
+			case global::RalreRen.ResponseCodes.no_resupply_in_transport:
 			ProtoBuf.ProtoWriter.WriteInt32(116, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_PURCHASE_REASON:
+			case global::RalreRen.ResponseCodes.no_men:
 			ProtoBuf.ProtoWriter.WriteInt32(121, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_STORE_ITEM:
+			case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
 			ProtoBuf.ProtoWriter.WriteInt32(122, writer);
 			break;
 			// This case writes 268, the largest number in the table. As a varint it takes two
 			// bytes: 268 gives 0x8C 0x02 (the low 7 bits are 12, plus the continuation bit 0x80,
 			// then 268 >> 7 = 2). Every code from 0 to 127 fits in one byte.
-			case global::RalreRen.ResponseCodes.INVALID_OBJECT_SLOT:
+			case global::RalreRen.ResponseCodes.no_retreat_position_available:
 			ProtoBuf.ProtoWriter.WriteInt32(268, writer);
 			break;
-			case global::RalreRen.ResponseCodes.EMPTY_PLAYER_COLLECTION:
+			case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
 			ProtoBuf.ProtoWriter.WriteInt32(124, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_PLAYER_COLLECTION:
+			case global::RalreRen.ResponseCodes.war_faction_is_full:
 			ProtoBuf.ProtoWriter.WriteInt32(125, writer);
 			break;
-			case global::RalreRen.ResponseCodes.TOO_MUCH_CURRENCY_EARNED:
+			case global::RalreRen.ResponseCodes.require_new_privacy_policy:
 			ProtoBuf.ProtoWriter.WriteInt32(126, writer);
 			break;
 			// ONLINE_ONLY starts the run at 150. Values 127 to 149 are unused in this table, apart
 			// from 127 and 128+, which would need two varint bytes anyway.
-			case global::RalreRen.ResponseCodes.ONLINE_ONLY:
+			case global::RalreRen.ResponseCodes.commandnode_already_deployed:
 			ProtoBuf.ProtoWriter.WriteInt32(150, writer);
 			break;
-			case global::RalreRen.ResponseCodes.UPGRADE_WEAPON_WITH_TOKENS_NOT_ENOUGH_TOKENS:
+			case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
 			ProtoBuf.ProtoWriter.WriteInt32(151, writer);
 			break;
-			case global::RalreRen.ResponseCodes.UPGRADE_WEAPON_WITH_TOKENS_NOT_IN_WEAPON_SELL_LIST:
+			case global::RalreRen.ResponseCodes.commandnode_not_deployable:
 			ProtoBuf.ProtoWriter.WriteInt32(152, writer);
 			break;
-			case global::RalreRen.ResponseCodes.UPGRADE_WEAPON_WITH_TOKENS_INVALID_WEAPON_TYPE:
+			case global::RalreRen.ResponseCodes.not_enough_warfunds:
 			ProtoBuf.ProtoWriter.WriteInt32(153, writer);
 			break;
-			case global::RalreRen.ResponseCodes.UPGRADE_WEAPON_WITH_TOKENS_PARTS_ALREADY_UNLOCKED:
+			case global::RalreRen.ResponseCodes.equipment_points_exceeded:
 			ProtoBuf.ProtoWriter.WriteInt32(154, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BUY_WEAPON_WITH_TOKENS_NOT_IN_WEAPON_SELL_LIST:
+			case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
 			ProtoBuf.ProtoWriter.WriteInt32(155, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BUY_WEAPON_WITH_TOKENS_WEAPON_ALREADY_UNLOCKED:
+			case global::RalreRen.ResponseCodes.character_template_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(156, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BUY_WEAPON_WITH_TOKENS_NOT_ENOUGH_TOKENS:
+			case global::RalreRen.ResponseCodes.player_already_in_squad:
 			ProtoBuf.ProtoWriter.WriteInt32(157, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BUY_WEAPON_WITH_TOKENS_CONFIRMATION_EXCEPTION:
+			case global::RalreRen.ResponseCodes.squad_slot_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(158, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_TOKENS_SPENT:
+			case global::RalreRen.ResponseCodes.player_not_owner:
 			ProtoBuf.ProtoWriter.WriteInt32(159, writer);
 			break;
-			case global::RalreRen.ResponseCodes.MAX_LEVEL_REACHED:
+			case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
 			ProtoBuf.ProtoWriter.WriteInt32(160, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_EXP_GAINED:
+			case global::RalreRen.ResponseCodes.squad_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(161, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_UPGRADE_ID:
+			case global::RalreRen.ResponseCodes.squad_size_too_small:
 			ProtoBuf.ProtoWriter.WriteInt32(162, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_OBJECTIVE_COUNT:
+			case global::RalreRen.ResponseCodes.squad_slot_in_use:
 			ProtoBuf.ProtoWriter.WriteInt32(163, writer);
 			break;
-			case global::RalreRen.ResponseCodes.NOT_ENOUGH_CRATE_KEYS:
+			case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(164, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_CRATE_REWARD_CHOSEN:
+			case global::RalreRen.ResponseCodes.voucher_invalid_key:
 			ProtoBuf.ProtoWriter.WriteInt32(165, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_CRATE_ID:
+			case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
 			ProtoBuf.ProtoWriter.WriteInt32(166, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_MISSION_ID:
+			case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
 			ProtoBuf.ProtoWriter.WriteInt32(167, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_MISSION_DIFFICULTY_VALUE:
+			case global::RalreRen.ResponseCodes.voucher_already_used:
 			ProtoBuf.ProtoWriter.WriteInt32(168, writer);
 			break;
-			case global::RalreRen.ResponseCodes.SKIP_LEVEL_INVALID_LEVEL:
+			case global::RalreRen.ResponseCodes.player_tier_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(169, writer);
 			break;
-			case global::RalreRen.ResponseCodes.SKIP_LEVEL_NOT_ENOUGH_TOKENS:
+			case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
 			ProtoBuf.ProtoWriter.WriteInt32(170, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_ALREADY_UNLOCKED:
+			case global::RalreRen.ResponseCodes.company_memberNotFound:
 			ProtoBuf.ProtoWriter.WriteInt32(171, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_WEAPON_ID:
+			case global::RalreRen.ResponseCodes.company_playerNotFound:
 			ProtoBuf.ProtoWriter.WriteInt32(172, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_PLAYER_COMPLETE_TIME_REPORTED:
+			case global::RalreRen.ResponseCodes.company_cannotKickSelf:
 			ProtoBuf.ProtoWriter.WriteInt32(173, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_TOKEN_PRICE:
+			case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
 			ProtoBuf.ProtoWriter.WriteInt32(174, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_TOKEN_REWARD:
+			case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
 			ProtoBuf.ProtoWriter.WriteInt32(175, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_SPECIAL_ITEM_TYPE:
+			case global::RalreRen.ResponseCodes.company_companyIsFull:
 			ProtoBuf.ProtoWriter.WriteInt32(176, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INSUFFICIENT_TOKENS:
+			case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
 			ProtoBuf.ProtoWriter.WriteInt32(177, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_SESSION:
+			case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
 			ProtoBuf.ProtoWriter.WriteInt32(178, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_LUCK_STAT_GAMBLE:
+			case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
 			ProtoBuf.ProtoWriter.WriteInt32(179, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_GAMBLING_VALUE:
+			case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
 			ProtoBuf.ProtoWriter.WriteInt32(180, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GAMBLE_CRATES_NO_CRATES_ROLLED:
+			case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
 			ProtoBuf.ProtoWriter.WriteInt32(181, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GAMBLE_CRATES_NOT_ENOUGH_TOKENS:
+			case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
 			ProtoBuf.ProtoWriter.WriteInt32(182, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_LEVEL_UNLOCK_REWARD:
+			case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
 			ProtoBuf.ProtoWriter.WriteInt32(183, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_ACHIEVEMENT_ID:
+			case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
 			ProtoBuf.ProtoWriter.WriteInt32(184, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_WEAPON_POINTS:
+			case global::RalreRen.ResponseCodes.company_invitationNotFound:
 			ProtoBuf.ProtoWriter.WriteInt32(185, writer);
 			break;
-			case global::RalreRen.ResponseCodes.NUKE_CRATES_ARMAGEDDON_CRATE:
+			case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
 			ProtoBuf.ProtoWriter.WriteInt32(186, writer);
 			break;
-			case global::RalreRen.ResponseCodes.NUKE_CRATES_ARMAGEDDON_CONFIRM:
+			case global::RalreRen.ResponseCodes.notification_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(187, writer);
 			break;
-			case global::RalreRen.ResponseCodes.CURRENCY_HACK:
+			case global::RalreRen.ResponseCodes.incorrect_notification_owner:
 			ProtoBuf.ProtoWriter.WriteInt32(188, writer);
 			break;
-			case global::RalreRen.ResponseCodes.TOKEN_HACK:
+			case global::RalreRen.ResponseCodes.invalid_owner:
 			ProtoBuf.ProtoWriter.WriteInt32(189, writer);
 			break;
-			case global::RalreRen.ResponseCodes.AP_HACK:
+			case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
 			ProtoBuf.ProtoWriter.WriteInt32(190, writer);
 			break;
-			case global::RalreRen.ResponseCodes.DAILY_REWARD_ALREADY_CLAIMED:
+			case global::RalreRen.ResponseCodes.no_flying_armyresource:
 			ProtoBuf.ProtoWriter.WriteInt32(191, writer);
 			break;
-			case global::RalreRen.ResponseCodes.DAILY_REWARD_CANNOT_CLAIM_REWARD_YET:
+			case global::RalreRen.ResponseCodes.not_for_sale:
 			ProtoBuf.ProtoWriter.WriteInt32(192, writer);
 			break;
-			case global::RalreRen.ResponseCodes.NUKE_CRATES_INVALID_NUMBER_OF_CRATES_OPENED:
+			case global::RalreRen.ResponseCodes.price_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(193, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_WEAPON_PART_UPGRADES:
+			case global::RalreRen.ResponseCodes.progression_locked:
 			ProtoBuf.ProtoWriter.WriteInt32(194, writer);
 			break;
-			case global::RalreRen.ResponseCodes.CRATE_REWARDS_NOT_COMPATIBLE_WITH_CRATES:
+			case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(195, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_WRONG_WEAPON_TYPE:
+			case global::RalreRen.ResponseCodes.vehicle_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(196, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BASE_UPGRADE_INVALID:
+			case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(197, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BASE_UPGRADE_MAX_LEVEL_REACHED:
+			case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(198, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BASE_UPGRADE_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(199, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_UPGRADE_WRONG_GRENADE_TYPE:
+			case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(200, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_CASE_PAID:
+			case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_CASE_ZERO_EARNED:
+			case global::RalreRen.ResponseCodes.ammo_template_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_CASE_INSUFFICIOENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(203, writer);
 			break;
-			case global::RalreRen.ResponseCodes.SPECIAL_WEAPON_MIN_50_FACTORY_KILL:
+			case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(204, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_UPGRADE_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(205, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_UPGRADE_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(206, writer);
 			break;
-			case global::RalreRen.ResponseCodes.HEALTH_UPGRADE_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(207, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_REPAIR_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.booster_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(208, writer);
 			break;
-			case global::RalreRen.ResponseCodes.ARMOUR_REPAIR_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.booster_already_activated:
 			ProtoBuf.ProtoWriter.WriteInt32(209, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_1_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.booster_empty:
 			ProtoBuf.ProtoWriter.WriteInt32(210, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_2_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.variant_incompatible:
 			ProtoBuf.ProtoWriter.WriteInt32(211, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_3_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.variant_not_equipped:
 			ProtoBuf.ProtoWriter.WriteInt32(212, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_4_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.variant_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(213, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_5_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(214, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_6_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.variant_template_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(215, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_7_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.steam_id_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(216, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_8_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.commandnode_already_equipped:
 			ProtoBuf.ProtoWriter.WriteInt32(217, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_9_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
 			ProtoBuf.ProtoWriter.WriteInt32(218, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_UPGRADE_10_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.equipment_not_allowed:
 			ProtoBuf.ProtoWriter.WriteInt32(219, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_COST_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.battlefield_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(220, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_EXP_EARNED_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.deploy_location_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(221, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_CURRENCY_EARNED_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.a_bridge_too_far:
 			ProtoBuf.ProtoWriter.WriteInt32(222, writer);
 			break;
-			case global::RalreRen.ResponseCodes.QUANTITY_OF_AP_EARNED_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.message_invalid_recipient:
 			ProtoBuf.ProtoWriter.WriteInt32(223, writer);
 			break;
 			// Codes 224 and 225, for repairs that use parts, are separate from the ammo codes 87
 			// to 91. Both sets have to stay as they are.
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_AMMO_WITH_PARTS_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.message_invalid_replyTo:
 			ProtoBuf.ProtoWriter.WriteInt32(224, writer);
 			break;
-			case global::RalreRen.ResponseCodes.WEAPON_REPAIR_WITH_PARTS_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.battle_report_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(225, writer);
 			break;
-			case global::RalreRen.ResponseCodes.DAMAGE_TOO_HIGH_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
 			ProtoBuf.ProtoWriter.WriteInt32(226, writer);
 			break;
-			case global::RalreRen.ResponseCodes.DAMAGE_TOO_LOW_INVALID_VALUE:
+			case global::RalreRen.ResponseCodes.mission_faction_full:
 			ProtoBuf.ProtoWriter.WriteInt32(227, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BASE_UPGRADE_INVALID_SLOT:
+			case global::RalreRen.ResponseCodes.offer_expired:
 			ProtoBuf.ProtoWriter.WriteInt32(228, writer);
 			break;
-			case global::RalreRen.ResponseCodes.BASE_UPGRADE_INVALID_UPGRADE:
+			case global::RalreRen.ResponseCodes.player_not_premium:
 			ProtoBuf.ProtoWriter.WriteInt32(229, writer);
 			break;
-			case global::RalreRen.ResponseCodes.SKIP_LEVEL_INSUFFICIENT_CURRENCY:
+			case global::RalreRen.ResponseCodes.player_already_premium:
 			ProtoBuf.ProtoWriter.WriteInt32(230, writer);
 			break;
-			case global::RalreRen.ResponseCodes.SKIP_LEVEL_INVALID_COST:
+			case global::RalreRen.ResponseCodes.equipment_broken:
 			ProtoBuf.ProtoWriter.WriteInt32(231, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_NOT_ENOUGH_CURRENCY:
+			case global::RalreRen.ResponseCodes.equipment_depleted:
 			ProtoBuf.ProtoWriter.WriteInt32(232, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_CURRENCY_PRICE:
+			case global::RalreRen.ResponseCodes.vehicle_broken:
 			ProtoBuf.ProtoWriter.WriteInt32(233, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_TOKEN_PRICE:
+			case global::RalreRen.ResponseCodes.player_not_in_war:
 			ProtoBuf.ProtoWriter.WriteInt32(234, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_HURRYUP_PRICE:
+			case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(235, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_UNLOCK_AP_COST:
+			case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(236, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_UNLOCK_RANK_COST:
+			case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
 			ProtoBuf.ProtoWriter.WriteInt32(237, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_OVERAGE_PRICE:
+			case global::RalreRen.ResponseCodes.character_already_added:
 			ProtoBuf.ProtoWriter.WriteInt32(238, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_SUPPORT_PACK_PRICE:
+			case global::RalreRen.ResponseCodes.operation_not_permitted:
 			ProtoBuf.ProtoWriter.WriteInt32(239, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_RARE_REWARD_AND_CHEST_AMOUNT:
+			case global::RalreRen.ResponseCodes.invalid_currency:
 			ProtoBuf.ProtoWriter.WriteInt32(240, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_LEGENDARY_REWARD_AND_CHEST_AMOUNT:
+			case global::RalreRen.ResponseCodes.not_enough_morale:
 			ProtoBuf.ProtoWriter.WriteInt32(241, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_UNIQUE_REWARD_AND_CHEST_AMOUNT:
+			case global::RalreRen.ResponseCodes.membership_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(242, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_WEAPON_CASE_AMOUNT:
+			case global::RalreRen.ResponseCodes.steam_not_logged_on:
 			ProtoBuf.ProtoWriter.WriteInt32(243, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_KEY_AMOUNT:
+			case global::RalreRen.ResponseCodes.progression_already_unlocked:
 			ProtoBuf.ProtoWriter.WriteInt32(244, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_GRENADE_AMOUNT:
+			case global::RalreRen.ResponseCodes.account_locked:
 			ProtoBuf.ProtoWriter.WriteInt32(245, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_AP_CALL_AMOUNT:
+			case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
 			ProtoBuf.ProtoWriter.WriteInt32(246, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_SCAV_AMOUNT:
+			case global::RalreRen.ResponseCodes.store_bundle_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(247, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GIVE_PURCHASE_REWARD_INVALID_SPAWN_QUANTITY:
+			case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
 			ProtoBuf.ProtoWriter.WriteInt32(248, writer);
 			break;
-			case global::RalreRen.ResponseCodes.GRENADE_CASE_NOT_ENOUGH_CURRENCY:
+			case global::RalreRen.ResponseCodes.store_discount_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(249, writer);
 			break;
-			case global::RalreRen.ResponseCodes.AP_SHOP_PURCHASE_NOT_ENOUGH_AP:
+			case global::RalreRen.ResponseCodes.store_discount_not_active:
 			ProtoBuf.ProtoWriter.WriteInt32(250, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_LEVEL_UNLOCK_REWARD_ID_OR_COST:
+			case global::RalreRen.ResponseCodes.store_discount_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(251, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_SPREAD_BONUS:
+			case global::RalreRen.ResponseCodes.pricing_mismatch:
 			ProtoBuf.ProtoWriter.WriteInt32(252, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_TOTAL_SHOTS_FIRED:
+			case global::RalreRen.ResponseCodes.invite_pending:
 			ProtoBuf.ProtoWriter.WriteInt32(253, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_RATE_OF_FIRE:
+			case global::RalreRen.ResponseCodes.invite_accepted:
 			ProtoBuf.ProtoWriter.WriteInt32(254, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_QUANTITY_EARNED:
+			case global::RalreRen.ResponseCodes.player_ignored:
 			ProtoBuf.ProtoWriter.WriteInt32(255, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_AMMO_REPAIR_SLOT:
+			case global::RalreRen.ResponseCodes.not_enough_squad_points:
 			ProtoBuf.ProtoWriter.WriteInt32(256, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_AMMO_LEFT:
+			case global::RalreRen.ResponseCodes.squad_leader_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(257, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_ADD_AMMO_AMOUNT:
+			case global::RalreRen.ResponseCodes.squad_type_not_found:
 			ProtoBuf.ProtoWriter.WriteInt32(258, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_AMMO_REPAIR_COST:
+			case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
 			ProtoBuf.ProtoWriter.WriteInt32(259, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_AMMO_REPAIR_TYPE:
+			case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
 			ProtoBuf.ProtoWriter.WriteInt32(260, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_REPAIR_WEAPON_AMOUNT:
+			case global::RalreRen.ResponseCodes.squad_in_locked_state:
 			ProtoBuf.ProtoWriter.WriteInt32(261, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_GRENADE_SLOT:
+			case global::RalreRen.ResponseCodes.squad_members_not_ready:
 			ProtoBuf.ProtoWriter.WriteInt32(262, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_FACTORY_ITEM_COST:
+			case global::RalreRen.ResponseCodes.squad_not_eligible:
 			ProtoBuf.ProtoWriter.WriteInt32(263, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_FACTORY_ITEM_RETURN_RATE:
+			case global::RalreRen.ResponseCodes.character_id_needed:
 			ProtoBuf.ProtoWriter.WriteInt32(264, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_COMPLETE_TIME:
+			case global::RalreRen.ResponseCodes.invalid_steam_id:
 			ProtoBuf.ProtoWriter.WriteInt32(265, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_WEAPON_UPGRADE_SLOT:
+			case global::RalreRen.ResponseCodes.steam_call_failed:
 			ProtoBuf.ProtoWriter.WriteInt32(266, writer);
 			break;
-			case global::RalreRen.ResponseCodes.INVALID_OBJECTIVE_REWARD:
+			case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
 			ProtoBuf.ProtoWriter.WriteInt32(267, writer);
 			break;
 			// Any value with no case, such as an unnamed number cast to ResponseCodes, throws

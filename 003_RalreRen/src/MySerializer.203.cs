@@ -39,730 +39,730 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     switch (enumValue)
                     {
                     	case 0:
-                    		value = global::RalreRen.ResponseCodes.STATE_OK;
+                    		value = global::RalreRen.ResponseCodes.fail;
                     		break;
                     	case 1:
-                    		value = global::RalreRen.ResponseCodes.STATE_FAILED;
+                    		value = global::RalreRen.ResponseCodes.ok;
                     		break;
                     	case 2:
-                    		value = global::RalreRen.ResponseCodes.STATE_ERROR;
+                    		value = global::RalreRen.ResponseCodes.add_operation_fail;
                     		break;
                     	case 3:
-                    		value = global::RalreRen.ResponseCodes.STATE_LOGIN_TOO_OFTEN;
+                    		value = global::RalreRen.ResponseCodes.already_friend;
                     		break;
                     	case 4:
-                    		value = global::RalreRen.ResponseCodes.STATE_WRONG_PARAMETER;
+                    		value = global::RalreRen.ResponseCodes.already_in_battle;
                     		break;
                     	case 5:
-                    		value = global::RalreRen.ResponseCodes.STATE_WRONG_CLIENT_VERSION;
+                    		value = global::RalreRen.ResponseCodes.badge_already_selected;
                     		break;
                     	case 6:
-                    		value = global::RalreRen.ResponseCodes.STATE_MISSING_PREREQUIREMENT;
+                    		value = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                     		break;
                     	case 7:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_ENOUGH_CREDITS;
+                    		value = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                     		break;
                     	case 8:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_ENOUGH_RESOURCES;
+                    		value = global::RalreRen.ResponseCodes.censored;
                     		break;
                     	case 9:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_ENOUGH_MODULE_SPACE;
+                    		value = global::RalreRen.ResponseCodes.channel_already_added;
                     		break;
                     	case 10:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_ENOUGH_BUILDING_SPACE;
+                    		value = global::RalreRen.ResponseCodes.channel_creation_failed;
                     		break;
                     	case 11:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_ENOUGH_BOOSTER_SPACE;
+                    		value = global::RalreRen.ResponseCodes.channel_membership_failed;
                     		break;
                     	case 12:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_ENOUGH_AMMUNITION;
+                    		value = global::RalreRen.ResponseCodes.channel_not_found;
                     		break;
                     	case 13:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_USER;
+                    		value = global::RalreRen.ResponseCodes.character_locked;
                     		break;
                     	case 14:
-                    		value = global::RalreRen.ResponseCodes.STATE_WRONG_USER_PASSWORD;
+                    		value = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                     		break;
                     	case 15:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_LOCKED;
+                    		value = global::RalreRen.ResponseCodes.character_not_found;
                     		break;
                     	case 16:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_PRODUCTID;
+                    		value = global::RalreRen.ResponseCodes.character_not_in_mission;
                     		break;
                     	case 17:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_HAS_ACTIVE_SHIP;
+                    		value = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                     		break;
                     	case 18:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_FEATURE_NOT_AVAILABLE;
+                    		value = global::RalreRen.ResponseCodes.character_wrong_faction;
                     		break;
                     	case 19:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_OWNS_SHIP;
+                    		value = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                     		break;
                     	case 20:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_OWNS_MODULE;
+                    		value = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                     		break;
                     	case 21:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_SHIP;
+                    		value = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                     		break;
                     	case 22:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_MODULE_TYPE;
+                    		value = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                     		break;
                     	case 23:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_BUILDING_TYPE;
+                    		value = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                     		break;
                     	case 24:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_USER_LEVEL;
+                    		value = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                     		break;
                     	case 25:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_USER_RANKING;
+                    		value = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                     		break;
                     	case 26:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_CONFIGURATION;
+                    		value = global::RalreRen.ResponseCodes.equipment_already_selected;
                     		break;
                     	case 27:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_REWARD;
+                    		value = global::RalreRen.ResponseCodes.equipment_not_equipped;
                     		break;
                     	case 28:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_COOLDOWN;
+                    		value = global::RalreRen.ResponseCodes.equipment_not_found;
                     		break;
                     	case 29:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_MOTHERSHIP;
+                    		value = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                     		break;
                     	case 30:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_MOTHERSHIP_POSITION;
+                    		value = global::RalreRen.ResponseCodes.equipment_unequipped;
                     		break;
                     	case 31:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_SCOUT_POSITION;
+                    		value = global::RalreRen.ResponseCodes.faction_has_no_hq;
                     		break;
                     	case 32:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_TURRET_POSITION;
+                    		value = global::RalreRen.ResponseCodes.faction_not_found;
                     		break;
                     	case 33:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_BATE_POSITION;
+                    		value = global::RalreRen.ResponseCodes.failure_already_in_transport;
                     		break;
                     	case 34:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_MINE_POSITION;
+                    		value = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                     		break;
                     	case 35:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_BUILD_QUEUE_ID;
+                    		value = global::RalreRen.ResponseCodes.info_found;
                     		break;
                     	case 36:
-                    		value = global::RalreRen.ResponseCodes.STATE_EMPTY_BUILD_QUEUE;
+                    		value = global::RalreRen.ResponseCodes.invalid_name;
                     		break;
                     	case 37:
-                    		value = global::RalreRen.ResponseCodes.STATE_BUILDING_QUEUE_FULL;
+                    		value = global::RalreRen.ResponseCodes.invalid_path;
                     		break;
                     	case 38:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_HAS_BUILDING_TYPE;
+                    		value = global::RalreRen.ResponseCodes.invalid_slot;
                     		break;
                     	case 39:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_NOT_MEMBER_IN_CLAN;
+                    		value = global::RalreRen.ResponseCodes.last_remaining_character;
                     		break;
                     	case 40:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_NO_CLAN_LEADER;
+                    		value = global::RalreRen.ResponseCodes.ldap_connection_error;
                     		break;
                     	case 41:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_IN_CLAN;
+                    		value = global::RalreRen.ResponseCodes.mission_already_running;
                     		break;
                     	case 42:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_IN_OTHER_CLAN;
+                    		value = global::RalreRen.ResponseCodes.mission_locked;
                     		break;
                     	case 43:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_CLAN_FLAG;
+                    		value = global::RalreRen.ResponseCodes.mission_not_found;
                     		break;
                     	case 44:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_ALREADY_EXISTS;
+                    		value = global::RalreRen.ResponseCodes.mission_not_initiated;
                     		break;
                     	case 45:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_HAS_TOO_LESS_MEMBERS;
+                    		value = global::RalreRen.ResponseCodes.mission_not_running;
                     		break;
                     	case 46:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_HAS_TOO_MANY_MEMBERS;
+                    		value = global::RalreRen.ResponseCodes.modifier_not_found;
                     		break;
                     	case 47:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_CLAN;
+                    		value = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                     		break;
                     	case 48:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLANTAG_INVALID;
+                    		value = global::RalreRen.ResponseCodes.moving_to_same_war;
                     		break;
                     	case 49:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLANTAG_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                     		break;
                     	case 50:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_NAME_INVALID;
+                    		value = global::RalreRen.ResponseCodes.no_free_game_server;
                     		break;
                     	case 51:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_NAME_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                     		break;
                     	case 52:
-                    		value = global::RalreRen.ResponseCodes.STATE_PRODUCTION_QUEUE_EMPTY;
+                    		value = global::RalreRen.ResponseCodes.no_info_found;
                     		break;
                     	case 53:
-                    		value = global::RalreRen.ResponseCodes.STATE_PRODUCTION_QUEUE_FULL;
+                    		value = global::RalreRen.ResponseCodes.no_name;
                     		break;
                     	case 54:
-                    		value = global::RalreRen.ResponseCodes.STATE_WRONG_COMBAT_NUMBER;
+                    		value = global::RalreRen.ResponseCodes.no_such_membership_type;
                     		break;
                     	case 55:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_TAG_UNAVAILABLE;
+                    		value = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                     		break;
                     	case 56:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_NAME_UNAVAILABLE;
+                    		value = global::RalreRen.ResponseCodes.not_enough_credits;
                     		break;
                     	case 57:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_HAS_NO_CHARACTER_SET;
+                    		value = global::RalreRen.ResponseCodes.not_enough_gold;
                     		break;
                     	case 58:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_FLAG_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.not_owned_by_player;
                     		break;
                     	case 59:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_FLAG_CHANGED_TOO_OFTEN;
+                    		value = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                     		break;
                     	case 60:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_CHANGED_TOO_OFTEN;
+                    		value = global::RalreRen.ResponseCodes.player_already_in_match_making;
                     		break;
                     	case 61:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_DESCRIPTION_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.player_already_joined;
                     		break;
                     	case 62:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_BLOCKED;
+                    		value = global::RalreRen.ResponseCodes.player_faction_invalid;
                     		break;
                     	case 63:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_UNBLOCKED;
+                    		value = global::RalreRen.ResponseCodes.player_in_match_making;
                     		break;
                     	case 64:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_RACE_MISMATCH;
+                    		value = global::RalreRen.ResponseCodes.player_not_found;
                     		break;
                     	case 65:
-                    		value = global::RalreRen.ResponseCodes.STATE_NEW_COMMANDER_UNKNOWN;
+                    		value = global::RalreRen.ResponseCodes.player_not_friend;
                     		break;
                     	case 66:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_IN_CLAN_RIVALRY;
+                    		value = global::RalreRen.ResponseCodes.player_not_joined;
                     		break;
                     	case 67:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_IN_DIFFERENT_CLAN_RIVALRY;
+                    		value = global::RalreRen.ResponseCodes.players_found;
                     		break;
                     	case 68:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLAN_NOT_IN_ANY_RIVALRY;
+                    		value = global::RalreRen.ResponseCodes.players_not_found;
                     		break;
                     	case 69:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_CLAN_RIVALRY;
+                    		value = global::RalreRen.ResponseCodes.price_in_credits_negative;
                     		break;
                     	case 70:
-                    		value = global::RalreRen.ResponseCodes.STATE_REPUTATION_INSUFFICIENT;
+                    		value = global::RalreRen.ResponseCodes.price_in_gold_negative;
                     		break;
                     	case 71:
-                    		value = global::RalreRen.ResponseCodes.STATE_REPUTATION_ACTION_UNKNOWN;
+                    		value = global::RalreRen.ResponseCodes.reconnect;
                     		break;
                     	case 72:
-                    		value = global::RalreRen.ResponseCodes.STATE_REPUTATION_ON_CLAN_INDIVUAL_COOLDOWN;
+                    		value = global::RalreRen.ResponseCodes.remove_operation_fail;
                     		break;
                     	case 73:
-                    		value = global::RalreRen.ResponseCodes.STATE_REPUTATION_ON_CLAN_GLOBAL_COOLDOWN;
+                    		value = global::RalreRen.ResponseCodes.series_closed;
                     		break;
                     	case 74:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_TIPJARNAME_INVALID;
+                    		value = global::RalreRen.ResponseCodes.shop_item_not_found;
                     		break;
                     	case 75:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_TIPJARNAME_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.slot_index_mismatch;
                     		break;
                     	case 76:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NAME_UNAVAILABLE;
+                    		value = global::RalreRen.ResponseCodes.target_equals_source;
                     		break;
                     	case 77:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NAME_CHANGED_TOO_OFTEN;
+                    		value = global::RalreRen.ResponseCodes.war_not_found;
                     		break;
                     	case 78:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_EMAIL_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                     		break;
                     	case 79:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_EMAIL_CHANGED_TOO_OFTEN;
+                    		value = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                     		break;
                     	case 80:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_PASSWORD_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                     		break;
                     	case 81:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_PASSWORD_CHANGED_TOO_OFTEN;
+                    		value = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                     		break;
                     	case 82:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NAME_INVALID;
+                    		value = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                     		break;
                     	case 83:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NAME_ALREADY_TAKEN;
+                    		value = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                     		break;
                     	case 84:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_FLAG_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                     		break;
                     	case 85:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_PASSWORD_INVALID;
+                    		value = global::RalreRen.ResponseCodes.weapon_not_found;
                     		break;
                     	case 86:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_EMAIL_INVALID;
+                    		value = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                     		break;
                     	case 87:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_SMTPHOST_INVALID;
+                    		value = global::RalreRen.ResponseCodes.server_error;
                     		break;
                     	case 88:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_SMTP_CONNECTION_FAILED;
+                    		value = global::RalreRen.ResponseCodes.too_many_players;
                     		break;
                     	case 89:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_EMAIL_PASSWORT_SEND_FAILED;
+                    		value = global::RalreRen.ResponseCodes.unknown_user;
                     		break;
                     	case 90:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NO_DEVICE_KEY_SET;
+                    		value = global::RalreRen.ResponseCodes.no_access;
                     		break;
                     	case 91:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_DEVICE_KEY_ALREADY_USED;
+                    		value = global::RalreRen.ResponseCodes.user_ban_permanent;
                     		break;
                     	case 92:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_EMAIL_ALREADY_TAKEN;
+                    		value = global::RalreRen.ResponseCodes.user_ban_temporary;
                     		break;
                     	case 93:
-                    		value = global::RalreRen.ResponseCodes.STATE_MULTIPLE_USERS_FOR_EMAIL_FOUND;
+                    		value = global::RalreRen.ResponseCodes.redirect;
                     		break;
                     	case 94:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NEW_EMAIL_ALREADY_SET;
+                    		value = global::RalreRen.ResponseCodes.no_handlers_available;
                     		break;
                     	case 95:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NEW_PASSWORD_ALREADY_SET;
+                    		value = global::RalreRen.ResponseCodes.already_logged_on;
                     		break;
                     	case 96:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NEW_NAME_ALREADY_SET;
+                    		value = global::RalreRen.ResponseCodes.challenge;
                     		break;
                     	case 97:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_BALANCE_MANIPULATION_FAILED;
+                    		value = global::RalreRen.ResponseCodes.login_success;
                     		break;
                     	case 98:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_REVERT_SECURITY_TOKEN_INVALID;
+                    		value = global::RalreRen.ResponseCodes.wrong_password;
                     		break;
                     	case 99:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_LINKED;
+                    		value = global::RalreRen.ResponseCodes.unknown_id;
                     		break;
                     	case 100:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NEW_NAME_INVALID;
+                    		value = global::RalreRen.ResponseCodes.login_timeout;
                     		break;
                     	case 101:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NEW_PWD_INVALID;
+                    		value = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                     		break;
                     	case 102:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NEW_EMAIL_INVALID;
+                    		value = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                     		break;
                     	case 103:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NOT_LINKED;
+                    		value = global::RalreRen.ResponseCodes.no_resupply_already_full;
                     		break;
                     	case 104:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_UNLINKED;
+                    		value = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                     		break;
                     	case 105:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_VIP_SERVICE;
+                    		value = global::RalreRen.ResponseCodes.war_is_over;
                     		break;
                     	case 106:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_PREMIUM;
+                    		value = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                     		break;
                     	case 107:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NOT_PREMIUM;
+                    		value = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                     		break;
                     	case 108:
-                    		value = global::RalreRen.ResponseCodes.STATE_ADDRESS_CHECK_INVALID;
+                    		value = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                     		break;
                     	case 109:
-                    		value = global::RalreRen.ResponseCodes.STATE_BINDING_DATA_INCONSISTENT;
+                    		value = global::RalreRen.ResponseCodes.commandnode_in_battle;
                     		break;
                     	case 123:
-                    		value = global::RalreRen.ResponseCodes.STATE_NO_BATTLE_FOUND;
+                    		value = global::RalreRen.ResponseCodes.commandnode_already_reset;
                     		break;
                     	case 110:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_MISSION_ID;
+                    		value = global::RalreRen.ResponseCodes.no_armyresource;
                     		break;
                     	case 111:
-                    		value = global::RalreRen.ResponseCodes.STATE_FLEET_MISSION_ALREADY_RUNNING;
+                    		value = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                     		break;
                     	case 112:
-                    		value = global::RalreRen.ResponseCodes.STATE_FLEET_MISSION_CANNOT_CANCEL;
+                    		value = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                     		break;
                     	case 113:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_BLOCKED;
+                    		value = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                     		break;
                     	case 114:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_CAN_NOT_BLOCKED;
+                    		value = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                     		break;
                     	case 115:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_CAN_NOT_UNBLOCKED;
+                    		value = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                     		break;
                     	case 116:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NOT_BLOCKED;
+                    		value = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                     		break;
                     	case 121:
-                    		value = global::RalreRen.ResponseCodes.STATE_MOTHERSHIP_NOT_IN_PLAYER_SOLAR_SYSTEM;
+                    		value = global::RalreRen.ResponseCodes.no_men;
                     		break;
                     	case 122:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_ENOUGH_SCOUTS;
+                    		value = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                     		break;
                     	case 268:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_ENOUGH_TIME;
+                    		value = global::RalreRen.ResponseCodes.no_retreat_position_available;
                     		break;
                     	case 124:
-                    		value = global::RalreRen.ResponseCodes.STATE_ADMIN_SYSTEM_MAINTENANCE_STOPPED_AT_COMBAT_CREATION;
+                    		value = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                     		break;
                     	case 125:
-                    		value = global::RalreRen.ResponseCodes.STATE_ADMIN_SYSTEM_MAINTENANCE_RESTART_IN_TOO_SHORT_GAP_TO_COMBAT_START;
+                    		value = global::RalreRen.ResponseCodes.war_faction_is_full;
                     		break;
                     	case 126:
-                    		value = global::RalreRen.ResponseCodes.STATE_ADMIN_SYSTEM_MAINTENANCE_RESTART_IN_TOO_SHORT_GAP_BEFORE_COMBAT_SIMULATION_END;
+                    		value = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                     		break;
                     	case 150:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_MULTIPLAYER_NEWS;
+                    		value = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                     		break;
                     	case 151:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_NEWS;
+                    		value = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                     		break;
                     	case 152:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_MULTIPLAYER_NEWS_TYPE;
+                    		value = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                     		break;
                     	case 153:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_MULTIPLAYER_NEWS_TEXT_TYPE;
+                    		value = global::RalreRen.ResponseCodes.not_enough_warfunds;
                     		break;
                     	case 154:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_MULTIPLAYER_NEWS_MULTIPLAYER_NEWS_DATA;
+                    		value = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                     		break;
                     	case 155:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_NEWS_DATA;
+                    		value = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                     		break;
                     	case 156:
-                    		value = global::RalreRen.ResponseCodes.STATE_MULTITUDE_DAILY_NEWS;
+                    		value = global::RalreRen.ResponseCodes.character_template_not_found;
                     		break;
                     	case 157:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_NEWS_SERVICE_ID;
+                    		value = global::RalreRen.ResponseCodes.player_already_in_squad;
                     		break;
                     	case 158:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_NEWS_ID;
+                    		value = global::RalreRen.ResponseCodes.squad_slot_not_found;
                     		break;
                     	case 159:
-                    		value = global::RalreRen.ResponseCodes.STATE_NO_NEWS;
+                    		value = global::RalreRen.ResponseCodes.player_not_owner;
                     		break;
                     	case 160:
-                    		value = global::RalreRen.ResponseCodes.STATE_NEWS_MSISDN_ALREADY_STORED;
+                    		value = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                     		break;
                     	case 161:
-                    		value = global::RalreRen.ResponseCodes.STATE_WRONG_CLAN_PARAMETER;
+                    		value = global::RalreRen.ResponseCodes.squad_not_found;
                     		break;
                     	case 162:
-                    		value = global::RalreRen.ResponseCodes.STATE_WRONG_COMBAT_SIMULATION_PARAMETER;
+                    		value = global::RalreRen.ResponseCodes.squad_size_too_small;
                     		break;
                     	case 163:
-                    		value = global::RalreRen.ResponseCodes.STATE_WRONG_COMBAT_SIMULATION_SIDE;
+                    		value = global::RalreRen.ResponseCodes.squad_slot_in_use;
                     		break;
                     	case 164:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_COMBAT_SIMULATION_GOOD_SHIP_FAILURE;
+                    		value = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                     		break;
                     	case 165:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_COMBAT_SIMULATION_BAD_SHIP_FAILURE;
+                    		value = global::RalreRen.ResponseCodes.voucher_invalid_key;
                     		break;
                     	case 166:
-                    		value = global::RalreRen.ResponseCodes.STATE_GOOD_WEAPON_UNKNOWN;
+                    		value = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                     		break;
                     	case 167:
-                    		value = global::RalreRen.ResponseCodes.STATE_BAD_WEAPON_UNKNOWN;
+                    		value = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                     		break;
                     	case 168:
-                    		value = global::RalreRen.ResponseCodes.STATE_GOOD_WEAPON_ALREADY_RESOLVED;
+                    		value = global::RalreRen.ResponseCodes.voucher_already_used;
                     		break;
                     	case 169:
-                    		value = global::RalreRen.ResponseCodes.STATE_BAD_WEAPON_ALREADY_RESOLVED;
+                    		value = global::RalreRen.ResponseCodes.player_tier_mismatch;
                     		break;
                     	case 170:
-                    		value = global::RalreRen.ResponseCodes.STATE_GOOD_WEAPON_LOCKED;
+                    		value = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                     		break;
                     	case 171:
-                    		value = global::RalreRen.ResponseCodes.STATE_BAD_WEAPON_LOCKED;
+                    		value = global::RalreRen.ResponseCodes.company_memberNotFound;
                     		break;
                     	case 172:
-                    		value = global::RalreRen.ResponseCodes.STATE_GOOD_WEAPON_NOT_LOCKED;
+                    		value = global::RalreRen.ResponseCodes.company_playerNotFound;
                     		break;
                     	case 173:
-                    		value = global::RalreRen.ResponseCodes.STATE_BAD_WEAPON_NOT_LOCKED;
+                    		value = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                     		break;
                     	case 174:
-                    		value = global::RalreRen.ResponseCodes.STATE_GOOD_SHIP_UNKNOWN;
+                    		value = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                     		break;
                     	case 175:
-                    		value = global::RalreRen.ResponseCodes.STATE_BAD_SHIP_UNKNOWN;
+                    		value = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                     		break;
                     	case 176:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_COMBAT_DATA;
+                    		value = global::RalreRen.ResponseCodes.company_companyIsFull;
                     		break;
                     	case 177:
-                    		value = global::RalreRen.ResponseCodes.STATE_NOT_REGISTERED;
+                    		value = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                     		break;
                     	case 178:
-                    		value = global::RalreRen.ResponseCodes.STATE_REGISTRATION_ACTIVE_RUNNING;
+                    		value = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                     		break;
                     	case 179:
-                    		value = global::RalreRen.ResponseCodes.STATE_REGISTERED;
+                    		value = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                     		break;
                     	case 180:
-                    		value = global::RalreRen.ResponseCodes.STATE_REGISTRATION_QUOTA_REACHED;
+                    		value = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                     		break;
                     	case 181:
-                    		value = global::RalreRen.ResponseCodes.STATE_NO_REGISTRATION_RUNNING;
+                    		value = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                     		break;
                     	case 182:
-                    		value = global::RalreRen.ResponseCodes.STATE_REGISTRATION_ALREADY_ACTIVE;
+                    		value = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                     		break;
                     	case 183:
-                    		value = global::RalreRen.ResponseCodes.STATE_REGISTRATION_MINIMUM_COMMANDER_LEVEL_NOT_REACHED;
+                    		value = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                     		break;
                     	case 184:
-                    		value = global::RalreRen.ResponseCodes.STATE_REGISTRATION_ALREADY_STARTED;
+                    		value = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                     		break;
                     	case 185:
-                    		value = global::RalreRen.ResponseCodes.STATE_REGISTRATION_FINISHED;
+                    		value = global::RalreRen.ResponseCodes.company_invitationNotFound;
                     		break;
                     	case 186:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_REGISTERED_IN_TOURNAMENT;
+                    		value = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                     		break;
                     	case 187:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_COMMANDER_LEVEL_NOT_HIGH_ENOUGH_FOR_CURRENT_LEAGUE;
+                    		value = global::RalreRen.ResponseCodes.notification_not_found;
                     		break;
                     	case 188:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NOT_IN_ANY_TOURNAMENT_LEAGUE;
+                    		value = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                     		break;
                     	case 189:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_TOURNAMENT_GROUP_UNKNOWN;
+                    		value = global::RalreRen.ResponseCodes.invalid_owner;
                     		break;
                     	case 190:
-                    		value = global::RalreRen.ResponseCodes.STATE_INCOMPACTIBLE_ARMY_CHANGE;
+                    		value = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                     		break;
                     	case 191:
-                    		value = global::RalreRen.ResponseCodes.STATE_ALREADY_HAS_CLAN_MODULE_TYPE;
+                    		value = global::RalreRen.ResponseCodes.no_flying_armyresource;
                     		break;
                     	case 192:
-                    		value = global::RalreRen.ResponseCodes.STATE_NO_SPACE_AVAILABLE_ON_BATTLEFIELD;
+                    		value = global::RalreRen.ResponseCodes.not_for_sale;
                     		break;
                     	case 193:
-                    		value = global::RalreRen.ResponseCodes.STATE_SHIP_NOT_PART_OF_CLAN_RUN;
+                    		value = global::RalreRen.ResponseCodes.price_not_found;
                     		break;
                     	case 194:
-                    		value = global::RalreRen.ResponseCodes.STATE_INVALID_TOURNAMENT_STATE;
+                    		value = global::RalreRen.ResponseCodes.progression_locked;
                     		break;
                     	case 195:
-                    		value = global::RalreRen.ResponseCodes.STATE_TOURNAMENT_ID_UNKOWN;
+                    		value = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                     		break;
                     	case 196:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_TOURNAMENT_EXPIREDORTOOEARLY;
+                    		value = global::RalreRen.ResponseCodes.vehicle_not_found;
                     		break;
                     	case 197:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_TOURNAMENT_HASPLAYED;
+                    		value = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                     		break;
                     	case 198:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_TOURNAMENT_LEAGUE_EXPIREDORTOOEARLY;
+                    		value = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                     		break;
                     	case 199:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_TOURNAMENT_INVALIDSTATE;
+                    		value = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                     		break;
                     	case 200:
-                    		value = global::RalreRen.ResponseCodes.STATE_MOTHERSHIP_NOT_IN_LEAGUE_GROUP;
+                    		value = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                     		break;
                     	case 201:
-                    		value = global::RalreRen.ResponseCodes.STATE_UNKNOWN_TUTORIAL;
+                    		value = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                     		break;
                     	case 202:
-                    		value = global::RalreRen.ResponseCodes.STATE_HOLD_SIMULATION_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.ammo_template_not_found;
                     		break;
                     	case 203:
-                    		value = global::RalreRen.ResponseCodes.STATE_SIMULATION_NEEDS_AT_LEAST_ONE_SHIP;
+                    		value = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                     		break;
                     	case 204:
-                    		value = global::RalreRen.ResponseCodes.STATE_SIMULATION_NEEDS_ONLY_SCOUTS;
+                    		value = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                     		break;
                     	case 205:
-                    		value = global::RalreRen.ResponseCodes.STATE_TOO_MANY_CLANS_PENDING;
+                    		value = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                     		break;
                     	case 206:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_IN_FRIENDLIST;
+                    		value = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                     		break;
                     	case 207:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_REQUESTED_FRIENDSHIP;
+                    		value = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                     		break;
                     	case 208:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NAME_CAN_NOT_BE_FOUND;
+                    		value = global::RalreRen.ResponseCodes.booster_not_found;
                     		break;
                     	case 209:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_TARGET_CAN_NOT_BE_FOUND;
+                    		value = global::RalreRen.ResponseCodes.booster_already_activated;
                     		break;
                     	case 210:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_PENDING_REQUESTS_LIMIT_EXCEEDED;
+                    		value = global::RalreRen.ResponseCodes.booster_empty;
                     		break;
                     	case 211:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ADDRESSED_PLAYER_HAS_ENOUGH_PENDING_REQUESTS;
+                    		value = global::RalreRen.ResponseCodes.variant_incompatible;
                     		break;
                     	case 212:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_FRIENDSHIP_PENDING;
+                    		value = global::RalreRen.ResponseCodes.variant_not_equipped;
                     		break;
                     	case 213:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NO_FRIENDSHIP_OPEN;
+                    		value = global::RalreRen.ResponseCodes.variant_not_found;
                     		break;
                     	case 214:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_BEFRIENDED;
+                    		value = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                     		break;
                     	case 215:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NOT_BEFRIENDED;
+                    		value = global::RalreRen.ResponseCodes.variant_template_not_found;
                     		break;
                     	case 216:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALREADY_ENAMED;
+                    		value = global::RalreRen.ResponseCodes.steam_id_mismatch;
                     		break;
                     	case 217:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_PENDING_REQUESTS_INVALID;
+                    		value = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                     		break;
                     	case 218:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_TARGET_USER_NOT_FOUND;
+                    		value = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                     		break;
                     	case 219:
-                    		value = global::RalreRen.ResponseCodes.STATE_INSUFFICIENT_CLAN_TREASURY;
+                    		value = global::RalreRen.ResponseCodes.equipment_not_allowed;
                     		break;
                     	case 220:
-                    		value = global::RalreRen.ResponseCodes.STATE_TARGET_PLAYER_ALREADY_WON_TODAY;
+                    		value = global::RalreRen.ResponseCodes.battlefield_not_found;
                     		break;
                     	case 221:
-                    		value = global::RalreRen.ResponseCodes.STATE_PRELIMINARY_GAME_NOT_DONE_YET;
+                    		value = global::RalreRen.ResponseCodes.deploy_location_not_found;
                     		break;
                     	case 222:
-                    		value = global::RalreRen.ResponseCodes.STATE_LOTTERY_REWARD_ALREADY_AVAILABLE;
+                    		value = global::RalreRen.ResponseCodes.a_bridge_too_far;
                     		break;
                     	case 223:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_ALREADY_A_MOD;
+                    		value = global::RalreRen.ResponseCodes.message_invalid_recipient;
                     		break;
                     	case 224:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_NO_CLAN_MOD;
+                    		value = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                     		break;
                     	case 225:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_NOT_A_MOD;
+                    		value = global::RalreRen.ResponseCodes.battle_report_not_found;
                     		break;
                     	case 226:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_NO_CLAN_OFFICER;
+                    		value = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                     		break;
                     	case 227:
-                    		value = global::RalreRen.ResponseCodes.STATE_WRONG_EVENT_PARAMETER;
+                    		value = global::RalreRen.ResponseCodes.mission_faction_full;
                     		break;
                     	case 228:
-                    		value = global::RalreRen.ResponseCodes.STATE_EVENT_INVALID_GAMEMODE;
+                    		value = global::RalreRen.ResponseCodes.offer_expired;
                     		break;
                     	case 229:
-                    		value = global::RalreRen.ResponseCodes.STATE_EVENT_INVALID_USER;
+                    		value = global::RalreRen.ResponseCodes.player_not_premium;
                     		break;
                     	case 230:
-                    		value = global::RalreRen.ResponseCodes.STATE_EVENT_INVALID_EVENT;
+                    		value = global::RalreRen.ResponseCodes.player_already_premium;
                     		break;
                     	case 231:
-                    		value = global::RalreRen.ResponseCodes.STATE_EVENT_GAME_NOT_RUNNING;
+                    		value = global::RalreRen.ResponseCodes.equipment_broken;
                     		break;
                     	case 232:
-                    		value = global::RalreRen.ResponseCodes.STATE_EVENT_TOO_LATE_FOR_JOIN;
+                    		value = global::RalreRen.ResponseCodes.equipment_depleted;
                     		break;
                     	case 233:
-                    		value = global::RalreRen.ResponseCodes.STATE_EVENT_TOO_EARLY_FOR_JOIN;
+                    		value = global::RalreRen.ResponseCodes.vehicle_broken;
                     		break;
                     	case 234:
-                    		value = global::RalreRen.ResponseCodes.STATE_EVENT_JOIN_MORE_THAN_ONCE;
+                    		value = global::RalreRen.ResponseCodes.player_not_in_war;
                     		break;
                     	case 235:
-                    		value = global::RalreRen.ResponseCodes.STATE_CLIENT_VERSION_TOO_HIGH;
+                    		value = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                     		break;
                     	case 236:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_NOT_BELONGS_TO_CLAN;
+                    		value = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                     		break;
                     	case 237:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_CHANGED_ALIAS_TOO_OFTEN;
+                    		value = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                     		break;
                     	case 238:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALIAS_INVALID;
+                    		value = global::RalreRen.ResponseCodes.character_already_added;
                     		break;
                     	case 239:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALIAS_FORBIDDEN;
+                    		value = global::RalreRen.ResponseCodes.operation_not_permitted;
                     		break;
                     	case 240:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_ALIAS_ALREADY_TAKEN;
+                    		value = global::RalreRen.ResponseCodes.invalid_currency;
                     		break;
                     	case 241:
-                    		value = global::RalreRen.ResponseCodes.STATE_TERMS_OF_USE_OUTDATED;
+                    		value = global::RalreRen.ResponseCodes.not_enough_morale;
                     		break;
                     	case 242:
-                    		value = global::RalreRen.ResponseCodes.STATE_CANNOT_SHARE_GLOBAL_BATTLE_IN_CLAN;
+                    		value = global::RalreRen.ResponseCodes.membership_mismatch;
                     		break;
                     	case 243:
-                    		value = global::RalreRen.ResponseCodes.STATE_TIPJAR_NOT_FOR_RECRUITING;
+                    		value = global::RalreRen.ResponseCodes.steam_not_logged_on;
                     		break;
                     	case 244:
-                    		value = global::RalreRen.ResponseCodes.STATE_PENDING_REQUESTS_NOT_FOR_RESPONDING_TO;
+                    		value = global::RalreRen.ResponseCodes.progression_already_unlocked;
                     		break;
                     	case 245:
-                    		value = global::RalreRen.ResponseCodes.STATE_NEW_COMMANDER_ALREADY_IN_PLAYERS_SYSTEM;
+                    		value = global::RalreRen.ResponseCodes.account_locked;
                     		break;
                     	case 246:
-                    		value = global::RalreRen.ResponseCodes.STATE_XSOLLA_ORDER_ALREADY_REVERTED;
+                    		value = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                     		break;
                     	case 247:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_REQUIRED_DEVICE_KEY_INVALID;
+                    		value = global::RalreRen.ResponseCodes.store_bundle_not_found;
                     		break;
                     	case 248:
-                    		value = global::RalreRen.ResponseCodes.STATE_USER_TARGET_DEVICE_KEY_DIFFERENT;
+                    		value = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                     		break;
                     	case 249:
-                    		value = global::RalreRen.ResponseCodes.STATE_CANT_ADD_TO_IGNORE;
+                    		value = global::RalreRen.ResponseCodes.store_discount_not_found;
                     		break;
                     	case 250:
-                    		value = global::RalreRen.ResponseCodes.STATE_PLAYER_NOT_IN_IGNORELIST;
+                    		value = global::RalreRen.ResponseCodes.store_discount_not_active;
                     		break;
                     	case 251:
-                    		value = global::RalreRen.ResponseCodes.STATE_ALREADY_IN_IGNORELIST;
+                    		value = global::RalreRen.ResponseCodes.store_discount_mismatch;
                     		break;
                     	case 252:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_MAX_RANK_REACHED;
+                    		value = global::RalreRen.ResponseCodes.pricing_mismatch;
                     		break;
                     	case 253:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_NOT_ALLOWED_SETTING;
+                    		value = global::RalreRen.ResponseCodes.invite_pending;
                     		break;
                     	case 254:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_INVALID_PROPERTY_VALUE;
+                    		value = global::RalreRen.ResponseCodes.invite_accepted;
                     		break;
                     	case 255:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_INVALID_TEXT_PROPERTY_VALUE;
+                    		value = global::RalreRen.ResponseCodes.player_ignored;
                     		break;
                     	case 256:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_INVALID_SHARE_SHIP_PROPERTY_VALUE;
+                    		value = global::RalreRen.ResponseCodes.not_enough_squad_points;
                     		break;
                     	case 257:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_INVALID_SHARE_MODULE_PROPERTY_VALUE;
+                    		value = global::RalreRen.ResponseCodes.squad_leader_not_found;
                     		break;
                     	case 258:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_INVALID_SHARE_MADAL_PROPERTY_VALUE;
+                    		value = global::RalreRen.ResponseCodes.squad_type_not_found;
                     		break;
                     	case 259:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_INVALID_IMAGE_PROPERTY_VALUE;
+                    		value = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                     		break;
                     	case 260:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_INVALID_FIGHTING_INFO_PROPERTY_VALUE;
+                    		value = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                     		break;
                     	case 261:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_CAN_NOT_LEAVE_CLAN;
+                    		value = global::RalreRen.ResponseCodes.squad_in_locked_state;
                     		break;
                     	case 262:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_INVALID_DELETION_TIMESTAMP;
+                    		value = global::RalreRen.ResponseCodes.squad_members_not_ready;
                     		break;
                     	case 263:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_NAME_ALREADY_TAKEN;
+                    		value = global::RalreRen.ResponseCodes.squad_not_eligible;
                     		break;
                     	case 264:
-                    		value = global::RalreRen.ResponseCodes.STATE_COMMANDER_PROFILE_DEACTIVATED;
+                    		value = global::RalreRen.ResponseCodes.character_id_needed;
                     		break;
                     	case 265:
-                    		value = global::RalreRen.ResponseCodes.MAXIMUM_STATE_RESPONSE_CODES_ARE_244;
+                    		value = global::RalreRen.ResponseCodes.invalid_steam_id;
                     		break;
                     	case 266:
-                    		value = global::RalreRen.ResponseCodes.INTERNAL_STATES;
+                    		value = global::RalreRen.ResponseCodes.steam_call_failed;
                     		break;
                     	case 267:
-                    		value = global::RalreRen.ResponseCodes.WE_DECIDED_A_NEW_STRUCTURE_IN_ENUMS;
+                    		value = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                     		break;
                     	default:
                     		// An unknown numeric code rejects the whole message with an exception

@@ -34,368 +34,368 @@ public sealed partial class MySerializer : TypeModel
         {
             // The written numbers run 0 to 116 for these named members, in the order listed.
             // Numbers 117 to 120 are not produced by any case in this switch.
-            case RalreRen.ResponseCodes.olu:
+            case RalreRen.ResponseCodes.fail:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case RalreRen.ResponseCodes.Oodi:
+            case RalreRen.ResponseCodes.ok:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case RalreRen.ResponseCodes.Abortive:
+            case RalreRen.ResponseCodes.add_operation_fail:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
-            case RalreRen.ResponseCodes.Intimate:
+            case RalreRen.ResponseCodes.already_friend:
                 ProtoWriter.WriteInt32(3, dest);
                 break;
-            case RalreRen.ResponseCodes.Scratcher:
+            case RalreRen.ResponseCodes.already_in_battle:
                 ProtoWriter.WriteInt32(4, dest);
                 break;
-            case RalreRen.ResponseCodes.Clogging:
+            case RalreRen.ResponseCodes.badge_already_selected:
                 ProtoWriter.WriteInt32(5, dest);
                 break;
-            case RalreRen.ResponseCodes.Coble:
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32(6, dest);
                 break;
-            case RalreRen.ResponseCodes.Parquetry:
+            case RalreRen.ResponseCodes.cannot_find_commandnode:
                 ProtoWriter.WriteInt32(7, dest);
                 break;
-            case RalreRen.ResponseCodes.Consumable:
+            case RalreRen.ResponseCodes.censored:
                 ProtoWriter.WriteInt32(8, dest);
                 break;
-            case RalreRen.ResponseCodes.Freemarket:
+            case RalreRen.ResponseCodes.channel_already_added:
                 ProtoWriter.WriteInt32(9, dest);
                 break;
-            case RalreRen.ResponseCodes.Policy:
+            case RalreRen.ResponseCodes.channel_creation_failed:
                 ProtoWriter.WriteInt32(10, dest);
                 break;
-            case RalreRen.ResponseCodes.Jackassal:
+            case RalreRen.ResponseCodes.channel_membership_failed:
                 ProtoWriter.WriteInt32(11, dest);
                 break;
-            case RalreRen.ResponseCodes.Unprofaned:
+            case RalreRen.ResponseCodes.channel_not_found:
                 ProtoWriter.WriteInt32(12, dest);
                 break;
-            case RalreRen.ResponseCodes.Oculus:
+            case RalreRen.ResponseCodes.character_locked:
                 ProtoWriter.WriteInt32(13, dest);
                 break;
-            case RalreRen.ResponseCodes.Rusted:
+            case RalreRen.ResponseCodes.character_not_controlled_by_player:
                 ProtoWriter.WriteInt32(14, dest);
                 break;
-            case RalreRen.ResponseCodes.Giaours:
+            case RalreRen.ResponseCodes.character_not_found:
                 ProtoWriter.WriteInt32(15, dest);
                 break;
-            case RalreRen.ResponseCodes.Chunkier:
+            case RalreRen.ResponseCodes.character_not_in_mission:
                 ProtoWriter.WriteInt32(16, dest);
                 break;
-            case RalreRen.ResponseCodes.Kindred:
+            case RalreRen.ResponseCodes.character_not_owned_by_player:
                 ProtoWriter.WriteInt32(17, dest);
                 break;
-            case RalreRen.ResponseCodes.Double:
+            case RalreRen.ResponseCodes.character_wrong_faction:
                 ProtoWriter.WriteInt32(18, dest);
                 break;
-            case RalreRen.ResponseCodes.Gayal:
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoWriter.WriteInt32(19, dest);
                 break;
-            case RalreRen.ResponseCodes.Paranoid:
+            case RalreRen.ResponseCodes.commandnode_not_flying_type:
                 ProtoWriter.WriteInt32(20, dest);
                 break;
-            case RalreRen.ResponseCodes.Vicegerency:
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoWriter.WriteInt32(21, dest);
                 break;
-            case RalreRen.ResponseCodes.Prodigy:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoWriter.WriteInt32(22, dest);
                 break;
-            case RalreRen.ResponseCodes.Parquetted:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoWriter.WriteInt32(23, dest);
                 break;
-            case RalreRen.ResponseCodes.Inhuman:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoWriter.WriteInt32(24, dest);
                 break;
-            case RalreRen.ResponseCodes.Somniates:
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoWriter.WriteInt32(25, dest);
                 break;
-            case RalreRen.ResponseCodes.Masefull:
+            case RalreRen.ResponseCodes.equipment_already_selected:
                 ProtoWriter.WriteInt32(26, dest);
                 break;
-            case RalreRen.ResponseCodes.Hobson:
+            case RalreRen.ResponseCodes.equipment_not_equipped:
                 ProtoWriter.WriteInt32(27, dest);
                 break;
-            case RalreRen.ResponseCodes.Scampish:
+            case RalreRen.ResponseCodes.equipment_not_found:
                 ProtoWriter.WriteInt32(28, dest);
                 break;
-            case RalreRen.ResponseCodes.Stifled:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 ProtoWriter.WriteInt32(29, dest);
                 break;
-            case RalreRen.ResponseCodes.Marish:
+            case RalreRen.ResponseCodes.equipment_unequipped:
                 ProtoWriter.WriteInt32(30, dest);
                 break;
-            case RalreRen.ResponseCodes.Crosstalks:
+            case RalreRen.ResponseCodes.faction_has_no_hq:
                 ProtoWriter.WriteInt32(31, dest);
                 break;
-            case RalreRen.ResponseCodes.Pused:
+            case RalreRen.ResponseCodes.faction_not_found:
                 ProtoWriter.WriteInt32(32, dest);
                 break;
-            case RalreRen.ResponseCodes.Chalking:
+            case RalreRen.ResponseCodes.failure_already_in_transport:
                 ProtoWriter.WriteInt32(33, dest);
                 break;
-            case RalreRen.ResponseCodes.Particularize:
+            case RalreRen.ResponseCodes.hosting_center_info_invalid:
                 ProtoWriter.WriteInt32(34, dest);
                 break;
-            case RalreRen.ResponseCodes.Securable:
+            case RalreRen.ResponseCodes.info_found:
                 ProtoWriter.WriteInt32(35, dest);
                 break;
-            case RalreRen.ResponseCodes.Phototherapy:
+            case RalreRen.ResponseCodes.invalid_name:
                 ProtoWriter.WriteInt32(36, dest);
                 break;
-            case RalreRen.ResponseCodes.Coevals:
+            case RalreRen.ResponseCodes.invalid_path:
                 ProtoWriter.WriteInt32(37, dest);
                 break;
-            case RalreRen.ResponseCodes.Fou:
+            case RalreRen.ResponseCodes.invalid_slot:
                 ProtoWriter.WriteInt32(38, dest);
                 break;
-            case RalreRen.ResponseCodes.Bathyscaphe:
+            case RalreRen.ResponseCodes.last_remaining_character:
                 ProtoWriter.WriteInt32(39, dest);
                 break;
-            case RalreRen.ResponseCodes.Paddling:
+            case RalreRen.ResponseCodes.ldap_connection_error:
                 ProtoWriter.WriteInt32(40, dest);
                 break;
-            case RalreRen.ResponseCodes.Methylation:
+            case RalreRen.ResponseCodes.mission_already_running:
                 ProtoWriter.WriteInt32(41, dest);
                 break;
-            case RalreRen.ResponseCodes.Seraskier:
+            case RalreRen.ResponseCodes.mission_locked:
                 ProtoWriter.WriteInt32(42, dest);
                 break;
-            case RalreRen.ResponseCodes.Endogenally:
+            case RalreRen.ResponseCodes.mission_not_found:
                 ProtoWriter.WriteInt32(43, dest);
                 break;
-            case RalreRen.ResponseCodes.trentine:
+            case RalreRen.ResponseCodes.mission_not_initiated:
                 ProtoWriter.WriteInt32(44, dest);
                 break;
-            case RalreRen.ResponseCodes.Unhaled:
+            case RalreRen.ResponseCodes.mission_not_running:
                 ProtoWriter.WriteInt32(45, dest);
                 break;
-            case RalreRen.ResponseCodes.Hagberries:
+            case RalreRen.ResponseCodes.modifier_not_found:
                 ProtoWriter.WriteInt32(46, dest);
                 break;
-            case RalreRen.ResponseCodes.Producable:
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32(47, dest);
                 break;
-            case RalreRen.ResponseCodes.prelim:
+            case RalreRen.ResponseCodes.moving_to_same_war:
                 ProtoWriter.WriteInt32(48, dest);
                 break;
-            case RalreRen.ResponseCodes.Painstakingly:
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 ProtoWriter.WriteInt32(49, dest);
                 break;
-            case RalreRen.ResponseCodes.Utopism:
+            case RalreRen.ResponseCodes.no_free_game_server:
                 ProtoWriter.WriteInt32(50, dest);
                 break;
-            case RalreRen.ResponseCodes.Cataphonics:
+            case RalreRen.ResponseCodes.no_free_spawn_slot:
                 ProtoWriter.WriteInt32(51, dest);
                 break;
-            case RalreRen.ResponseCodes.Tabored:
+            case RalreRen.ResponseCodes.no_info_found:
                 ProtoWriter.WriteInt32(52, dest);
                 break;
-            case RalreRen.ResponseCodes.Ganza:
+            case RalreRen.ResponseCodes.no_name:
                 ProtoWriter.WriteInt32(53, dest);
                 break;
-            case RalreRen.ResponseCodes.Anabaptistic:
+            case RalreRen.ResponseCodes.no_such_membership_type:
                 ProtoWriter.WriteInt32(54, dest);
                 break;
-            case RalreRen.ResponseCodes.Traitorship:
+            case RalreRen.ResponseCodes.no_such_war_bond_type:
                 ProtoWriter.WriteInt32(55, dest);
                 break;
-            case RalreRen.ResponseCodes.Fizzing:
+            case RalreRen.ResponseCodes.not_enough_credits:
                 ProtoWriter.WriteInt32(56, dest);
                 break;
-            case RalreRen.ResponseCodes.modulators:
+            case RalreRen.ResponseCodes.not_enough_gold:
                 ProtoWriter.WriteInt32(57, dest);
                 break;
-            case RalreRen.ResponseCodes.Teloblasts:
+            case RalreRen.ResponseCodes.not_owned_by_player:
                 ProtoWriter.WriteInt32(58, dest);
                 break;
-            case RalreRen.ResponseCodes.Venula:
+            case RalreRen.ResponseCodes.not_subscribed_to_channel:
                 ProtoWriter.WriteInt32(59, dest);
                 break;
-            case RalreRen.ResponseCodes.Gaspiness:
+            case RalreRen.ResponseCodes.player_already_in_match_making:
                 ProtoWriter.WriteInt32(60, dest);
                 break;
-            case RalreRen.ResponseCodes.Affiliating:
+            case RalreRen.ResponseCodes.player_already_joined:
                 ProtoWriter.WriteInt32(61, dest);
                 break;
-            case RalreRen.ResponseCodes.Norites:
+            case RalreRen.ResponseCodes.player_faction_invalid:
                 ProtoWriter.WriteInt32(62, dest);
                 break;
-            case RalreRen.ResponseCodes.Unfussiness:
+            case RalreRen.ResponseCodes.player_in_match_making:
                 ProtoWriter.WriteInt32(63, dest);
                 break;
-            case RalreRen.ResponseCodes.Sandhi:
+            case RalreRen.ResponseCodes.player_not_found:
                 ProtoWriter.WriteInt32(64, dest);
                 break;
-            case RalreRen.ResponseCodes.Endurably:
+            case RalreRen.ResponseCodes.player_not_friend:
                 ProtoWriter.WriteInt32(65, dest);
                 break;
-            case RalreRen.ResponseCodes.Siccons:
+            case RalreRen.ResponseCodes.player_not_joined:
                 ProtoWriter.WriteInt32(66, dest);
                 break;
-            case RalreRen.ResponseCodes.Breedbate:
+            case RalreRen.ResponseCodes.players_found:
                 ProtoWriter.WriteInt32(67, dest);
                 break;
-            case RalreRen.ResponseCodes.Agraham:
+            case RalreRen.ResponseCodes.players_not_found:
                 ProtoWriter.WriteInt32(68, dest);
                 break;
-            case RalreRen.ResponseCodes.psalters:
+            case RalreRen.ResponseCodes.price_in_credits_negative:
                 ProtoWriter.WriteInt32(69, dest);
                 break;
-            case RalreRen.ResponseCodes.Bobbling:
+            case RalreRen.ResponseCodes.price_in_gold_negative:
                 ProtoWriter.WriteInt32(70, dest);
                 break;
-            case RalreRen.ResponseCodes.Teaspoonful:
+            case RalreRen.ResponseCodes.reconnect:
                 ProtoWriter.WriteInt32(71, dest);
                 break;
-            case RalreRen.ResponseCodes.Douanes:
+            case RalreRen.ResponseCodes.remove_operation_fail:
                 ProtoWriter.WriteInt32(72, dest);
                 break;
-            case RalreRen.ResponseCodes.Pontifex:
+            case RalreRen.ResponseCodes.series_closed:
                 ProtoWriter.WriteInt32(73, dest);
                 break;
-            case RalreRen.ResponseCodes.Replasters:
+            case RalreRen.ResponseCodes.shop_item_not_found:
                 ProtoWriter.WriteInt32(74, dest);
                 break;
-            case RalreRen.ResponseCodes.Fathers:
+            case RalreRen.ResponseCodes.slot_index_mismatch:
                 ProtoWriter.WriteInt32(75, dest);
                 break;
-            case RalreRen.ResponseCodes.Interest:
+            case RalreRen.ResponseCodes.target_equals_source:
                 ProtoWriter.WriteInt32(76, dest);
                 break;
-            case RalreRen.ResponseCodes.Contradicter:
+            case RalreRen.ResponseCodes.war_not_found:
                 ProtoWriter.WriteInt32(77, dest);
                 break;
-            case RalreRen.ResponseCodes.possessable:
+            case RalreRen.ResponseCodes.war_not_running_strategy_side:
                 ProtoWriter.WriteInt32(78, dest);
                 break;
-            case RalreRen.ResponseCodes.Pancakey:
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoWriter.WriteInt32(79, dest);
                 break;
-            case RalreRen.ResponseCodes.Chequer:
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoWriter.WriteInt32(80, dest);
                 break;
-            case RalreRen.ResponseCodes.Porringer:
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoWriter.WriteInt32(81, dest);
                 break;
-            case RalreRen.ResponseCodes.Beaming:
+            case RalreRen.ResponseCodes.weapon_modifier_not_found:
                 ProtoWriter.WriteInt32(82, dest);
                 break;
-            case RalreRen.ResponseCodes.Ichthyosaurus:
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32(83, dest);
                 break;
-            case RalreRen.ResponseCodes.Fecklessness:
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 ProtoWriter.WriteInt32(84, dest);
                 break;
-            case RalreRen.ResponseCodes.Gravlike:
+            case RalreRen.ResponseCodes.weapon_not_found:
                 ProtoWriter.WriteInt32(85, dest);
                 break;
-            case RalreRen.ResponseCodes.mastoiditides:
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 ProtoWriter.WriteInt32(86, dest);
                 break;
-            case RalreRen.ResponseCodes.Poltrooning:
+            case RalreRen.ResponseCodes.server_error:
                 ProtoWriter.WriteInt32(87, dest);
                 break;
-            case RalreRen.ResponseCodes.Ettins:
+            case RalreRen.ResponseCodes.too_many_players:
                 ProtoWriter.WriteInt32(88, dest);
                 break;
-            case RalreRen.ResponseCodes.Sudder:
+            case RalreRen.ResponseCodes.unknown_user:
                 ProtoWriter.WriteInt32(89, dest);
                 break;
-            case RalreRen.ResponseCodes.Profaners:
+            case RalreRen.ResponseCodes.no_access:
                 ProtoWriter.WriteInt32(90, dest);
                 break;
-            case RalreRen.ResponseCodes.Inflame:
+            case RalreRen.ResponseCodes.user_ban_permanent:
                 ProtoWriter.WriteInt32(91, dest);
                 break;
-            case RalreRen.ResponseCodes.Caimitillos:
+            case RalreRen.ResponseCodes.user_ban_temporary:
                 ProtoWriter.WriteInt32(92, dest);
                 break;
-            case RalreRen.ResponseCodes.Nonexclusively:
+            case RalreRen.ResponseCodes.redirect:
                 ProtoWriter.WriteInt32(93, dest);
                 break;
-            case RalreRen.ResponseCodes.Gabbros:
+            case RalreRen.ResponseCodes.no_handlers_available:
                 ProtoWriter.WriteInt32(94, dest);
                 break;
-            case RalreRen.ResponseCodes.Xerarchy:
+            case RalreRen.ResponseCodes.already_logged_on:
                 ProtoWriter.WriteInt32(95, dest);
                 break;
-            case RalreRen.ResponseCodes.Desiccating:
+            case RalreRen.ResponseCodes.challenge:
                 ProtoWriter.WriteInt32(96, dest);
                 break;
-            case RalreRen.ResponseCodes.Refidgeted:
+            case RalreRen.ResponseCodes.login_success:
                 ProtoWriter.WriteInt32(97, dest);
                 break;
-            case RalreRen.ResponseCodes.Indelicacies:
+            case RalreRen.ResponseCodes.wrong_password:
                 ProtoWriter.WriteInt32(98, dest);
                 break;
-            case RalreRen.ResponseCodes.Monotonism:
+            case RalreRen.ResponseCodes.unknown_id:
                 ProtoWriter.WriteInt32(99, dest);
                 break;
-            case RalreRen.ResponseCodes.Winemaker:
+            case RalreRen.ResponseCodes.login_timeout:
                 ProtoWriter.WriteInt32(100, dest);
                 break;
-            case RalreRen.ResponseCodes.Unhurtfulness:
+            case RalreRen.ResponseCodes.no_resupply_in_battle:
                 ProtoWriter.WriteInt32(101, dest);
                 break;
-            case RalreRen.ResponseCodes.Galvannealed:
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 ProtoWriter.WriteInt32(102, dest);
                 break;
-            case RalreRen.ResponseCodes.Grandnieces:
+            case RalreRen.ResponseCodes.no_resupply_already_full:
                 ProtoWriter.WriteInt32(103, dest);
                 break;
-            case RalreRen.ResponseCodes.Hyalin:
+            case RalreRen.ResponseCodes.hq_move_not_allowed:
                 ProtoWriter.WriteInt32(104, dest);
                 break;
-            case RalreRen.ResponseCodes.Faradisms:
+            case RalreRen.ResponseCodes.war_is_over:
                 ProtoWriter.WriteInt32(105, dest);
                 break;
-            case RalreRen.ResponseCodes.Attitudinarians:
+            case RalreRen.ResponseCodes.commandnode_template_not_found:
                 ProtoWriter.WriteInt32(106, dest);
                 break;
-            case RalreRen.ResponseCodes.manikarnika:
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 ProtoWriter.WriteInt32(107, dest);
                 break;
-            case RalreRen.ResponseCodes.Cvl:
+            case RalreRen.ResponseCodes.commandnode_definition_not_found:
                 ProtoWriter.WriteInt32(108, dest);
                 break;
-            case RalreRen.ResponseCodes.Plainsong:
+            case RalreRen.ResponseCodes.commandnode_in_battle:
                 ProtoWriter.WriteInt32(109, dest);
                 break;
             // This member is written as 123 even though it is listed between the members for 109
             // and 110. The wire number comes from the WriteInt32 argument, not from where the case
             // sits, so moving the case does not change the output.
-            case RalreRen.ResponseCodes.invariantive:
+            case RalreRen.ResponseCodes.commandnode_already_reset:
                 ProtoWriter.WriteInt32(123, dest);
                 break;
-            case RalreRen.ResponseCodes.perishless:
+            case RalreRen.ResponseCodes.no_armyresource:
                 ProtoWriter.WriteInt32(110, dest);
                 break;
-            case RalreRen.ResponseCodes.Lindies:
+            case RalreRen.ResponseCodes.commandnode_not_in_queue:
                 ProtoWriter.WriteInt32(111, dest);
                 break;
-            case RalreRen.ResponseCodes.Farmwife:
+            case RalreRen.ResponseCodes.commandnode_last_in_queue:
                 ProtoWriter.WriteInt32(112, dest);
                 break;
-            case RalreRen.ResponseCodes.Mahjong:
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 ProtoWriter.WriteInt32(113, dest);
                 break;
-            case RalreRen.ResponseCodes.Horsecar:
+            case RalreRen.ResponseCodes.commandnode_limit_reached:
                 ProtoWriter.WriteInt32(114, dest);
                 break;
-            case RalreRen.ResponseCodes.Schist:
+            case RalreRen.ResponseCodes.commandnode_parent_not_found:
                 ProtoWriter.WriteInt32(115, dest);
                 break;
-            case RalreRen.ResponseCodes.Ethene:
+            case RalreRen.ResponseCodes.no_resupply_in_transport:
                 ProtoWriter.WriteInt32(116, dest);
                 break;
             // These two are written as 121 and 122, so the named codes skip from 116 to 121.
-            case RalreRen.ResponseCodes.Hacklock:
+            case RalreRen.ResponseCodes.no_men:
                 ProtoWriter.WriteInt32(121, dest);
                 break;
-            case RalreRen.ResponseCodes.Attorneyship:
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoWriter.WriteInt32(122, dest);
                 break;
             // This case matches a bare numeric value with no named member, and writes that same
@@ -406,13 +406,13 @@ public sealed partial class MySerializer : TypeModel
                 break;
             // Monograph, Ropedancing and Dipsades are written as 124, 125 and 126. Together with
             // 123 above, they complete the named codes after the gap.
-            case RalreRen.ResponseCodes.Monograph:
+            case RalreRen.ResponseCodes.no_player_commandnodes_found:
                 ProtoWriter.WriteInt32(124, dest);
                 break;
-            case RalreRen.ResponseCodes.Ropedancing:
+            case RalreRen.ResponseCodes.war_faction_is_full:
                 ProtoWriter.WriteInt32(125, dest);
                 break;
-            case RalreRen.ResponseCodes.Dipsades:
+            case RalreRen.ResponseCodes.require_new_privacy_policy:
                 ProtoWriter.WriteInt32(126, dest);
                 break;
             // From here to the default, each case matches an unnamed numeric value from 150 to 267

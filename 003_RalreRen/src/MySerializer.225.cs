@@ -29,375 +29,375 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 			{
 			// The smallest code, 0, is still written. With the header, a success reply's field 1
 			// is the two bytes 08 00.
-			case RalreRen.ResponseCodes.RESPONSE_SUCCESS:
+			case RalreRen.ResponseCodes.fail:
 				// Values 0 to 127 encode as one varint byte. Every value written here is
 				// non-negative, so none takes the ten-byte negative form.
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INTERNAL_ERROR:
+			case RalreRen.ResponseCodes.ok:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NO_SUCCESS:
+			case RalreRen.ResponseCodes.add_operation_fail:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_STATE:
+			case RalreRen.ResponseCodes.already_friend:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_ARGUMENT:
+			case RalreRen.ResponseCodes.already_in_battle:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_RANGE:
+			case RalreRen.ResponseCodes.badge_already_selected:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_POINTS:
+			case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_COMPLETED:
+			case RalreRen.ResponseCodes.cannot_find_commandnode:
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_DAILY_POINTS:
+			case RalreRen.ResponseCodes.censored:
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NO_MISSIONS:
+			case RalreRen.ResponseCodes.channel_already_added:
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NO_EXPEDITION_FOUND:
+			case RalreRen.ResponseCodes.channel_creation_failed:
 				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_BATTLE_NOT_OPENED:
+			case RalreRen.ResponseCodes.channel_membership_failed:
 				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_BATTLE_TIME_EXPIRED:
+			case RalreRen.ResponseCodes.channel_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_STARTED:
+			case RalreRen.ResponseCodes.character_locked:
 				ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_FULL:
+			case RalreRen.ResponseCodes.character_not_controlled_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_JOINED:
+			case RalreRen.ResponseCodes.character_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_CLOSED:
+			case RalreRen.ResponseCodes.character_not_in_mission:
 				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_IS_FULL:
+			case RalreRen.ResponseCodes.character_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_IN_ALLIANCE:
+			case RalreRen.ResponseCodes.character_wrong_faction:
 				ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_IN_OTHER_ALLIANCE:
+			case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
 				ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_INVITE_OTHER_ALLIANCE:
+			case RalreRen.ResponseCodes.commandnode_not_flying_type:
 				ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_CANCEL_APPLY:
+			case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
 				ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_IS_NORMAL_ALLIANCE:
+			case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
 				ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_IS_SPECIAL_ALLIANCE:
+			case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
 				ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_IS_NOT_REGISTER:
+			case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
 				ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_IS_CANT_DELETE_ALLIANCE:
+			case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
 				ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_IS_SINGLE_PLAY:
+			case RalreRen.ResponseCodes.equipment_already_selected:
 				ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_EXPEDITION:
+			case RalreRen.ResponseCodes.equipment_not_equipped:
 				ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_INVALID_PLAYERENTITY:
+			case RalreRen.ResponseCodes.equipment_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_INVALID_REMAINTIME:
+			case RalreRen.ResponseCodes.equipment_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_INVALID_MATCHINGSTATE:
+			case RalreRen.ResponseCodes.equipment_unequipped:
 				ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_ALREADY_MATCHING:
+			case RalreRen.ResponseCodes.faction_has_no_hq:
 				ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_INVALID_BATTLESTATE:
+			case RalreRen.ResponseCodes.faction_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_NOTFOUND_OPPONENT:
+			case RalreRen.ResponseCodes.failure_already_in_transport:
 				ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_DECKSIZE:
+			case RalreRen.ResponseCodes.hosting_center_info_invalid:
 				ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_RACE:
+			case RalreRen.ResponseCodes.info_found:
 				ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_REGISTERD_USER_NAME:
+			case RalreRen.ResponseCodes.invalid_name:
 				ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CHANGE_NAME_ITEM_FAIL:
+			case RalreRen.ResponseCodes.invalid_path:
 				ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CHANGE_NAME_ITEM_NOT_FIND:
+			case RalreRen.ResponseCodes.invalid_slot:
 				ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_HEARTSTONE:
+			case RalreRen.ResponseCodes.last_remaining_character:
 				ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_QUEST_TICKET:
+			case RalreRen.ResponseCodes.ldap_connection_error:
 				ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_QUEST_POINT:
+			case RalreRen.ResponseCodes.mission_already_running:
 				ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_GOLD:
+			case RalreRen.ResponseCodes.mission_locked:
 				ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_ASTERIA:
+			case RalreRen.ResponseCodes.mission_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(43, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_ALLIANCE_POINT:
+			case RalreRen.ResponseCodes.mission_not_initiated:
 				ProtoBuf.ProtoWriter.WriteInt32(44, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_ITEM:
+			case RalreRen.ResponseCodes.mission_not_running:
 				ProtoBuf.ProtoWriter.WriteInt32(45, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_EVENT_POINT:
+			case RalreRen.ResponseCodes.modifier_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(46, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_PVP_POINT:
+			case RalreRen.ResponseCodes.modifier_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(47, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_OPEN_BOX:
+			case RalreRen.ResponseCodes.moving_to_same_war:
 				ProtoBuf.ProtoWriter.WriteInt32(48, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_OPEN_TICKET:
+			case RalreRen.ResponseCodes.no_compatible_spawn_slot:
 				ProtoBuf.ProtoWriter.WriteInt32(49, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_EXIST_HERO:
+			case RalreRen.ResponseCodes.no_free_game_server:
 				ProtoBuf.ProtoWriter.WriteInt32(50, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_EXIST_CARD_FAVORITES:
+			case RalreRen.ResponseCodes.no_free_spawn_slot:
 				ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_EXIST_HERO:
+			case RalreRen.ResponseCodes.no_info_found:
 				ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_EXIST_FAVORITES_LIST:
+			case RalreRen.ResponseCodes.no_name:
 				ProtoBuf.ProtoWriter.WriteInt32(53, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_DELETE_BUILDING:
+			case RalreRen.ResponseCodes.no_such_membership_type:
 				ProtoBuf.ProtoWriter.WriteInt32(54, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_GET_BUILDING:
+			case RalreRen.ResponseCodes.no_such_war_bond_type:
 				ProtoBuf.ProtoWriter.WriteInt32(55, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_BUILDING:
+			case RalreRen.ResponseCodes.not_enough_credits:
 				ProtoBuf.ProtoWriter.WriteInt32(56, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_STOP_BUILDING:
+			case RalreRen.ResponseCodes.not_enough_gold:
 				ProtoBuf.ProtoWriter.WriteInt32(57, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_SPEED_UP_BUILDING:
+			case RalreRen.ResponseCodes.not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(58, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_CARE_USE_BUILDING:
+			case RalreRen.ResponseCodes.not_subscribed_to_channel:
 				ProtoBuf.ProtoWriter.WriteInt32(59, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_FARM_USE_BUILDING:
+			case RalreRen.ResponseCodes.player_already_in_match_making:
 				ProtoBuf.ProtoWriter.WriteInt32(60, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_USE_BUILDING:
+			case RalreRen.ResponseCodes.player_already_joined:
 				ProtoBuf.ProtoWriter.WriteInt32(61, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_USE_BUILDING_AREA:
+			case RalreRen.ResponseCodes.player_faction_invalid:
 				ProtoBuf.ProtoWriter.WriteInt32(62, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_USE_BUILDING_POSITION:
+			case RalreRen.ResponseCodes.player_in_match_making:
 				ProtoBuf.ProtoWriter.WriteInt32(63, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_CANT_MOVE_BUILDING:
+			case RalreRen.ResponseCodes.player_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(64, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_HOUSING_OVER_BUILDING_GROUND:
+			case RalreRen.ResponseCodes.player_not_friend:
 				ProtoBuf.ProtoWriter.WriteInt32(65, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_EXIST_BATTLE_DECK:
+			case RalreRen.ResponseCodes.player_not_joined:
 				ProtoBuf.ProtoWriter.WriteInt32(66, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_NEW_COMER:
+			case RalreRen.ResponseCodes.players_found:
 				ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_END_NEW_COMER_MATCH:
+			case RalreRen.ResponseCodes.players_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(68, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_EXIST_BATTLE_DECK:
+			case RalreRen.ResponseCodes.price_in_credits_negative:
 				ProtoBuf.ProtoWriter.WriteInt32(69, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_TOWN_STORAGE_WALL_MEDAL:
+			case RalreRen.ResponseCodes.price_in_gold_negative:
 				ProtoBuf.ProtoWriter.WriteInt32(70, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_TOWN_STORAGE_FRAME_MEDAL:
+			case RalreRen.ResponseCodes.reconnect:
 				ProtoBuf.ProtoWriter.WriteInt32(71, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_RIVAL_INFO:
+			case RalreRen.ResponseCodes.remove_operation_fail:
 				ProtoBuf.ProtoWriter.WriteInt32(72, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_SEASON_AREADY_END:
+			case RalreRen.ResponseCodes.series_closed:
 				ProtoBuf.ProtoWriter.WriteInt32(73, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_SEASON_RUNNING:
+			case RalreRen.ResponseCodes.shop_item_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_RAID_IS_CLOSED:
+			case RalreRen.ResponseCodes.slot_index_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(75, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_IS_CANT_CHANGE_TITLE:
+			case RalreRen.ResponseCodes.target_equals_source:
 				ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_IS_CANT_SUBMIT_PETITION:
+			case RalreRen.ResponseCodes.war_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ALLIANCE:
+			case RalreRen.ResponseCodes.war_not_running_strategy_side:
 				ProtoBuf.ProtoWriter.WriteInt32(78, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_SEASON_REPUTATION:
+			case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
 				ProtoBuf.ProtoWriter.WriteInt32(79, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_COIN_SPENDING_LIMIT:
+			case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
 				ProtoBuf.ProtoWriter.WriteInt32(80, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_COIN:
+			case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
 				ProtoBuf.ProtoWriter.WriteInt32(81, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_ARENA_COIN:
+			case RalreRen.ResponseCodes.weapon_modifier_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(82, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_EXIST_ALLIANCE:
+			case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(83, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_SEASON_BATTLE_TOKEN:
+			case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(84, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_INVALID_PLAYERSTATE:
+			case RalreRen.ResponseCodes.weapon_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(85, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_REWARD_ALREADY_GET:
+			case RalreRen.ResponseCodes.weapon_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(86, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_RAID_IS_NOT_OPENED:
+			case RalreRen.ResponseCodes.server_error:
 				ProtoBuf.ProtoWriter.WriteInt32(87, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_RAID_ALREADY_EXIST:
+			case RalreRen.ResponseCodes.too_many_players:
 				ProtoBuf.ProtoWriter.WriteInt32(88, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_RAID_MEMBER_IS_FULL:
+			case RalreRen.ResponseCodes.unknown_user:
 				ProtoBuf.ProtoWriter.WriteInt32(89, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_RAID_TIME_EXPIRED:
+			case RalreRen.ResponseCodes.no_access:
 				ProtoBuf.ProtoWriter.WriteInt32(90, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_RAID_NOT_FOUND_DECK:
+			case RalreRen.ResponseCodes.user_ban_permanent:
 				ProtoBuf.ProtoWriter.WriteInt32(91, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_RAID_ALREADY_GET_RAIDREWARD:
+			case RalreRen.ResponseCodes.user_ban_temporary:
 				ProtoBuf.ProtoWriter.WriteInt32(92, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_ALLIANCE_BATTLE_COUNT:
+			case RalreRen.ResponseCodes.redirect:
 				ProtoBuf.ProtoWriter.WriteInt32(93, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUNT_RAIDMEMBER:
+			case RalreRen.ResponseCodes.no_handlers_available:
 				ProtoBuf.ProtoWriter.WriteInt32(94, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUNT_RAIDLOG:
+			case RalreRen.ResponseCodes.already_logged_on:
 				ProtoBuf.ProtoWriter.WriteInt32(95, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUNT_RAIDITEM:
+			case RalreRen.ResponseCodes.challenge:
 				ProtoBuf.ProtoWriter.WriteInt32(96, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALLIANCE_RAID_ALREADY_END_BATTLE:
+			case RalreRen.ResponseCodes.login_success:
 				ProtoBuf.ProtoWriter.WriteInt32(97, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_RANK:
+			case RalreRen.ResponseCodes.wrong_password:
 				ProtoBuf.ProtoWriter.WriteInt32(98, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_SERIAL_CODE:
+			case RalreRen.ResponseCodes.unknown_id:
 				ProtoBuf.ProtoWriter.WriteInt32(99, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RESERVATION_CODE_EXPIRED:
+			case RalreRen.ResponseCodes.login_timeout:
 				ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_REWARDED_SERIAL_CODE:
+			case RalreRen.ResponseCodes.no_resupply_in_battle:
 				ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_END_ALLIANCE_BATTLE:
+			case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
 				ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_INVITE_ALLIANCE:
+			case RalreRen.ResponseCodes.no_resupply_already_full:
 				ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_HARD_CONTENTS_MODE_OPEN:
+			case RalreRen.ResponseCodes.hq_move_not_allowed:
 				ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_MATCHING_USER:
+			case RalreRen.ResponseCodes.war_is_over:
 				ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ORIGAMI_LIMIT_TICKET_IS_ZERO:
+			case RalreRen.ResponseCodes.commandnode_template_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ORIGAMI_RESERVE_LOW_CARD:
+			case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ORIGAMI_NOT_SELECT_ALL_CARD:
+			case RalreRen.ResponseCodes.commandnode_definition_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_TACTICS_POINT:
+			case RalreRen.ResponseCodes.commandnode_in_battle:
 				ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 				break;
 			// This code is written as 123, not in sequence with its neighbours, which run 109 then
 			// 110. The wire number follows this case, not the order of the surrounding list.
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_ITEM:
+			case RalreRen.ResponseCodes.commandnode_already_reset:
 				ProtoBuf.ProtoWriter.WriteInt32(123, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_VERSUS_ENTERED:
+			case RalreRen.ResponseCodes.no_armyresource:
 				ProtoBuf.ProtoWriter.WriteInt32(110, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_VERSUS_WRONG_ENTERED:
+			case RalreRen.ResponseCodes.commandnode_not_in_queue:
 				ProtoBuf.ProtoWriter.WriteInt32(111, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_VERSUS_ALREADY_STARTED:
+			case RalreRen.ResponseCodes.commandnode_last_in_queue:
 				ProtoBuf.ProtoWriter.WriteInt32(112, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_VERSUS_START_FAIL:
+			case RalreRen.ResponseCodes.commandnode_spawn_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(113, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_VERSUS_WIN_FAIL:
+			case RalreRen.ResponseCodes.commandnode_limit_reached:
 				ProtoBuf.ProtoWriter.WriteInt32(114, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_USE_ITEM:
+			case RalreRen.ResponseCodes.commandnode_parent_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(115, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_ALCHEMIA_TOKEN:
+			case RalreRen.ResponseCodes.no_resupply_in_transport:
 				ProtoBuf.ProtoWriter.WriteInt32(116, writer);
 				break;
 			// This case and the next write 121 and 122 after 116. Nothing in this switch writes
 			// 117 to 120.
-			case RalreRen.ResponseCodes.RESPONSE_RENEWAL_USING_CARD_SET_FAIL:
+			case RalreRen.ResponseCodes.no_men:
 				ProtoBuf.ProtoWriter.WriteInt32(121, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RENEWAL_USING_LIMITS_CARD_SET_FAIL:
+			case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
 				ProtoBuf.ProtoWriter.WriteInt32(122, writer);
 				break;
 			// This code breaks the run and is written as 268, the largest value in this switch,
 			// even though it sits among the 120s.
-			case RalreRen.ResponseCodes.RESPONSE_RENEWAL_USING_PATHDECK_SET_FAIL:
+			case RalreRen.ResponseCodes.no_retreat_position_available:
 				// 268 needs two varint bytes. 268 = 2*128 + 12, so the bytes are 0x8C then 0x02,
 				// and the whole field is 08 8C 02. Any value from 128 upward, here 128 through
 				// 268, likewise takes two bytes.
@@ -405,368 +405,368 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 				break;
 			// The numbering resumes at 124, 125 and 126 for these three codes. Nothing in this
 			// switch writes 127 to 149.
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_HERO:
+			case RalreRen.ResponseCodes.no_player_commandnodes_found:
 				ProtoBuf.ProtoWriter.WriteInt32(124, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_INVALID_KEY:
+			case RalreRen.ResponseCodes.war_faction_is_full:
 				ProtoBuf.ProtoWriter.WriteInt32(125, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_OPEN_GUARDIAN_TOWER:
+			case RalreRen.ResponseCodes.require_new_privacy_policy:
 				ProtoBuf.ProtoWriter.WriteInt32(126, writer);
 				break;
 			// These codes start a new block at 150 and run upward from there.
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_KEY:
+			case RalreRen.ResponseCodes.commandnode_already_deployed:
 				ProtoBuf.ProtoWriter.WriteInt32(150, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_IS_CLOSE:
+			case RalreRen.ResponseCodes.commandnode_deploy_limit:
 				ProtoBuf.ProtoWriter.WriteInt32(151, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_USERSTATUS:
+			case RalreRen.ResponseCodes.commandnode_not_deployable:
 				ProtoBuf.ProtoWriter.WriteInt32(152, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_NOT_FOUND_SECTOR:
+			case RalreRen.ResponseCodes.not_enough_warfunds:
 				ProtoBuf.ProtoWriter.WriteInt32(153, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_LIMIT_RESULTPRINT:
+			case RalreRen.ResponseCodes.equipment_points_exceeded:
 				ProtoBuf.ProtoWriter.WriteInt32(154, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_ALREADY_END_SECTOR:
+			case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
 				ProtoBuf.ProtoWriter.WriteInt32(155, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_PLAYING:
+			case RalreRen.ResponseCodes.character_template_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(156, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_NOT_FOUND_OPENED_SECTOR:
+			case RalreRen.ResponseCodes.player_already_in_squad:
 				ProtoBuf.ProtoWriter.WriteInt32(157, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_NOT_ENOUGH_STAFF_POINT:
+			case RalreRen.ResponseCodes.squad_slot_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(158, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_NOT_ENOTHING_DECK:
+			case RalreRen.ResponseCodes.player_not_owner:
 				ProtoBuf.ProtoWriter.WriteInt32(159, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_VALID_RECORD_DECK_SIZE:
+			case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
 				ProtoBuf.ProtoWriter.WriteInt32(160, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_CARDLIST_SIZE:
+			case RalreRen.ResponseCodes.squad_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(161, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_ALREADY_SELECT:
+			case RalreRen.ResponseCodes.squad_size_too_small:
 				ProtoBuf.ProtoWriter.WriteInt32(162, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_SELECT_NUMBER:
+			case RalreRen.ResponseCodes.squad_slot_in_use:
 				ProtoBuf.ProtoWriter.WriteInt32(163, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_APPLY_SIZE:
+			case RalreRen.ResponseCodes.squad_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(164, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_ALREADY_GO_NEXT_SECTOR:
+			case RalreRen.ResponseCodes.voucher_invalid_key:
 				ProtoBuf.ProtoWriter.WriteInt32(165, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_SEASON_ID:
+			case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
 				ProtoBuf.ProtoWriter.WriteInt32(166, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_SECTOR_IS_CLOSE:
+			case RalreRen.ResponseCodes.voucher_has_been_revoked:
 				ProtoBuf.ProtoWriter.WriteInt32(167, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_DEATH_STATE:
+			case RalreRen.ResponseCodes.voucher_already_used:
 				ProtoBuf.ProtoWriter.WriteInt32(168, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_END_BATTLE_TYPE:
+			case RalreRen.ResponseCodes.player_tier_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(169, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_ALREADY_SAME_BATTLE:
+			case RalreRen.ResponseCodes.company_insufficientPrivileges:
 				ProtoBuf.ProtoWriter.WriteInt32(170, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_INVALID_OTHER_RESET_REASON:
+			case RalreRen.ResponseCodes.company_memberNotFound:
 				ProtoBuf.ProtoWriter.WriteInt32(171, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_ALREADY_SELECT_CURSE_OF_RUIN:
+			case RalreRen.ResponseCodes.company_playerNotFound:
 				ProtoBuf.ProtoWriter.WriteInt32(172, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_CAN_SELECT_TIME_BATTLE:
+			case RalreRen.ResponseCodes.company_cannotKickSelf:
 				ProtoBuf.ProtoWriter.WriteInt32(173, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_NOT_COMPLETE_GRADE:
+			case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
 				ProtoBuf.ProtoWriter.WriteInt32(174, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_PROMOTION_NOT_COMPLETED_QUEST:
+			case RalreRen.ResponseCodes.company_playerHasInvitationPending:
 				ProtoBuf.ProtoWriter.WriteInt32(175, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_PROMOTION_NOT_ENOUGH_POINT:
+			case RalreRen.ResponseCodes.company_companyIsFull:
 				ProtoBuf.ProtoWriter.WriteInt32(176, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_INVALID_MATCHINGSTATE:
+			case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
 				ProtoBuf.ProtoWriter.WriteInt32(177, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_ALREADY_MATCHING:
+			case RalreRen.ResponseCodes.company_companyLongNameTooLong:
 				ProtoBuf.ProtoWriter.WriteInt32(178, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_INVALID_BATTLESTATE:
+			case RalreRen.ResponseCodes.company_companyLongNameTooShort:
 				ProtoBuf.ProtoWriter.WriteInt32(179, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_NOTFOUND_OPPONENT:
+			case RalreRen.ResponseCodes.company_companyLongNameInvalid:
 				ProtoBuf.ProtoWriter.WriteInt32(180, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_INVALID_REMAINTIME:
+			case RalreRen.ResponseCodes.company_companyShortNameTooLong:
 				ProtoBuf.ProtoWriter.WriteInt32(181, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_INVALID_PLAYERENTITY:
+			case RalreRen.ResponseCodes.company_companyShortNameTooShort:
 				ProtoBuf.ProtoWriter.WriteInt32(182, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_INVALID_SEASON:
+			case RalreRen.ResponseCodes.company_companyShortNameInvalid:
 				ProtoBuf.ProtoWriter.WriteInt32(183, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_INVALID_REGISTERENTITY:
+			case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
 				ProtoBuf.ProtoWriter.WriteInt32(184, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_AREADY_APPLY:
+			case RalreRen.ResponseCodes.company_invitationNotFound:
 				ProtoBuf.ProtoWriter.WriteInt32(185, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RAID_CANNOT_FIND_BUFFID:
+			case RalreRen.ResponseCodes.company_companyNoLongerExists:
 				ProtoBuf.ProtoWriter.WriteInt32(186, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_AVATAR_CARD_ELEMENT_INDEX_OUT_OF_RANGE:
+			case RalreRen.ResponseCodes.notification_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(187, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_AVATAR_CARD_ELEMENT_IS_NOT_EMPTY:
+			case RalreRen.ResponseCodes.incorrect_notification_owner:
 				ProtoBuf.ProtoWriter.WriteInt32(188, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_AVATAR_CARD_HAS_INVALID_ELEMENT:
+			case RalreRen.ResponseCodes.invalid_owner:
 				ProtoBuf.ProtoWriter.WriteInt32(189, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_AVATAR_CARD_INVALID_STATE:
+			case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
 				ProtoBuf.ProtoWriter.WriteInt32(190, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_COSTUME_ID:
+			case RalreRen.ResponseCodes.no_flying_armyresource:
 				ProtoBuf.ProtoWriter.WriteInt32(191, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_EXIST_COSTUME:
+			case RalreRen.ResponseCodes.not_for_sale:
 				ProtoBuf.ProtoWriter.WriteInt32(192, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_EXIST_VISIT_MISSION:
+			case RalreRen.ResponseCodes.price_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(193, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_COMPLETED_BEFORE_MISSION:
+			case RalreRen.ResponseCodes.progression_locked:
 				ProtoBuf.ProtoWriter.WriteInt32(194, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_VISIT_MISSION_TYPE:
+			case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(195, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ARRIVED_DIMITIME:
+			case RalreRen.ResponseCodes.vehicle_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(196, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_EVENT_MISSION:
+			case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(197, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_BP:
+			case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(198, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_BP_CONTENTS_NOT_FOUND:
+			case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(199, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_BP_REWARD_ALREADY_GOT:
+			case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(200, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_BP_GRADE_NOT_COMPLETED:
+			case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_EXIST_WORD:
+			case RalreRen.ResponseCodes.ammo_template_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_VALID_ABUSE_MESSAGE:
+			case RalreRen.ResponseCodes.vehicle_ammo_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(203, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_ABUSE_VERSION:
+			case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(204, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_EVENT_MISSION_SHOP:
+			case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(205, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_EVENT_MISSION_COUNT:
+			case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(206, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_RAID_RANK_REWARD:
+			case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(207, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_EXIST_CASTLE_FOG_OF_WAR:
+			case RalreRen.ResponseCodes.booster_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(208, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_SET_CARD_COUNT:
+			case RalreRen.ResponseCodes.booster_already_activated:
 				ProtoBuf.ProtoWriter.WriteInt32(209, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_SANDBOX:
+			case RalreRen.ResponseCodes.booster_empty:
 				ProtoBuf.ProtoWriter.WriteInt32(210, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CUBE_NOT_FOUND_RAID:
+			case RalreRen.ResponseCodes.variant_incompatible:
 				ProtoBuf.ProtoWriter.WriteInt32(211, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CUBE_IN_COOLTIME:
+			case RalreRen.ResponseCodes.variant_not_equipped:
 				ProtoBuf.ProtoWriter.WriteInt32(212, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CUBE_NOT_FOUND_CUBE_STATE:
+			case RalreRen.ResponseCodes.variant_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(213, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CUBE_INVALID_CUBE_STATE:
+			case RalreRen.ResponseCodes.variant_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(214, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CUBE_FRIEND_NULL:
+			case RalreRen.ResponseCodes.variant_template_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(215, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CUBE_ACTION_FAIL:
+			case RalreRen.ResponseCodes.steam_id_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(216, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_PLAY_EPISODE_FAIL:
+			case RalreRen.ResponseCodes.commandnode_already_equipped:
 				ProtoBuf.ProtoWriter.WriteInt32(217, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_MATCH_COST:
+			case RalreRen.ResponseCodes.commandnode_already_unequipped:
 				ProtoBuf.ProtoWriter.WriteInt32(218, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_DONT_HAVE_ITEM:
+			case RalreRen.ResponseCodes.equipment_not_allowed:
 				ProtoBuf.ProtoWriter.WriteInt32(219, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_LUCKY_STEP_COUNT:
+			case RalreRen.ResponseCodes.battlefield_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(220, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SCENARIO_CONTENTS_NOT_CLOSED:
+			case RalreRen.ResponseCodes.deploy_location_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(221, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_RGC_NOT_MATCHED_USER_RIVAL_POINT:
+			case RalreRen.ResponseCodes.a_bridge_too_far:
 				ProtoBuf.ProtoWriter.WriteInt32(222, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_EXIST_VISIT_HOLIDAY_EVENT:
+			case RalreRen.ResponseCodes.message_invalid_recipient:
 				ProtoBuf.ProtoWriter.WriteInt32(223, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_VISIT_HOLIDAY_EVENT_ITEM:
+			case RalreRen.ResponseCodes.message_invalid_replyTo:
 				ProtoBuf.ProtoWriter.WriteInt32(224, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_EXIST_VISIT_HOLIDAY_EVENT_MISSION:
+			case RalreRen.ResponseCodes.battle_report_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(225, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_DEAD_CARD:
+			case RalreRen.ResponseCodes.commandnode_queued_for_resources:
 				ProtoBuf.ProtoWriter.WriteInt32(226, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ETERNAL_KEY_NOT_USABLE_QUEST:
+			case RalreRen.ResponseCodes.mission_faction_full:
 				ProtoBuf.ProtoWriter.WriteInt32(227, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_SEASON_BATTLE_CANT_SURRENDER:
+			case RalreRen.ResponseCodes.offer_expired:
 				ProtoBuf.ProtoWriter.WriteInt32(228, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_COUPON:
+			case RalreRen.ResponseCodes.player_not_premium:
 				ProtoBuf.ProtoWriter.WriteInt32(229, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_COUPON_EVENT_NAME:
+			case RalreRen.ResponseCodes.player_already_premium:
 				ProtoBuf.ProtoWriter.WriteInt32(230, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_USED_COUPON:
+			case RalreRen.ResponseCodes.equipment_broken:
 				ProtoBuf.ProtoWriter.WriteInt32(231, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_EXPIRATION_COUPON:
+			case RalreRen.ResponseCodes.equipment_depleted:
 				ProtoBuf.ProtoWriter.WriteInt32(232, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_RECEIVE_POINT:
+			case RalreRen.ResponseCodes.vehicle_broken:
 				ProtoBuf.ProtoWriter.WriteInt32(233, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_EVENT_PERIOD:
+			case RalreRen.ResponseCodes.player_not_in_war:
 				ProtoBuf.ProtoWriter.WriteInt32(234, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_EXIST_EVENT:
+			case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(235, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_FISHED_FISHING:
+			case RalreRen.ResponseCodes.weapon_ammo_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(236, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_FISHING_BAIT:
+			case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
 				ProtoBuf.ProtoWriter.WriteInt32(237, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_FAIL_FISHING_INVENTORY_FULL:
+			case RalreRen.ResponseCodes.character_already_added:
 				ProtoBuf.ProtoWriter.WriteInt32(238, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_RECOVERY_CARD:
+			case RalreRen.ResponseCodes.operation_not_permitted:
 				ProtoBuf.ProtoWriter.WriteInt32(239, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_COMPLETED_QUEST:
+			case RalreRen.ResponseCodes.invalid_currency:
 				ProtoBuf.ProtoWriter.WriteInt32(240, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_RECEIVE_POINT_MISSION:
+			case RalreRen.ResponseCodes.not_enough_morale:
 				ProtoBuf.ProtoWriter.WriteInt32(241, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_LANGUAGE_NOT_SUPPORTED:
+			case RalreRen.ResponseCodes.membership_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(242, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_SHOP:
+			case RalreRen.ResponseCodes.steam_not_logged_on:
 				ProtoBuf.ProtoWriter.WriteInt32(243, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_SHOP_PERIOD:
+			case RalreRen.ResponseCodes.progression_already_unlocked:
 				ProtoBuf.ProtoWriter.WriteInt32(244, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_SHOP_LIMIT:
+			case RalreRen.ResponseCodes.account_locked:
 				ProtoBuf.ProtoWriter.WriteInt32(245, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_SHOP_INVISIBLE:
+			case RalreRen.ResponseCodes.equipment_not_owned_by_character:
 				ProtoBuf.ProtoWriter.WriteInt32(246, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_ENOUGH_WELFARE_POINT:
+			case RalreRen.ResponseCodes.store_bundle_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(247, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_EXIST_WELFARE_POINT_REWARD:
+			case RalreRen.ResponseCodes.store_bundle_not_for_sale:
 				ProtoBuf.ProtoWriter.WriteInt32(248, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_VERSUS_KEY:
+			case RalreRen.ResponseCodes.store_discount_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(249, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_ROULETTE_KEY:
+			case RalreRen.ResponseCodes.store_discount_not_active:
 				ProtoBuf.ProtoWriter.WriteInt32(250, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_PROHIBITION_WORD:
+			case RalreRen.ResponseCodes.store_discount_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(251, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CARNIVAL_ALREADY_FINISH:
+			case RalreRen.ResponseCodes.pricing_mismatch:
 				ProtoBuf.ProtoWriter.WriteInt32(252, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_EXCHANGE_ITEM:
+			case RalreRen.ResponseCodes.invite_pending:
 				ProtoBuf.ProtoWriter.WriteInt32(253, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_SELECT_PROMOTION_CARD:
+			case RalreRen.ResponseCodes.invite_accepted:
 				ProtoBuf.ProtoWriter.WriteInt32(254, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CANT_PROMOTION_GAIN_ITEM:
+			case RalreRen.ResponseCodes.player_ignored:
 				ProtoBuf.ProtoWriter.WriteInt32(255, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_EQUIP_FAVORITE_CARD:
+			case RalreRen.ResponseCodes.not_enough_squad_points:
 				ProtoBuf.ProtoWriter.WriteInt32(256, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_ALREADY_DEAD_FAVORITE_CARD:
+			case RalreRen.ResponseCodes.squad_leader_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(257, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_GAIN_CARD_INFO:
+			case RalreRen.ResponseCodes.squad_type_not_found:
 				ProtoBuf.ProtoWriter.WriteInt32(258, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_CANT_LEVEL_UP_FAVORITE_CARD:
+			case RalreRen.ResponseCodes.squad_support_slot_not_removable:
 				ProtoBuf.ProtoWriter.WriteInt32(259, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_PROMOTION_EVENT:
+			case RalreRen.ResponseCodes.squad_does_not_support_resource:
 				ProtoBuf.ProtoWriter.WriteInt32(260, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_PROMOTION_CARD_INFO:
+			case RalreRen.ResponseCodes.squad_in_locked_state:
 				ProtoBuf.ProtoWriter.WriteInt32(261, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_PROMOTION_CARD_LIST:
+			case RalreRen.ResponseCodes.squad_members_not_ready:
 				ProtoBuf.ProtoWriter.WriteInt32(262, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_NOT_FOUND_CARD_ID:
+			case RalreRen.ResponseCodes.squad_not_eligible:
 				ProtoBuf.ProtoWriter.WriteInt32(263, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_INVALID_WORLD_BOSS_PARTNER_INVITE_KEY:
+			case RalreRen.ResponseCodes.character_id_needed:
 				ProtoBuf.ProtoWriter.WriteInt32(264, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_WORLD_BOSS_PARTNER_NON_FRIEND:
+			case RalreRen.ResponseCodes.invalid_steam_id:
 				ProtoBuf.ProtoWriter.WriteInt32(265, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_USER_IP_BLOCK:
+			case RalreRen.ResponseCodes.steam_call_failed:
 				ProtoBuf.ProtoWriter.WriteInt32(266, writer);
 				break;
-			case RalreRen.ResponseCodes.RESPONSE_USER_MAC_BLOCK:
+			case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
 				ProtoBuf.ProtoWriter.WriteInt32(267, writer);
 				break;
 			// Any value without a case, including a value cast into the enum that has no named

@@ -41,735 +41,735 @@ public sealed class MySerializer : TypeModel
                     switch (num)
                     {
                         case 0:
-                            responseCodes = ResponseCodes.INTERNAL_FAILURE;
+                            responseCodes = ResponseCodes.fail;
                             break;
                         case 1:
-                            responseCodes = ResponseCodes.OPTIMISTICTIMIT;
+                            responseCodes = ResponseCodes.ok;
                             break;
                         case 2:
-                            responseCodes = ResponseCodes.OPTIMISTICBREAK;
+                            responseCodes = ResponseCodes.add_operation_fail;
                             break;
                         case 3:
-                            responseCodes = ResponseCodes.INVALIDNAME;
+                            responseCodes = ResponseCodes.already_friend;
                             break;
                         case 4:
-                            responseCodes = ResponseCodes.REMOVELASTINVENTORYSLOT;
+                            responseCodes = ResponseCodes.already_in_battle;
                             break;
                         case 5:
-                            responseCodes = ResponseCodes.INVALIDSLOT;
+                            responseCodes = ResponseCodes.badge_already_selected;
                             break;
                         case 6:
-                            responseCodes = ResponseCodes.NEWITEMALREADYEXISTS;
+                            responseCodes = ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         case 7:
-                            responseCodes = ResponseCodes.INCORRECTCHARACTER;
+                            responseCodes = ResponseCodes.cannot_find_commandnode;
                             break;
                         case 8:
-                            responseCodes = ResponseCodes.ITEMNOTWORN;
+                            responseCodes = ResponseCodes.censored;
                             break;
                         case 9:
-                            responseCodes = ResponseCodes.PERSONALINVENTORYFULL;
+                            responseCodes = ResponseCodes.channel_already_added;
                             break;
                         case 10:
-                            responseCodes = ResponseCodes.HOUSINGINVENTORYFULL;
+                            responseCodes = ResponseCodes.channel_creation_failed;
                             break;
                         case 11:
-                            responseCodes = ResponseCodes.SHAREDINVENTORYFULL;
+                            responseCodes = ResponseCodes.channel_membership_failed;
                             break;
                         case 12:
-                            responseCodes = ResponseCodes.CONTAINERINVENTORYFULL;
+                            responseCodes = ResponseCodes.channel_not_found;
                             break;
                         case 13:
-                            responseCodes = ResponseCodes.SAVENOTFOUND;
+                            responseCodes = ResponseCodes.character_locked;
                             break;
                         case 14:
-                            responseCodes = ResponseCodes.SAVECONFLICT;
+                            responseCodes = ResponseCodes.character_not_controlled_by_player;
                             break;
                         case 15:
-                            responseCodes = ResponseCodes.INVALIDIGNORELIST;
+                            responseCodes = ResponseCodes.character_not_found;
                             break;
                         case 16:
-                            responseCodes = ResponseCodes.INVALIDUNIGNORELIST;
+                            responseCodes = ResponseCodes.character_not_in_mission;
                             break;
                         case 17:
-                            responseCodes = ResponseCodes.INVALIDFRIENDLIST;
+                            responseCodes = ResponseCodes.character_not_owned_by_player;
                             break;
                         case 18:
-                            responseCodes = ResponseCodes.INVALIDUNFRIENDLIST;
+                            responseCodes = ResponseCodes.character_wrong_faction;
                             break;
                         case 19:
-                            responseCodes = ResponseCodes.INVALIDACCEPTFRIEND;
+                            responseCodes = ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         case 20:
-                            responseCodes = ResponseCodes.INVALIDDENYFRIEND;
+                            responseCodes = ResponseCodes.commandnode_not_flying_type;
                             break;
                         case 21:
-                            responseCodes = ResponseCodes.CHARACTERONFRIENDSLIST;
+                            responseCodes = ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         case 22:
-                            responseCodes = ResponseCodes.CHARACTERONIGNORELIST;
+                            responseCodes = ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         case 23:
-                            responseCodes = ResponseCodes.ERROR_DUMP;
+                            responseCodes = ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         case 24:
-                            responseCodes = ResponseCodes.ALREADYLOGGEDIN;
+                            responseCodes = ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         case 25:
-                            responseCodes = ResponseCodes.CENTRALIZATION;
+                            responseCodes = ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         case 26:
-                            responseCodes = ResponseCodes.LOGINERROR;
+                            responseCodes = ResponseCodes.equipment_already_selected;
                             break;
                         case 27:
-                            responseCodes = ResponseCodes.VERBFAILED;
+                            responseCodes = ResponseCodes.equipment_not_equipped;
                             break;
                         case 28:
-                            responseCodes = ResponseCodes.INVALIDINPUT;
+                            responseCodes = ResponseCodes.equipment_not_found;
                             break;
                         case 29:
-                            responseCodes = ResponseCodes.VERBDENIED;
+                            responseCodes = ResponseCodes.equipment_not_owned_by_player;
                             break;
                         case 30:
-                            responseCodes = ResponseCodes.CHECK_CONTEXT_FAILED;
+                            responseCodes = ResponseCodes.equipment_unequipped;
                             break;
                         case 31:
-                            responseCodes = ResponseCodes.CHECK_MODIFIERS_FAILED;
+                            responseCodes = ResponseCodes.faction_has_no_hq;
                             break;
                         case 32:
-                            responseCodes = ResponseCodes.INVALIDTARGET;
+                            responseCodes = ResponseCodes.faction_not_found;
                             break;
                         case 33:
-                            responseCodes = ResponseCodes.TARGETNOTFOUND;
+                            responseCodes = ResponseCodes.failure_already_in_transport;
                             break;
                         case 34:
-                            responseCodes = ResponseCodes.BADGENOTFOUND;
+                            responseCodes = ResponseCodes.hosting_center_info_invalid;
                             break;
                         case 35:
-                            responseCodes = ResponseCodes.ABILITYASSIGNMENTNOTFOUND;
+                            responseCodes = ResponseCodes.info_found;
                             break;
                         case 36:
-                            responseCodes = ResponseCodes.BAGOVERFLOW;
+                            responseCodes = ResponseCodes.invalid_name;
                             break;
                         case 37:
-                            responseCodes = ResponseCodes.COUNTERERROR;
+                            responseCodes = ResponseCodes.invalid_path;
                             break;
                         case 38:
-                            responseCodes = ResponseCodes.ABILITYNOTFOUND;
+                            responseCodes = ResponseCodes.invalid_slot;
                             break;
                         case 39:
-                            responseCodes = ResponseCodes.BADGE_ERROR;
+                            responseCodes = ResponseCodes.last_remaining_character;
                             break;
                         case 40:
-                            responseCodes = ResponseCodes.INVENTORYITEMBEINGREMOVED;
+                            responseCodes = ResponseCodes.ldap_connection_error;
                             break;
                         case 41:
-                            responseCodes = ResponseCodes.INVENTORYREORDER;
+                            responseCodes = ResponseCodes.mission_already_running;
                             break;
                         case 42:
-                            responseCodes = ResponseCodes.ADMINDATAMODIFIED;
+                            responseCodes = ResponseCodes.mission_locked;
                             break;
                         case 43:
-                            responseCodes = ResponseCodes.CLIENTVERBMISMATCH;
+                            responseCodes = ResponseCodes.mission_not_found;
                             break;
                         case 44:
-                            responseCodes = ResponseCodes.CHARACTERACTIONERROR;
+                            responseCodes = ResponseCodes.mission_not_initiated;
                             break;
                         case 45:
-                            responseCodes = ResponseCodes.BADSTOREBIND;
+                            responseCodes = ResponseCodes.mission_not_running;
                             break;
                         case 46:
-                            responseCodes = ResponseCodes.BADSTORECALL;
+                            responseCodes = ResponseCodes.modifier_not_found;
                             break;
                         case 47:
-                            responseCodes = ResponseCodes.BADCHAT;
+                            responseCodes = ResponseCodes.modifier_not_owned_by_player;
                             break;
                         case 48:
-                            responseCodes = ResponseCodes.SECUREDAFI;
+                            responseCodes = ResponseCodes.moving_to_same_war;
                             break;
                         case 49:
-                            responseCodes = ResponseCodes.BADAFI;
+                            responseCodes = ResponseCodes.no_compatible_spawn_slot;
                             break;
                         case 50:
-                            responseCodes = ResponseCodes.BADKARMATOKEN;
+                            responseCodes = ResponseCodes.no_free_game_server;
                             break;
                         case 51:
-                            responseCodes = ResponseCodes.BADSOCIALWARNING;
+                            responseCodes = ResponseCodes.no_free_spawn_slot;
                             break;
                         case 52:
-                            responseCodes = ResponseCodes.BADMENU;
+                            responseCodes = ResponseCodes.no_info_found;
                             break;
                         case 53:
-                            responseCodes = ResponseCodes.BADVERBROUTING;
+                            responseCodes = ResponseCodes.no_name;
                             break;
                         case 54:
-                            responseCodes = ResponseCodes.HOTKEYSETPINNED;
+                            responseCodes = ResponseCodes.no_such_membership_type;
                             break;
                         case 55:
-                            responseCodes = ResponseCodes.BADHOTKEYSET;
+                            responseCodes = ResponseCodes.no_such_war_bond_type;
                             break;
                         case 56:
-                            responseCodes = ResponseCodes.NOHOTKEYSETPINNED;
+                            responseCodes = ResponseCodes.not_enough_credits;
                             break;
                         case 57:
-                            responseCodes = ResponseCodes.BADPERMISSION;
+                            responseCodes = ResponseCodes.not_enough_gold;
                             break;
                         case 58:
-                            responseCodes = ResponseCodes.BADGRANT;
+                            responseCodes = ResponseCodes.not_owned_by_player;
                             break;
                         case 59:
-                            responseCodes = ResponseCodes.BADACCOUNT;
+                            responseCodes = ResponseCodes.not_subscribed_to_channel;
                             break;
                         case 60:
-                            responseCodes = ResponseCodes.VERBTARGETMISMATCH;
+                            responseCodes = ResponseCodes.player_already_in_match_making;
                             break;
                         case 61:
-                            responseCodes = ResponseCodes.BADASSET;
+                            responseCodes = ResponseCodes.player_already_joined;
                             break;
                         case 62:
-                            responseCodes = ResponseCodes.CHARMIGRATING;
+                            responseCodes = ResponseCodes.player_faction_invalid;
                             break;
                         case 63:
-                            responseCodes = ResponseCodes.CHARFROZEN;
+                            responseCodes = ResponseCodes.player_in_match_making;
                             break;
                         case 64:
-                            responseCodes = ResponseCodes.DEATHQUIT;
+                            responseCodes = ResponseCodes.player_not_found;
                             break;
                         case 65:
-                            responseCodes = ResponseCodes.ALREADYPERFORMINGACTION;
+                            responseCodes = ResponseCodes.player_not_friend;
                             break;
                         case 66:
-                            responseCodes = ResponseCodes.OUTDATEDCLIENT;
+                            responseCodes = ResponseCodes.player_not_joined;
                             break;
                         case 67:
-                            responseCodes = ResponseCodes.INVALIDSTORAGEBIND;
+                            responseCodes = ResponseCodes.players_found;
                             break;
                         case 68:
-                            responseCodes = ResponseCodes.RPGCITYBANNED;
+                            responseCodes = ResponseCodes.players_not_found;
                             break;
                         case 69:
-                            responseCodes = ResponseCodes.RPGCITYSUSPENDED;
+                            responseCodes = ResponseCodes.price_in_credits_negative;
                             break;
                         case 70:
-                            responseCodes = ResponseCodes.FORCEDLOGOUT;
+                            responseCodes = ResponseCodes.price_in_gold_negative;
                             break;
                         case 71:
-                            responseCodes = ResponseCodes.HISTORYMISMATCH;
+                            responseCodes = ResponseCodes.reconnect;
                             break;
                         case 72:
-                            responseCodes = ResponseCodes.AFK;
+                            responseCodes = ResponseCodes.remove_operation_fail;
                             break;
                         case 73:
-                            responseCodes = ResponseCodes.MAXCHARACTERSREACHED;
+                            responseCodes = ResponseCodes.series_closed;
                             break;
                         case 74:
-                            responseCodes = ResponseCodes.DELETIONCOOLDOWNNOTMET;
+                            responseCodes = ResponseCodes.shop_item_not_found;
                             break;
                         case 75:
-                            responseCodes = ResponseCodes.BADSERVER;
+                            responseCodes = ResponseCodes.slot_index_mismatch;
                             break;
                         case 76:
-                            responseCodes = ResponseCodes.EXPENDABLECOLLISION;
+                            responseCodes = ResponseCodes.target_equals_source;
                             break;
                         case 77:
-                            responseCodes = ResponseCodes.CAMPFIREFAILED;
+                            responseCodes = ResponseCodes.war_not_found;
                             break;
                         case 78:
-                            responseCodes = ResponseCodes.RECIPEFAILED;
+                            responseCodes = ResponseCodes.war_not_running_strategy_side;
                             break;
                         case 79:
-                            responseCodes = ResponseCodes.ATTRIBUTECHECKFAILED;
+                            responseCodes = ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         case 80:
-                            responseCodes = ResponseCodes.BADFLAIR;
+                            responseCodes = ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         case 81:
-                            responseCodes = ResponseCodes.INVALID_INPUT;
+                            responseCodes = ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         case 82:
-                            responseCodes = ResponseCodes.LOCATION_NOT_FOUND;
+                            responseCodes = ResponseCodes.weapon_modifier_not_found;
                             break;
                         case 83:
-                            responseCodes = ResponseCodes.INVALID_LOCATION_DESTINATION;
+                            responseCodes = ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         case 84:
-                            responseCodes = ResponseCodes.INVALID_INVENTORY_OWNER;
+                            responseCodes = ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         case 85:
-                            responseCodes = ResponseCodes.INACTIVE_LEDGER_ENTRY;
+                            responseCodes = ResponseCodes.weapon_not_found;
                             break;
                         case 86:
-                            responseCodes = ResponseCodes.INVALID_NOTEBOOK;
+                            responseCodes = ResponseCodes.weapon_not_owned_by_player;
                             break;
                         case 87:
-                            responseCodes = ResponseCodes.INVALID_ENCOUNTER;
+                            responseCodes = ResponseCodes.server_error;
                             break;
                         case 88:
-                            responseCodes = ResponseCodes.INVALID_ENCOUNTER_LEAVE;
+                            responseCodes = ResponseCodes.too_many_players;
                             break;
                         case 89:
-                            responseCodes = ResponseCodes.GHOST_ENCOUNTER;
+                            responseCodes = ResponseCodes.unknown_user;
                             break;
                         case 90:
-                            responseCodes = ResponseCodes.QUICKSLOT_INVALID_USE;
+                            responseCodes = ResponseCodes.no_access;
                             break;
                         case 91:
-                            responseCodes = ResponseCodes.INVALID_REQUEST;
+                            responseCodes = ResponseCodes.user_ban_permanent;
                             break;
                         case 92:
-                            responseCodes = ResponseCodes.CARRIED_ARTIFACT_FULL;
+                            responseCodes = ResponseCodes.user_ban_temporary;
                             break;
                         case 93:
-                            responseCodes = ResponseCodes.CARRIED_TOKEN_FULL;
+                            responseCodes = ResponseCodes.redirect;
                             break;
                         case 94:
-                            responseCodes = ResponseCodes.CARRIED_TOOL_FULL;
+                            responseCodes = ResponseCodes.no_handlers_available;
                             break;
                         case 95:
-                            responseCodes = ResponseCodes.BLUEPRINT_FAILURE;
+                            responseCodes = ResponseCodes.already_logged_on;
                             break;
                         case 96:
-                            responseCodes = ResponseCodes.BAD_EDIT_DESCRIPTION;
+                            responseCodes = ResponseCodes.challenge;
                             break;
                         case 97:
-                            responseCodes = ResponseCodes.BAD_EDIT_COLOR;
+                            responseCodes = ResponseCodes.login_success;
                             break;
                         case 98:
-                            responseCodes = ResponseCodes.BAD_TITLE;
+                            responseCodes = ResponseCodes.wrong_password;
                             break;
                         case 99:
-                            responseCodes = ResponseCodes.BAD_NAME_SUFFIX;
+                            responseCodes = ResponseCodes.unknown_id;
                             break;
                         case 100:
-                            responseCodes = ResponseCodes.BAD_EDIT_STYLE;
+                            responseCodes = ResponseCodes.login_timeout;
                             break;
                         case 101:
-                            responseCodes = ResponseCodes.BAD_EDIT_NAME;
+                            responseCodes = ResponseCodes.no_resupply_in_battle;
                             break;
                         case 102:
-                            responseCodes = ResponseCodes.BAD_APPEARANCE_CREATE_MODE;
+                            responseCodes = ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         case 103:
-                            responseCodes = ResponseCodes.DEFAULT_INVENTORY_FULL;
+                            responseCodes = ResponseCodes.no_resupply_already_full;
                             break;
                         case 104:
-                            responseCodes = ResponseCodes.WORLD_INVENTORY_FULL;
+                            responseCodes = ResponseCodes.hq_move_not_allowed;
                             break;
                         case 105:
-                            responseCodes = ResponseCodes.LOTUSRETRIEVAL_FULL;
+                            responseCodes = ResponseCodes.war_is_over;
                             break;
                         case 106:
-                            responseCodes = ResponseCodes.MASTERRETRIEVAL_FULL;
+                            responseCodes = ResponseCodes.commandnode_template_not_found;
                             break;
                         case 107:
-                            responseCodes = ResponseCodes.TOYSTORAGE_FULL;
+                            responseCodes = ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         case 108:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_ITEM;
+                            responseCodes = ResponseCodes.commandnode_definition_not_found;
                             break;
                         case 109:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_ABILITY;
+                            responseCodes = ResponseCodes.commandnode_in_battle;
                             break;
                         // Wire value 123 maps to BAD_ACTIVATE_TOTAL even though its case sits
                         // between 109 and 110. The mapping comes from the number, not from the
                         // position in the switch.
                         case 123:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_TOTAL;
+                            responseCodes = ResponseCodes.commandnode_already_reset;
                             break;
                         case 110:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_CONSECUTIVE;
+                            responseCodes = ResponseCodes.no_armyresource;
                             break;
                         case 111:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_SPECIALTY;
+                            responseCodes = ResponseCodes.commandnode_not_in_queue;
                             break;
                         case 112:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_SKILL_COMBAT_PROFICIENCY;
+                            responseCodes = ResponseCodes.commandnode_last_in_queue;
                             break;
                         case 113:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_POWER_TYPE;
+                            responseCodes = ResponseCodes.commandnode_spawn_not_found;
                             break;
                         case 114:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_ATTRIBUTES;
+                            responseCodes = ResponseCodes.commandnode_limit_reached;
                             break;
                         case 115:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_TARGET;
+                            responseCodes = ResponseCodes.commandnode_parent_not_found;
                             break;
                         case 116:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_TERRAIN;
+                            responseCodes = ResponseCodes.no_resupply_in_transport;
                             break;
                         case 121:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_FORM;
+                            responseCodes = ResponseCodes.no_men;
                             break;
                         case 122:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_EVENT;
+                            responseCodes = ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         // Wire value 268 maps to BAD_ACTIVATE_TOOL_PERMISSION, which is out of
                         // numeric order with its neighbours.
                         case 268:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_TOOL_PERMISSION;
+                            responseCodes = ResponseCodes.no_retreat_position_available;
                             break;
                         case 124:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_PROPERTY_LOCK;
+                            responseCodes = ResponseCodes.no_player_commandnodes_found;
                             break;
                         case 125:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_DISORIENTED_OFFLINE;
+                            responseCodes = ResponseCodes.war_faction_is_full;
                             break;
                         case 126:
-                            responseCodes = ResponseCodes.BAD_ACTIVATE_OTHER_ON_COOLDOWN;
+                            responseCodes = ResponseCodes.require_new_privacy_policy;
                             break;
                         case 150:
-                            responseCodes = ResponseCodes.REQUEST_FAILED;
+                            responseCodes = ResponseCodes.commandnode_already_deployed;
                             break;
                         case 151:
-                            responseCodes = ResponseCodes.SHOP_TEMPORARILY_UNAVAILABLE;
+                            responseCodes = ResponseCodes.commandnode_deploy_limit;
                             break;
                         case 152:
-                            responseCodes = ResponseCodes.INELIGIBLE_GIFT_RECIPIENT;
+                            responseCodes = ResponseCodes.commandnode_not_deployable;
                             break;
                         case 153:
-                            responseCodes = ResponseCodes.INELIGIBLE_TRANSACTION_OWNER;
+                            responseCodes = ResponseCodes.not_enough_warfunds;
                             break;
                         case 154:
-                            responseCodes = ResponseCodes.INELIGIBLE_VISITOR;
+                            responseCodes = ResponseCodes.equipment_points_exceeded;
                             break;
                         case 155:
-                            responseCodes = ResponseCodes.PRODUCT_OUT_OF_STOCK;
+                            responseCodes = ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         case 156:
-                            responseCodes = ResponseCodes.EXCEEDS_PURCHASE_LIMIT;
+                            responseCodes = ResponseCodes.character_template_not_found;
                             break;
                         case 157:
-                            responseCodes = ResponseCodes.EXCEEDS_GIFT_LIMIT;
+                            responseCodes = ResponseCodes.player_already_in_squad;
                             break;
                         case 158:
-                            responseCodes = ResponseCodes.INSUFFICIENT_HOUSING_STORAGE;
+                            responseCodes = ResponseCodes.squad_slot_not_found;
                             break;
                         case 159:
-                            responseCodes = ResponseCodes.INSUFFICIENT_MEMORY_STORAGE;
+                            responseCodes = ResponseCodes.player_not_owner;
                             break;
                         case 160:
-                            responseCodes = ResponseCodes.INSUFFICIENT_INVENTORY_SPACE;
+                            responseCodes = ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         case 161:
-                            responseCodes = ResponseCodes.BAD_TRANSACTION_ID;
+                            responseCodes = ResponseCodes.squad_not_found;
                             break;
                         case 162:
-                            responseCodes = ResponseCodes.BAD_TRANSACTION_ORDER;
+                            responseCodes = ResponseCodes.squad_size_too_small;
                             break;
                         case 163:
-                            responseCodes = ResponseCodes.PAYMENT_DECLINED;
+                            responseCodes = ResponseCodes.squad_slot_in_use;
                             break;
                         case 164:
-                            responseCodes = ResponseCodes.PAYMENT_SYSTEM_ERROR;
+                            responseCodes = ResponseCodes.squad_not_owned_by_player;
                             break;
                         case 165:
-                            responseCodes = ResponseCodes.BAD_TRANSACTION_REQUEST;
+                            responseCodes = ResponseCodes.voucher_invalid_key;
                             break;
                         case 166:
-                            responseCodes = ResponseCodes.BAD_ACCOUNT_ID;
+                            responseCodes = ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         case 167:
-                            responseCodes = ResponseCodes.ACCOUNT_NOT_FOUND;
+                            responseCodes = ResponseCodes.voucher_has_been_revoked;
                             break;
                         case 168:
-                            responseCodes = ResponseCodes.EXCEEDS_ACCOUNT_LIMIT;
+                            responseCodes = ResponseCodes.voucher_already_used;
                             break;
                         case 169:
-                            responseCodes = ResponseCodes.GIFT_NOT_FOUND;
+                            responseCodes = ResponseCodes.player_tier_mismatch;
                             break;
                         case 170:
-                            responseCodes = ResponseCodes.PROMOTION_EXPIRED;
+                            responseCodes = ResponseCodes.company_insufficientPrivileges;
                             break;
                         case 171:
-                            responseCodes = ResponseCodes.PROMOTION_EXCEEDS_PURCHASE_LIMIT;
+                            responseCodes = ResponseCodes.company_memberNotFound;
                             break;
                         case 172:
-                            responseCodes = ResponseCodes.INSUFFICIENT_CREDITS;
+                            responseCodes = ResponseCodes.company_playerNotFound;
                             break;
                         case 173:
-                            responseCodes = ResponseCodes.GIFT_IS_NOT_CANCELLABLE;
+                            responseCodes = ResponseCodes.company_cannotKickSelf;
                             break;
                         case 174:
-                            responseCodes = ResponseCodes.BAD_GIFT_RECIPIENTS;
+                            responseCodes = ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         case 175:
-                            responseCodes = ResponseCodes.OUT_OF_STOCK;
+                            responseCodes = ResponseCodes.company_playerHasInvitationPending;
                             break;
                         case 176:
-                            responseCodes = ResponseCodes.REFUND_WINDOW_EXPIRED;
+                            responseCodes = ResponseCodes.company_companyIsFull;
                             break;
                         case 177:
-                            responseCodes = ResponseCodes.NOT_ENOUGH_QUANTITY;
+                            responseCodes = ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         case 178:
-                            responseCodes = ResponseCodes.NOT_DESTROYABLE;
+                            responseCodes = ResponseCodes.company_companyLongNameTooLong;
                             break;
                         case 179:
-                            responseCodes = ResponseCodes.VALIDATION_NOT_ALLOWED;
+                            responseCodes = ResponseCodes.company_companyLongNameTooShort;
                             break;
                         case 180:
-                            responseCodes = ResponseCodes.SHOP_NOT_DOWNLOADED;
+                            responseCodes = ResponseCodes.company_companyLongNameInvalid;
                             break;
                         case 181:
-                            responseCodes = ResponseCodes.GIFT_ALREADY_APPLIED;
+                            responseCodes = ResponseCodes.company_companyShortNameTooLong;
                             break;
                         case 182:
-                            responseCodes = ResponseCodes.SUB_TRANSACTION_ALREADY_APPLIED;
+                            responseCodes = ResponseCodes.company_companyShortNameTooShort;
                             break;
                         case 183:
-                            responseCodes = ResponseCodes.INVALID_RETRIEVE_REQUEST;
+                            responseCodes = ResponseCodes.company_companyShortNameInvalid;
                             break;
                         case 184:
-                            responseCodes = ResponseCodes.SHOP_UNAVAILABLE_IN_ZONE;
+                            responseCodes = ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         case 185:
-                            responseCodes = ResponseCodes.PROMOTION_IN_PROGRESS;
+                            responseCodes = ResponseCodes.company_invitationNotFound;
                             break;
                         case 186:
-                            responseCodes = ResponseCodes.GIFT_IS_NONTRANSFERABLE;
+                            responseCodes = ResponseCodes.company_companyNoLongerExists;
                             break;
                         case 187:
-                            responseCodes = ResponseCodes.PROMOTION_IS_NOT_CANCELLABLE;
+                            responseCodes = ResponseCodes.notification_not_found;
                             break;
                         case 188:
-                            responseCodes = ResponseCodes.PROMOTION_NOT_CANCELLABLE_TIME_EXPIRED;
+                            responseCodes = ResponseCodes.incorrect_notification_owner;
                             break;
                         case 189:
-                            responseCodes = ResponseCodes.PROMOTION_ALREADY_USED;
+                            responseCodes = ResponseCodes.invalid_owner;
                             break;
                         case 190:
-                            responseCodes = ResponseCodes.PROMOTION_NOT_REDEEMED;
+                            responseCodes = ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         case 191:
-                            responseCodes = ResponseCodes.IAP_PRODUCT_NOT_LISTED;
+                            responseCodes = ResponseCodes.no_flying_armyresource;
                             break;
                         case 192:
-                            responseCodes = ResponseCodes.IAP_REQUIRED;
+                            responseCodes = ResponseCodes.not_for_sale;
                             break;
                         case 193:
-                            responseCodes = ResponseCodes.SHOP_PRODUCT_NOT_LISTED;
+                            responseCodes = ResponseCodes.price_not_found;
                             break;
                         case 194:
-                            responseCodes = ResponseCodes.BAD_GIFT_REQUEST;
+                            responseCodes = ResponseCodes.progression_locked;
                             break;
                         case 195:
-                            responseCodes = ResponseCodes.EXCEEDS_INVENTORY_SPACE;
+                            responseCodes = ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         case 196:
-                            responseCodes = ResponseCodes.SAVE_PURCHASE_BLOCKED;
+                            responseCodes = ResponseCodes.vehicle_not_found;
                             break;
                         case 197:
-                            responseCodes = ResponseCodes.REJECTED_PRESENTER_ID;
+                            responseCodes = ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         case 198:
-                            responseCodes = ResponseCodes.PURCHASE_NOT_CANCELLABLE;
+                            responseCodes = ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         case 199:
-                            responseCodes = ResponseCodes.PURCHASE_NOT_CANCELLABLE_TIME_EXPIRED;
+                            responseCodes = ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         case 200:
-                            responseCodes = ResponseCodes.ERROR_IN_CATALOG_VERSION_V2;
+                            responseCodes = ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         case 201:
-                            responseCodes = ResponseCodes.ERROR_IN_PAYMENT_PROVIDER_VERSION;
+                            responseCodes = ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         case 202:
-                            responseCodes = ResponseCodes.ERROR_IN_PURCHASE_VERSION;
+                            responseCodes = ResponseCodes.ammo_template_not_found;
                             break;
                         case 203:
-                            responseCodes = ResponseCodes.ERROR_IN_TRANSLATION_VERSION;
+                            responseCodes = ResponseCodes.vehicle_ammo_not_found;
                             break;
                         case 204:
-                            responseCodes = ResponseCodes.ERROR_IN_GIFT_CHECK_VERSION;
+                            responseCodes = ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         case 205:
-                            responseCodes = ResponseCodes.CURRENCY_NOT_LISTED;
+                            responseCodes = ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         case 206:
-                            responseCodes = ResponseCodes.BUNDLE_PROMOTION_NOT_LISTED;
+                            responseCodes = ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         case 207:
-                            responseCodes = ResponseCodes.BUNDLE_PROMOTION_NOT_CANCELLABLE;
+                            responseCodes = ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         case 208:
-                            responseCodes = ResponseCodes.BUNDLE_PROMOTION_EXCEEDS_PURCHASE_LIMIT;
+                            responseCodes = ResponseCodes.booster_not_found;
                             break;
                         case 209:
-                            responseCodes = ResponseCodes.NOT_IN_ENHANCED_STORAGE;
+                            responseCodes = ResponseCodes.booster_already_activated;
                             break;
                         case 210:
-                            responseCodes = ResponseCodes.BAD_REQUEST_MESSAGE;
+                            responseCodes = ResponseCodes.booster_empty;
                             break;
                         case 211:
-                            responseCodes = ResponseCodes.BAD_MESSAGE_UID;
+                            responseCodes = ResponseCodes.variant_incompatible;
                             break;
                         case 212:
-                            responseCodes = ResponseCodes.BAD_MESSAGE_LOCK_UID;
+                            responseCodes = ResponseCodes.variant_not_equipped;
                             break;
                         case 213:
-                            responseCodes = ResponseCodes.BAD_MESSAGE_MODIFICATION;
+                            responseCodes = ResponseCodes.variant_not_found;
                             break;
                         case 214:
-                            responseCodes = ResponseCodes.NO_PERMISSION_TO_BAN_USERS_CHAT;
+                            responseCodes = ResponseCodes.variant_not_owned_by_player;
                             break;
                         case 215:
-                            responseCodes = ResponseCodes.NO_PERMISSION_TO_IGNORE_USER_CHAT;
+                            responseCodes = ResponseCodes.variant_template_not_found;
                             break;
                         case 216:
-                            responseCodes = ResponseCodes.CANNOT_SELECT_USER;
+                            responseCodes = ResponseCodes.steam_id_mismatch;
                             break;
                         case 217:
-                            responseCodes = ResponseCodes.NO_LOBBY;
+                            responseCodes = ResponseCodes.commandnode_already_equipped;
                             break;
                         case 218:
-                            responseCodes = ResponseCodes.LOBBY_WONT_FIT;
+                            responseCodes = ResponseCodes.commandnode_already_unequipped;
                             break;
                         case 219:
-                            responseCodes = ResponseCodes.LOBBY_NAME_BAD;
+                            responseCodes = ResponseCodes.equipment_not_allowed;
                             break;
                         case 220:
-                            responseCodes = ResponseCodes.NOT_IN_LOBBY;
+                            responseCodes = ResponseCodes.battlefield_not_found;
                             break;
                         case 221:
-                            responseCodes = ResponseCodes.TARGET_CANNOT_BE_LOBBY;
+                            responseCodes = ResponseCodes.deploy_location_not_found;
                             break;
                         case 222:
-                            responseCodes = ResponseCodes.VERB_NOT_APPLIED;
+                            responseCodes = ResponseCodes.a_bridge_too_far;
                             break;
                         case 223:
-                            responseCodes = ResponseCodes.LOBBY_THIEF_FRAIL;
+                            responseCodes = ResponseCodes.message_invalid_recipient;
                             break;
                         case 224:
-                            responseCodes = ResponseCodes.USER_UNIMPRESSED;
+                            responseCodes = ResponseCodes.message_invalid_replyTo;
                             break;
                         case 225:
-                            responseCodes = ResponseCodes.BAD_DAMAGE_SETTING;
+                            responseCodes = ResponseCodes.battle_report_not_found;
                             break;
                         case 226:
-                            responseCodes = ResponseCodes.BAD_MATRIX_CONTAINER_INDEX;
+                            responseCodes = ResponseCodes.commandnode_queued_for_resources;
                             break;
                         case 227:
-                            responseCodes = ResponseCodes.VERB_REQUIRES_BATTLELOG_OFF;
+                            responseCodes = ResponseCodes.mission_faction_full;
                             break;
                         case 228:
-                            responseCodes = ResponseCodes.VERB_REQUIRES_FRIVOLOUS_SOCIAL_MODE;
+                            responseCodes = ResponseCodes.offer_expired;
                             break;
                         case 229:
-                            responseCodes = ResponseCodes.BAD_MENU_OP;
+                            responseCodes = ResponseCodes.player_not_premium;
                             break;
                         case 230:
-                            responseCodes = ResponseCodes.BAD_MENU_MODE;
+                            responseCodes = ResponseCodes.player_already_premium;
                             break;
                         case 231:
-                            responseCodes = ResponseCodes.BAD_MENU_VIEW;
+                            responseCodes = ResponseCodes.equipment_broken;
                             break;
                         case 232:
-                            responseCodes = ResponseCodes.BAD_SOCIAL_MODE;
+                            responseCodes = ResponseCodes.equipment_depleted;
                             break;
                         case 233:
-                            responseCodes = ResponseCodes.PLAY_RECORD_UNAVAILABLE;
+                            responseCodes = ResponseCodes.vehicle_broken;
                             break;
                         case 234:
-                            responseCodes = ResponseCodes.OUT_OF_GUILD_INVITES;
+                            responseCodes = ResponseCodes.player_not_in_war;
                             break;
                         case 235:
-                            responseCodes = ResponseCodes.INVALID_GUILD_INVITATION;
+                            responseCodes = ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         case 236:
-                            responseCodes = ResponseCodes.INVALID_VERB;
+                            responseCodes = ResponseCodes.weapon_ammo_not_found;
                             break;
                         case 237:
-                            responseCodes = ResponseCodes.INVALID_DEATH_COUNT;
+                            responseCodes = ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         case 238:
-                            responseCodes = ResponseCodes.ON_REUPLINK_COOLDOWN;
+                            responseCodes = ResponseCodes.character_already_added;
                             break;
                         case 239:
-                            responseCodes = ResponseCodes.REUPLINK_AVAILABLE;
+                            responseCodes = ResponseCodes.operation_not_permitted;
                             break;
                         case 240:
-                            responseCodes = ResponseCodes.BAD_RESPAWN_LOCATION;
+                            responseCodes = ResponseCodes.invalid_currency;
                             break;
                         case 241:
-                            responseCodes = ResponseCodes.BAD_ACHIEVEMENT_POINT_REQUEST;
+                            responseCodes = ResponseCodes.not_enough_morale;
                             break;
                         case 242:
-                            responseCodes = ResponseCodes.NOT_ENOUGH_ACHIEVEMENT_POINTS;
+                            responseCodes = ResponseCodes.membership_mismatch;
                             break;
                         case 243:
-                            responseCodes = ResponseCodes.BAD_ACHIEVEMENT_CHOICE;
+                            responseCodes = ResponseCodes.steam_not_logged_on;
                             break;
                         case 244:
-                            responseCodes = ResponseCodes.BAD_ACHIEVEMENT_TYPE;
+                            responseCodes = ResponseCodes.progression_already_unlocked;
                             break;
                         case 245:
-                            responseCodes = ResponseCodes.NO_SUCH_COLOR_SET;
+                            responseCodes = ResponseCodes.account_locked;
                             break;
                         case 246:
-                            responseCodes = ResponseCodes.DRONE_CHASING;
+                            responseCodes = ResponseCodes.equipment_not_owned_by_character;
                             break;
                         case 247:
-                            responseCodes = ResponseCodes.DRONE_AT_DESTINATION;
+                            responseCodes = ResponseCodes.store_bundle_not_found;
                             break;
                         case 248:
-                            responseCodes = ResponseCodes.DRONE_POSITION_SET;
+                            responseCodes = ResponseCodes.store_bundle_not_for_sale;
                             break;
                         case 249:
-                            responseCodes = ResponseCodes.DRONE_INVALID;
+                            responseCodes = ResponseCodes.store_discount_not_found;
                             break;
                         case 250:
-                            responseCodes = ResponseCodes.DRONE_RANGE;
+                            responseCodes = ResponseCodes.store_discount_not_active;
                             break;
                         case 251:
-                            responseCodes = ResponseCodes.DRONE_LOCATION;
+                            responseCodes = ResponseCodes.store_discount_mismatch;
                             break;
                         case 252:
-                            responseCodes = ResponseCodes.DRONE_REPATH_SOON;
+                            responseCodes = ResponseCodes.pricing_mismatch;
                             break;
                         case 253:
-                            responseCodes = ResponseCodes.DRONE_WAIT_SILENTLY;
+                            responseCodes = ResponseCodes.invite_pending;
                             break;
                         case 254:
-                            responseCodes = ResponseCodes.CANT_EDIT_BOUND_CONTAINER;
+                            responseCodes = ResponseCodes.invite_accepted;
                             break;
                         case 255:
-                            responseCodes = ResponseCodes.SHOP_REGION_MISMATCH;
+                            responseCodes = ResponseCodes.player_ignored;
                             break;
                         case 256:
-                            responseCodes = ResponseCodes.REWARD_SET_MISMATCH;
+                            responseCodes = ResponseCodes.not_enough_squad_points;
                             break;
                         case 257:
-                            responseCodes = ResponseCodes.OUT_OF_REWARD_POINTS;
+                            responseCodes = ResponseCodes.squad_leader_not_found;
                             break;
                         case 258:
-                            responseCodes = ResponseCodes.REWARD_DAILY_LIMIT;
+                            responseCodes = ResponseCodes.squad_type_not_found;
                             break;
                         case 259:
-                            responseCodes = ResponseCodes.INVALID_CLIENT;
+                            responseCodes = ResponseCodes.squad_support_slot_not_removable;
                             break;
                         case 260:
-                            responseCodes = ResponseCodes.GEAPLAYMODE;
+                            responseCodes = ResponseCodes.squad_does_not_support_resource;
                             break;
                         case 261:
-                            responseCodes = ResponseCodes.GEARZONE;
+                            responseCodes = ResponseCodes.squad_in_locked_state;
                             break;
                         case 262:
-                            responseCodes = ResponseCodes.GEAPUBLISHED;
+                            responseCodes = ResponseCodes.squad_members_not_ready;
                             break;
                         case 263:
-                            responseCodes = ResponseCodes.GEA_LOCKED;
+                            responseCodes = ResponseCodes.squad_not_eligible;
                             break;
                         case 264:
-                            responseCodes = ResponseCodes.NO_PROGRESSION_AVAILABLE;
+                            responseCodes = ResponseCodes.character_id_needed;
                             break;
                         case 265:
-                            responseCodes = ResponseCodes.THRESHOLD_NOT_REACHED;
+                            responseCodes = ResponseCodes.invalid_steam_id;
                             break;
                         case 266:
-                            responseCodes = ResponseCodes.CHAIN_NOT_COMPLETE;
+                            responseCodes = ResponseCodes.steam_call_failed;
                             break;
                         case 267:
-                            responseCodes = ResponseCodes.CANT_EDIT_FROM_INSTANCE;
+                            responseCodes = ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         // An unrecognised wire number throws instead of being kept as extension
                         // data. So a message carrying a newer response code fails as a whole,

@@ -35,745 +35,745 @@ public sealed partial class MySerializer : TypeModel
 			// Values 0 to 127 fit in one varint byte, so this one goes out as 0x08 0x00. From 128
 			// upward the value takes two bytes. For example, 150 is written as 0x96 0x01, because
 			// 150 = 1 * 128 + 22 and 22 | 0x80 = 0x96.
-			case ResponseCodes.RES_SET_COMMANDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.fail:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case ResponseCodes.RES_SET_COMMANDNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.ok:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case ResponseCodes.RES_SET_COMMANDNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.add_operation_fail:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case ResponseCodes.RES_SET_COMMANDNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.already_friend:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case ResponseCodes.RES_SET_COMMANDNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.already_in_battle:
 				ProtoWriter.WriteInt32(4, b);
 				break;
-			case ResponseCodes.RES_SET_COMMANDNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.badge_already_selected:
 				ProtoWriter.WriteInt32(5, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_COMMANDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.badge_slot_only_for_premium_members:
 				ProtoWriter.WriteInt32(6, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_COMMANDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.cannot_find_commandnode:
 				ProtoWriter.WriteInt32(7, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_COMMANDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.censored:
 				ProtoWriter.WriteInt32(8, b);
 				break;
-			case ResponseCodes.RES_RENEW_COMMANDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.channel_already_added:
 				ProtoWriter.WriteInt32(9, b);
 				break;
-			case ResponseCodes.RES_WRECK_COMMANDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.channel_creation_failed:
 				ProtoWriter.WriteInt32(10, b);
 				break;
-			case ResponseCodes.RES_REPAIR_COMMANDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.channel_membership_failed:
 				ProtoWriter.WriteInt32(11, b);
 				break;
-			case ResponseCodes.RES_SET_FARMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.channel_not_found:
 				ProtoWriter.WriteInt32(12, b);
 				break;
-			case ResponseCodes.RES_SET_FARMNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.character_locked:
 				ProtoWriter.WriteInt32(13, b);
 				break;
-			case ResponseCodes.RES_SET_FARMNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.character_not_controlled_by_player:
 				ProtoWriter.WriteInt32(14, b);
 				break;
-			case ResponseCodes.RES_SET_FARMNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.character_not_found:
 				ProtoWriter.WriteInt32(15, b);
 				break;
-			case ResponseCodes.RES_SET_FARMNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.character_not_in_mission:
 				ProtoWriter.WriteInt32(16, b);
 				break;
-			case ResponseCodes.RES_SET_FARMNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.character_not_owned_by_player:
 				ProtoWriter.WriteInt32(17, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_FARMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.character_wrong_faction:
 				ProtoWriter.WriteInt32(18, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_FARMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_cannot_attack_stationary_supply:
 				ProtoWriter.WriteInt32(19, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_FARMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_not_flying_type:
 				ProtoWriter.WriteInt32(20, b);
 				break;
-			case ResponseCodes.RES_RENEW_FARMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_relocating_to_new_airbase:
 				ProtoWriter.WriteInt32(21, b);
 				break;
-			case ResponseCodes.RES_WRECK_FARMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_transporting_to_attack_supply:
 				ProtoWriter.WriteInt32(22, b);
 				break;
-			case ResponseCodes.RES_REPAIR_FARMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_transporting_to_join_battle:
 				ProtoWriter.WriteInt32(23, b);
 				break;
-			case ResponseCodes.RES_SET_FERTILIZERNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
 				ProtoWriter.WriteInt32(24, b);
 				break;
-			case ResponseCodes.RES_SET_FERTILIZERNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.condition_repair_to_less_than_condition:
 				ProtoWriter.WriteInt32(25, b);
 				break;
-			case ResponseCodes.RES_SET_FERTILIZERNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.equipment_already_selected:
 				ProtoWriter.WriteInt32(26, b);
 				break;
-			case ResponseCodes.RES_SET_FERTILIZERNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.equipment_not_equipped:
 				ProtoWriter.WriteInt32(27, b);
 				break;
-			case ResponseCodes.RES_SET_FERTILIZERNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.equipment_not_found:
 				ProtoWriter.WriteInt32(28, b);
 				break;
-			case ResponseCodes.RES_SET_FERTILIZERNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.equipment_not_owned_by_player:
 				ProtoWriter.WriteInt32(29, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_FERTILIZERNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.equipment_unequipped:
 				ProtoWriter.WriteInt32(30, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_FERTILIZERNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.faction_has_no_hq:
 				ProtoWriter.WriteInt32(31, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_FERTILIZERNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.faction_not_found:
 				ProtoWriter.WriteInt32(32, b);
 				break;
-			case ResponseCodes.RES_RENEW_FERTILIZERNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.failure_already_in_transport:
 				ProtoWriter.WriteInt32(33, b);
 				break;
-			case ResponseCodes.RES_WRECK_FERTILIZERNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.hosting_center_info_invalid:
 				ProtoWriter.WriteInt32(34, b);
 				break;
-			case ResponseCodes.RES_REPAIR_FERTILIZERNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.info_found:
 				ProtoWriter.WriteInt32(35, b);
 				break;
-			case ResponseCodes.RES_SET_WEAPONNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.invalid_name:
 				ProtoWriter.WriteInt32(36, b);
 				break;
-			case ResponseCodes.RES_SET_WEAPONNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.invalid_path:
 				ProtoWriter.WriteInt32(37, b);
 				break;
-			case ResponseCodes.RES_SET_WEAPONNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.invalid_slot:
 				ProtoWriter.WriteInt32(38, b);
 				break;
-			case ResponseCodes.RES_SET_WEAPONNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.last_remaining_character:
 				ProtoWriter.WriteInt32(39, b);
 				break;
-			case ResponseCodes.RES_SET_WEAPONNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.ldap_connection_error:
 				ProtoWriter.WriteInt32(40, b);
 				break;
-			case ResponseCodes.RES_SET_WEAPONNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.mission_already_running:
 				ProtoWriter.WriteInt32(41, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_WEAPONNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.mission_locked:
 				ProtoWriter.WriteInt32(42, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_WEAPONNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.mission_not_found:
 				ProtoWriter.WriteInt32(43, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_WEAPONNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.mission_not_initiated:
 				ProtoWriter.WriteInt32(44, b);
 				break;
-			case ResponseCodes.RES_RENEW_WEAPONNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.mission_not_running:
 				ProtoWriter.WriteInt32(45, b);
 				break;
-			case ResponseCodes.RES_WRECK_WEAPONNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.modifier_not_found:
 				ProtoWriter.WriteInt32(46, b);
 				break;
-			case ResponseCodes.RES_REPAIR_WEAPONNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.modifier_not_owned_by_player:
 				ProtoWriter.WriteInt32(47, b);
 				break;
-			case ResponseCodes.RES_SET_FUEGROUPNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.moving_to_same_war:
 				ProtoWriter.WriteInt32(48, b);
 				break;
-			case ResponseCodes.RES_SET_FUEGROUPNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.no_compatible_spawn_slot:
 				ProtoWriter.WriteInt32(49, b);
 				break;
-			case ResponseCodes.RES_SET_FUEGROUPNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.no_free_game_server:
 				ProtoWriter.WriteInt32(50, b);
 				break;
-			case ResponseCodes.RES_SET_FUEGROUPNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.no_free_spawn_slot:
 				ProtoWriter.WriteInt32(51, b);
 				break;
-			case ResponseCodes.RES_SET_FUEGROUPNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.no_info_found:
 				ProtoWriter.WriteInt32(52, b);
 				break;
-			case ResponseCodes.RES_SET_FUEGROUPNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.no_name:
 				ProtoWriter.WriteInt32(53, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_FUEGROUPNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.no_such_membership_type:
 				ProtoWriter.WriteInt32(54, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_FUEGROUPNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.no_such_war_bond_type:
 				ProtoWriter.WriteInt32(55, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_FUEGROUPNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.not_enough_credits:
 				ProtoWriter.WriteInt32(56, b);
 				break;
-			case ResponseCodes.RES_RENEW_FUEGROUPNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.not_enough_gold:
 				ProtoWriter.WriteInt32(57, b);
 				break;
-			case ResponseCodes.RES_WRECK_FUEGROUPNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.not_owned_by_player:
 				ProtoWriter.WriteInt32(58, b);
 				break;
-			case ResponseCodes.RES_REPAIR_FUEGROUPNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.not_subscribed_to_channel:
 				ProtoWriter.WriteInt32(59, b);
 				break;
-			case ResponseCodes.RES_SET_GENERTORFSNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.player_already_in_match_making:
 				ProtoWriter.WriteInt32(60, b);
 				break;
-			case ResponseCodes.RES_SET_GENERTORFSNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.player_already_joined:
 				ProtoWriter.WriteInt32(61, b);
 				break;
-			case ResponseCodes.RES_SET_GENERTORFSNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.player_faction_invalid:
 				ProtoWriter.WriteInt32(62, b);
 				break;
-			case ResponseCodes.RES_SET_GENERTORFSNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.player_in_match_making:
 				ProtoWriter.WriteInt32(63, b);
 				break;
-			case ResponseCodes.RES_SET_GENERTORFSNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.player_not_found:
 				ProtoWriter.WriteInt32(64, b);
 				break;
-			case ResponseCodes.RES_SET_GENERTORFSNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.player_not_friend:
 				ProtoWriter.WriteInt32(65, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_GENERTORFSNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.player_not_joined:
 				ProtoWriter.WriteInt32(66, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_GENERTORFSNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.players_found:
 				ProtoWriter.WriteInt32(67, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_GENERTORFSNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.players_not_found:
 				ProtoWriter.WriteInt32(68, b);
 				break;
-			case ResponseCodes.RES_RENEW_GENERTORFSNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.price_in_credits_negative:
 				ProtoWriter.WriteInt32(69, b);
 				break;
-			case ResponseCodes.RES_WRECK_GENERTORFSNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.price_in_gold_negative:
 				ProtoWriter.WriteInt32(70, b);
 				break;
-			case ResponseCodes.RES_REPAIR_GENERTORFSNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.reconnect:
 				ProtoWriter.WriteInt32(71, b);
 				break;
-			case ResponseCodes.RES_SET_WATERTEMPERATURENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.remove_operation_fail:
 				ProtoWriter.WriteInt32(72, b);
 				break;
-			case ResponseCodes.RES_SET_WATERTEMPERATURENODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.series_closed:
 				ProtoWriter.WriteInt32(73, b);
 				break;
-			case ResponseCodes.RES_SET_WATERTEMPERATURENODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.shop_item_not_found:
 				ProtoWriter.WriteInt32(74, b);
 				break;
-			case ResponseCodes.RES_SET_WATERTEMPERATURENODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.slot_index_mismatch:
 				ProtoWriter.WriteInt32(75, b);
 				break;
-			case ResponseCodes.RES_SET_WATERTEMPERATURENODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.target_equals_source:
 				ProtoWriter.WriteInt32(76, b);
 				break;
-			case ResponseCodes.RES_SET_WATERTEMPERATURENODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.war_not_found:
 				ProtoWriter.WriteInt32(77, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_WATERTEMPERATURENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.war_not_running_strategy_side:
 				ProtoWriter.WriteInt32(78, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_WATERTEMPERATURENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.warning_cannot_switch_while_current_war_running:
 				ProtoWriter.WriteInt32(79, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_WATERTEMPERATURENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.weapon_modifier_incompatible_with_weapon:
 				ProtoWriter.WriteInt32(80, b);
 				break;
-			case ResponseCodes.RES_RENEW_WATERTEMPERATURENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.weapon_modifier_not_equipped_on_weapon:
 				ProtoWriter.WriteInt32(81, b);
 				break;
-			case ResponseCodes.RES_WRECK_WATERTEMPERATURENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.weapon_modifier_not_found:
 				ProtoWriter.WriteInt32(82, b);
 				break;
-			case ResponseCodes.RES_REPAIR_WATERTEMPERATURENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.weapon_modifier_not_owned_by_player:
 				ProtoWriter.WriteInt32(83, b);
 				break;
-			case ResponseCodes.RES_SET_WATERLP_EQUIPMENT_SUCCESS:
+			case ResponseCodes.weapon_modifier_template_not_found:
 				ProtoWriter.WriteInt32(84, b);
 				break;
-			case ResponseCodes.RES_SET_WATERLP_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.weapon_not_found:
 				ProtoWriter.WriteInt32(85, b);
 				break;
-			case ResponseCodes.RES_SET_WATERLP_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.weapon_not_owned_by_player:
 				ProtoWriter.WriteInt32(86, b);
 				break;
-			case ResponseCodes.RES_SET_WATERLP_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.server_error:
 				ProtoWriter.WriteInt32(87, b);
 				break;
-			case ResponseCodes.RES_SET_WATERLP_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.too_many_players:
 				ProtoWriter.WriteInt32(88, b);
 				break;
-			case ResponseCodes.RES_SET_WATERLP_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.unknown_user:
 				ProtoWriter.WriteInt32(89, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_WATERLP_EQUIPMENT_SUCCESS:
+			case ResponseCodes.no_access:
 				ProtoWriter.WriteInt32(90, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_WATERLP_EQUIPMENT_SUCCESS:
+			case ResponseCodes.user_ban_permanent:
 				ProtoWriter.WriteInt32(91, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_WATERLP_EQUIPMENT_SUCCESS:
+			case ResponseCodes.user_ban_temporary:
 				ProtoWriter.WriteInt32(92, b);
 				break;
-			case ResponseCodes.RES_RENEW_WATERLP_EQUIPMENT_SUCCESS:
+			case ResponseCodes.redirect:
 				ProtoWriter.WriteInt32(93, b);
 				break;
-			case ResponseCodes.RES_WRECK_WATERLP_EQUIPMENT_SUCCESS:
+			case ResponseCodes.no_handlers_available:
 				ProtoWriter.WriteInt32(94, b);
 				break;
-			case ResponseCodes.RES_REPAIR_WATERLP_EQUIPMENT_SUCCESS:
+			case ResponseCodes.already_logged_on:
 				ProtoWriter.WriteInt32(95, b);
 				break;
-			case ResponseCodes.RES_SET_GATHERERGRIDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.challenge:
 				ProtoWriter.WriteInt32(96, b);
 				break;
-			case ResponseCodes.RES_SET_GATHERERGRIDNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.login_success:
 				ProtoWriter.WriteInt32(97, b);
 				break;
-			case ResponseCodes.RES_SET_GATHERERGRIDNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.wrong_password:
 				ProtoWriter.WriteInt32(98, b);
 				break;
-			case ResponseCodes.RES_SET_GATHERERGRIDNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.unknown_id:
 				ProtoWriter.WriteInt32(99, b);
 				break;
-			case ResponseCodes.RES_SET_GATHERERGRIDNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.login_timeout:
 				ProtoWriter.WriteInt32(100, b);
 				break;
-			case ResponseCodes.RES_SET_GATHERERGRIDNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.no_resupply_in_battle:
 				ProtoWriter.WriteInt32(101, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_GATHERERGRIDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.no_resupply_insufficient_resources:
 				ProtoWriter.WriteInt32(102, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_GATHERERGRIDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.no_resupply_already_full:
 				ProtoWriter.WriteInt32(103, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_GATHERERGRIDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.hq_move_not_allowed:
 				ProtoWriter.WriteInt32(104, b);
 				break;
-			case ResponseCodes.RES_RENEW_GATHERERGRIDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.war_is_over:
 				ProtoWriter.WriteInt32(105, b);
 				break;
-			case ResponseCodes.RES_WRECK_GATHERERGRIDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_template_not_found:
 				ProtoWriter.WriteInt32(106, b);
 				break;
-			case ResponseCodes.RES_REPAIR_GATHERERGRIDNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_war_instance_not_found:
 				ProtoWriter.WriteInt32(107, b);
 				break;
-			case ResponseCodes.RES_SET_REFINERYNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_definition_not_found:
 				ProtoWriter.WriteInt32(108, b);
 				break;
-			case ResponseCodes.RES_SET_REFINERYNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.commandnode_in_battle:
 				ProtoWriter.WriteInt32(109, b);
 				break;
 			// This member is sent as 123, not as the next number in sequence. The neighbouring
 			// cases continue at 110, so 123 belongs to this member alone, and the mapping must
 			// stay exactly as it is.
-			case ResponseCodes.RES_SET_REFINERYNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.commandnode_already_reset:
 				ProtoWriter.WriteInt32(123, b);
 				break;
 			// The numbering continues at 110 here because the previous case took 123 instead.
-			case ResponseCodes.RES_SET_REFINERYNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.no_armyresource:
 				ProtoWriter.WriteInt32(110, b);
 				break;
-			case ResponseCodes.RES_SET_REFINERYNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.commandnode_not_in_queue:
 				ProtoWriter.WriteInt32(111, b);
 				break;
-			case ResponseCodes.RES_SET_REFINERYNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.commandnode_last_in_queue:
 				ProtoWriter.WriteInt32(112, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_REFINERYNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_spawn_not_found:
 				ProtoWriter.WriteInt32(113, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_REFINERYNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_limit_reached:
 				ProtoWriter.WriteInt32(114, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_REFINERYNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_parent_not_found:
 				ProtoWriter.WriteInt32(115, b);
 				break;
-			case ResponseCodes.RES_RENEW_REFINERYNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.no_resupply_in_transport:
 				ProtoWriter.WriteInt32(116, b);
 				break;
 			// The shield generator group starts at 121. The values 117 to 120 are not produced by
 			// any case in this method.
-			case ResponseCodes.RES_SET_SHIELDGENERATORNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.no_men:
 				ProtoWriter.WriteInt32(121, b);
 				break;
-			case ResponseCodes.RES_SET_SHIELDGENERATORNODE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.no_resupply_commandnode_in_transport:
 				ProtoWriter.WriteInt32(122, b);
 				break;
 			// This member is sent as 268, which lies above every other number in the table. The
 			// varint bytes are 0x8C 0x02, because 268 = 2 * 128 + 12 and 12 | 0x80 = 0x8C. Any new
 			// member must avoid 268 as well as the sequential range.
-			case ResponseCodes.RES_SET_SHIELDGENERATORNODE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.no_retreat_position_available:
 				ProtoWriter.WriteInt32(268, b);
 				break;
-			case ResponseCodes.RES_SET_SHIELDGENERATORNODE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.no_player_commandnodes_found:
 				ProtoWriter.WriteInt32(124, b);
 				break;
-			case ResponseCodes.RES_SET_SHIELDGENERATORNODE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.war_faction_is_full:
 				ProtoWriter.WriteInt32(125, b);
 				break;
-			case ResponseCodes.RES_SET_SHIELDGENERATORNODE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.require_new_privacy_policy:
 				ProtoWriter.WriteInt32(126, b);
 				break;
 			// The numbers jump from 126 to 150 here. No case in this method emits 127 to 149.
-			case ResponseCodes.RES_PURCHASE_AUTODEFENSESYSTEMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_already_deployed:
 				ProtoWriter.WriteInt32(150, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_AUTODEFENSESYSTEMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_deploy_limit:
 				ProtoWriter.WriteInt32(151, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_AUTODEFENSESYSTEMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.commandnode_not_deployable:
 				ProtoWriter.WriteInt32(152, b);
 				break;
-			case ResponseCodes.RES_RENEW_AUTODEFENSESYSTEMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.not_enough_warfunds:
 				ProtoWriter.WriteInt32(153, b);
 				break;
-			case ResponseCodes.RES_WRECK_AUTODEFENSESYSTEMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.equipment_points_exceeded:
 				ProtoWriter.WriteInt32(154, b);
 				break;
-			case ResponseCodes.RES_REPAIR_AUTODEFENSESYSTEMNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.equipment_cant_remove_last_item:
 				ProtoWriter.WriteInt32(155, b);
 				break;
 			// From this case on, the codes are general equipment results not tied to one node
 			// type. They run consecutively from 156.
-			case ResponseCodes.RES_SET_EQUIPMENT_PILOT_FAIL:
+			case ResponseCodes.character_template_not_found:
 				ProtoWriter.WriteInt32(156, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_MANAGER_FAIL:
+			case ResponseCodes.player_already_in_squad:
 				ProtoWriter.WriteInt32(157, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_ENGINEER_FAIL:
+			case ResponseCodes.squad_slot_not_found:
 				ProtoWriter.WriteInt32(158, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_SUCCESS:
+			case ResponseCodes.player_not_owner:
 				ProtoWriter.WriteInt32(159, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_PRTURATION_STATE_DISABLED:
+			case ResponseCodes.weapon_clip_count_not_adjustable:
 				ProtoWriter.WriteInt32(160, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.squad_not_found:
 				ProtoWriter.WriteInt32(161, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.squad_size_too_small:
 				ProtoWriter.WriteInt32(162, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_STATE_LEASEEXPIRED:
+			case ResponseCodes.squad_slot_in_use:
 				ProtoWriter.WriteInt32(163, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_PURCHASE_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.squad_not_owned_by_player:
 				ProtoWriter.WriteInt32(164, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.voucher_invalid_key:
 				ProtoWriter.WriteInt32(165, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_ACTIVATE_SUCCESS:
+			case ResponseCodes.voucher_only_valid_at_registration:
 				ProtoWriter.WriteInt32(166, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_DEACTIVE_SUCCESS:
+			case ResponseCodes.voucher_has_been_revoked:
 				ProtoWriter.WriteInt32(167, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_RENEW_SUCCESS:
+			case ResponseCodes.voucher_already_used:
 				ProtoWriter.WriteInt32(168, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_WRECK_SUCCESS:
+			case ResponseCodes.player_tier_mismatch:
 				ProtoWriter.WriteInt32(169, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_REPAIR_SUCCESS:
+			case ResponseCodes.company_insufficientPrivileges:
 				ProtoWriter.WriteInt32(170, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_PURCHASE_COUNT_OVER:
+			case ResponseCodes.company_memberNotFound:
 				ProtoWriter.WriteInt32(171, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_MASKING_SUCCESS:
+			case ResponseCodes.company_playerNotFound:
 				ProtoWriter.WriteInt32(172, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_MASKING_OVER:
+			case ResponseCodes.company_cannotKickSelf:
 				ProtoWriter.WriteInt32(173, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_MASKING_INVALIDMASK:
+			case ResponseCodes.company_playerAlreadyInCompany:
 				ProtoWriter.WriteInt32(174, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_MASKING_FAIL:
+			case ResponseCodes.company_playerHasInvitationPending:
 				ProtoWriter.WriteInt32(175, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_PURCHASE_FAIL:
+			case ResponseCodes.company_companyIsFull:
 				ProtoWriter.WriteInt32(176, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_ACTIVATE_FAIL:
+			case ResponseCodes.company_companyNameAlreadyExists:
 				ProtoWriter.WriteInt32(177, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_DEACTIVE_FAIL:
+			case ResponseCodes.company_companyLongNameTooLong:
 				ProtoWriter.WriteInt32(178, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_RENEW_FAIL:
+			case ResponseCodes.company_companyLongNameTooShort:
 				ProtoWriter.WriteInt32(179, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_WRECK_FAIL:
+			case ResponseCodes.company_companyLongNameInvalid:
 				ProtoWriter.WriteInt32(180, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_REPAIR_FAIL:
+			case ResponseCodes.company_companyShortNameTooLong:
 				ProtoWriter.WriteInt32(181, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_STATE_FAIL:
+			case ResponseCodes.company_companyShortNameTooShort:
 				ProtoWriter.WriteInt32(182, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_PILOT_FAIL:
+			case ResponseCodes.company_companyShortNameInvalid:
 				ProtoWriter.WriteInt32(183, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_MANAGER_FAIL:
+			case ResponseCodes.company_companyDescriptionTooLong:
 				ProtoWriter.WriteInt32(184, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_ENGINEER_FAIL:
+			case ResponseCodes.company_invitationNotFound:
 				ProtoWriter.WriteInt32(185, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_UPGRADE_SUCCESS:
+			case ResponseCodes.company_companyNoLongerExists:
 				ProtoWriter.WriteInt32(186, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_UPGRADE_FAIL:
+			case ResponseCodes.notification_not_found:
 				ProtoWriter.WriteInt32(187, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_WAR_STATE_ON:
+			case ResponseCodes.incorrect_notification_owner:
 				ProtoWriter.WriteInt32(188, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_WAR_STATE_OFF:
+			case ResponseCodes.invalid_owner:
 				ProtoWriter.WriteInt32(189, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_MMASKING_FAIL_WARSTATE:
+			case ResponseCodes.weapon_clip_count_out_of_bounds:
 				ProtoWriter.WriteInt32(190, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_DEACTIVE_FAIL_WARSTATE:
+			case ResponseCodes.no_flying_armyresource:
 				ProtoWriter.WriteInt32(191, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_WRECK_FAIL_WARSTATE:
+			case ResponseCodes.not_for_sale:
 				ProtoWriter.WriteInt32(192, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_REPAIR_FAIL_WARSTATE:
+			case ResponseCodes.price_not_found:
 				ProtoWriter.WriteInt32(193, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_UPGRADE_FAIL_WARSTATE:
+			case ResponseCodes.progression_locked:
 				ProtoWriter.WriteInt32(194, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_UPGRADE_SUCCESS_START_NODE_UPDATE:
+			case ResponseCodes.squad_slot_not_owned_by_player:
 				ProtoWriter.WriteInt32(195, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_UPGRADE_SUCCESS_COMPLETE:
+			case ResponseCodes.vehicle_not_found:
 				ProtoWriter.WriteInt32(196, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_SUCCESS:
+			case ResponseCodes.vehicle_not_owned_by_player:
 				ProtoWriter.WriteInt32(197, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_FAIL:
+			case ResponseCodes.vehicle_upgrade_not_found:
 				ProtoWriter.WriteInt32(198, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_FAIL_ARRESTED:
+			case ResponseCodes.vehicle_upgrade_not_owned_by_player:
 				ProtoWriter.WriteInt32(199, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_FAIL_DESTROYED:
+			case ResponseCodes.vehicle_upgrade_slot_not_found:
 				ProtoWriter.WriteInt32(200, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_FAIL_UNDERMAINTAIN:
+			case ResponseCodes.vehicle_upgrade_slot_mismatch:
 				ProtoWriter.WriteInt32(201, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_FAIL_WARSTATE:
+			case ResponseCodes.ammo_template_not_found:
 				ProtoWriter.WriteInt32(202, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_FAIL_ALREADY_IN_USE:
+			case ResponseCodes.vehicle_ammo_not_found:
 				ProtoWriter.WriteInt32(203, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_FAIL_UNDERUSE:
+			case ResponseCodes.vehicle_ammo_not_owned_by_player:
 				ProtoWriter.WriteInt32(204, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_OPERATE_FAIL_EXPIRE:
+			case ResponseCodes.vehicle_ammo_storage_not_found:
 				ProtoWriter.WriteInt32(205, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_USE_MODE_SUCCESS:
+			case ResponseCodes.vehicle_ammo_slot_mismatch:
 				ProtoWriter.WriteInt32(206, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_USE_MODE_SUCCESS_DISABLED:
+			case ResponseCodes.vehicle_ammo_mapping_mismatch:
 				ProtoWriter.WriteInt32(207, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_NATION_SUCCESS:
+			case ResponseCodes.booster_not_found:
 				ProtoWriter.WriteInt32(208, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_SUPPLYAGENCY_SUCCESS:
+			case ResponseCodes.booster_already_activated:
 				ProtoWriter.WriteInt32(209, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_USE_MODE_FAIL:
+			case ResponseCodes.booster_empty:
 				ProtoWriter.WriteInt32(210, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_USE_MODE_FAIL_DESTROYED:
+			case ResponseCodes.variant_incompatible:
 				ProtoWriter.WriteInt32(211, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_USE_MODE_FAIL_EXPIRE:
+			case ResponseCodes.variant_not_equipped:
 				ProtoWriter.WriteInt32(212, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_USE_MODE_FAIL_ALREADY_IN_SAME_USE_MODE:
+			case ResponseCodes.variant_not_found:
 				ProtoWriter.WriteInt32(213, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_USE_MODE_FAIL_UNDERMAINTAIN:
+			case ResponseCodes.variant_not_owned_by_player:
 				ProtoWriter.WriteInt32(214, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_USE_MODE_FAIL_WARSTATE:
+			case ResponseCodes.variant_template_not_found:
 				ProtoWriter.WriteInt32(215, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_NATION_FAIL:
+			case ResponseCodes.steam_id_mismatch:
 				ProtoWriter.WriteInt32(216, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_NATION_FAIL_DESTROYED:
+			case ResponseCodes.commandnode_already_equipped:
 				ProtoWriter.WriteInt32(217, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_NATION_FAIL_EXPIRE:
+			case ResponseCodes.commandnode_already_unequipped:
 				ProtoWriter.WriteInt32(218, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_NATION_FAIL_ALREADY_IN_SAME_NATION:
+			case ResponseCodes.equipment_not_allowed:
 				ProtoWriter.WriteInt32(219, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_NATION_FAIL_UNDERMAINTAIN:
+			case ResponseCodes.battlefield_not_found:
 				ProtoWriter.WriteInt32(220, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_NATION_FAIL_WARSTATE:
+			case ResponseCodes.deploy_location_not_found:
 				ProtoWriter.WriteInt32(221, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_SUPPLYAGENCY_FAIL:
+			case ResponseCodes.a_bridge_too_far:
 				ProtoWriter.WriteInt32(222, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_SUPPLYAGENCY_FAIL_DESTROYED:
+			case ResponseCodes.message_invalid_recipient:
 				ProtoWriter.WriteInt32(223, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_SUPPLYAGENCY_FAIL_EXPIRE:
+			case ResponseCodes.message_invalid_replyTo:
 				ProtoWriter.WriteInt32(224, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_SUPPLYAGENCY_FAIL_ALREADY_IN_SAME_SUPPLYAGE:
+			case ResponseCodes.battle_report_not_found:
 				ProtoWriter.WriteInt32(225, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_SUPPLYAGENCY_FAIL_NOT_ENOUGH_AP:
+			case ResponseCodes.commandnode_queued_for_resources:
 				ProtoWriter.WriteInt32(226, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_SUPPLYAGENCY_FAIL_UNDERMAINTAIN:
+			case ResponseCodes.mission_faction_full:
 				ProtoWriter.WriteInt32(227, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_SET_SUPPLYAGENCY_FAIL_WARSTATE:
+			case ResponseCodes.offer_expired:
 				ProtoWriter.WriteInt32(228, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_OPENAREARENTALNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.player_not_premium:
 				ProtoWriter.WriteInt32(229, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_OPENAREARENTALNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.player_already_premium:
 				ProtoWriter.WriteInt32(230, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_OPENAREARENTALNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.equipment_broken:
 				ProtoWriter.WriteInt32(231, b);
 				break;
-			case ResponseCodes.RES_RENEW_OPENAREARENTALNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.equipment_depleted:
 				ProtoWriter.WriteInt32(232, b);
 				break;
-			case ResponseCodes.RES_WRECK_OPENAREARENTALNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.vehicle_broken:
 				ProtoWriter.WriteInt32(233, b);
 				break;
-			case ResponseCodes.RES_REPAIR_OPENAREARENTALNODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.player_not_in_war:
 				ProtoWriter.WriteInt32(234, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_INSURANCENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.weapon_ammo_mapping_mismatch:
 				ProtoWriter.WriteInt32(235, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_INSURANCENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.weapon_ammo_not_found:
 				ProtoWriter.WriteInt32(236, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_INSURANCENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.weapon_ammo_not_owned_by_player:
 				ProtoWriter.WriteInt32(237, b);
 				break;
-			case ResponseCodes.RES_RENEW_INSURANCENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.character_already_added:
 				ProtoWriter.WriteInt32(238, b);
 				break;
-			case ResponseCodes.RES_WRECK_INSURANCENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.operation_not_permitted:
 				ProtoWriter.WriteInt32(239, b);
 				break;
-			case ResponseCodes.RES_REPAIR_INSURANCENODE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.invalid_currency:
 				ProtoWriter.WriteInt32(240, b);
 				break;
 			// The codes without a SUCCESS or FAIL suffix get their own numbers, 241 to 246. They
 			// are distinct from the *_SUCCESS members above that share the same verb.
-			case ResponseCodes.RES_PURCHASE_EQUIPMENT:
+			case ResponseCodes.not_enough_morale:
 				ProtoWriter.WriteInt32(241, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_EQUIPMENT:
+			case ResponseCodes.membership_mismatch:
 				ProtoWriter.WriteInt32(242, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_EQUIPMENT:
+			case ResponseCodes.steam_not_logged_on:
 				ProtoWriter.WriteInt32(243, b);
 				break;
-			case ResponseCodes.RES_RENEW_EQUIPMENT:
+			case ResponseCodes.progression_already_unlocked:
 				ProtoWriter.WriteInt32(244, b);
 				break;
-			case ResponseCodes.RES_WRECK_EQUIPMENT:
+			case ResponseCodes.account_locked:
 				ProtoWriter.WriteInt32(245, b);
 				break;
-			case ResponseCodes.RES_REPAIR_EQUIPMENT:
+			case ResponseCodes.equipment_not_owned_by_character:
 				ProtoWriter.WriteInt32(246, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_FAIL:
+			case ResponseCodes.store_bundle_not_found:
 				ProtoWriter.WriteInt32(247, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.store_bundle_not_for_sale:
 				ProtoWriter.WriteInt32(248, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.store_discount_not_found:
 				ProtoWriter.WriteInt32(249, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.store_discount_not_active:
 				ProtoWriter.WriteInt32(250, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.store_discount_mismatch:
 				ProtoWriter.WriteInt32(251, b);
 				break;
-			case ResponseCodes.RES_SET_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.pricing_mismatch:
 				ProtoWriter.WriteInt32(252, b);
 				break;
-			case ResponseCodes.RES_SET_ENGINE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.invite_pending:
 				ProtoWriter.WriteInt32(253, b);
 				break;
-			case ResponseCodes.RES_SET_ENGINE_EQUIPMENT_PRTURATION_DISABLED:
+			case ResponseCodes.invite_accepted:
 				ProtoWriter.WriteInt32(254, b);
 				break;
-			case ResponseCodes.RES_SET_ENGINE_EQUIPMENT_ALREADY_IN_SAME_MODE:
+			case ResponseCodes.player_ignored:
 				ProtoWriter.WriteInt32(255, b);
 				break;
-			case ResponseCodes.RES_SET_ENGINE_EQUIPMENT_UNDERMAINTANCE:
+			case ResponseCodes.not_enough_squad_points:
 				ProtoWriter.WriteInt32(256, b);
 				break;
-			case ResponseCodes.RES_SET_ENGINE_EQUIPMENT_LEASE_EXPIRED:
+			case ResponseCodes.squad_leader_not_found:
 				ProtoWriter.WriteInt32(257, b);
 				break;
-			case ResponseCodes.RES_SET_ENGINE_EQUIPMENT_NOT_ENOUGH_CREDIT:
+			case ResponseCodes.squad_type_not_found:
 				ProtoWriter.WriteInt32(258, b);
 				break;
-			case ResponseCodes.RES_PURCHASE_ENGINE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.squad_support_slot_not_removable:
 				ProtoWriter.WriteInt32(259, b);
 				break;
-			case ResponseCodes.RES_ACTIVATE_ENGINE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.squad_does_not_support_resource:
 				ProtoWriter.WriteInt32(260, b);
 				break;
-			case ResponseCodes.RES_DEACTIVATE_ENGINE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.squad_in_locked_state:
 				ProtoWriter.WriteInt32(261, b);
 				break;
-			case ResponseCodes.RES_RENEW_ENGINE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.squad_members_not_ready:
 				ProtoWriter.WriteInt32(262, b);
 				break;
-			case ResponseCodes.RES_WRECK_ENGINE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.squad_not_eligible:
 				ProtoWriter.WriteInt32(263, b);
 				break;
-			case ResponseCodes.RES_REPAIR_ENGINE_EQUIPMENT_SUCCESS:
+			case ResponseCodes.character_id_needed:
 				ProtoWriter.WriteInt32(264, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_UPGRADE_SUCCESS_START_EQUIPMENT_UPDATE:
+			case ResponseCodes.invalid_steam_id:
 				ProtoWriter.WriteInt32(265, b);
 				break;
-			case ResponseCodes.RES_EQUIPMENT_UPGRADE_SUCCESS_EQUIPMENT_UPDATE_COMPLETE:
+			case ResponseCodes.steam_call_failed:
 				ProtoWriter.WriteInt32(266, b);
 				break;
 			// 267 is the highest sequential number. Only the case that writes 268 lies above it.
-			case ResponseCodes.RES_PURCHASE_EQUIPMENT_SUCCESS_INSTANT:
+			case ResponseCodes.equipment_slot_only_for_premium_members:
 				ProtoWriter.WriteInt32(267, b);
 				break;
 			// A value with no case above, for example an integer cast to ResponseCodes, is

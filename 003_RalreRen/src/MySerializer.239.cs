@@ -39,10 +39,10 @@ public sealed class MySerializer : TypeModel
                         if ((object)obj == null) ProtoReader.NoteObject((object)(obj = new RalreRen.SetNotificationsReadRequest()), reader);
                         int num;
                         switch (num = reader.ReadInt32()) {
-                            case 0: newEnumVal = RalreRen.NotificationReadStatus.UNKNOWN; break;
-                            case 1: newEnumVal = RalreRen.NotificationReadStatus.UNREAD; break;
-                            case 2: newEnumVal = RalreRen.NotificationReadStatus.READ_ACKED; break;
-                            case 3: newEnumVal = RalreRen.NotificationReadStatus.READ_PRESENTED; break;
+                            case 0: newEnumVal = RalreRen.NotificationReadStatus.Unread; break;
+                            case 1: newEnumVal = RalreRen.NotificationReadStatus.ReadButKeep; break;
+                            case 2: newEnumVal = RalreRen.NotificationReadStatus.Read; break;
+                            case 3: newEnumVal = RalreRen.NotificationReadStatus.Seen; break;
                             // A number outside 0 to 3 throws instead of being stored as an unnamed
                             // enum value.
                             default: reader.ThrowEnumException(typeof(RalreRen.NotificationReadStatus), num); break;

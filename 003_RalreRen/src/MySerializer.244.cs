@@ -45,552 +45,552 @@ public sealed partial class MySerializer : TypeModel
                         {
                             case 0:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SUCCESS;
+                                    responseCode = RalreRen.ResponseCodes.fail;
                                     break;
                                 }
                             case 1:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_GENERIC_ERROR;
+                                    responseCode = RalreRen.ResponseCodes.ok;
                                     break;
                                 }
                             case 2:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INTERNAL_ERROR;
+                                    responseCode = RalreRen.ResponseCodes.add_operation_fail;
                                     break;
                                 }
                             case 3:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SESSION;
+                                    responseCode = RalreRen.ResponseCodes.already_friend;
                                     break;
                                 }
                             case 4:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_OPERATION_NOT_PERMMITTED;
+                                    responseCode = RalreRen.ResponseCodes.already_in_battle;
                                     break;
                                 }
                             case 5:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PARAMETERS;
+                                    responseCode = RalreRen.ResponseCodes.badge_already_selected;
                                     break;
                                 }
                             case 6:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_REQUEST_ID_OUT_OF_SYNCH;
+                                    responseCode = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                                     break;
                                 }
                             case 7:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_REQUIRED_OBJECT_NOT_FOUND;
+                                    responseCode = RalreRen.ResponseCodes.cannot_find_commandnode;
                                     break;
                                 }
                             case 8:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_JOIN_SESSION_FOR_START_GAME;
+                                    responseCode = RalreRen.ResponseCodes.censored;
                                     break;
                                 }
                             case 9:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_JOIN_SESSION_FOR_START_GAME_TIMEDOUT;
+                                    responseCode = RalreRen.ResponseCodes.channel_already_added;
                                     break;
                                 }
                             case 10:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_REQUEST_ALREADY_PROCESSED;
+                                    responseCode = RalreRen.ResponseCodes.channel_creation_failed;
                                     break;
                                 }
                             case 11:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_NOT_ENOUGH_RESOURCES;
+                                    responseCode = RalreRen.ResponseCodes.channel_membership_failed;
                                     break;
                                 }
                             case 12:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_EVENT_SESSION;
+                                    responseCode = RalreRen.ResponseCodes.channel_not_found;
                                     break;
                                 }
                             case 13:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ALREADY_IN_SESSION;
+                                    responseCode = RalreRen.ResponseCodes.character_locked;
                                     break;
                                 }
                             case 14:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_NOT_IN_SESSION;
+                                    responseCode = RalreRen.ResponseCodes.character_not_controlled_by_player;
                                     break;
                                 }
                             case 15:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SQUAD_INDEX;
+                                    responseCode = RalreRen.ResponseCodes.character_not_found;
                                     break;
                                 }
                             case 16:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_ALREADY_EMPTY;
+                                    responseCode = RalreRen.ResponseCodes.character_not_in_mission;
                                     break;
                                 }
                             case 17:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_NOT_EMPTY;
+                                    responseCode = RalreRen.ResponseCodes.character_not_owned_by_player;
                                     break;
                                 }
                             case 18:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_NOT_LOCKED;
+                                    responseCode = RalreRen.ResponseCodes.character_wrong_faction;
                                     break;
                                 }
                             case 19:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_WEAPON_ALREADY_EQUIPPED;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                                     break;
                                 }
                             case 20:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_WEAPON_NOT_EQUIPPED;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_not_flying_type;
                                     break;
                                 }
                             case 21:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_LICENSE;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                                     break;
                                 }
                             case 22:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_LICENSE_NOT_FULLY_EQUIPPED;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                                     break;
                                 }
                             case 23:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ITEM_NOT_FOUND;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                                     break;
                                 }
                             case 24:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ITEM_NOT_DISENCHANTABLE;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                                     break;
                                 }
                             case 25:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_NAV_KEY;
+                                    responseCode = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                                     break;
                                 }
                             case 26:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_OLD_FORGOTTEN_PASSWORD;
+                                    responseCode = RalreRen.ResponseCodes.equipment_already_selected;
                                     break;
                                 }
                             case 27:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_NEW_PASSWORD;
+                                    responseCode = RalreRen.ResponseCodes.equipment_not_equipped;
                                     break;
                                 }
                             case 28:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_MESSAGE_FLOODING;
+                                    responseCode = RalreRen.ResponseCodes.equipment_not_found;
                                     break;
                                 }
                             case 29:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ALREADY_IN_GROUP;
+                                    responseCode = RalreRen.ResponseCodes.equipment_not_owned_by_player;
                                     break;
                                 }
                             case 30:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_GROUP;
+                                    responseCode = RalreRen.ResponseCodes.equipment_unequipped;
                                     break;
                                 }
                             case 31:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_NOT_A_LEADER;
+                                    responseCode = RalreRen.ResponseCodes.faction_has_no_hq;
                                     break;
                                 }
                             case 32:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_REQUEST;
+                                    responseCode = RalreRen.ResponseCodes.faction_not_found;
                                     break;
                                 }
                             case 33:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_NO_GROUP;
+                                    responseCode = RalreRen.ResponseCodes.failure_already_in_transport;
                                     break;
                                 }
                             case 34:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PASSWORD_NOT_ALLOWED;
+                                    responseCode = RalreRen.ResponseCodes.hosting_center_info_invalid;
                                     break;
                                 }
                             case 35:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ARMY_NAME_NOT_ALLOWED;
+                                    responseCode = RalreRen.ResponseCodes.info_found;
                                     break;
                                 }
                             case 36:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ARMY_NAME_ALREADY_IN_USE;
+                                    responseCode = RalreRen.ResponseCodes.invalid_name;
                                     break;
                                 }
                             case 37:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_ARMY_NAME;
+                                    responseCode = RalreRen.ResponseCodes.invalid_path;
                                     break;
                                 }
                             case 38:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_TOO_MANY_INVITES_SENT;
+                                    responseCode = RalreRen.ResponseCodes.invalid_slot;
                                     break;
                                 }
                             case 39:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_GENERIC_REST_API_ERROR;
+                                    responseCode = RalreRen.ResponseCodes.last_remaining_character;
                                     break;
                                 }
                             case 40:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_UNKNOWN_USERNAME;
+                                    responseCode = RalreRen.ResponseCodes.ldap_connection_error;
                                     break;
                                 }
                             case 41:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_CREDENTIAL_TOO_SHORT;
+                                    responseCode = RalreRen.ResponseCodes.mission_already_running;
                                     break;
                                 }
                             case 42:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_CREDENTIAL_TOO_LONG;
+                                    responseCode = RalreRen.ResponseCodes.mission_locked;
                                     break;
                                 }
                             case 43:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_CREDENTIAL;
+                                    responseCode = RalreRen.ResponseCodes.mission_not_found;
                                     break;
                                 }
                             case 44:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_CLAN_TAG;
+                                    responseCode = RalreRen.ResponseCodes.mission_not_initiated;
                                     break;
                                 }
                             case 45:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_USERNAME;
+                                    responseCode = RalreRen.ResponseCodes.mission_not_running;
                                     break;
                                 }
                             case 46:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_USERNAME_NOT_ALLOWED;
+                                    responseCode = RalreRen.ResponseCodes.modifier_not_found;
                                     break;
                                 }
                             case 47:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_NO_USERS_MATCHING_NAME;
+                                    responseCode = RalreRen.ResponseCodes.modifier_not_owned_by_player;
                                     break;
                                 }
                             case 48:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SESSION_LOCKED;
+                                    responseCode = RalreRen.ResponseCodes.moving_to_same_war;
                                     break;
                                 }
                             case 49:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_EMAIL;
+                                    responseCode = RalreRen.ResponseCodes.no_compatible_spawn_slot;
                                     break;
                                 }
                             case 50:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_REGION;
+                                    responseCode = RalreRen.ResponseCodes.no_free_game_server;
                                     break;
                                 }
                             case 51:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_LEGACY_CONTENT;
+                                    responseCode = RalreRen.ResponseCodes.no_free_spawn_slot;
                                     break;
                                 }
                             case 52:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SQUAD_ICON;
+                                    responseCode = RalreRen.ResponseCodes.no_info_found;
                                     break;
                                 }
                             case 53:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SQUAD_COLOR;
+                                    responseCode = RalreRen.ResponseCodes.no_name;
                                     break;
                                 }
                             case 54:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SQUAD_CREST;
+                                    responseCode = RalreRen.ResponseCodes.no_such_membership_type;
                                     break;
                                 }
                             case 55:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SQUAD_MOTTO;
+                                    responseCode = RalreRen.ResponseCodes.no_such_war_bond_type;
                                     break;
                                 }
                             case 56:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_LICENSE_NOT_FOUND;
+                                    responseCode = RalreRen.ResponseCodes.not_enough_credits;
                                     break;
                                 }
                             case 57:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_UNEQUIP_DISABLED;
+                                    responseCode = RalreRen.ResponseCodes.not_enough_gold;
                                     break;
                                 }
                             case 58:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SQUAD_DETAILS_REQUEST;
+                                    responseCode = RalreRen.ResponseCodes.not_owned_by_player;
                                     break;
                                 }
                             case 59:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SQUAD_SORT_ORDER;
+                                    responseCode = RalreRen.ResponseCodes.not_subscribed_to_channel;
                                     break;
                                 }
                             case 60:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SKIN;
+                                    responseCode = RalreRen.ResponseCodes.player_already_in_match_making;
                                     break;
                                 }
                             case 61:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_VEHICLE_NO_TURRET_HARDPOINT;
+                                    responseCode = RalreRen.ResponseCodes.player_already_joined;
                                     break;
                                 }
                             case 62:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_BACK_END_OFFLINE;
+                                    responseCode = RalreRen.ResponseCodes.player_faction_invalid;
                                     break;
                                 }
                             case 63:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_GET_INFO_OPERATION_FAILED;
+                                    responseCode = RalreRen.ResponseCodes.player_in_match_making;
                                     break;
                                 }
                             case 64:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SET_INFO_OPERATION_FAILED;
+                                    responseCode = RalreRen.ResponseCodes.player_not_found;
                                     break;
                                 }
                             case 65:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_HTTP_WEB_SERVER_OPERATION_FAILED;
+                                    responseCode = RalreRen.ResponseCodes.player_not_friend;
                                     break;
                                 }
                             case 66:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_ID_DOES_NOT_MATCH_SESSION;
+                                    responseCode = RalreRen.ResponseCodes.player_not_joined;
                                     break;
                                 }
                             case 67:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_LICENSE_SLOT_DOES_NOT_MATCH_LICENSE;
+                                    responseCode = RalreRen.ResponseCodes.players_found;
                                     break;
                                 }
                             case 68:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ITEM_CANNOT_BE_EQUIPPED;
+                                    responseCode = RalreRen.ResponseCodes.players_not_found;
                                     break;
                                 }
                             case 69:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_LICENSE_CANNOT_BE_EQUIPPED;
+                                    responseCode = RalreRen.ResponseCodes.price_in_credits_negative;
                                     break;
                                 }
                             case 70:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_EXCEEDED_WALLET_LIMIT;
+                                    responseCode = RalreRen.ResponseCodes.price_in_gold_negative;
                                     break;
                                 }
                             case 71:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_CHASSIS_TEMPLATE;
+                                    responseCode = RalreRen.ResponseCodes.reconnect;
                                     break;
                                 }
                             case 72:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_CUSTOM_EMBLEM;
+                                    responseCode = RalreRen.ResponseCodes.remove_operation_fail;
                                     break;
                                 }
                             case 73:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_CANNOT_LEAVE_GROUP;
+                                    responseCode = RalreRen.ResponseCodes.series_closed;
                                     break;
                                 }
                             case 74:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PARTITION_NOT_FOUND;
+                                    responseCode = RalreRen.ResponseCodes.shop_item_not_found;
                                     break;
                                 }
                             case 75:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_PROFILE_UPDATE_HEADER;
+                                    responseCode = RalreRen.ResponseCodes.slot_index_mismatch;
                                     break;
                                 }
                             case 76:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_PROFILE_UPDATE_HEADER_STATE;
+                                    responseCode = RalreRen.ResponseCodes.target_equals_source;
                                     break;
                                 }
                             case 77:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_PROFILE_UPDATE_OPERATION;
+                                    responseCode = RalreRen.ResponseCodes.war_not_found;
                                     break;
                                 }
                             case 78:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_PROFILE_UPDATE_OPERATION_STATE;
+                                    responseCode = RalreRen.ResponseCodes.war_not_running_strategy_side;
                                     break;
                                 }
                             case 79:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_CONCURRENT_INVENTORY_NOT_SUPPORTED;
+                                    responseCode = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                                     break;
                                 }
                             case 80:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PROFILE_UPDATE_OPERATION_SEQUENCE_NUMBER;
+                                    responseCode = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                                     break;
                                 }
                             case 81:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_PROFILE_UPDATE_OPERATION_STATE_CONCURRENT_INVENTORY_UPDATE_FORBIDDEN;
+                                    responseCode = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                                     break;
                                 }
                             case 82:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_GENERAL_PROFILE_DATA;
+                                    responseCode = RalreRen.ResponseCodes.weapon_modifier_not_found;
                                     break;
                                 }
                             case 83:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_MIGRATION_ATTEMPT;
+                                    responseCode = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                                     break;
                                 }
                             case 84:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_CONFLICTING_INVENTORY_UPDATE;
+                                    responseCode = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                                     break;
                                 }
                             case 85:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INSUFFICIENT_INVENTORY_RESOURCES;
+                                    responseCode = RalreRen.ResponseCodes.weapon_not_found;
                                     break;
                                 }
                             case 86:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INSUFFICIENT_TOKEN_RESOURCES;
+                                    responseCode = RalreRen.ResponseCodes.weapon_not_owned_by_player;
                                     break;
                                 }
                             case 87:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INSUFFICIENT_COIN_RESOURCES;
+                                    responseCode = RalreRen.ResponseCodes.server_error;
                                     break;
                                 }
                             case 88:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_NEW_PURCHASE_OPERATION;
+                                    responseCode = RalreRen.ResponseCodes.too_many_players;
                                     break;
                                 }
                             case 89:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_CHANGING_NEW_PURCHASE_MODE_MID_REQUEST;
+                                    responseCode = RalreRen.ResponseCodes.unknown_user;
                                     break;
                                 }
                             case 90:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_IGNORING_DEPENDENT_ATTACHMENTS;
+                                    responseCode = RalreRen.ResponseCodes.no_access;
                                     break;
                                 }
                             case 91:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INSUFFICIENT_NEW_CHASSIS_SLOTS;
+                                    responseCode = RalreRen.ResponseCodes.user_ban_permanent;
                                     break;
                                 }
                             case 92:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INSUFFICIENT_TARGET_CHASSIS_SLOTS;
+                                    responseCode = RalreRen.ResponseCodes.user_ban_temporary;
                                     break;
                                 }
                             case 93:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_POSSIBLE_MIGRATION_ISSUE;
+                                    responseCode = RalreRen.ResponseCodes.redirect;
                                     break;
                                 }
                             case 94:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_CURRENT_TARGET_EQUIPPED_ITEMS;
+                                    responseCode = RalreRen.ResponseCodes.no_handlers_available;
                                     break;
                                 }
                             case 95:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_CURRENT_TARGET_EQUIPPED_ITEMS_COUNT;
+                                    responseCode = RalreRen.ResponseCodes.already_logged_on;
                                     break;
                                 }
                             case 96:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_EQUIPPED_ITEM;
+                                    responseCode = RalreRen.ResponseCodes.challenge;
                                     break;
                                 }
                             case 97:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_EQUIPPED_ITEM_COUNT;
+                                    responseCode = RalreRen.ResponseCodes.login_success;
                                     break;
                                 }
                             case 98:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_EQUIPPED_CHASSIS;
+                                    responseCode = RalreRen.ResponseCodes.wrong_password;
                                     break;
                                 }
                             case 99:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_ONLY_SINGLE_ACCESSORY_CHANGE_ALLOWED;
+                                    responseCode = RalreRen.ResponseCodes.unknown_id;
                                     break;
                                 }
                             case 100:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_MULTIPLE_ACCESSORIES_PER_SLOT_ALLOWED;
+                                    responseCode = RalreRen.ResponseCodes.login_timeout;
                                     break;
                                 }
                             case 101:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_TARGET_THRESHOLDS;
+                                    responseCode = RalreRen.ResponseCodes.no_resupply_in_battle;
                                     break;
                                 }
                             case 102:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_HANGAR;
+                                    responseCode = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                                     break;
                                 }
                             case 103:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_UNNECESSARY_DEPENDENT_ATTACHMENTS;
+                                    responseCode = RalreRen.ResponseCodes.no_resupply_already_full;
                                     break;
                                 }
                             case 104:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_EXCHANGE;
+                                    responseCode = RalreRen.ResponseCodes.hq_move_not_allowed;
                                     break;
                                 }
                             case 105:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_PROFILE_UPDATE_OPERATION_COULD_NOT_VERIFY_RESOURCES_AVAILABILITY;
+                                    responseCode = RalreRen.ResponseCodes.war_is_over;
                                     break;
                                 }
                             case 106:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_PROFILE_UPDATE_OPERATION_COULD_NOT_VERIFY_RESOURCES;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_template_not_found;
                                     break;
                                 }
                             case 107:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_COMMANDER_TEMPLATE_NOT_FOUND;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                                     break;
                                 }
                             case 108:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_SELL_PROFILE_UPDATE_OPERATION_VERIFY_RESOURCES_AVAILABILITY_FAILED;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_definition_not_found;
                                     break;
                                 }
                             case 109:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_SELL_PROFILE_UPDATE_OPERATION_VERIFY_RESOURCES_FAILED;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_in_battle;
                                     break;
                                 }
                             // The case order does not follow numeric order. Wire value 123 sits
@@ -600,662 +600,662 @@ public sealed partial class MySerializer : TypeModel
                             // same number, because C# rejects duplicate case labels.
                             case 123:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_SELL_PROFILE_UPDATE_OPERATION_VERIFY_RESOURCES_FOR_SELF_REPAIR_FAILED;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_already_reset;
                                     break;
                                 }
                             case 110:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_SHOPPING_CART;
+                                    responseCode = RalreRen.ResponseCodes.no_armyresource;
                                     break;
                                 }
                             case 111:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_UNABLE_TO_GET_CURRENT_TARGET_VEHICLE_INFO_FOR_SHOPPING;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_not_in_queue;
                                     break;
                                 }
                             case 112:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_POSSIBLE_MIGRATION_ISSUE_FOR_SHOPPING;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_last_in_queue;
                                     break;
                                 }
                             case 113:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_CHASSIS_SLOT_MIGRATION_ISSUE;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_spawn_not_found;
                                     break;
                                 }
                             case 114:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_POSSIBLE_CHASSIS_SLOT_MIGRATION_ISSUE;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_limit_reached;
                                     break;
                                 }
                             case 115:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_SELF_REPAIR_AMOUNT;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_parent_not_found;
                                     break;
                                 }
                             case 116:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INVALID_SELF_REPAIR_RESOURCE_COST;
+                                    responseCode = RalreRen.ResponseCodes.no_resupply_in_transport;
                                     break;
                                 }
                             case 121:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PEBKAC_INSUFFICIENT_FUNDING;
+                                    responseCode = RalreRen.ResponseCodes.no_men;
                                     break;
                                 }
                             case 122:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PRICE;
+                                    responseCode = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                                     break;
                                 }
                             case 268:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_BATTLE_PREP_INVENTORY;
+                                    responseCode = RalreRen.ResponseCodes.no_retreat_position_available;
                                     break;
                                 }
                             case 124:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_MATCH;
+                                    responseCode = RalreRen.ResponseCodes.no_player_commandnodes_found;
                                     break;
                                 }
                             case 125:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_TYPE;
+                                    responseCode = RalreRen.ResponseCodes.war_faction_is_full;
                                     break;
                                 }
                             case 126:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INSUFFICIENT_RANK;
+                                    responseCode = RalreRen.ResponseCodes.require_new_privacy_policy;
                                     break;
                                 }
                             case 150:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_UNKNOWN_TITLE_ERROR_CODE;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_already_deployed;
                                     break;
                                 }
                             case 151:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PATCHING_REQUIRED;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_deploy_limit;
                                     break;
                                 }
                             case 152:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_MATCH_MAKING_CANCELLED;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_not_deployable;
                                     break;
                                 }
                             case 153:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_REQUEST_ALREADY_MATCH_MAKING;
+                                    responseCode = RalreRen.ResponseCodes.not_enough_warfunds;
                                     break;
                                 }
                             case 154:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PSN_DIRECT_MESSAGE_FRIEND;
+                                    responseCode = RalreRen.ResponseCodes.equipment_points_exceeded;
                                     break;
                                 }
                             case 155:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PSN_PARTY;
+                                    responseCode = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                                     break;
                                 }
                             case 156:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SERVER_REQUEST;
+                                    responseCode = RalreRen.ResponseCodes.character_template_not_found;
                                     break;
                                 }
                             case 157:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INSUFFICIENT_RANDOM_TOKENS;
+                                    responseCode = RalreRen.ResponseCodes.player_already_in_squad;
                                     break;
                                 }
                             case 158:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_COMMAND_ID;
+                                    responseCode = RalreRen.ResponseCodes.squad_slot_not_found;
                                     break;
                                 }
                             case 159:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PLATOON_ALREADY_KNOWN_FOR_USER;
+                                    responseCode = RalreRen.ResponseCodes.player_not_owner;
                                     break;
                                 }
                             case 160:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PLATOON_NOT_KNOWN_FOR_USER;
+                                    responseCode = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                                     break;
                                 }
                             case 161:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PLATOON_ALREADY_ACQUIRED_FOR_USER;
+                                    responseCode = RalreRen.ResponseCodes.squad_not_found;
                                     break;
                                 }
                             case 162:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_RECORD_STAT_TYPE;
+                                    responseCode = RalreRen.ResponseCodes.squad_size_too_small;
                                     break;
                                 }
                             case 163:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_NAME_INVALID;
+                                    responseCode = RalreRen.ResponseCodes.squad_slot_in_use;
                                     break;
                                 }
                             case 164:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_TAG_INVALID;
+                                    responseCode = RalreRen.ResponseCodes.squad_not_owned_by_player;
                                     break;
                                 }
                             case 165:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_MOTTO_INVALID;
+                                    responseCode = RalreRen.ResponseCodes.voucher_invalid_key;
                                     break;
                                 }
                             case 166:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_ICON_INVALID;
+                                    responseCode = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                                     break;
                                 }
                             case 167:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_COLOR_INVALID;
+                                    responseCode = RalreRen.ResponseCodes.voucher_has_been_revoked;
                                     break;
                                 }
                             case 168:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_SQUAD_CREST_INVALID;
+                                    responseCode = RalreRen.ResponseCodes.voucher_already_used;
                                     break;
                                 }
                             case 169:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ITEM_ALREADY_EQUIPPED;
+                                    responseCode = RalreRen.ResponseCodes.player_tier_mismatch;
                                     break;
                                 }
                             case 170:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_MATCH_MAKING_OVERRIDE_COUNT_INSUFFICIENT;
+                                    responseCode = RalreRen.ResponseCodes.company_insufficientPrivileges;
                                     break;
                                 }
                             case 171:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_MATCH_MAKING_OVERRIDE_LIMIT_REACHED;
+                                    responseCode = RalreRen.ResponseCodes.company_memberNotFound;
                                     break;
                                 }
                             case 172:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_COMMANDER_SKIN_NOT_UNLOCKED;
+                                    responseCode = RalreRen.ResponseCodes.company_playerNotFound;
                                     break;
                                 }
                             case 173:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_MERC_MODULE_NOT_UNLOCKED;
+                                    responseCode = RalreRen.ResponseCodes.company_cannotKickSelf;
                                     break;
                                 }
                             case 174:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_MERC_MODULE_NOT_ENOUGH_XP_TO_UNLOCK;
+                                    responseCode = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                                     break;
                                 }
                             case 175:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_MERC_MODULE_MAXED_OUT;
+                                    responseCode = RalreRen.ResponseCodes.company_playerHasInvitationPending;
                                     break;
                                 }
                             case 176:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_PLATOON_TEMPLATE_NOT_SQUAD_PLATOON;
+                                    responseCode = RalreRen.ResponseCodes.company_companyIsFull;
                                     break;
                                 }
                             case 177:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACK_GROUND;
+                                    responseCode = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                                     break;
                                 }
                             case 178:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACK_GROUND_COLOR;
+                                    responseCode = RalreRen.ResponseCodes.company_companyLongNameTooLong;
                                     break;
                                 }
                             case 179:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_RIGHT_AREA_BACKGROUND;
+                                    responseCode = RalreRen.ResponseCodes.company_companyLongNameTooShort;
                                     break;
                                 }
                             case 180:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_RIGHT_AREA_BACKGROUND_COLOR;
+                                    responseCode = RalreRen.ResponseCodes.company_companyLongNameInvalid;
                                     break;
                                 }
                             case 181:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_HORIZONTAL_SPLIT;
+                                    responseCode = RalreRen.ResponseCodes.company_companyShortNameTooLong;
                                     break;
                                 }
                             case 182:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_ICON;
+                                    responseCode = RalreRen.ResponseCodes.company_companyShortNameTooShort;
                                     break;
                                 }
                             case 183:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_COLOR;
+                                    responseCode = RalreRen.ResponseCodes.company_companyShortNameInvalid;
                                     break;
                                 }
                             case 184:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON;
+                                    responseCode = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                                     break;
                                 }
                             case 185:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_COLOR;
+                                    responseCode = RalreRen.ResponseCodes.company_invitationNotFound;
                                     break;
                                 }
                             case 186:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER;
+                                    responseCode = RalreRen.ResponseCodes.company_companyNoLongerExists;
                                     break;
                                 }
                             case 187:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_COLOR;
+                                    responseCode = RalreRen.ResponseCodes.notification_not_found;
                                     break;
                                 }
                             case 188:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON;
+                                    responseCode = RalreRen.ResponseCodes.incorrect_notification_owner;
                                     break;
                                 }
                             case 189:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_COLOR;
+                                    responseCode = RalreRen.ResponseCodes.invalid_owner;
                                     break;
                                 }
                             case 190:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_RIGHT_AREA_BACKGROUND_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                                     break;
                                 }
                             case 191:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_RIGHT_AREA_BACKGROUND_COLOR_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.no_flying_armyresource;
                                     break;
                                 }
                             case 192:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_HORIZONTAL_SPLIT_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.not_for_sale;
                                     break;
                                 }
                             case 193:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_ICON_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.price_not_found;
                                     break;
                                 }
                             case 194:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_COLOR_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.progression_locked;
                                     break;
                                 }
                             case 195:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                                     break;
                                 }
                             case 196:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_COLOR_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_not_found;
                                     break;
                                 }
                             case 197:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                                     break;
                                 }
                             case 198:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_COLOR_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                                     break;
                                 }
                             case 199:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                                     break;
                                 }
                             case 200:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_COLOR_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                                     break;
                                 }
                             case 201:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                                     break;
                                 }
                             case 202:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_GROUP_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.ammo_template_not_found;
                                     break;
                                 }
                             case 203:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_LEVEL_4;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_ammo_not_found;
                                     break;
                                 }
                             case 204:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_HORIZONTAL_SPLIT_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                                     break;
                                 }
                             case 205:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_ICON_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                                     break;
                                 }
                             case 206:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_COLOR_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                                     break;
                                 }
                             case 207:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                                     break;
                                 }
                             case 208:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_COLOR_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.booster_not_found;
                                     break;
                                 }
                             case 209:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.booster_already_activated;
                                     break;
                                 }
                             case 210:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_COLOR_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.booster_empty;
                                     break;
                                 }
                             case 211:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.variant_incompatible;
                                     break;
                                 }
                             case 212:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_COLOR_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.variant_not_equipped;
                                     break;
                                 }
                             case 213:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.variant_not_found;
                                     break;
                                 }
                             case 214:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_GROUP_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.variant_not_owned_by_player;
                                     break;
                                 }
                             case 215:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_LEVEL_3;
+                                    responseCode = RalreRen.ResponseCodes.variant_template_not_found;
                                     break;
                                 }
                             case 216:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_HORIZONTAL_SPLIT_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.steam_id_mismatch;
                                     break;
                                 }
                             case 217:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_ICON_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_already_equipped;
                                     break;
                                 }
                             case 218:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_COLOR_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_already_unequipped;
                                     break;
                                 }
                             case 219:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.equipment_not_allowed;
                                     break;
                                 }
                             case 220:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_COLOR_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.battlefield_not_found;
                                     break;
                                 }
                             case 221:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.deploy_location_not_found;
                                     break;
                                 }
                             case 222:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_COLOR_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.a_bridge_too_far;
                                     break;
                                 }
                             case 223:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.message_invalid_recipient;
                                     break;
                                 }
                             case 224:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_COLOR_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.message_invalid_replyTo;
                                     break;
                                 }
                             case 225:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.battle_report_not_found;
                                     break;
                                 }
                             case 226:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_GROUP_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.commandnode_queued_for_resources;
                                     break;
                                 }
                             case 227:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_LEVEL_2;
+                                    responseCode = RalreRen.ResponseCodes.mission_faction_full;
                                     break;
                                 }
                             case 228:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_HORIZONTAL_SPLIT_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.offer_expired;
                                     break;
                                 }
                             case 229:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_ICON_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.player_not_premium;
                                     break;
                                 }
                             case 230:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_COLOR_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.player_already_premium;
                                     break;
                                 }
                             case 231:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.equipment_broken;
                                     break;
                                 }
                             case 232:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_COLOR_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.equipment_depleted;
                                     break;
                                 }
                             case 233:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.vehicle_broken;
                                     break;
                                 }
                             case 234:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_COLOR_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.player_not_in_war;
                                     break;
                                 }
                             case 235:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                                     break;
                                 }
                             case 236:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_COLOR_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.weapon_ammo_not_found;
                                     break;
                                 }
                             case 237:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                                     break;
                                 }
                             case 238:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_GROUP_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.character_already_added;
                                     break;
                                 }
                             case 239:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_LEVEL_1;
+                                    responseCode = RalreRen.ResponseCodes.operation_not_permitted;
                                     break;
                                 }
                             case 240:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_HORIZONTAL_SPLIT_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.invalid_currency;
                                     break;
                                 }
                             case 241:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_ICON_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.not_enough_morale;
                                     break;
                                 }
                             case 242:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_COLOR_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.membership_mismatch;
                                     break;
                                 }
                             case 243:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.steam_not_logged_on;
                                     break;
                                 }
                             case 244:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_HORIZONTAL_SPLIT_ICON_COLOR_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.progression_already_unlocked;
                                     break;
                                 }
                             case 245:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.account_locked;
                                     break;
                                 }
                             case 246:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_COLOR_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.equipment_not_owned_by_character;
                                     break;
                                 }
                             case 247:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.store_bundle_not_found;
                                     break;
                                 }
                             case 248:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_HEADER_ICON_COLOR_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.store_bundle_not_for_sale;
                                     break;
                                 }
                             case 249:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.store_discount_not_found;
                                     break;
                                 }
                             case 250:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_GROUP_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.store_discount_not_active;
                                     break;
                                 }
                             case 251:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_STAT_CATEGORY_BACKGROUND_COLOR_LEVEL_0;
+                                    responseCode = RalreRen.ResponseCodes.store_discount_mismatch;
                                     break;
                                 }
                             case 252:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_COMMAND_TEMPLATE_ALREADY_OWNED_BY_USER;
+                                    responseCode = RalreRen.ResponseCodes.pricing_mismatch;
                                     break;
                                 }
                             case 253:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_ARMY_MESSAGE_DESTINATION;
+                                    responseCode = RalreRen.ResponseCodes.invite_pending;
                                     break;
                                 }
                             case 254:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_ARMY_MESSAGE_BODY_KEY;
+                                    responseCode = RalreRen.ResponseCodes.invite_accepted;
                                     break;
                                 }
                             case 255:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PRESET;
+                                    responseCode = RalreRen.ResponseCodes.player_ignored;
                                     break;
                                 }
                             case 256:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_AREA;
+                                    responseCode = RalreRen.ResponseCodes.not_enough_squad_points;
                                     break;
                                 }
                             case 257:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_SITE;
+                                    responseCode = RalreRen.ResponseCodes.squad_leader_not_found;
                                     break;
                                 }
                             case 258:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_CONNECTION_POINT;
+                                    responseCode = RalreRen.ResponseCodes.squad_type_not_found;
                                     break;
                                 }
                             case 259:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_DEPLOYMENT;
+                                    responseCode = RalreRen.ResponseCodes.squad_support_slot_not_removable;
                                     break;
                                 }
                             case 260:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_AREA_OPERATION;
+                                    responseCode = RalreRen.ResponseCodes.squad_does_not_support_resource;
                                     break;
                                 }
                             case 261:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PERK;
+                                    responseCode = RalreRen.ResponseCodes.squad_in_locked_state;
                                     break;
                                 }
                             case 262:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PERK_CARD;
+                                    responseCode = RalreRen.ResponseCodes.squad_members_not_ready;
                                     break;
                                 }
                             case 263:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_ITEM_FILTERED_VISIBILITY;
+                                    responseCode = RalreRen.ResponseCodes.squad_not_eligible;
                                     break;
                                 }
                             case 264:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_BATTLE_PREP_INVENTORY_MISSING_KIT_IN_SUPPLY_PACK;
+                                    responseCode = RalreRen.ResponseCodes.character_id_needed;
                                     break;
                                 }
                             case 265:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_ALREADY_IN_PARTY;
+                                    responseCode = RalreRen.ResponseCodes.invalid_steam_id;
                                     break;
                                 }
                             case 266:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PARTY;
+                                    responseCode = RalreRen.ResponseCodes.steam_call_failed;
                                     break;
                                 }
                             case 267:
                                 {
-                                    responseCode = RalreRen.ResponseCodes.RESPONSE_CODE_INVALID_PSN_MEMBERS;
+                                    responseCode = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                                     break;
                                 }
                             default:

@@ -41,730 +41,730 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 switch (enumValue)
                 {
                 case 0:
-                    r_response = RalreRen.ResponseCodes.OK;
+                    r_response = RalreRen.ResponseCodes.fail;
                     break;
                 case 1:
-                    r_response = RalreRen.ResponseCodes.EVENTEXHAUSTED;
+                    r_response = RalreRen.ResponseCodes.ok;
                     break;
                 case 2:
-                    r_response = RalreRen.ResponseCodes.ARGUMENTERROR;
+                    r_response = RalreRen.ResponseCodes.add_operation_fail;
                     break;
                 case 3:
-                    r_response = RalreRen.ResponseCodes.ARGUMENTERROR_IMMOBILIZED_OR_CROWDCONTROL;
+                    r_response = RalreRen.ResponseCodes.already_friend;
                     break;
                 case 4:
-                    r_response = RalreRen.ResponseCodes.RANDOMIZEBUTHOLDERROR;
+                    r_response = RalreRen.ResponseCodes.already_in_battle;
                     break;
                 case 5:
-                    r_response = RalreRen.ResponseCodes.SAMEAROUSALRESENT;
+                    r_response = RalreRen.ResponseCodes.badge_already_selected;
                     break;
                 case 6:
-                    r_response = RalreRen.ResponseCodes.KNIGHTHASNOROOMACCEPTINVITATION;
+                    r_response = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                     break;
                 case 7:
-                    r_response = RalreRen.ResponseCodes.KNIGHTHASNOROOMJOINREQUEST;
+                    r_response = RalreRen.ResponseCodes.cannot_find_commandnode;
                     break;
                 case 8:
-                    r_response = RalreRen.ResponseCodes.KNIGHTALREADYHASROOM;
+                    r_response = RalreRen.ResponseCodes.censored;
                     break;
                 case 9:
-                    r_response = RalreRen.ResponseCodes.APIOVERLOADED;
+                    r_response = RalreRen.ResponseCodes.channel_already_added;
                     break;
                 case 10:
-                    r_response = RalreRen.ResponseCodes.EMOTENOTUNLOCKED;
+                    r_response = RalreRen.ResponseCodes.channel_creation_failed;
                     break;
                 case 11:
-                    r_response = RalreRen.ResponseCodes.DUELMUSTBEWITHALLYING;
+                    r_response = RalreRen.ResponseCodes.channel_membership_failed;
                     break;
                 case 12:
-                    r_response = RalreRen.ResponseCodes.KILLMUSTBEWITHALLYING;
+                    r_response = RalreRen.ResponseCodes.channel_not_found;
                     break;
                 case 13:
-                    r_response = RalreRen.ResponseCodes.SUPPORTMUSTBEWITHALLYING;
+                    r_response = RalreRen.ResponseCodes.character_locked;
                     break;
                 case 14:
-                    r_response = RalreRen.ResponseCodes.SUPPORTMUSTBEWITHALLYING_DAMAGING;
+                    r_response = RalreRen.ResponseCodes.character_not_controlled_by_player;
                     break;
                 case 15:
-                    r_response = RalreRen.ResponseCodes.DUPLICATEMESSAGES;
+                    r_response = RalreRen.ResponseCodes.character_not_found;
                     break;
                 case 16:
-                    r_response = RalreRen.ResponseCodes.CHARACTERHASNORECENTMAPS;
+                    r_response = RalreRen.ResponseCodes.character_not_in_mission;
                     break;
                 case 17:
-                    r_response = RalreRen.ResponseCodes.INSUFFICIENTUNLOCKAGE_BKTNLTRRMPS;
+                    r_response = RalreRen.ResponseCodes.character_not_owned_by_player;
                     break;
                 case 18:
-                    r_response = RalreRen.ResponseCodes.NOITEMSLEFT;
+                    r_response = RalreRen.ResponseCodes.character_wrong_faction;
                     break;
                 case 19:
-                    r_response = RalreRen.ResponseCodes.TOOFEWITEMSLEFT;
+                    r_response = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                     break;
                 case 20:
-                    r_response = RalreRen.ResponseCodes.OPERATIONPAUSEDPROCCESSEDINBULK;
+                    r_response = RalreRen.ResponseCodes.commandnode_not_flying_type;
                     break;
                 case 21:
-                    r_response = RalreRen.ResponseCodes.ALREADYONINSTANCE;
+                    r_response = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                     break;
                 case 22:
-                    r_response = RalreRen.ResponseCodes.LOOTINSTANCEALREADYBEENPICKEDUP;
+                    r_response = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                     break;
                 case 23:
-                    r_response = RalreRen.ResponseCodes.MINIMUMNUMBEROFPCIKEDUPLOOT;
+                    r_response = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                     break;
                 case 24:
-                    r_response = RalreRen.ResponseCodes.KILLMUSTBEWITHHOSTILES;
+                    r_response = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                     break;
                 case 25:
-                    r_response = RalreRen.ResponseCodes.DUELMUSTBEWITHHOSTILES;
+                    r_response = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                     break;
                 case 26:
-                    r_response = RalreRen.ResponseCodes.KILLMUST_TAKE_POST_COMABTDAMAGE_FROMENEMIES;
+                    r_response = RalreRen.ResponseCodes.equipment_already_selected;
                     break;
                 case 27:
-                    r_response = RalreRen.ResponseCodes.KILLMUSTBEWITHADEFENDER;
+                    r_response = RalreRen.ResponseCodes.equipment_not_equipped;
                     break;
                 case 28:
-                    r_response = RalreRen.ResponseCodes.INSTANCE_BATTLE_NOTOVER;
+                    r_response = RalreRen.ResponseCodes.equipment_not_found;
                     break;
                 case 29:
-                    r_response = RalreRen.ResponseCodes.KILLNOTDUEATINADEQUATEBATTLEPARTICIPATION;
+                    r_response = RalreRen.ResponseCodes.equipment_not_owned_by_player;
                     break;
                 case 30:
-                    r_response = RalreRen.ResponseCodes.PRAYERALREADY_ACTIVE;
+                    r_response = RalreRen.ResponseCodes.equipment_unequipped;
                     break;
                 case 31:
-                    r_response = RalreRen.ResponseCodes.PRAYERGRANTED_FATIGUEEXPIRED;
+                    r_response = RalreRen.ResponseCodes.faction_has_no_hq;
                     break;
                 case 32:
-                    r_response = RalreRen.ResponseCodes.PROJECTILEUNKNOWN;
+                    r_response = RalreRen.ResponseCodes.faction_not_found;
                     break;
                 case 33:
-                    r_response = RalreRen.ResponseCodes.PROJECTILETARGETTIMEOUT;
+                    r_response = RalreRen.ResponseCodes.failure_already_in_transport;
                     break;
                 case 34:
-                    r_response = RalreRen.ResponseCodes.PROJECTILEFRIENDLYFIRE;
+                    r_response = RalreRen.ResponseCodes.hosting_center_info_invalid;
                     break;
                 case 35:
-                    r_response = RalreRen.ResponseCodes.DISTANCECHECKFAILED;
+                    r_response = RalreRen.ResponseCodes.info_found;
                     break;
                 case 36:
-                    r_response = RalreRen.ResponseCodes.KNIGHTMUSTBEINTEAMTODOTHAT;
+                    r_response = RalreRen.ResponseCodes.invalid_name;
                     break;
                 case 37:
-                    r_response = RalreRen.ResponseCodes.PARTICIPATIONMUSTBECOMPLETELY_DAMAGING_HELPFULL;
+                    r_response = RalreRen.ResponseCodes.invalid_path;
                     break;
                 case 38:
-                    r_response = RalreRen.ResponseCodes.PARTICIPATIONMUSTBECOMPLETELY_CROWDCC_HELPFUL;
+                    r_response = RalreRen.ResponseCodes.invalid_slot;
                     break;
                 case 39:
-                    r_response = RalreRen.ResponseCodes.KILLMUSTBEWITH_CROWDCC_IS_DAMAGING_HELPFULL;
+                    r_response = RalreRen.ResponseCodes.last_remaining_character;
                     break;
                 case 40:
-                    r_response = RalreRen.ResponseCodes.KILLMUSTBEWITH_CROWDCC_LE_DAMAGING_HELPFULL;
+                    r_response = RalreRen.ResponseCodes.ldap_connection_error;
                     break;
                 case 41:
-                    r_response = RalreRen.ResponseCodes.PARTICIPATIONMUSTBECOMPLETE_SELFBUFF_DAMAGING_HELPFULL;
+                    r_response = RalreRen.ResponseCodes.mission_already_running;
                     break;
                 case 42:
-                    r_response = RalreRen.ResponseCodes.STALE_MESSAGE;
+                    r_response = RalreRen.ResponseCodes.mission_locked;
                     break;
                 case 43:
-                    r_response = RalreRen.ResponseCodes.CONJURATIONNOTEXIST;
+                    r_response = RalreRen.ResponseCodes.mission_not_found;
                     break;
                 case 44:
-                    r_response = RalreRen.ResponseCodes.INVALID_PARTICIPATIONS;
+                    r_response = RalreRen.ResponseCodes.mission_not_initiated;
                     break;
                 case 45:
-                    r_response = RalreRen.ResponseCodes.SIDESNOTEXIST;
+                    r_response = RalreRen.ResponseCodes.mission_not_running;
                     break;
                 case 46:
-                    r_response = RalreRen.ResponseCodes.ACTIONHASNOEFFECT;
+                    r_response = RalreRen.ResponseCodes.modifier_not_found;
                     break;
                 case 47:
-                    r_response = RalreRen.ResponseCodes.SIDENOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.modifier_not_owned_by_player;
                     break;
                 case 48:
-                    r_response = RalreRen.ResponseCodes.COMBAT_MODE_ALREADY_SET;
+                    r_response = RalreRen.ResponseCodes.moving_to_same_war;
                     break;
                 case 49:
-                    r_response = RalreRen.ResponseCodes.DUEL_SPELL_MISSING;
+                    r_response = RalreRen.ResponseCodes.no_compatible_spawn_slot;
                     break;
                 case 50:
-                    r_response = RalreRen.ResponseCodes.SKILLCONJURED_BATTLENOTFOUND;
+                    r_response = RalreRen.ResponseCodes.no_free_game_server;
                     break;
                 case 51:
-                    r_response = RalreRen.ResponseCodes.SKILLNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.no_free_spawn_slot;
                     break;
                 case 52:
-                    r_response = RalreRen.ResponseCodes.WALLSNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.no_info_found;
                     break;
                 case 53:
-                    r_response = RalreRen.ResponseCodes.PARTICIPATIONSNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.no_name;
                     break;
                 case 54:
-                    r_response = RalreRen.ResponseCodes.COMBATINTENTNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.no_such_membership_type;
                     break;
                 case 55:
-                    r_response = RalreRen.ResponseCodes.COMBAT_MODE_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.no_such_war_bond_type;
                     break;
                 case 56:
-                    r_response = RalreRen.ResponseCodes.COMBAT_RESULT_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.not_enough_credits;
                     break;
                 case 57:
-                    r_response = RalreRen.ResponseCodes.UIDOESNOTEXIST;
+                    r_response = RalreRen.ResponseCodes.not_enough_gold;
                     break;
                 case 58:
-                    r_response = RalreRen.ResponseCodes.CONJURATIONEXPIRED;
+                    r_response = RalreRen.ResponseCodes.not_owned_by_player;
                     break;
                 case 59:
-                    r_response = RalreRen.ResponseCodes.PRIMARY_TARGET_MISSING;
+                    r_response = RalreRen.ResponseCodes.not_subscribed_to_channel;
                     break;
                 case 60:
-                    r_response = RalreRen.ResponseCodes.SECONDARY_TARGET_MISSING;
+                    r_response = RalreRen.ResponseCodes.player_already_in_match_making;
                     break;
                 case 61:
-                    r_response = RalreRen.ResponseCodes.BATTLE_AREA_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.player_already_joined;
                     break;
                 case 62:
-                    r_response = RalreRen.ResponseCodes.POSITION_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.player_faction_invalid;
                     break;
                 case 63:
-                    r_response = RalreRen.ResponseCodes.TARGET_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.player_in_match_making;
                     break;
                 case 64:
-                    r_response = RalreRen.ResponseCodes.SPELLLEVEL_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.player_not_found;
                     break;
                 case 65:
-                    r_response = RalreRen.ResponseCodes.EFFECTLEVEL_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.player_not_friend;
                     break;
                 case 66:
-                    r_response = RalreRen.ResponseCodes.TARGETTYPE_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.player_not_joined;
                     break;
                 case 67:
-                    r_response = RalreRen.ResponseCodes.XYPOINTS_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.players_found;
                     break;
                 case 68:
-                    r_response = RalreRen.ResponseCodes.DEPRECATED_ARGUMENT;
+                    r_response = RalreRen.ResponseCodes.players_not_found;
                     break;
                 case 69:
-                    r_response = RalreRen.ResponseCodes.PERMISSION_DENIED;
+                    r_response = RalreRen.ResponseCodes.price_in_credits_negative;
                     break;
                 case 70:
-                    r_response = RalreRen.ResponseCodes.WRONG_BATTLE_VERSION;
+                    r_response = RalreRen.ResponseCodes.price_in_gold_negative;
                     break;
                 case 71:
-                    r_response = RalreRen.ResponseCodes.TARGETINCORRECT;
+                    r_response = RalreRen.ResponseCodes.reconnect;
                     break;
                 case 72:
-                    r_response = RalreRen.ResponseCodes.TARGETOUTOFRANGE;
+                    r_response = RalreRen.ResponseCodes.remove_operation_fail;
                     break;
                 case 73:
-                    r_response = RalreRen.ResponseCodes.NOADDSORSUBS;
+                    r_response = RalreRen.ResponseCodes.series_closed;
                     break;
                 case 74:
-                    r_response = RalreRen.ResponseCodes.NOREPLACES;
+                    r_response = RalreRen.ResponseCodes.shop_item_not_found;
                     break;
                 case 75:
-                    r_response = RalreRen.ResponseCodes.NOREFRESHES;
+                    r_response = RalreRen.ResponseCodes.slot_index_mismatch;
                     break;
                 case 76:
-                    r_response = RalreRen.ResponseCodes.SELFNOTAFFECTED;
+                    r_response = RalreRen.ResponseCodes.target_equals_source;
                     break;
                 case 77:
-                    r_response = RalreRen.ResponseCodes.TARGETNOTAFFECTED;
+                    r_response = RalreRen.ResponseCodes.war_not_found;
                     break;
                 case 78:
-                    r_response = RalreRen.ResponseCodes.NOTORFORSETS;
+                    r_response = RalreRen.ResponseCodes.war_not_running_strategy_side;
                     break;
                 case 79:
-                    r_response = RalreRen.ResponseCodes.SKILLCOOLDOWN;
+                    r_response = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                     break;
                 case 80:
-                    r_response = RalreRen.ResponseCodes.BEHAVIOURCONTRAINED;
+                    r_response = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                     break;
                 case 81:
-                    r_response = RalreRen.ResponseCodes.BEHAVIOURPARALYZED;
+                    r_response = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                     break;
                 case 82:
-                    r_response = RalreRen.ResponseCodes.NOTINRANGEPRESENCE;
+                    r_response = RalreRen.ResponseCodes.weapon_modifier_not_found;
                     break;
                 case 83:
-                    r_response = RalreRen.ResponseCodes.NOTINRANGEPROJECTILE;
+                    r_response = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                     break;
                 case 84:
-                    r_response = RalreRen.ResponseCodes.NOTINRANGETOUCH;
+                    r_response = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                     break;
                 case 85:
-                    r_response = RalreRen.ResponseCodes.NOTINRANGESUPPORT;
+                    r_response = RalreRen.ResponseCodes.weapon_not_found;
                     break;
                 case 86:
-                    r_response = RalreRen.ResponseCodes.CASTERAURA_NOTORFOR_SETS;
+                    r_response = RalreRen.ResponseCodes.weapon_not_owned_by_player;
                     break;
                 case 87:
-                    r_response = RalreRen.ResponseCodes.SELFAURA_NOTORFOR_SETS;
+                    r_response = RalreRen.ResponseCodes.server_error;
                     break;
                 case 88:
-                    r_response = RalreRen.ResponseCodes.TARGETAURA_NOTORFOR_SETS;
+                    r_response = RalreRen.ResponseCodes.too_many_players;
                     break;
                 case 89:
-                    r_response = RalreRen.ResponseCodes.NO_GEAROFFINSTANCE;
+                    r_response = RalreRen.ResponseCodes.unknown_user;
                     break;
                 case 90:
-                    r_response = RalreRen.ResponseCodes.NO_SAGACYOFFINSTANCE;
+                    r_response = RalreRen.ResponseCodes.no_access;
                     break;
                 case 91:
-                    r_response = RalreRen.ResponseCodes.NOT_ENOUGHITEMS;
+                    r_response = RalreRen.ResponseCodes.user_ban_permanent;
                     break;
                 case 92:
-                    r_response = RalreRen.ResponseCodes.ANUMBERGREATERSTHANZERO;
+                    r_response = RalreRen.ResponseCodes.user_ban_temporary;
                     break;
                 case 93:
-                    r_response = RalreRen.ResponseCodes.AROOMUID;
+                    r_response = RalreRen.ResponseCodes.redirect;
                     break;
                 case 94:
-                    r_response = RalreRen.ResponseCodes.AKNIGHTUID;
+                    r_response = RalreRen.ResponseCodes.no_handlers_available;
                     break;
                 case 95:
-                    r_response = RalreRen.ResponseCodes.AKNIGHTORANARRAYOFKNIGHTS;
+                    r_response = RalreRen.ResponseCodes.already_logged_on;
                     break;
                 case 96:
-                    r_response = RalreRen.ResponseCodes.AVALIDENUMBER;
+                    r_response = RalreRen.ResponseCodes.challenge;
                     break;
                 case 97:
-                    r_response = RalreRen.ResponseCodes.ANARRAYOFOBJECTS;
+                    r_response = RalreRen.ResponseCodes.login_success;
                     break;
                 case 98:
-                    r_response = RalreRen.ResponseCodes.AMAPUID;
+                    r_response = RalreRen.ResponseCodes.wrong_password;
                     break;
                 case 99:
-                    r_response = RalreRen.ResponseCodes.AZONEUID;
+                    r_response = RalreRen.ResponseCodes.unknown_id;
                     break;
                 case 100:
-                    r_response = RalreRen.ResponseCodes.INSTANCEROOMMAPNOTFOUND;
+                    r_response = RalreRen.ResponseCodes.login_timeout;
                     break;
                 case 101:
-                    r_response = RalreRen.ResponseCodes.INSTANCESUPERROOMNOTFOUND;
+                    r_response = RalreRen.ResponseCodes.no_resupply_in_battle;
                     break;
                 case 102:
-                    r_response = RalreRen.ResponseCodes.SPAWNPOINTNOTFOUND;
+                    r_response = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                     break;
                 case 103:
-                    r_response = RalreRen.ResponseCodes.PRERESIQUISITESNOTMET;
+                    r_response = RalreRen.ResponseCodes.no_resupply_already_full;
                     break;
                 case 104:
-                    r_response = RalreRen.ResponseCodes.NOKNIGHTORINVALIDKNIGHT;
+                    r_response = RalreRen.ResponseCodes.hq_move_not_allowed;
                     break;
                 case 105:
-                    r_response = RalreRen.ResponseCodes.KNIGHTUIDORSESSIONIDMISSING;
+                    r_response = RalreRen.ResponseCodes.war_is_over;
                     break;
                 case 106:
-                    r_response = RalreRen.ResponseCodes.INVALIDROOMUIDPOSSIBLETYPO;
+                    r_response = RalreRen.ResponseCodes.commandnode_template_not_found;
                     break;
                 case 107:
-                    r_response = RalreRen.ResponseCodes.INVALIDITEMUIDPOSSIBLETYPO;
+                    r_response = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                     break;
                 case 108:
-                    r_response = RalreRen.ResponseCodes.QUANITITYMISSING;
+                    r_response = RalreRen.ResponseCodes.commandnode_definition_not_found;
                     break;
                 case 109:
-                    r_response = RalreRen.ResponseCodes.INSTANCEGEAR_BUSY_CONSUMING;
+                    r_response = RalreRen.ResponseCodes.commandnode_in_battle;
                     break;
                 case 123:
-                    r_response = RalreRen.ResponseCodes.FORTUNENOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.commandnode_already_reset;
                     break;
                 case 110:
-                    r_response = RalreRen.ResponseCodes.INSTANCEGEAR_BUSY_BONDUPGRADING;
+                    r_response = RalreRen.ResponseCodes.no_armyresource;
                     break;
                 case 111:
-                    r_response = RalreRen.ResponseCodes.JUST_LEVELED_UP_PLEASE_RE_SYNC;
+                    r_response = RalreRen.ResponseCodes.commandnode_not_in_queue;
                     break;
                 case 112:
-                    r_response = RalreRen.ResponseCodes.DEPOSITORYNOFUEKOS;
+                    r_response = RalreRen.ResponseCodes.commandnode_last_in_queue;
                     break;
                 case 113:
-                    r_response = RalreRen.ResponseCodes.DEPOSITORYNOSTONES;
+                    r_response = RalreRen.ResponseCodes.commandnode_spawn_not_found;
                     break;
                 case 114:
-                    r_response = RalreRen.ResponseCodes.RUNEFORCETOKE_DAMAGED;
+                    r_response = RalreRen.ResponseCodes.commandnode_limit_reached;
                     break;
                 case 115:
-                    r_response = RalreRen.ResponseCodes.RUNEFORCETOKE_KILLED;
+                    r_response = RalreRen.ResponseCodes.commandnode_parent_not_found;
                     break;
                 case 116:
-                    r_response = RalreRen.ResponseCodes.RSSNETRUNHELPERNOKNIGHTORINVALIDKNIGHT;
+                    r_response = RalreRen.ResponseCodes.no_resupply_in_transport;
                     break;
                 case 121:
-                    r_response = RalreRen.ResponseCodes.SYMBOLNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.no_men;
                     break;
                 case 122:
-                    r_response = RalreRen.ResponseCodes.ELEMENTID_NOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                     break;
                 case 268:
-                    r_response = RalreRen.ResponseCodes.MESSAGE_MISSING_NEEDS_GOOGLE_PLAY;
+                    r_response = RalreRen.ResponseCodes.no_retreat_position_available;
                     break;
                 case 124:
-                    r_response = RalreRen.ResponseCodes.TARGETSETEMPTY;
+                    r_response = RalreRen.ResponseCodes.no_player_commandnodes_found;
                     break;
                 case 125:
-                    r_response = RalreRen.ResponseCodes.INSTANCEBATTLE_PARTICIPANTS_BUSY_CONSUMING;
+                    r_response = RalreRen.ResponseCodes.war_faction_is_full;
                     break;
                 case 126:
-                    r_response = RalreRen.ResponseCodes.INSTANCEBATTLE_BUSY_BY_OTHER;
+                    r_response = RalreRen.ResponseCodes.require_new_privacy_policy;
                     break;
                 case 150:
-                    r_response = RalreRen.ResponseCodes.PATHNULLERROR;
+                    r_response = RalreRen.ResponseCodes.commandnode_already_deployed;
                     break;
                 case 151:
-                    r_response = RalreRen.ResponseCodes.INITIALPATHERROR;
+                    r_response = RalreRen.ResponseCodes.commandnode_deploy_limit;
                     break;
                 case 152:
-                    r_response = RalreRen.ResponseCodes.TARGETPATHERROR;
+                    r_response = RalreRen.ResponseCodes.commandnode_not_deployable;
                     break;
                 case 153:
-                    r_response = RalreRen.ResponseCodes.INSUFFICIENTVELOCITY;
+                    r_response = RalreRen.ResponseCodes.not_enough_warfunds;
                     break;
                 case 154:
-                    r_response = RalreRen.ResponseCodes.INSUFFICIENTVELOCITYINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.equipment_points_exceeded;
                     break;
                 case 155:
-                    r_response = RalreRen.ResponseCodes.INVALIDVELOCITY;
+                    r_response = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                     break;
                 case 156:
-                    r_response = RalreRen.ResponseCodes.NOPLATFORM;
+                    r_response = RalreRen.ResponseCodes.character_template_not_found;
                     break;
                 case 157:
-                    r_response = RalreRen.ResponseCodes.LINEOFFLIGHT;
+                    r_response = RalreRen.ResponseCodes.player_already_in_squad;
                     break;
                 case 158:
-                    r_response = RalreRen.ResponseCodes.LINEOFFLIGHTINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.squad_slot_not_found;
                     break;
                 case 159:
-                    r_response = RalreRen.ResponseCodes.INSUFFICIENTPATH;
+                    r_response = RalreRen.ResponseCodes.player_not_owner;
                     break;
                 case 160:
-                    r_response = RalreRen.ResponseCodes.INSUFFICIENTPATHINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                     break;
                 case 161:
-                    r_response = RalreRen.ResponseCodes.OUTOFRANGE;
+                    r_response = RalreRen.ResponseCodes.squad_not_found;
                     break;
                 case 162:
-                    r_response = RalreRen.ResponseCodes.OUTOFRANGEINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.squad_size_too_small;
                     break;
                 case 163:
-                    r_response = RalreRen.ResponseCodes.INCORRECTDIRECTIONATSTART;
+                    r_response = RalreRen.ResponseCodes.squad_slot_in_use;
                     break;
                 case 164:
-                    r_response = RalreRen.ResponseCodes.INCORRECTDIRECTIONATSTARTINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.squad_not_owned_by_player;
                     break;
                 case 165:
-                    r_response = RalreRen.ResponseCodes.INCORRECTDIRECTIONATEND;
+                    r_response = RalreRen.ResponseCodes.voucher_invalid_key;
                     break;
                 case 166:
-                    r_response = RalreRen.ResponseCodes.INCORRECTDIRECTIONATENDINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                     break;
                 case 167:
-                    r_response = RalreRen.ResponseCodes.LOWANGLEPROJECTILE;
+                    r_response = RalreRen.ResponseCodes.voucher_has_been_revoked;
                     break;
                 case 168:
-                    r_response = RalreRen.ResponseCodes.LOWANGLEPROJECTILEINVALIDATE;
+                    r_response = RalreRen.ResponseCodes.voucher_already_used;
                     break;
                 case 169:
-                    r_response = RalreRen.ResponseCodes.MAXVELOCITY;
+                    r_response = RalreRen.ResponseCodes.player_tier_mismatch;
                     break;
                 case 170:
-                    r_response = RalreRen.ResponseCodes.MAXVELOCITYINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.company_insufficientPrivileges;
                     break;
                 case 171:
-                    r_response = RalreRen.ResponseCodes.SLOWPROJECTILEINVALIDVELOCITY;
+                    r_response = RalreRen.ResponseCodes.company_memberNotFound;
                     break;
                 case 172:
-                    r_response = RalreRen.ResponseCodes.SLOWPROJECTILEINVALIDVELOCITYINVALIDATE;
+                    r_response = RalreRen.ResponseCodes.company_playerNotFound;
                     break;
                 case 173:
-                    r_response = RalreRen.ResponseCodes.MALFORMEDPATH;
+                    r_response = RalreRen.ResponseCodes.company_cannotKickSelf;
                     break;
                 case 174:
-                    r_response = RalreRen.ResponseCodes.UNATTAINABLEDURATION;
+                    r_response = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                     break;
                 case 175:
-                    r_response = RalreRen.ResponseCodes.INSUFFICIENTVELOCITYGROUND;
+                    r_response = RalreRen.ResponseCodes.company_playerHasInvitationPending;
                     break;
                 case 176:
-                    r_response = RalreRen.ResponseCodes.INSUFFICIENTVELOCITYGROUNDINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.company_companyIsFull;
                     break;
                 case 177:
-                    r_response = RalreRen.ResponseCodes.INVALIDVELOCITYGROUND;
+                    r_response = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                     break;
                 case 178:
-                    r_response = RalreRen.ResponseCodes.PLATFORMHEIGHTDIFFPROJECTILETOOLOW;
+                    r_response = RalreRen.ResponseCodes.company_companyLongNameTooLong;
                     break;
                 case 179:
-                    r_response = RalreRen.ResponseCodes.PLATFORMHEIGHTDIFFPROJECTILETOOLOWINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.company_companyLongNameTooShort;
                     break;
                 case 180:
-                    r_response = RalreRen.ResponseCodes.PLATFORMHEIGHTDIFFROUGH;
+                    r_response = RalreRen.ResponseCodes.company_companyLongNameInvalid;
                     break;
                 case 181:
-                    r_response = RalreRen.ResponseCodes.PLATFORMHEIGHTDIFFROUGHINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.company_companyShortNameTooLong;
                     break;
                 case 182:
-                    r_response = RalreRen.ResponseCodes.INVALIDGROUNDANGLESTART;
+                    r_response = RalreRen.ResponseCodes.company_companyShortNameTooShort;
                     break;
                 case 183:
-                    r_response = RalreRen.ResponseCodes.INVALIDGROUNDANGLESTARTINVALIDATED;
+                    r_response = RalreRen.ResponseCodes.company_companyShortNameInvalid;
                     break;
                 case 184:
-                    r_response = RalreRen.ResponseCodes.SLOWPROJECTILEINVALIDVELOCITYfWONTREACHTARGET;
+                    r_response = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                     break;
                 case 185:
-                    r_response = RalreRen.ResponseCodes.SLOWPROJECTILEINVALIDVELOCITYGROUNDfWONTREACHTARGET;
+                    r_response = RalreRen.ResponseCodes.company_invitationNotFound;
                     break;
                 case 186:
-                    r_response = RalreRen.ResponseCodes.INCORRECTDIRECTIONATENDfWONTREACHTARGET;
+                    r_response = RalreRen.ResponseCodes.company_companyNoLongerExists;
                     break;
                 case 187:
-                    r_response = RalreRen.ResponseCodes.LOWANGLEPROJECTILEGROUNDfWONTREACHTARGET;
+                    r_response = RalreRen.ResponseCodes.notification_not_found;
                     break;
                 case 188:
-                    r_response = RalreRen.ResponseCodes.MAXVELOCITYfWONTREACHTARGET;
+                    r_response = RalreRen.ResponseCodes.incorrect_notification_owner;
                     break;
                 case 189:
-                    r_response = RalreRen.ResponseCodes.HEIGHTDIFFTOOLOWfWONTREACHTARGET;
+                    r_response = RalreRen.ResponseCodes.invalid_owner;
                     break;
                 case 190:
-                    r_response = RalreRen.ResponseCodes.HEIGHTDIFFTOOROUGHfWONTREACHTARGET;
+                    r_response = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                     break;
                 case 191:
-                    r_response = RalreRen.ResponseCodes.CYCLEDETECTED;
+                    r_response = RalreRen.ResponseCodes.no_flying_armyresource;
                     break;
                 case 192:
-                    r_response = RalreRen.ResponseCodes.MONSTERSNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.not_for_sale;
                     break;
                 case 193:
-                    r_response = RalreRen.ResponseCodes.SKILLSNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.price_not_found;
                     break;
                 case 194:
-                    r_response = RalreRen.ResponseCodes.SPAWNPOINTDOESNTHAVESKILL;
+                    r_response = RalreRen.ResponseCodes.progression_locked;
                     break;
                 case 195:
-                    r_response = RalreRen.ResponseCodes.ITEMSNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                     break;
                 case 196:
-                    r_response = RalreRen.ResponseCodes.ITEMSPOINTITEMS;
+                    r_response = RalreRen.ResponseCodes.vehicle_not_found;
                     break;
                 case 197:
-                    r_response = RalreRen.ResponseCodes.SKILLINDEXNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                     break;
                 case 198:
-                    r_response = RalreRen.ResponseCodes.SKILLIDNOTVALID;
+                    r_response = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                     break;
                 case 199:
-                    r_response = RalreRen.ResponseCodes.DEPTHNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                     break;
                 case 200:
-                    r_response = RalreRen.ResponseCodes.SLOWPROJECTILEGROUNDINVALIDVELOCITYfWONTREACHTARGET;
+                    r_response = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                     break;
                 case 201:
-                    r_response = RalreRen.ResponseCodes.PROJECTILENOEPQOFFLIGHTNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                     break;
                 case 202:
-                    r_response = RalreRen.ResponseCodes.PROJECTILESOURCENOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.ammo_template_not_found;
                     break;
                 case 203:
-                    r_response = RalreRen.ResponseCodes.PROJECTILETARGETNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.vehicle_ammo_not_found;
                     break;
                 case 204:
-                    r_response = RalreRen.ResponseCodes.PROJECTILETHEINITIALVELSNOTABLETOBEDEFINED;
+                    r_response = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                     break;
                 case 205:
-                    r_response = RalreRen.ResponseCodes.PROJECTILEUNKNOWN_TYPE;
+                    r_response = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                     break;
                 case 206:
-                    r_response = RalreRen.ResponseCodes.PROJECTILEVELOCITYTICKNOTDEFINED;
+                    r_response = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                     break;
                 case 207:
-                    r_response = RalreRen.ResponseCodes.PROJECTILECANNOTFIRE;
+                    r_response = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                     break;
                 case 208:
-                    r_response = RalreRen.ResponseCodes.INSTANCESPELL_ZONE_MISMATCH;
+                    r_response = RalreRen.ResponseCodes.booster_not_found;
                     break;
                 case 209:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_250_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.booster_already_activated;
                     break;
                 case 210:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_300_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.booster_empty;
                     break;
                 case 211:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_250_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.variant_incompatible;
                     break;
                 case 212:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_300_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.variant_not_equipped;
                     break;
                 case 213:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_250_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.variant_not_found;
                     break;
                 case 214:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_300_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.variant_not_owned_by_player;
                     break;
                 case 215:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_250_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.variant_template_not_found;
                     break;
                 case 216:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.steam_id_mismatch;
                     break;
                 case 217:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.commandnode_already_equipped;
                     break;
                 case 218:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.commandnode_already_unequipped;
                     break;
                 case 219:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.equipment_not_allowed;
                     break;
                 case 220:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.battlefield_not_found;
                     break;
                 case 221:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.deploy_location_not_found;
                     break;
                 case 222:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.a_bridge_too_far;
                     break;
                 case 223:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.message_invalid_recipient;
                     break;
                 case 224:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_FLOOR_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.message_invalid_replyTo;
                     break;
                 case 225:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_FLOOR_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.battle_report_not_found;
                     break;
                 case 226:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_FLOOR_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.commandnode_queued_for_resources;
                     break;
                 case 227:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_FLOOR_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.mission_faction_full;
                     break;
                 case 228:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_FLOOR_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.offer_expired;
                     break;
                 case 229:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_FLOOR_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.player_not_premium;
                     break;
                 case 230:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_FLOOR_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.player_already_premium;
                     break;
                 case 231:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_FLOOR_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.equipment_broken;
                     break;
                 case 232:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_CEIL_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.equipment_depleted;
                     break;
                 case 233:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_CEIL_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.vehicle_broken;
                     break;
                 case 234:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_CEIL_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.player_not_in_war;
                     break;
                 case 235:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_CEIL_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                     break;
                 case 236:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_CEIL_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.weapon_ammo_not_found;
                     break;
                 case 237:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_CEIL_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                     break;
                 case 238:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_CEIL_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.character_already_added;
                     break;
                 case 239:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_CEIL_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.operation_not_permitted;
                     break;
                 case 240:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_STOP_THE_BLEED_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.invalid_currency;
                     break;
                 case 241:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_STOP_THE_BLEED_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.not_enough_morale;
                     break;
                 case 242:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_STOP_THE_BLEED_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.membership_mismatch;
                     break;
                 case 243:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_STOP_THE_BLEED_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.steam_not_logged_on;
                     break;
                 case 244:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_STOP_THE_BLEED_KILL_EVENT;
+                    r_response = RalreRen.ResponseCodes.progression_already_unlocked;
                     break;
                 case 245:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_STOP_THE_BLEED_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.account_locked;
                     break;
                 case 246:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_STOP_THE_BLEED_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.equipment_not_owned_by_character;
                     break;
                 case 247:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_STOP_THE_BLEED_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.store_bundle_not_found;
                     break;
                 case 248:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_250_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.store_bundle_not_for_sale;
                     break;
                 case 249:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_300_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.store_discount_not_found;
                     break;
                 case 250:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.store_discount_not_active;
                     break;
                 case 251:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.store_discount_mismatch;
                     break;
                 case 252:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_FLOOR_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.pricing_mismatch;
                     break;
                 case 253:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_FLOOR_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.invite_pending;
                     break;
                 case 254:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_CEIL_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.invite_accepted;
                     break;
                 case 255:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_CEIL_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.player_ignored;
                     break;
                 case 256:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_500_STOP_THE_BLEED_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.not_enough_squad_points;
                     break;
                 case 257:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_650_STOP_THE_BLEED_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.squad_leader_not_found;
                     break;
                 case 258:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_BOILING_FOOL;
+                    r_response = RalreRen.ResponseCodes.squad_type_not_found;
                     break;
                 case 259:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_BOILING_DEATH_EVENT;
+                    r_response = RalreRen.ResponseCodes.squad_support_slot_not_removable;
                     break;
                 case 260:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_BOILING_HEALTH_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.squad_does_not_support_resource;
                     break;
                 case 261:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_BOILING_HEALTH_BEFORE_CLAMP_ON_AFTER_EVENT;
+                    r_response = RalreRen.ResponseCodes.squad_in_locked_state;
                     break;
                 case 262:
-                    r_response = RalreRen.ResponseCodes.DAMAGECAPPED_BOILING_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.squad_members_not_ready;
                     break;
                 case 263:
-                    r_response = RalreRen.ResponseCodes.IAP_VERIFICATION_ERROR;
+                    r_response = RalreRen.ResponseCodes.squad_not_eligible;
                     break;
                 case 264:
-                    r_response = RalreRen.ResponseCodes.BLOCKADEPLACED_AREADELETED;
+                    r_response = RalreRen.ResponseCodes.character_id_needed;
                     break;
                 case 265:
-                    r_response = RalreRen.ResponseCodes.BLOCKADEPLACED_PATHBLOCKED;
+                    r_response = RalreRen.ResponseCodes.invalid_steam_id;
                     break;
                 case 266:
-                    r_response = RalreRen.ResponseCodes.ENV_BLOCKADE_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.steam_call_failed;
                     break;
                 case 267:
-                    r_response = RalreRen.ResponseCodes.USER_BLOCKADE_MAX_LIMIT;
+                    r_response = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                     break;
                 default:
                     // Any wire value without a case lands here, so the message is rejected rather

@@ -25,744 +25,744 @@ public sealed partial class MySerializer : TypeModel {
             // 268; 117 to 120 and 127 to 149 are never written.
             switch (val)
             {
-                case global::RalreRen.ResponseCodes.K_11_00_SUCCESS:
+                case global::RalreRen.ResponseCodes.fail:
                     // WriteInt32 writes a varint, so wire numbers 0 to 127 take one byte and 128
                     // to 268 take two. For example, 150 is written as 0x96 0x01.
                     ProtoWriter.WriteInt32((int) 0, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_00_EXCEEDED_LIMITTED_TIME:
+                case global::RalreRen.ResponseCodes.ok:
                     ProtoWriter.WriteInt32((int) 1, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_01_RECALL_IN_PROGRESS:
+                case global::RalreRen.ResponseCodes.add_operation_fail:
                     ProtoWriter.WriteInt32((int) 2, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_02_PARTICIPATED_BATTLE:
+                case global::RalreRen.ResponseCodes.already_friend:
                     ProtoWriter.WriteInt32((int) 3, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_04_TRANSFIXED:
+                case global::RalreRen.ResponseCodes.already_in_battle:
                     ProtoWriter.WriteInt32((int) 4, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_10_AP__NOT_ENOUGH:
+                case global::RalreRen.ResponseCodes.badge_already_selected:
                     ProtoWriter.WriteInt32((int) 5, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_11_EN__NOT_ENOUGH:
+                case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                     ProtoWriter.WriteInt32((int) 6, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_12_AP_EN__NOT_ENOUGH:
+                case global::RalreRen.ResponseCodes.cannot_find_commandnode:
                     ProtoWriter.WriteInt32((int) 7, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_13_CO_POINT_NOT_ENOUGH:
+                case global::RalreRen.ResponseCodes.censored:
                     ProtoWriter.WriteInt32((int) 8, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_20_OVER_GAUGE_MAX:
+                case global::RalreRen.ResponseCodes.channel_already_added:
                     ProtoWriter.WriteInt32((int) 9, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_19_00_NOT_EXIST:
+                case global::RalreRen.ResponseCodes.channel_creation_failed:
                     ProtoWriter.WriteInt32((int) 10, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_20_00_SQUELEVEL_LEVEL_UP_CONDITION:
+                case global::RalreRen.ResponseCodes.channel_membership_failed:
                     ProtoWriter.WriteInt32((int) 11, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_20_01_ALREADY_LEVEL_MAX:
+                case global::RalreRen.ResponseCodes.channel_not_found:
                     ProtoWriter.WriteInt32((int) 12, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_20_03_NOT_ALLOW_LEVEL_UP_COOL_TIME_TIMEOVER:
+                case global::RalreRen.ResponseCodes.character_locked:
                     ProtoWriter.WriteInt32((int) 13, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_10_OBJECT_NOT_EXIST:
+                case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
                     ProtoWriter.WriteInt32((int) 14, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_00_GOTCHA_ON_SQUEEZE_REQ:
+                case global::RalreRen.ResponseCodes.character_not_found:
                     ProtoWriter.WriteInt32((int) 15, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_01_GOTCHA_ON_SQUEEZE_ACCEPT:
+                case global::RalreRen.ResponseCodes.character_not_in_mission:
                     ProtoWriter.WriteInt32((int) 16, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_02_GOTCHA_ON_SQUEEZE_TIMEOVER:
+                case global::RalreRen.ResponseCodes.character_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 17, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_10_BATTLE_DUNGEON_NOT_EXIST:
+                case global::RalreRen.ResponseCodes.character_wrong_faction:
                     ProtoWriter.WriteInt32((int) 18, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_11_BATTLE_NOT_READY:
+                case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                     ProtoWriter.WriteInt32((int) 19, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_12_BATTLE_NOT_FIND_MEMBER:
+                case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
                     ProtoWriter.WriteInt32((int) 20, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_13_BATTLE_NOT_DATA:
+                case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                     ProtoWriter.WriteInt32((int) 21, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_14_BATTLE_HOST_NOT_MATCH:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                     ProtoWriter.WriteInt32((int) 22, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_15_BATTLE_SQUAD_NOT_MATCH:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                     ProtoWriter.WriteInt32((int) 23, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_16_BATTLE_NOT_JOIN:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                     ProtoWriter.WriteInt32((int) 24, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_20_BATTLE_MEMBER_NOT_READY:
+                case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                     ProtoWriter.WriteInt32((int) 25, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_30_BATTLE_UPDATE_TIME_OVER:
+                case global::RalreRen.ResponseCodes.equipment_already_selected:
                     ProtoWriter.WriteInt32((int) 26, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_31_BATTLE_RESULT_BUSY:
+                case global::RalreRen.ResponseCodes.equipment_not_equipped:
                     ProtoWriter.WriteInt32((int) 27, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_32_BATTLE_RESULT_TIME_OVER:
+                case global::RalreRen.ResponseCodes.equipment_not_found:
                     ProtoWriter.WriteInt32((int) 28, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_68_30_INSUFFICIENT_ACHIEVE:
+                case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 29, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_69_11_ALREADY_REGIST:
+                case global::RalreRen.ResponseCodes.equipment_unequipped:
                     ProtoWriter.WriteInt32((int) 30, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_11_01__CAN_NOT:
+                case global::RalreRen.ResponseCodes.faction_has_no_hq:
                     ProtoWriter.WriteInt32((int) 31, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_11_04_CD_LEFT:
+                case global::RalreRen.ResponseCodes.faction_not_found:
                     ProtoWriter.WriteInt32((int) 32, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_05_IN_REPAIR:
+                case global::RalreRen.ResponseCodes.failure_already_in_transport:
                     ProtoWriter.WriteInt32((int) 33, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_06_IN_MOVE:
+                case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
                     ProtoWriter.WriteInt32((int) 34, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_07_KILLED:
+                case global::RalreRen.ResponseCodes.info_found:
                     ProtoWriter.WriteInt32((int) 35, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_13_00_BLOCKED:
+                case global::RalreRen.ResponseCodes.invalid_name:
                     ProtoWriter.WriteInt32((int) 36, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_13_01_ALREADY_ACTIVATION:
+                case global::RalreRen.ResponseCodes.invalid_path:
                     ProtoWriter.WriteInt32((int) 37, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_13_02_ITEM_LACK_ACTIVATION:
+                case global::RalreRen.ResponseCodes.invalid_slot:
                     ProtoWriter.WriteInt32((int) 38, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_13_11_ALREADY_LAST_SKILL:
+                case global::RalreRen.ResponseCodes.last_remaining_character:
                     ProtoWriter.WriteInt32((int) 39, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_13_12_NOT_OWNED_SKILL_ITEM:
+                case global::RalreRen.ResponseCodes.ldap_connection_error:
                     ProtoWriter.WriteInt32((int) 40, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_13_13_INVALID_SKILL_NUM:
+                case global::RalreRen.ResponseCodes.mission_already_running:
                     ProtoWriter.WriteInt32((int) 41, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_13_14_INVALID_SKILL_LIST:
+                case global::RalreRen.ResponseCodes.mission_locked:
                     ProtoWriter.WriteInt32((int) 42, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_16_00_PARAMETER_IS_NOT_PROBER:
+                case global::RalreRen.ResponseCodes.mission_not_found:
                     ProtoWriter.WriteInt32((int) 43, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_16_01_NOT_CHECK_LIVE_CODE:
+                case global::RalreRen.ResponseCodes.mission_not_initiated:
                     ProtoWriter.WriteInt32((int) 44, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_10_1_HAS_ALREADY:
+                case global::RalreRen.ResponseCodes.mission_not_running:
                     ProtoWriter.WriteInt32((int) 45, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_19_02_LEADER:
+                case global::RalreRen.ResponseCodes.modifier_not_found:
                     ProtoWriter.WriteInt32((int) 46, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_20_02_LACK_COST:
+                case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 47, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_40__NINJA_INVALID_MODE:
+                case global::RalreRen.ResponseCodes.moving_to_same_war:
                     ProtoWriter.WriteInt32((int) 48, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_30__NINJA_SPECIES_NOT_FOUND:
+                case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
                     ProtoWriter.WriteInt32((int) 49, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_31__NINJA_BOOK_NOT_UNLOCKED:
+                case global::RalreRen.ResponseCodes.no_free_game_server:
                     ProtoWriter.WriteInt32((int) 50, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_32__NINJA_BOOK_ALREADY_COLLECTED:
+                case global::RalreRen.ResponseCodes.no_free_spawn_slot:
                     ProtoWriter.WriteInt32((int) 51, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_33__NINJA_BOOK_SOON_TO_LEVEL_UP:
+                case global::RalreRen.ResponseCodes.no_info_found:
                     ProtoWriter.WriteInt32((int) 52, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_40_BOSS_BATTLE_START_TIME_NOT_READY:
+                case global::RalreRen.ResponseCodes.no_name:
                     ProtoWriter.WriteInt32((int) 53, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_41_BOSS_BATTLE_START_CONDITION_ARE_NOT_SATISFIED:
+                case global::RalreRen.ResponseCodes.no_such_membership_type:
                     ProtoWriter.WriteInt32((int) 54, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_13_15_INVALID_PARAM:
+                case global::RalreRen.ResponseCodes.no_such_war_bond_type:
                     ProtoWriter.WriteInt32((int) 55, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_10_20_NINJA_NOT_EXIST:
+                case global::RalreRen.ResponseCodes.not_enough_credits:
                     ProtoWriter.WriteInt32((int) 56, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_10_21_NINJA_ALREADY_EXIST:
+                case global::RalreRen.ResponseCodes.not_enough_gold:
                     ProtoWriter.WriteInt32((int) 57, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_11_05_LIMIT_OVER:
+                case global::RalreRen.ResponseCodes.not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 58, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_40_TREASURE_HUNT_NOT_SEARCHED_BY_MYPLAYER:
+                case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
                     ProtoWriter.WriteInt32((int) 59, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_41_TREASURE_HUNT_NOT_READY_TO_OPEN_TIME_EVENT:
+                case global::RalreRen.ResponseCodes.player_already_in_match_making:
                     ProtoWriter.WriteInt32((int) 60, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_42_TREASURE_HUNT_THE_EVENT_HAS_ENDED:
+                case global::RalreRen.ResponseCodes.player_already_joined:
                     ProtoWriter.WriteInt32((int) 61, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_43_TREASURE_HUNT_PREVIOUS_EVENT:
+                case global::RalreRen.ResponseCodes.player_faction_invalid:
                     ProtoWriter.WriteInt32((int) 62, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_44_TREASURE_HUNT_THERE_IS_NO_TREASURE_CHEST:
+                case global::RalreRen.ResponseCodes.player_in_match_making:
                     ProtoWriter.WriteInt32((int) 63, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_45_TREASURE_HUNT_ALREADY_OPEN:
+                case global::RalreRen.ResponseCodes.player_not_found:
                     ProtoWriter.WriteInt32((int) 64, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_46_TREASURE_HUNT_NOT_OPEN:
+                case global::RalreRen.ResponseCodes.player_not_friend:
                     ProtoWriter.WriteInt32((int) 65, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_50_SEARCH_FOR_TREASURES_CANNOT_APPEAR_HIDE_AREA:
+                case global::RalreRen.ResponseCodes.player_not_joined:
                     ProtoWriter.WriteInt32((int) 66, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_51_SEARCH_FOR_TREASURES_OPEN_MORE_EXTRA_INFORMATION:
+                case global::RalreRen.ResponseCodes.players_found:
                     ProtoWriter.WriteInt32((int) 67, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_52_SEARCH_FOR_TREASURES_NO_TERRITORY_TO_APPEAR:
+                case global::RalreRen.ResponseCodes.players_not_found:
                     ProtoWriter.WriteInt32((int) 68, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_53_SEARCH_FOR_TREASURES_THERE_IS_ALREADY_APPEARED_TREASURE_CHEST:
+                case global::RalreRen.ResponseCodes.price_in_credits_negative:
                     ProtoWriter.WriteInt32((int) 69, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_54_SEARCH_FOR_TREASURES_ALL_APPEARED_AT_ONCE:
+                case global::RalreRen.ResponseCodes.price_in_gold_negative:
                     ProtoWriter.WriteInt32((int) 70, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_55_SEARCH_FOR_TREASURES_NET_IS_RENDERED_HIDDEN_OBJECT:
+                case global::RalreRen.ResponseCodes.reconnect:
                     ProtoWriter.WriteInt32((int) 71, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_50_BATTLE_RESULT_OVER_FIVE_MINUTE:
+                case global::RalreRen.ResponseCodes.remove_operation_fail:
                     ProtoWriter.WriteInt32((int) 72, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_36_50_NO_MORE_AVAILABLE_ITEM:
+                case global::RalreRen.ResponseCodes.series_closed:
                     ProtoWriter.WriteInt32((int) 73, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_21_COST_OVER_UNIT_MAX:
+                case global::RalreRen.ResponseCodes.shop_item_not_found:
                     ProtoWriter.WriteInt32((int) 74, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_33_DND_RESULT_BUSY:
+                case global::RalreRen.ResponseCodes.slot_index_mismatch:
                     ProtoWriter.WriteInt32((int) 75, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_60_AI_STARTED:
+                case global::RalreRen.ResponseCodes.target_equals_source:
                     ProtoWriter.WriteInt32((int) 76, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_61_AI_CANDIDATE_REQ_TIME_OVER:
+                case global::RalreRen.ResponseCodes.war_not_found:
                     ProtoWriter.WriteInt32((int) 77, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_70_AI_INVALID_DUNGEON_ID:
+                case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
                     ProtoWriter.WriteInt32((int) 78, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_71_AI_INVALID_HOST_PLAYER_ID:
+                case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                     ProtoWriter.WriteInt32((int) 79, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_72_AI_INVALID_PLAYER_ID:
+                case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                     ProtoWriter.WriteInt32((int) 80, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_73_AI_INVALID_STATUS:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                     ProtoWriter.WriteInt32((int) 81, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_74_ACCEPTED_AI_INVITATION:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
                     ProtoWriter.WriteInt32((int) 82, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_41_MARINE_PARTY_APPLY_TOO_FAST_ERROR:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 83, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_72_MODAL_CHANGE_ALREADY:
+                case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                     ProtoWriter.WriteInt32((int) 84, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_80_MARITIME_RESULT_BUSY:
+                case global::RalreRen.ResponseCodes.weapon_not_found:
                     ProtoWriter.WriteInt32((int) 85, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_90_BLITZ_RESULT_BUSY:
+                case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 86, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_60_END_GIFT:
+                case global::RalreRen.ResponseCodes.server_error:
                     ProtoWriter.WriteInt32((int) 87, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_16_20_BattlefieldNotExist:
+                case global::RalreRen.ResponseCodes.too_many_players:
                     ProtoWriter.WriteInt32((int) 88, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_10_66_NotEnoughMoney:
+                case global::RalreRen.ResponseCodes.unknown_user:
                     ProtoWriter.WriteInt32((int) 89, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_60_UseSkillFailed:
+                case global::RalreRen.ResponseCodes.no_access:
                     ProtoWriter.WriteInt32((int) 90, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_80_NotExist:
+                case global::RalreRen.ResponseCodes.user_ban_permanent:
                     ProtoWriter.WriteInt32((int) 91, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_81_AlreadyExist:
+                case global::RalreRen.ResponseCodes.user_ban_temporary:
                     ProtoWriter.WriteInt32((int) 92, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_16_21_OnlyLaterMission:
+                case global::RalreRen.ResponseCodes.redirect:
                     ProtoWriter.WriteInt32((int) 93, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_16_22_InvalidCallPoint:
+                case global::RalreRen.ResponseCodes.no_handlers_available:
                     ProtoWriter.WriteInt32((int) 94, ctx);
                     break;
                 // This name starts with 12_07 like K_12_07_KILLED, but the two are separate codes
                 // with separate wire numbers (95 and 35). Keep them apart.
-                case global::RalreRen.ResponseCodes.K_12_07_EXCEEDED_LIMITED_TIME:
+                case global::RalreRen.ResponseCodes.already_logged_on:
                     ProtoWriter.WriteInt32((int) 95, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_08_IN_RECALL:
+                case global::RalreRen.ResponseCodes.challenge:
                     ProtoWriter.WriteInt32((int) 96, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_10_1_GIVE_UP_REQ_SUCCESS:
+                case global::RalreRen.ResponseCodes.login_success:
                     ProtoWriter.WriteInt32((int) 97, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_10_2_GIVE_UP_REQ_FAIL:
+                case global::RalreRen.ResponseCodes.wrong_password:
                     ProtoWriter.WriteInt32((int) 98, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_11_1_RESCUE_REQ_SUCCESS:
+                case global::RalreRen.ResponseCodes.unknown_id:
                     ProtoWriter.WriteInt32((int) 99, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_11_2_RESCUE_REQ_FAIL:
+                case global::RalreRen.ResponseCodes.login_timeout:
                     ProtoWriter.WriteInt32((int) 100, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_12_1_CANCELLATION_OF_CLAIM_IS_COMPLETE:
+                case global::RalreRen.ResponseCodes.no_resupply_in_battle:
                     ProtoWriter.WriteInt32((int) 101, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_12_2_FAILED_TO_CANCEL_CLAIM:
+                case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                     ProtoWriter.WriteInt32((int) 102, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_13_1_VALIABLTY_IS_COMPLETED:
+                case global::RalreRen.ResponseCodes.no_resupply_already_full:
                     ProtoWriter.WriteInt32((int) 103, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_13_2_VALIDITY_FAILED:
+                case global::RalreRen.ResponseCodes.hq_move_not_allowed:
                     ProtoWriter.WriteInt32((int) 104, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_14_1_RESPONSIBLE_FOR_CANCELLATION_OF_REQUEST_FOR_HELP:
+                case global::RalreRen.ResponseCodes.war_is_over:
                     ProtoWriter.WriteInt32((int) 105, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_14_2_REQUEST_FOR_HELP_CANCELED_FAILED:
+                case global::RalreRen.ResponseCodes.commandnode_template_not_found:
                     ProtoWriter.WriteInt32((int) 106, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_15_1_MEMBER_SHIP_CLAIM_COMPLETE:
+                case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                     ProtoWriter.WriteInt32((int) 107, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_15_2_MEMBER_SHIP_CLAIM_FAILED:
+                case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
                     ProtoWriter.WriteInt32((int) 108, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_16_1_SECURITY_AREA_SEIZED:
+                case global::RalreRen.ResponseCodes.commandnode_in_battle:
                     ProtoWriter.WriteInt32((int) 109, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_16_2_SECURITY_AREA_CLAIM_FAILED:
+                case global::RalreRen.ResponseCodes.no_armyresource:
                     ProtoWriter.WriteInt32((int) 110, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_17_1_MEMBERSHIP_CLAIM_COMPLETE:
+                case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
                     ProtoWriter.WriteInt32((int) 111, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_17_2_MEMBER_SHIP_CLAIM_FAILED:
+                case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
                     ProtoWriter.WriteInt32((int) 112, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_18_1_SECURITY_AREA_SEIZED:
+                case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
                     ProtoWriter.WriteInt32((int) 113, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_18_2_SECURITY_AREA_CLAIM_FAILED:
+                case global::RalreRen.ResponseCodes.commandnode_limit_reached:
                     ProtoWriter.WriteInt32((int) 114, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_19_1_LEVEL_UP_IS_COMPLETE:
+                case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
                     ProtoWriter.WriteInt32((int) 115, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_19_2_LEVEL_UP_FAILED:
+                case global::RalreRen.ResponseCodes.no_resupply_in_transport:
                     ProtoWriter.WriteInt32((int) 116, ctx);
                     break;
                 // The numbering jumps here from 116 to 121, so 117 to 120 are never produced. Do
                 // not fill that gap without matching the reader.
-                case global::RalreRen.ResponseCodes.K_17_10_3_NOT_ENOUGH_SCOUTING_REPORT:
+                case global::RalreRen.ResponseCodes.no_men:
                     ProtoWriter.WriteInt32((int) 121, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_10_4_NOT_ENOUGH_SCOUT:
+                case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                     ProtoWriter.WriteInt32((int) 122, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_10_5_L1ATK_LOCATION_ID_IS_INVALID:
+                case global::RalreRen.ResponseCodes.commandnode_already_reset:
                     ProtoWriter.WriteInt32((int) 123, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_10_6_LOCATION_NOT_MY_OWN_TERRITORY:
+                case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
                     ProtoWriter.WriteInt32((int) 124, ctx);
                     break;
                 // This is a separate code from K_12_07_KILLED and goes out as 125, not 35.
-                case global::RalreRen.ResponseCodes.K_12_09_KILLED:
+                case global::RalreRen.ResponseCodes.war_faction_is_full:
                     ProtoWriter.WriteInt32((int) 125, ctx);
                     break;
                 // This shares the 12_11 prefix with K_12_11_EN__NOT_ENOUGH (6) but is a different
                 // code, sent as 126.
-                case global::RalreRen.ResponseCodes.K_12_11_TRANSFIXED_TIME:
+                case global::RalreRen.ResponseCodes.require_new_privacy_policy:
                     ProtoWriter.WriteInt32((int) 126, ctx);
                     break;
                 // The numbering jumps here from 126 to 150, so 127 to 149 are never produced.
-                case global::RalreRen.ResponseCodes.K_17_22_1_MOVE_REQUEST_SUCCESS:
+                case global::RalreRen.ResponseCodes.commandnode_already_deployed:
                     ProtoWriter.WriteInt32((int) 150, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_22_2_MOVE_REQUEST_FAIL:
+                case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
                     ProtoWriter.WriteInt32((int) 151, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_23_1_ARRIVAL_APPLICATION_SUCCESS:
+                case global::RalreRen.ResponseCodes.commandnode_not_deployable:
                     ProtoWriter.WriteInt32((int) 152, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_23_2_ARRIVAL_APPLICATION_FAIL:
+                case global::RalreRen.ResponseCodes.not_enough_warfunds:
                     ProtoWriter.WriteInt32((int) 153, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_24_1_LAND_OUT_REQUEST_SUCCESS:
+                case global::RalreRen.ResponseCodes.equipment_points_exceeded:
                     ProtoWriter.WriteInt32((int) 154, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_24_2_LAND_OUT_REQUEST_FAIL:
+                case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                     ProtoWriter.WriteInt32((int) 155, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_25_1_REQUEST_SUCCESS:
+                case global::RalreRen.ResponseCodes.character_template_not_found:
                     ProtoWriter.WriteInt32((int) 156, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_25_2_REQUEST_FAIL:
+                case global::RalreRen.ResponseCodes.player_already_in_squad:
                     ProtoWriter.WriteInt32((int) 157, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_26_1_LEAVING_REQUEST_SUCCESS:
+                case global::RalreRen.ResponseCodes.squad_slot_not_found:
                     ProtoWriter.WriteInt32((int) 158, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_26_2_LEAVING_REQUEST_FAIL:
+                case global::RalreRen.ResponseCodes.player_not_owner:
                     ProtoWriter.WriteInt32((int) 159, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_27_1_HOME_ASSIGNED_REQUEST_SUCCESS:
+                case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                     ProtoWriter.WriteInt32((int) 160, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_27_2_HOME_ASSIGNED_REQUEST_FAIL:
+                case global::RalreRen.ResponseCodes.squad_not_found:
                     ProtoWriter.WriteInt32((int) 161, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_28_1_SQUAD_DISSOLUTION_REQUEST_SUCCESS:
+                case global::RalreRen.ResponseCodes.squad_size_too_small:
                     ProtoWriter.WriteInt32((int) 162, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_17_28_2_SQUAD_DISSOLUTION_REQUEST_FAIL:
+                case global::RalreRen.ResponseCodes.squad_slot_in_use:
                     ProtoWriter.WriteInt32((int) 163, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_42_NOT_ENOUGH_FAME:
+                case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 164, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_43_NOT_ENOUGH_PIECE:
+                case global::RalreRen.ResponseCodes.voucher_invalid_key:
                     ProtoWriter.WriteInt32((int) 165, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_44_NOT_PURCHASE_LIST:
+                case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                     ProtoWriter.WriteInt32((int) 166, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_60_BUY_COUNT:
+                case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
                     ProtoWriter.WriteInt32((int) 167, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_23_MAX_SCORE_BREACH_DUNGEON_CURRENTLY_INPROGRESS:
+                case global::RalreRen.ResponseCodes.voucher_already_used:
                     ProtoWriter.WriteInt32((int) 168, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_30_ALREADY_REGISTER_MEMBER:
+                case global::RalreRen.ResponseCodes.player_tier_mismatch:
                     ProtoWriter.WriteInt32((int) 169, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_21_QUEST_TIME_EXT_FAIL:
+                case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
                     ProtoWriter.WriteInt32((int) 170, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_22_QUEST_TIME_EXT_OVER_LIMIT:
+                case global::RalreRen.ResponseCodes.company_memberNotFound:
                     ProtoWriter.WriteInt32((int) 171, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_50_BUFF_NOT_FOUND:
+                case global::RalreRen.ResponseCodes.company_playerNotFound:
                     ProtoWriter.WriteInt32((int) 172, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_51_BUFF_NOT_OPEN:
+                case global::RalreRen.ResponseCodes.company_cannotKickSelf:
                     ProtoWriter.WriteInt32((int) 173, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_52_BUFF_OPEN_BUT_USE:
+                case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                     ProtoWriter.WriteInt32((int) 174, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_53_BUFF_OPEN_BUT_USE_LIMIT:
+                case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
                     ProtoWriter.WriteInt32((int) 175, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_54_BUFF_OPEN_BUT_RECALL:
+                case global::RalreRen.ResponseCodes.company_companyIsFull:
                     ProtoWriter.WriteInt32((int) 176, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_55_BUFF_OPEN_BUT_HP0:
+                case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                     ProtoWriter.WriteInt32((int) 177, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_19_03_SELL:
+                case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
                     ProtoWriter.WriteInt32((int) 178, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_30_LANDING_FEE_DAY_OVER:
+                case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
                     ProtoWriter.WriteInt32((int) 179, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_46_NOT_ENOUGH_FRAG:
+                case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
                     ProtoWriter.WriteInt32((int) 180, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_43_INVALID_GIFT_SENDER:
+                case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
                     ProtoWriter.WriteInt32((int) 181, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_80_ANY_NPC_INVALID_EMOTICON_FORMAT:
+                case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
                     ProtoWriter.WriteInt32((int) 182, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_28_00_BUFF_NO_EXPEND_FIND_ERROR:
+                case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
                     ProtoWriter.WriteInt32((int) 183, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_28_10_USEBUFFNOEXPENDREQ_IS_EXCEED_MAXPOINT:
+                case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                     ProtoWriter.WriteInt32((int) 184, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_28_11_USEBUFFNOEXPENDREQ_IS_EXCEED_MAX_QUEST_TIME:
+                case global::RalreRen.ResponseCodes.company_invitationNotFound:
                     ProtoWriter.WriteInt32((int) 185, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_28_20_USEBUFFNOEXPENDREQ_IS_INVALID_COST_RoleIndex:
+                case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
                     ProtoWriter.WriteInt32((int) 186, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_28_21_USEBUFFNOEXPENDREQ_IS_SHOULD_OPEN_BEFORE_USING:
+                case global::RalreRen.ResponseCodes.notification_not_found:
                     ProtoWriter.WriteInt32((int) 187, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_28_22_USEBUFFNOEXPENDREQ_IS_SECOND_USE_EXHAUST:
+                case global::RalreRen.ResponseCodes.incorrect_notification_owner:
                     ProtoWriter.WriteInt32((int) 188, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_19_OUTOFRANGE_INVALIDVALUE:
+                case global::RalreRen.ResponseCodes.invalid_owner:
                     ProtoWriter.WriteInt32((int) 189, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_21_20_3_ASSIGN_ADD_STAT_POINT_FAILED_FULL_POINT:
+                case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                     ProtoWriter.WriteInt32((int) 190, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_19_10_INVALID_LICENCE:
+                case global::RalreRen.ResponseCodes.no_flying_armyresource:
                     ProtoWriter.WriteInt32((int) 191, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_10_1_REGIST_MARKET_INVALID_TOO_MANY_LISTINGS:
+                case global::RalreRen.ResponseCodes.not_for_sale:
                     ProtoWriter.WriteInt32((int) 192, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_11_1_CANCEL_MARKET_INVALID_TOO_MANY_LISTINGS:
+                case global::RalreRen.ResponseCodes.price_not_found:
                     ProtoWriter.WriteInt32((int) 193, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_12_1_UPDATE_MARKETLIST_INVALID_NOT_ENOUGH_MARKET_BALLANCE:
+                case global::RalreRen.ResponseCodes.progression_locked:
                     ProtoWriter.WriteInt32((int) 194, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_13_1_CALL_ITEM_INVALID_NOT_ENOUGH_MARKET_BALLANCE:
+                case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 195, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_80_1_INVALID_DOG_CODE:
+                case global::RalreRen.ResponseCodes.vehicle_not_found:
                     ProtoWriter.WriteInt32((int) 196, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_81_NOT_ENOUGH_POINT_FOR_CATEGORY:
+                case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 197, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_82_NOT_ENOUGH_POINT_FOR_SET_ITEM:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                     ProtoWriter.WriteInt32((int) 198, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_83_NOT_IN_EXCHANGE_PERIOD:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 199, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_84_NOT_ENOUGH_POINT:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                     ProtoWriter.WriteInt32((int) 200, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_56_TREASURE_HUNT_MY_PLAYER_ALREADY_HAVE_TREASURE_ITEM_IN_INVENTORY:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                     ProtoWriter.WriteInt32((int) 201, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_37_50_NO_MORE_SALE:
+                case global::RalreRen.ResponseCodes.ammo_template_not_found:
                     ProtoWriter.WriteInt32((int) 202, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_91_BLITZ_INVALID_PARTY_NUM:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
                     ProtoWriter.WriteInt32((int) 203, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_26_ALREADY_MISSION:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 204, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_35_10_INVALID_GET_PRESENT:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                     ProtoWriter.WriteInt32((int) 205, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_50_NOT_ORIGIN:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                     ProtoWriter.WriteInt32((int) 206, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_38_90_BEAUTIFULPLAYER_OVER_USE_COUNT:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                     ProtoWriter.WriteInt32((int) 207, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_19_04_BANISHMENT_BEFORE_SELL_POPUP:
+                case global::RalreRen.ResponseCodes.booster_not_found:
                     ProtoWriter.WriteInt32((int) 208, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_15_TRADED_CHECK:
+                case global::RalreRen.ResponseCodes.booster_already_activated:
                     ProtoWriter.WriteInt32((int) 209, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_16_NOT_ENOUGH_FRAG_TRADE:
+                case global::RalreRen.ResponseCodes.booster_empty:
                     ProtoWriter.WriteInt32((int) 210, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_52_HUDDLE_INVALID_EXPAND:
+                case global::RalreRen.ResponseCodes.variant_incompatible:
                     ProtoWriter.WriteInt32((int) 211, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_42_MARINE_PARTY_APPLY_TIME_OVER_ERROR:
+                case global::RalreRen.ResponseCodes.variant_not_equipped:
                     ProtoWriter.WriteInt32((int) 212, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_43_MARINE_PARTY_APPLY_NUM_OVER_ERROR:
+                case global::RalreRen.ResponseCodes.variant_not_found:
                     ProtoWriter.WriteInt32((int) 213, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_44_MARINE_PARTY_APPLY_ALREADY:
+                case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 214, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_45_MARINE_ABILITY_CD_ERROR:
+                case global::RalreRen.ResponseCodes.variant_template_not_found:
                     ProtoWriter.WriteInt32((int) 215, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_14_10_1_CHEMICAL_PRODUCTION_INVALID_SUIT_OR_MATERIAL:
+                case global::RalreRen.ResponseCodes.steam_id_mismatch:
                     ProtoWriter.WriteInt32((int) 216, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_14_10_2_CHEMICAL_PRODUCTION_INVALID_MATERIAL_COUNT:
+                case global::RalreRen.ResponseCodes.commandnode_already_equipped:
                     ProtoWriter.WriteInt32((int) 217, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_53_ALREADY_ENTERED:
+                case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
                     ProtoWriter.WriteInt32((int) 218, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_60_FRIENDSITE_MANY_MYNINJA:
+                case global::RalreRen.ResponseCodes.equipment_not_allowed:
                     ProtoWriter.WriteInt32((int) 219, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_61_FRIENDSITE_REQUEST_PLAYER_NOT_EXIST:
+                case global::RalreRen.ResponseCodes.battlefield_not_found:
                     ProtoWriter.WriteInt32((int) 220, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_62_FRIENDSITE_ACCEPTER_NINJA_NOT_EXIST:
+                case global::RalreRen.ResponseCodes.deploy_location_not_found:
                     ProtoWriter.WriteInt32((int) 221, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_63_FRIENDSITE_ACCEPTER_NINJA_OVER:
+                case global::RalreRen.ResponseCodes.a_bridge_too_far:
                     ProtoWriter.WriteInt32((int) 222, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_64_FRIENDSITE_LEND_COUNT_BREACH_LIMIT:
+                case global::RalreRen.ResponseCodes.message_invalid_recipient:
                     ProtoWriter.WriteInt32((int) 223, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_65_FRIENDSITE_LEND_MAIL_DONT_EXIST:
+                case global::RalreRen.ResponseCodes.message_invalid_replyTo:
                     ProtoWriter.WriteInt32((int) 224, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_14_20_1_WIND_CAUGHT_GRID_ROAD_MAP:
+                case global::RalreRen.ResponseCodes.battle_report_not_found:
                     ProtoWriter.WriteInt32((int) 225, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_14_20_2_WIND_CAUGHT_GRID_ROAD_MAP_SUC:
+                case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
                     ProtoWriter.WriteInt32((int) 226, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_14_21_1_WIND_HIT_BOSS_GAUGE:
+                case global::RalreRen.ResponseCodes.mission_faction_full:
                     ProtoWriter.WriteInt32((int) 227, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_14_21_2_WIND_HIT_BOSS_GAUGE_SUC:
+                case global::RalreRen.ResponseCodes.offer_expired:
                     ProtoWriter.WriteInt32((int) 228, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.KBlueprintUnlockRequestingError_1:
+                case global::RalreRen.ResponseCodes.player_not_premium:
                     ProtoWriter.WriteInt32((int) 229, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.KBlueprintUnlockRequestingError_2:
+                case global::RalreRen.ResponseCodes.player_already_premium:
                     ProtoWriter.WriteInt32((int) 230, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.KBlueprintUnlockRequestingError_3:
+                case global::RalreRen.ResponseCodes.equipment_broken:
                     ProtoWriter.WriteInt32((int) 231, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.KBlueprintUnlockRequestingError_4:
+                case global::RalreRen.ResponseCodes.equipment_depleted:
                     ProtoWriter.WriteInt32((int) 232, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_86_10_MemoQuestIndexs_CheckNinjas_Key_Empty:
+                case global::RalreRen.ResponseCodes.vehicle_broken:
                     ProtoWriter.WriteInt32((int) 233, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_86_11_MemoQuestIndexs_CheckNinjas_NinjaIdx_Empty:
+                case global::RalreRen.ResponseCodes.player_not_in_war:
                     ProtoWriter.WriteInt32((int) 234, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_86_12_MemoQuestIndexs_CheckNinjas_NinjaIdx_Duplicate:
+                case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                     ProtoWriter.WriteInt32((int) 235, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_14_30_1_TwoBilly:
+                case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
                     ProtoWriter.WriteInt32((int) 236, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_14_30_2_TwoBilly_Suc:
+                case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                     ProtoWriter.WriteInt32((int) 237, ctx);
                     break;
                 // This shares the 55_30 prefix with K_55_30__NINJA_SPECIES_NOT_FOUND (49) but is a
                 // different code, sent as 238.
-                case global::RalreRen.ResponseCodes.K_55_30_1_SEARCH_FOR_TREASURES_NOT_EXIST_ANY_TREASURES_IN_MAP:
+                case global::RalreRen.ResponseCodes.character_already_added:
                     ProtoWriter.WriteInt32((int) 238, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_95_COMBO_NINJA_CHK_ERROR_FAIL:
+                case global::RalreRen.ResponseCodes.operation_not_permitted:
                     ProtoWriter.WriteInt32((int) 239, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_31_LANDING_FEE_SEQ_ERROR:
+                case global::RalreRen.ResponseCodes.invalid_currency:
                     ProtoWriter.WriteInt32((int) 240, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_32_LANDING_FEE_ALREADY_REGIST:
+                case global::RalreRen.ResponseCodes.not_enough_morale:
                     ProtoWriter.WriteInt32((int) 241, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_75_SET_GIFT_ALREADY:
+                case global::RalreRen.ResponseCodes.membership_mismatch:
                     ProtoWriter.WriteInt32((int) 242, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_31_10_COOLDOWN_REQUIRED_TO_USE_SKILL:
+                case global::RalreRen.ResponseCodes.steam_not_logged_on:
                     ProtoWriter.WriteInt32((int) 243, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_31_11_AMOUNT_CANNOT_BE_ZERO_OR_NEGATIVE:
+                case global::RalreRen.ResponseCodes.progression_already_unlocked:
                     ProtoWriter.WriteInt32((int) 244, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_67_10_ALREADY_REGSTER_ELITE:
+                case global::RalreRen.ResponseCodes.account_locked:
                     ProtoWriter.WriteInt32((int) 245, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_67_11_ALREADY_NOT_OPEN_MODE:
+                case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
                     ProtoWriter.WriteInt32((int) 246, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_67_12_OVER_QUE:
+                case global::RalreRen.ResponseCodes.store_bundle_not_found:
                     ProtoWriter.WriteInt32((int) 247, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_34_3_DOUBLE_CON_OFF:
+                case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
                     ProtoWriter.WriteInt32((int) 248, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_18_17_1_LIMIT_OVER_MARKET_PURCHASE_LIST:
+                case global::RalreRen.ResponseCodes.store_discount_not_found:
                     ProtoWriter.WriteInt32((int) 249, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_33_LANDING_FEE_RECEIVED_ITEM:
+                case global::RalreRen.ResponseCodes.store_discount_not_active:
                     ProtoWriter.WriteInt32((int) 250, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_66_34_BOUNTY_COLLECTING_ERROR:
+                case global::RalreRen.ResponseCodes.store_discount_mismatch:
                     ProtoWriter.WriteInt32((int) 251, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_90_HONORABLE_CAPE_INVALID_TARGET:
+                case global::RalreRen.ResponseCodes.pricing_mismatch:
                     ProtoWriter.WriteInt32((int) 252, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_55_91_HONORABLE_CAPE_ALREADY_ENDED:
+                case global::RalreRen.ResponseCodes.invite_pending:
                     ProtoWriter.WriteInt32((int) 253, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_44_LACK_CONDITION:
+                case global::RalreRen.ResponseCodes.invite_accepted:
                     ProtoWriter.WriteInt32((int) 254, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_56_SELECT_SKILL_FAILED:
+                case global::RalreRen.ResponseCodes.player_ignored:
                     ProtoWriter.WriteInt32((int) 255, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_57_BUFF_TYPE_ZERO:
+                case global::RalreRen.ResponseCodes.not_enough_squad_points:
                     ProtoWriter.WriteInt32((int) 256, ctx);
                     break;
                 // This shares the 12_30 prefix with K_12_30_ALREADY_REGISTER_MEMBER (169) but is a
                 // different code, sent as 257.
-                case global::RalreRen.ResponseCodes.K_12_30_NOT_EXIST_MEMBER:
+                case global::RalreRen.ResponseCodes.squad_leader_not_found:
                     ProtoWriter.WriteInt32((int) 257, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_45_NOT_SAME_COND:
+                case global::RalreRen.ResponseCodes.squad_type_not_found:
                     ProtoWriter.WriteInt32((int) 258, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_46_SAME_SQUAD_SQUAD:
+                case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
                     ProtoWriter.WriteInt32((int) 259, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_47_DIVISION_IS_EXCEED:
+                case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
                     ProtoWriter.WriteInt32((int) 260, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_48_ALREADY_DIVISION_SQUAD:
+                case global::RalreRen.ResponseCodes.squad_in_locked_state:
                     ProtoWriter.WriteInt32((int) 261, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_58_EXIST_OCCUPATION_SQUAD:
+                case global::RalreRen.ResponseCodes.squad_members_not_ready:
                     ProtoWriter.WriteInt32((int) 262, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_12_68_EXIST_OTHERS_OCCUPATION_SQUAD:
+                case global::RalreRen.ResponseCodes.squad_not_eligible:
                     ProtoWriter.WriteInt32((int) 263, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_15_92_BLITZ_INVALID_PARAM:
+                case global::RalreRen.ResponseCodes.character_id_needed:
                     ProtoWriter.WriteInt32((int) 264, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_30_10_NOT_EXIST_SQUADMEMBER:
+                case global::RalreRen.ResponseCodes.invalid_steam_id:
                     ProtoWriter.WriteInt32((int) 265, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_56_50_EXCEED_AREA_SIZE:
+                case global::RalreRen.ResponseCodes.steam_call_failed:
                     ProtoWriter.WriteInt32((int) 266, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_76_BACKUP_CODE:
+                case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                     ProtoWriter.WriteInt32((int) 267, ctx);
                     break;
-                case global::RalreRen.ResponseCodes.K_34_77_RECOVER_DATA_NOT_FIND:
+                case global::RalreRen.ResponseCodes.no_retreat_position_available:
                     ProtoWriter.WriteInt32((int) 268, ctx);
                     break;
                 // Any code without a case here throws through ThrowEnumException, so every new

@@ -35,748 +35,748 @@ public sealed partial class MySerializer : TypeModel
         {
             // Success maps to 0, so a complete reply is 0x08 0x00. Zero is also the proto default,
             // but it is still written explicitly, so the field is always present on the wire.
-            case RalreRen.ResponseCodes.Success:
+            case RalreRen.ResponseCodes.fail:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
                 break;
-            case RalreRen.ResponseCodes.Relogin:
+            case RalreRen.ResponseCodes.ok:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case RalreRen.ResponseCodes.Failed:
+            case RalreRen.ResponseCodes.add_operation_fail:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountInvalid:
+            case RalreRen.ResponseCodes.already_friend:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
-            case RalreRen.ResponseCodes.DeviceMisMatch:
+            case RalreRen.ResponseCodes.already_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
                 break;
-            case RalreRen.ResponseCodes.SessionMisMatch:
+            case RalreRen.ResponseCodes.badge_already_selected:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
                 break;
-            case RalreRen.ResponseCodes.WebServiceFatalError:
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
                 break;
-            case RalreRen.ResponseCodes.DatabaseError:
+            case RalreRen.ResponseCodes.cannot_find_commandnode:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidTokenLength:
+            case RalreRen.ResponseCodes.censored:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidDevicekey:
+            case RalreRen.ResponseCodes.channel_already_added:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
                 break;
-            case RalreRen.ResponseCodes.Invalidtoken:
+            case RalreRen.ResponseCodes.channel_creation_failed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
                 break;
-            case RalreRen.ResponseCodes.Invalidloginstatus:
+            case RalreRen.ResponseCodes.channel_membership_failed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
                 break;
-            case RalreRen.ResponseCodes.DeviceTokenMismatch:
+            case RalreRen.ResponseCodes.channel_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountTokenMismatch:
+            case RalreRen.ResponseCodes.character_locked:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountIdMismatchLoginAccountID:
+            case RalreRen.ResponseCodes.character_not_controlled_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
                 break;
-            case RalreRen.ResponseCodes.OperatorIdMismatchLoginOperatorID:
+            case RalreRen.ResponseCodes.character_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
                 break;
-            case RalreRen.ResponseCodes.MaintenanceBreak:
+            case RalreRen.ResponseCodes.character_not_in_mission:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountBlocked:
+            case RalreRen.ResponseCodes.character_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
                 break;
-            case RalreRen.ResponseCodes.SessionExpired:
+            case RalreRen.ResponseCodes.character_wrong_faction:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
                 break;
-            case RalreRen.ResponseCodes.NotEnoughMoney:
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest);
                 break;
-            case RalreRen.ResponseCodes.BleBroken:
+            case RalreRen.ResponseCodes.commandnode_not_flying_type:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
                 break;
-            case RalreRen.ResponseCodes.AntiBotDetected:
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingChecksumMisMatch:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingSecretKeyMisMatch:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingWrongPackage:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 24, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingAppName:
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 25, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingSource:
+            case RalreRen.ResponseCodes.equipment_already_selected:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 26, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingHashCodeMisMatch:
+            case RalreRen.ResponseCodes.equipment_not_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 27, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingDetectedAtRunTime:
+            case RalreRen.ResponseCodes.equipment_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 28, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingAssemblyCheckFailure:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 29, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingLibraryCheckFailure:
+            case RalreRen.ResponseCodes.equipment_unequipped:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 30, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingEnvironmentKeyMisMatch:
+            case RalreRen.ResponseCodes.faction_has_no_hq:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 31, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingChecksumVariationMisMatch:
+            case RalreRen.ResponseCodes.faction_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
                 break;
-            case RalreRen.ResponseCodes.TamperingDetectedCustom:
+            case RalreRen.ResponseCodes.failure_already_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 33, dest);
                 break;
-            case RalreRen.ResponseCodes.InternalError:
+            case RalreRen.ResponseCodes.hosting_center_info_invalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 34, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidTime:
+            case RalreRen.ResponseCodes.info_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 35, dest);
                 break;
-            case RalreRen.ResponseCodes.LoginAuthKeyMismatch:
+            case RalreRen.ResponseCodes.invalid_name:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 36, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountIdMismatch:
+            case RalreRen.ResponseCodes.invalid_path:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 37, dest);
                 break;
-            case RalreRen.ResponseCodes.OperatorIDMismatch:
+            case RalreRen.ResponseCodes.invalid_slot:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountIsNotBlocked:
+            case RalreRen.ResponseCodes.last_remaining_character:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountBlockedPermanently:
+            case RalreRen.ResponseCodes.ldap_connection_error:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountBlockedForGivenPeriod:
+            case RalreRen.ResponseCodes.mission_already_running:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountBlockedFraudClaim:
+            case RalreRen.ResponseCodes.mission_locked:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidAccountInput:
+            case RalreRen.ResponseCodes.mission_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest);
                 break;
-            case RalreRen.ResponseCodes.ClientBlocked:
+            case RalreRen.ResponseCodes.mission_not_initiated:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 44, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidFlagType:
+            case RalreRen.ResponseCodes.mission_not_running:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest);
                 break;
-            case RalreRen.ResponseCodes.ClientUpdateAvailable:
+            case RalreRen.ResponseCodes.modifier_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest);
                 break;
-            case RalreRen.ResponseCodes.MapNotFound:
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 47, dest);
                 break;
-            case RalreRen.ResponseCodes.MapIdMismatch:
+            case RalreRen.ResponseCodes.moving_to_same_war:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 48, dest);
                 break;
-            case RalreRen.ResponseCodes.IdValueMismatch:
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 49, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidPurchaseType:
+            case RalreRen.ResponseCodes.no_free_game_server:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 50, dest);
                 break;
-            case RalreRen.ResponseCodes.InventoryItemNotFound:
+            case RalreRen.ResponseCodes.no_free_spawn_slot:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 51, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidSkillUpgrade:
+            case RalreRen.ResponseCodes.no_info_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 52, dest);
                 break;
-            case RalreRen.ResponseCodes.InventoryItemNotAvailable:
+            case RalreRen.ResponseCodes.no_name:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 53, dest);
                 break;
-            case RalreRen.ResponseCodes.ShopItemNotAvailable:
+            case RalreRen.ResponseCodes.no_such_membership_type:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 54, dest);
                 break;
-            case RalreRen.ResponseCodes.InventoryLimitReached:
+            case RalreRen.ResponseCodes.no_such_war_bond_type:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 55, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidInventoryItemIds:
+            case RalreRen.ResponseCodes.not_enough_credits:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 56, dest);
                 break;
-            case RalreRen.ResponseCodes.MembershipItemRemains:
+            case RalreRen.ResponseCodes.not_enough_gold:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 57, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidPropName:
+            case RalreRen.ResponseCodes.not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 58, dest);
                 break;
-            case RalreRen.ResponseCodes.NoRedDotMsgs:
+            case RalreRen.ResponseCodes.not_subscribed_to_channel:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 59, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidGameFunctionality:
+            case RalreRen.ResponseCodes.player_already_in_match_making:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 60, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidCurrencyConvType:
+            case RalreRen.ResponseCodes.player_already_joined:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 61, dest);
                 break;
-            case RalreRen.ResponseCodes.InitialSettingsMissing:
+            case RalreRen.ResponseCodes.player_faction_invalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 62, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventFormat:
+            case RalreRen.ResponseCodes.player_in_match_making:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 63, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventDescription:
+            case RalreRen.ResponseCodes.player_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventStartEnd:
+            case RalreRen.ResponseCodes.player_not_friend:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 65, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventScoreboardId:
+            case RalreRen.ResponseCodes.player_not_joined:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 66, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventBannerMissing:
+            case RalreRen.ResponseCodes.players_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 67, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventCommon:
+            case RalreRen.ResponseCodes.players_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 68, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventFlag:
+            case RalreRen.ResponseCodes.price_in_credits_negative:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 69, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventType:
+            case RalreRen.ResponseCodes.price_in_gold_negative:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 70, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventOwner:
+            case RalreRen.ResponseCodes.reconnect:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 71, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventShell:
+            case RalreRen.ResponseCodes.remove_operation_fail:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 72, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventCube:
+            case RalreRen.ResponseCodes.series_closed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 73, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventStamp:
+            case RalreRen.ResponseCodes.shop_item_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 74, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventPearl:
+            case RalreRen.ResponseCodes.slot_index_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 75, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventAccessory:
+            case RalreRen.ResponseCodes.target_equals_source:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 76, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventBeautyPoint:
+            case RalreRen.ResponseCodes.war_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 77, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventShopItem:
+            case RalreRen.ResponseCodes.war_not_running_strategy_side:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 78, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventPlayerLevel:
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 79, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventQuest:
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 80, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventUnitLimit:
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 81, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventBattleBoard:
+            case RalreRen.ResponseCodes.weapon_modifier_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 82, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventFlagBoard:
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 83, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventTutorial:
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 84, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventNationEvent:
+            case RalreRen.ResponseCodes.weapon_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 85, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventGold:
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 86, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventStamina:
+            case RalreRen.ResponseCodes.server_error:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 87, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventGem:
+            case RalreRen.ResponseCodes.too_many_players:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 88, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventExp:
+            case RalreRen.ResponseCodes.unknown_user:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 89, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventMetaPass:
+            case RalreRen.ResponseCodes.no_access:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 90, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventExp2:
+            case RalreRen.ResponseCodes.user_ban_permanent:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 91, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventGem2:
+            case RalreRen.ResponseCodes.user_ban_temporary:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 92, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventGiftItem:
+            case RalreRen.ResponseCodes.redirect:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 93, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventShopReview:
+            case RalreRen.ResponseCodes.no_handlers_available:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 94, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventReplica:
+            case RalreRen.ResponseCodes.already_logged_on:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 95, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventMembership:
+            case RalreRen.ResponseCodes.challenge:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 96, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventItemBox:
+            case RalreRen.ResponseCodes.login_success:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 97, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventComposite:
+            case RalreRen.ResponseCodes.wrong_password:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 98, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventSchedule:
+            case RalreRen.ResponseCodes.unknown_id:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 99, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventFieldBoss:
+            case RalreRen.ResponseCodes.login_timeout:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 100, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventSpecialEvent:
+            case RalreRen.ResponseCodes.no_resupply_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 101, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventAchievementPoint:
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 102, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventSweepStakeReward:
+            case RalreRen.ResponseCodes.no_resupply_already_full:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 103, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventMonthlyAttendance:
+            case RalreRen.ResponseCodes.hq_move_not_allowed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 104, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventSocialIssue:
+            case RalreRen.ResponseCodes.war_is_over:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 105, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventDailyContents:
+            case RalreRen.ResponseCodes.commandnode_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 106, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventTodaysDate:
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 107, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventJackpot:
+            case RalreRen.ResponseCodes.commandnode_definition_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 108, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventCastFriend:
+            case RalreRen.ResponseCodes.commandnode_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 109, dest);
                 break;
             // This member is listed between 109 and 110 but sends 123. Keep the number, not the
             // case order, when editing. 123 sits after 121 and 122 and before 124, so changing it
             // would collide with a neighbour.
-            case RalreRen.ResponseCodes.ConfigureEventNationalProsperity:
+            case RalreRen.ResponseCodes.commandnode_already_reset:
                 // Worked example: 123 fits in one varint byte, so this reply is 0x08 0x7B.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 123, dest);
                 break;
             // The run continues at 110 here, after the out-of-order 123 above. 110 through 116 are
             // consecutive. 117 through 120 are not assigned to any case in this table.
-            case RalreRen.ResponseCodes.ConfigureEventOddsControl:
+            case RalreRen.ResponseCodes.no_armyresource:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 110, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventOddsEvent:
+            case RalreRen.ResponseCodes.commandnode_not_in_queue:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 111, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventGachaTerm:
+            case RalreRen.ResponseCodes.commandnode_last_in_queue:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 112, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventGachaRiceTerm:
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 113, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventRespectPoint:
+            case RalreRen.ResponseCodes.commandnode_limit_reached:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 114, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventOperatingMethodPoint:
+            case RalreRen.ResponseCodes.commandnode_parent_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 115, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureEventTwitter:
+            case RalreRen.ResponseCodes.no_resupply_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 116, dest);
                 break;
             // 121 and 122 follow directly after the unused 117 through 120. A new code must not
             // take 121, 122 or 123 again.
-            case RalreRen.ResponseCodes.InvalidCurrencyConvMark:
+            case RalreRen.ResponseCodes.no_men:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 121, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidCurrencyConvFlag:
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 122, dest);
                 break;
             // This member is listed among the low numbers but sends 268, the highest value in the
             // table. It is the one code past 267, and it needs two varint bytes: 0x08 0x8C 0x02.
-            case RalreRen.ResponseCodes.ConfigureEventGachaMission:
+            case RalreRen.ResponseCodes.no_retreat_position_available:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 268, dest);
                 break;
             // Numbering resumes at 124 after the out-of-order 268 above. 124 through 126 are
             // consecutive.
-            case RalreRen.ResponseCodes.InvalidRealMoneyProductIdentificationNumber:
+            case RalreRen.ResponseCodes.no_player_commandnodes_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 124, dest);
                 break;
-            case RalreRen.ResponseCodes.AdjustAccountFailure:
+            case RalreRen.ResponseCodes.war_faction_is_full:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 125, dest);
                 break;
-            case RalreRen.ResponseCodes.IncorrectAccessFlaggedAccounts:
+            case RalreRen.ResponseCodes.require_new_privacy_policy:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 126, dest);
                 break;
             // The table jumps from 126 to 150. 127 through 149 are not assigned to any case here.
             // Worked example: 150 encodes as 0x96 0x01, so this reply is 0x08 0x96 0x01.
-            case RalreRen.ResponseCodes.AlreadyConnectedAccount:
+            case RalreRen.ResponseCodes.commandnode_already_deployed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 150, dest);
                 break;
-            case RalreRen.ResponseCodes.AccountNotConnected:
+            case RalreRen.ResponseCodes.commandnode_deploy_limit:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 151, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyTransferred:
+            case RalreRen.ResponseCodes.commandnode_not_deployable:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 152, dest);
                 break;
-            case RalreRen.ResponseCodes.UnsupportedDraw:
+            case RalreRen.ResponseCodes.not_enough_warfunds:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 153, dest);
                 break;
-            case RalreRen.ResponseCodes.FreeDrawFinished:
+            case RalreRen.ResponseCodes.equipment_points_exceeded:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 154, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyDrawingElementaryRice:
+            case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 155, dest);
                 break;
-            case RalreRen.ResponseCodes.NotEnoughElementaryRice:
+            case RalreRen.ResponseCodes.character_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 156, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyExtractedBox:
+            case RalreRen.ResponseCodes.player_already_in_squad:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 157, dest);
                 break;
-            case RalreRen.ResponseCodes.OutOfOpenCondition:
+            case RalreRen.ResponseCodes.squad_slot_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 158, dest);
                 break;
-            case RalreRen.ResponseCodes.RewardContentsFailedToPaidOut:
+            case RalreRen.ResponseCodes.player_not_owner:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 159, dest);
                 break;
-            case RalreRen.ResponseCodes.AttendanceCounterCondition:
+            case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 160, dest);
                 break;
-            case RalreRen.ResponseCodes.UnusualCall:
+            case RalreRen.ResponseCodes.squad_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 161, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidProfile:
+            case RalreRen.ResponseCodes.squad_size_too_small:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 162, dest);
                 break;
-            case RalreRen.ResponseCodes.ExcessInventoryItems:
+            case RalreRen.ResponseCodes.squad_slot_in_use:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 163, dest);
                 break;
-            case RalreRen.ResponseCodes.NothingChange:
+            case RalreRen.ResponseCodes.squad_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 164, dest);
                 break;
-            case RalreRen.ResponseCodes.UnOpenedEvent:
+            case RalreRen.ResponseCodes.voucher_invalid_key:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 165, dest);
                 break;
-            case RalreRen.ResponseCodes.UnOpenedCutOffPointEvent:
+            case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 166, dest);
                 break;
-            case RalreRen.ResponseCodes.CutOffPointEvent:
+            case RalreRen.ResponseCodes.voucher_has_been_revoked:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 167, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyCollected:
+            case RalreRen.ResponseCodes.voucher_already_used:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 168, dest);
                 break;
-            case RalreRen.ResponseCodes.PledgeNotComplete:
+            case RalreRen.ResponseCodes.player_tier_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 169, dest);
                 break;
-            case RalreRen.ResponseCodes.ConditionNotCleared:
+            case RalreRen.ResponseCodes.company_insufficientPrivileges:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 170, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_APILock:
+            case RalreRen.ResponseCodes.company_memberNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 171, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_G2CContribute:
+            case RalreRen.ResponseCodes.company_playerNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 172, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_G2CCreaterContribute:
+            case RalreRen.ResponseCodes.company_cannotKickSelf:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 173, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_C2GContribute:
+            case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 174, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_C2GCreaterContribute:
+            case RalreRen.ResponseCodes.company_playerHasInvitationPending:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 175, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_HelpAgree:
+            case RalreRen.ResponseCodes.company_companyIsFull:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 176, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_HelpDisagree:
+            case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 177, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_HelpCreaterAgree:
+            case RalreRen.ResponseCodes.company_companyLongNameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 178, dest);
                 break;
-            case RalreRen.ResponseCodes.NationEvent_IAgree:
+            case RalreRen.ResponseCodes.company_companyLongNameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 179, dest);
                 break;
-            case RalreRen.ResponseCodes.Global_ItemLimit:
+            case RalreRen.ResponseCodes.company_companyLongNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 180, dest);
                 break;
-            case RalreRen.ResponseCodes.Global_BuyLimit:
+            case RalreRen.ResponseCodes.company_companyShortNameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 181, dest);
                 break;
-            case RalreRen.ResponseCodes.Global_PtPUnLock:
+            case RalreRen.ResponseCodes.company_companyShortNameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 182, dest);
                 break;
-            case RalreRen.ResponseCodes.Global_AnsPasswordInvalid:
+            case RalreRen.ResponseCodes.company_companyShortNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 183, dest);
                 break;
-            case RalreRen.ResponseCodes.Global_AnsPasswordFailCount:
+            case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 184, dest);
                 break;
-            case RalreRen.ResponseCodes.Global_ReceiveTimeOver:
+            case RalreRen.ResponseCodes.company_invitationNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 185, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidRefundReceipt:
+            case RalreRen.ResponseCodes.company_companyNoLongerExists:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 186, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidEquip:
+            case RalreRen.ResponseCodes.notification_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 187, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidUnequip:
+            case RalreRen.ResponseCodes.incorrect_notification_owner:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 188, dest);
                 break;
-            case RalreRen.ResponseCodes.BeautyPointOccupied:
+            case RalreRen.ResponseCodes.invalid_owner:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 189, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidCondition:
+            case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 190, dest);
                 break;
-            case RalreRen.ResponseCodes.NotExistPresetNumber:
+            case RalreRen.ResponseCodes.no_flying_armyresource:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 191, dest);
                 break;
-            case RalreRen.ResponseCodes.NotEquippableBeauty:
+            case RalreRen.ResponseCodes.not_for_sale:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 192, dest);
                 break;
-            case RalreRen.ResponseCodes.Achievement_AchievementPoint:
+            case RalreRen.ResponseCodes.price_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 193, dest);
                 break;
-            case RalreRen.ResponseCodes.Achievement_AchievementTitle:
+            case RalreRen.ResponseCodes.progression_locked:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 194, dest);
                 break;
-            case RalreRen.ResponseCodes.NotEntitlemnetTitle:
+            case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 195, dest);
                 break;
-            case RalreRen.ResponseCodes.NotActiveItemLabel:
+            case RalreRen.ResponseCodes.vehicle_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 196, dest);
                 break;
-            case RalreRen.ResponseCodes.AmassStarArea:
+            case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 197, dest);
                 break;
-            case RalreRen.ResponseCodes.NotOwnedItemForSelling:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 198, dest);
                 break;
-            case RalreRen.ResponseCodes.PurchaseVerificationFailure:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 199, dest);
                 break;
-            case RalreRen.ResponseCodes.PreInspection:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 200, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyEntryGroup:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 201, dest);
                 break;
-            case RalreRen.ResponseCodes.NotEntryGroup:
+            case RalreRen.ResponseCodes.ammo_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 202, dest);
                 break;
-            case RalreRen.ResponseCodes.SpecialMatchingUnavailable:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 203, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_OutOfMemberCount:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 204, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_AlreadyEntryRequest:
+            case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 205, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_OutOFCancelableTime:
+            case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 206, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_NotApproveAuthorize:
+            case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 207, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_AlreadyWrest:
+            case RalreRen.ResponseCodes.booster_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 208, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_GroupMemberChange:
+            case RalreRen.ResponseCodes.booster_already_activated:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 209, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_GroupRankChange:
+            case RalreRen.ResponseCodes.booster_empty:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 210, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_GroupEntryFree:
+            case RalreRen.ResponseCodes.variant_incompatible:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 211, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_GroupEntryInput:
+            case RalreRen.ResponseCodes.variant_not_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 212, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_GroupCheckNull:
+            case RalreRen.ResponseCodes.variant_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 213, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_GroupCheckNotNull:
+            case RalreRen.ResponseCodes.variant_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 214, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_GroupSendItemFail:
+            case RalreRen.ResponseCodes.variant_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 215, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_GroupNotExist:
+            case RalreRen.ResponseCodes.steam_id_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 216, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_AlreadyGroupMatchRequest:
+            case RalreRen.ResponseCodes.commandnode_already_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 217, dest);
                 break;
-            case RalreRen.ResponseCodes.Group_NotExistMatchingceGroup:
+            case RalreRen.ResponseCodes.commandnode_already_unequipped:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 218, dest);
                 break;
-            case RalreRen.ResponseCodes.UnsatisfiedRequirementSTRUNION:
+            case RalreRen.ResponseCodes.equipment_not_allowed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 219, dest);
                 break;
-            case RalreRen.ResponseCodes.UnsatisfiedRequirementGAMBLING:
+            case RalreRen.ResponseCodes.battlefield_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 220, dest);
                 break;
-            case RalreRen.ResponseCodes.UnrewardableGAMBLING:
+            case RalreRen.ResponseCodes.deploy_location_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 221, dest);
                 break;
-            case RalreRen.ResponseCodes.InformationalAlertNationalFortune:
+            case RalreRen.ResponseCodes.a_bridge_too_far:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 222, dest);
                 break;
-            case RalreRen.ResponseCodes.CanOnlyBeRewardedINCREASE_STRVALUE:
+            case RalreRen.ResponseCodes.message_invalid_recipient:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 223, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyCheckinView:
+            case RalreRen.ResponseCodes.message_invalid_replyTo:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 224, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyDraw:
+            case RalreRen.ResponseCodes.battle_report_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 225, dest);
                 break;
-            case RalreRen.ResponseCodes.AllReceiptsInspected:
+            case RalreRen.ResponseCodes.commandnode_queued_for_resources:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 226, dest);
                 break;
-            case RalreRen.ResponseCodes.ConfigureDebugValueType:
+            case RalreRen.ResponseCodes.mission_faction_full:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 227, dest);
                 break;
-            case RalreRen.ResponseCodes.Currency_FailedToPaidOut:
+            case RalreRen.ResponseCodes.offer_expired:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 228, dest);
                 break;
-            case RalreRen.ResponseCodes.Currency_TypeMissMatch:
+            case RalreRen.ResponseCodes.player_not_premium:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 229, dest);
                 break;
-            case RalreRen.ResponseCodes.ExceedMaximumBuildingRequired:
+            case RalreRen.ResponseCodes.player_already_premium:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 230, dest);
                 break;
-            case RalreRen.ResponseCodes.ExceedMaximumQuestStaminaValue:
+            case RalreRen.ResponseCodes.equipment_broken:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 231, dest);
                 break;
-            case RalreRen.ResponseCodes.DoneOvertimeBuilding:
+            case RalreRen.ResponseCodes.equipment_depleted:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 232, dest);
                 break;
-            case RalreRen.ResponseCodes.NotBuildingCategory:
+            case RalreRen.ResponseCodes.vehicle_broken:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 233, dest);
                 break;
-            case RalreRen.ResponseCodes.NotBuildingType:
+            case RalreRen.ResponseCodes.player_not_in_war:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 234, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidBuildingPointIndex:
+            case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 235, dest);
                 break;
-            case RalreRen.ResponseCodes.NotEnoughBuildingRequired:
+            case RalreRen.ResponseCodes.weapon_ammo_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 236, dest);
                 break;
-            case RalreRen.ResponseCodes.CannotUpdateBuildingStep:
+            case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 237, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyExistBuilding:
+            case RalreRen.ResponseCodes.character_already_added:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 238, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyExistBlueprint:
+            case RalreRen.ResponseCodes.operation_not_permitted:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 239, dest);
                 break;
-            case RalreRen.ResponseCodes.NotFoundBuilding:
+            case RalreRen.ResponseCodes.invalid_currency:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 240, dest);
                 break;
-            case RalreRen.ResponseCodes.NotFoundBlueprint:
+            case RalreRen.ResponseCodes.not_enough_morale:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 241, dest);
                 break;
-            case RalreRen.ResponseCodes.NotFoundBuildingPointIndex:
+            case RalreRen.ResponseCodes.membership_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 242, dest);
                 break;
-            case RalreRen.ResponseCodes.CannotReleaseOvertimeBuilding:
+            case RalreRen.ResponseCodes.steam_not_logged_on:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 243, dest);
                 break;
-            case RalreRen.ResponseCodes.ExistEvolutionBuilding:
+            case RalreRen.ResponseCodes.progression_already_unlocked:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 244, dest);
                 break;
-            case RalreRen.ResponseCodes.NotFoundBeautyInfo:
+            case RalreRen.ResponseCodes.account_locked:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 245, dest);
                 break;
-            case RalreRen.ResponseCodes.CanNotOpenLegionLobby:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_character:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 246, dest);
                 break;
-            case RalreRen.ResponseCodes.NoEnoughDataInTeam:
+            case RalreRen.ResponseCodes.store_bundle_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 247, dest);
                 break;
-            case RalreRen.ResponseCodes.TooFarServerCurrentSystemTime:
+            case RalreRen.ResponseCodes.store_bundle_not_for_sale:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 248, dest);
                 break;
-            case RalreRen.ResponseCodes.StatusIsIdle:
+            case RalreRen.ResponseCodes.store_discount_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 249, dest);
                 break;
-            case RalreRen.ResponseCodes.InPreperation:
+            case RalreRen.ResponseCodes.store_discount_not_active:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 250, dest);
                 break;
-            case RalreRen.ResponseCodes.InBattle:
+            case RalreRen.ResponseCodes.store_discount_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 251, dest);
                 break;
-            case RalreRen.ResponseCodes.NotFoundUnitWithNumber:
+            case RalreRen.ResponseCodes.pricing_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 252, dest);
                 break;
-            case RalreRen.ResponseCodes.NotMatchedFormationToGuard:
+            case RalreRen.ResponseCodes.invite_pending:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 253, dest);
                 break;
-            case RalreRen.ResponseCodes.NotSwapUsedUnitInBattle:
+            case RalreRen.ResponseCodes.invite_accepted:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 254, dest);
                 break;
-            case RalreRen.ResponseCodes.ChangeBattleState:
+            case RalreRen.ResponseCodes.player_ignored:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 255, dest);
                 break;
             // 256 is the first value past one byte's range of payload, and it encodes as 0x80
             // 0x02. The codes from 128 up, including this one, all take two varint bytes.
-            case RalreRen.ResponseCodes.NotAvailableBuilding:
+            case RalreRen.ResponseCodes.not_enough_squad_points:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 256, dest);
                 break;
-            case RalreRen.ResponseCodes.NotAvailableResearch:
+            case RalreRen.ResponseCodes.squad_leader_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 257, dest);
                 break;
-            case RalreRen.ResponseCodes.NotFoundUnitImage:
+            case RalreRen.ResponseCodes.squad_type_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 258, dest);
                 break;
-            case RalreRen.ResponseCodes.NotEqualServerResponseLogType:
+            case RalreRen.ResponseCodes.squad_support_slot_not_removable:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 259, dest);
                 break;
-            case RalreRen.ResponseCodes.NotFoundLogTimeIn1Min:
+            case RalreRen.ResponseCodes.squad_does_not_support_resource:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 260, dest);
                 break;
-            case RalreRen.ResponseCodes.LobbyWaitingOutdated:
+            case RalreRen.ResponseCodes.squad_in_locked_state:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 261, dest);
                 break;
-            case RalreRen.ResponseCodes.OverResponseAbility:
+            case RalreRen.ResponseCodes.squad_members_not_ready:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 262, dest);
                 break;
-            case RalreRen.ResponseCodes.AlreadyExistAccount:
+            case RalreRen.ResponseCodes.squad_not_eligible:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 263, dest);
                 break;
-            case RalreRen.ResponseCodes.NotFoundUpdateHistoryData:
+            case RalreRen.ResponseCodes.character_id_needed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 264, dest);
                 break;
-            case RalreRen.ResponseCodes.PledgenKillRate:
+            case RalreRen.ResponseCodes.invalid_steam_id:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 265, dest);
                 break;
-            case RalreRen.ResponseCodes.LogInLockStatusFailed:
+            case RalreRen.ResponseCodes.steam_call_failed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 266, dest);
                 break;
             // 267 is the last of the consecutive run that started at 150. The only higher number
             // is 268, written by the out-of-order case above.
-            case RalreRen.ResponseCodes.InvalidGachaMissionIndex:
+            case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 267, dest);
                 break;
             // Any value not listed, such as a cast integer with no matching member, throws through

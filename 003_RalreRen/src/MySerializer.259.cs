@@ -31,756 +31,756 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
         // uses, or it falls to the default and throws.
         switch (responseCodes)
         {
-            case RalreRen.ResponseCodes.SUCCESS:
+            case RalreRen.ResponseCodes.fail:
                 // SUCCESS is written as 0 explicitly. The field is always present on the wire even
                 // when its value is the usual default, so a reader can tell a sent SUCCESS from a
                 // missing field. Full encoding for SUCCESS: 0x10 0x00.
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR:
+            case RalreRen.ResponseCodes.ok:
                 // Values 0 to 127 fit in one varint byte, so every code in the run from 0 through
                 // 123 costs one byte after the tag.
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_NOT_LOGGED_IN:
+            case RalreRen.ResponseCodes.add_operation_fail:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case RalreRen.ResponseCodes.MISSION_NOT_FOUND:
+            case RalreRen.ResponseCodes.already_friend:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_FREE_SPACE_LEFT:
+            case RalreRen.ResponseCodes.already_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case RalreRen.ResponseCodes.ACTION_TIMER_RUNNING:
+            case RalreRen.ResponseCodes.badge_already_selected:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_PRESETS_AVAILABLE:
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_NO_PRESETS_LEFT:
+            case RalreRen.ResponseCodes.cannot_find_commandnode:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_EVENT_WITH_ID_FOUND:
+            case RalreRen.ResponseCodes.censored:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case RalreRen.ResponseCodes.NOT_ENOUGH_CASH:
+            case RalreRen.ResponseCodes.channel_already_added:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_PLASMA_LEFT:
+            case RalreRen.ResponseCodes.channel_creation_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_PLAYERTUNING_WITH_SUCH_ID_FOUND:
+            case RalreRen.ResponseCodes.channel_membership_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_PARTICIPATION_LIMIT_REACHED:
+            case RalreRen.ResponseCodes.channel_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case RalreRen.ResponseCodes.TUNING_IS_EQUIPPED:
+            case RalreRen.ResponseCodes.character_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case RalreRen.ResponseCodes.INSURANCE_NOT_FOUND:
+            case RalreRen.ResponseCodes.character_not_controlled_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case RalreRen.ResponseCodes.INSURANCE_LEVEL_NOT_INCREASED:
+            case RalreRen.ResponseCodes.character_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-            case RalreRen.ResponseCodes.INSURANCE_UPDATE_DISALLOWED:
+            case RalreRen.ResponseCodes.character_not_in_mission:
                 ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
-            case RalreRen.ResponseCodes.INSURANCE_NOT_ACTIVE:
+            case RalreRen.ResponseCodes.character_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
-            case RalreRen.ResponseCodes.INSURANCE_ALREADY_ACTIVE:
+            case RalreRen.ResponseCodes.character_wrong_faction:
                 ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
-            case RalreRen.ResponseCodes.MISSION_CREATION_IN_PROGRESS:
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
-            case RalreRen.ResponseCodes.MISSIONCREATION_SUCCESS:
+            case RalreRen.ResponseCodes.commandnode_not_flying_type:
                 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_IN_ARRMORY:
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_SHOWING_LOBBY:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_IN_A_CAR:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_VEHICLE_FOUND:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_VEHICLE_SELECTED:
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_PLAYERVEHICLE_SELECTED:
+            case RalreRen.ResponseCodes.equipment_already_selected:
                 ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_LEVEL_ON_SERVER:
+            case RalreRen.ResponseCodes.equipment_not_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
-            case RalreRen.ResponseCodes.CANNOT_START_NEW_MISSION_WITHOUT_FINISHING_ACTIVE_ONE:
+            case RalreRen.ResponseCodes.equipment_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
-            case RalreRen.ResponseCodes.BAN_NOT_FOUND:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
-            case RalreRen.ResponseCodes.BANNED_ON_THIS_SERVER:
+            case RalreRen.ResponseCodes.equipment_unequipped:
                 ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
-            case RalreRen.ResponseCodes.VEHICLE_ALREADY_IN_ARMORY:
+            case RalreRen.ResponseCodes.faction_has_no_hq:
                 ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
-            case RalreRen.ResponseCodes.TUNING_ALREADY_ADDED_TO_GARAGE:
+            case RalreRen.ResponseCodes.faction_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYERNOT_IN_ARMORY:
+            case RalreRen.ResponseCodes.failure_already_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYERNOT_IN_LOBBY:
+            case RalreRen.ResponseCodes.hosting_center_info_invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYERNOT_IN_SHOWOFF:
+            case RalreRen.ResponseCodes.info_found:
                 ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
-            case RalreRen.ResponseCodes.PRESET_NOT_FOUND:
+            case RalreRen.ResponseCodes.invalid_name:
                 ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYERRATING_NOT_FOUND:
+            case RalreRen.ResponseCodes.invalid_path:
                 ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_NO_HEAT:
+            case RalreRen.ResponseCodes.invalid_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_AI_SPAWN_WAYPOINTS_FOUND_ON_SERVER:
+            case RalreRen.ResponseCodes.last_remaining_character:
                 ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
-            case RalreRen.ResponseCodes.REQUEST_API_VERSION:
+            case RalreRen.ResponseCodes.ldap_connection_error:
                 ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_MISSION_STEP_COUNT:
+            case RalreRen.ResponseCodes.mission_already_running:
                 ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTY_NOT_FOUND:
+            case RalreRen.ResponseCodes.mission_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
-            case RalreRen.ResponseCodes.SQUAD_IS_FULL:
+            case RalreRen.ResponseCodes.mission_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
-            case RalreRen.ResponseCodes.SQUAD_ALREADY_EXISTS:
+            case RalreRen.ResponseCodes.mission_not_initiated:
                 ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_DIED_INSIDE_A_CAR:
+            case RalreRen.ResponseCodes.mission_not_running:
                 ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
-            case RalreRen.ResponseCodes.INSTRUMENTED_WEAPONS_UNAVAILABLE:
+            case RalreRen.ResponseCodes.modifier_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
-            case RalreRen.ResponseCodes.INSTRUMENTED_WEAPONS_ALREADY_EQUIPPED:
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
-            case RalreRen.ResponseCodes.DAILY_STREAK_AVAILABLE_REWARDS_CLAIMED:
+            case RalreRen.ResponseCodes.moving_to_same_war:
                 ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_REWARDS_AVAILABLE_TO_CLAIM:
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
-            case RalreRen.ResponseCodes.DAILY_STREAK_INCOMPLETE:
+            case RalreRen.ResponseCodes.no_free_game_server:
                 ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
-            case RalreRen.ResponseCodes.CASH_IS_DISABLED_ON_THIS_SERVER:
+            case RalreRen.ResponseCodes.no_free_spawn_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
-            case RalreRen.ResponseCodes.VEHICLE_RENTAL_DISABLED_BY_PROPERTIES:
+            case RalreRen.ResponseCodes.no_info_found:
                 ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
-            case RalreRen.ResponseCodes.DEVELOPMENT_VERSION_IS_NOT_COMPATIBLE_WITH_SERVER:
+            case RalreRen.ResponseCodes.no_name:
                 ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIEND_NOT_FOUND:
+            case RalreRen.ResponseCodes.no_such_membership_type:
                 ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
-            case RalreRen.ResponseCodes.GARAGE_FULL:
+            case RalreRen.ResponseCodes.no_such_war_bond_type:
                 ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_FRIENDS_WITH_TARGET_PLAYER:
+            case RalreRen.ResponseCodes.not_enough_credits:
                 ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_PLAYER_NOT_FOUND:
+            case RalreRen.ResponseCodes.not_enough_gold:
                 ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADE_FUNCTION_DISABLED:
+            case RalreRen.ResponseCodes.not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_TOO_MANY_VEHICLE_OFFERED:
+            case RalreRen.ResponseCodes.not_subscribed_to_channel:
                 ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_TOO_MANY_TUNINGS_OFFERED:
+            case RalreRen.ResponseCodes.player_already_in_match_making:
                 ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_VEHICLE_AND_TUNING_NOT_COMPATIBLE:
+            case RalreRen.ResponseCodes.player_already_joined:
                 ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_PLAYER_VEHICLE_WITH_SUCH_ID_NOT_FOUND:
+            case RalreRen.ResponseCodes.player_faction_invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_PLAYER_TUNING_WITH_SUCH_ID_NOT_FOUND:
+            case RalreRen.ResponseCodes.player_in_match_making:
                 ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_NOT_ENOUGH_CASH:
+            case RalreRen.ResponseCodes.player_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_NOT_ENOUGH_EXPERIENCE:
+            case RalreRen.ResponseCodes.player_not_friend:
                 ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_COOLDOWN:
+            case RalreRen.ResponseCodes.player_not_joined:
                 ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_CUSTOM_VEHICLE_IN_PRESET:
+            case RalreRen.ResponseCodes.players_found:
                 ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_IN_GARAGE_QUEUE:
+            case RalreRen.ResponseCodes.players_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_DISABLED_BY_PROPERTIES:
+            case RalreRen.ResponseCodes.price_in_credits_negative:
                 ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_NOT_IN_THE_CHOSEN_PRESET_MODE:
+            case RalreRen.ResponseCodes.price_in_gold_negative:
                 ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
-            case RalreRen.ResponseCodes.MOD_FUNCTIONALITY_UNAVAILABLE:
+            case RalreRen.ResponseCodes.reconnect:
                 ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
-            case RalreRen.ResponseCodes.TOO_MANY_EVENT_COINS:
+            case RalreRen.ResponseCodes.remove_operation_fail:
                 ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_STARTED_ON_ANOTHER_INSTANCE:
+            case RalreRen.ResponseCodes.series_closed:
                 ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_DOES_NOT_EXIST:
+            case RalreRen.ResponseCodes.shop_item_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_IS_ALREADY_RUNNING:
+            case RalreRen.ResponseCodes.slot_index_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_IS_SUBSCRIBED_INTENTIONALLY:
+            case RalreRen.ResponseCodes.target_equals_source:
                 ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
-            case RalreRen.ResponseCodes.VEHICLE_UPGRADES_DISABLED_ON_SERVER:
+            case RalreRen.ResponseCodes.war_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
-            case RalreRen.ResponseCodes.RENTAL_ALREADY_RETURNED:
+            case RalreRen.ResponseCodes.war_not_running_strategy_side:
                 ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_PIN:
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
-            case RalreRen.ResponseCodes.AMOUNT_SHOULD_BE_LARGER_THEN_0:
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
-            case RalreRen.ResponseCodes.BALANCE_CAN_NOT_EXCEED_BILLION:
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_PLAYER_REACHED_MAX_BALANCE_AMOUNT:
+            case RalreRen.ResponseCodes.weapon_modifier_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
-            case RalreRen.ResponseCodes.NOT_ENOUGH_BALANCE:
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_REACHED_MAX_SENT_MONEY_TRANSFER_COUNT_PER_DAY:
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
-            case RalreRen.ResponseCodes.MAX_SENT_METHODS_PER_REQUEST_REACHED:
+            case RalreRen.ResponseCodes.weapon_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_SUCH_PLAYERVEHICLE_WITH_ID_FOUND:
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_GARAGE_FULL:
+            case RalreRen.ResponseCodes.server_error:
                 ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_VEHICLE_COUNT_LIMIT_EXCEEDED:
+            case RalreRen.ResponseCodes.too_many_players:
                 ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_TOTAL_VEHICLE_COUNT_LIMIT_EXCEEDED:
+            case RalreRen.ResponseCodes.unknown_user:
                 ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_REACHED_MAX_SENT_VEHICLES_TRANSFER_COUNT_PER_DAY:
+            case RalreRen.ResponseCodes.no_access:
                 ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
-            case RalreRen.ResponseCodes.MAX_SENT_VEHICLES_PER_REQUEST_REACHED:
+            case RalreRen.ResponseCodes.user_ban_permanent:
                 ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
-            case RalreRen.ResponseCodes.CANNOT_SELL_VEHICLE_THAT_ARE_PRESET_AS_DEFAULT:
+            case RalreRen.ResponseCodes.user_ban_temporary:
                 ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_ARMORY_FULL:
+            case RalreRen.ResponseCodes.redirect:
                 ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_TUNING_COUNT_LIMIT_EXCEEDED:
+            case RalreRen.ResponseCodes.no_handlers_available:
                 ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_TOTAL_TUNING_COUNT_LIMIT_EXCEEDED:
+            case RalreRen.ResponseCodes.already_logged_on:
                 ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_REACHED_MAX_SENT_TUNINGS_TRANSFER_COUNT_PER_DAY:
+            case RalreRen.ResponseCodes.challenge:
                 ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
-            case RalreRen.ResponseCodes.MAX_SENT_TUNINGS_PER_REQUEST_REACHED:
+            case RalreRen.ResponseCodes.login_success:
                 ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_VEHICLE_ID_IN_REQUEST:
+            case RalreRen.ResponseCodes.wrong_password:
                 ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_TUNING_ID_IN_REQUEST:
+            case RalreRen.ResponseCodes.unknown_id:
                 ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_AMOUNT_SPECIFIED:
+            case RalreRen.ResponseCodes.login_timeout:
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
-            case RalreRen.ResponseCodes.GEN_INVALID_CURRENCY:
+            case RalreRen.ResponseCodes.no_resupply_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTY_VALUE_MUST_BE_SINGLE:
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                 break;
-            case RalreRen.ResponseCodes.GEN_INVALID_PROPERTY_ID:
+            case RalreRen.ResponseCodes.no_resupply_already_full:
                 ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                 break;
-            case RalreRen.ResponseCodes.GEN_CONFIRMATION_CONTENT_MISMATCH:
+            case RalreRen.ResponseCodes.hq_move_not_allowed:
                 ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_FRIEND_IS_NOT_ONLINE:
+            case RalreRen.ResponseCodes.war_is_over:
                 ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_COMING_SOON:
+            case RalreRen.ResponseCodes.commandnode_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_FRIEND_LIST_IS_FULL:
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_YOURE_ON_THE_IGNORE_LIST:
+            case RalreRen.ResponseCodes.commandnode_definition_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_IGNORE_LIST_IS_FULL:
+            case RalreRen.ResponseCodes.commandnode_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_FRIENDSHIP_OFFER_ALREADY_SENT_TO_THIS_PLAYER:
+            case RalreRen.ResponseCodes.commandnode_already_reset:
                 // Out of sequence. This member sits between 109 and 110 in the list but writes
                 // 123. Readers must map 123 back to it; renumbering it to fit the surrounding run
                 // would change its meaning on the wire. As a single varint byte, 123 is 0x7B.
                 ProtoBuf.ProtoWriter.WriteInt32(123, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_YOU_HAVE_ALREADY_REQUESTED_FRIENDSHIP_WITH_THIS_PLAYER:
+            case RalreRen.ResponseCodes.no_armyresource:
                 // Continues the 110 run that the previous case skipped, so 110 to 116 stay
                 // contiguous while 123 belongs to the member above.
                 ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_PLAYERS_ARE_ALREADY_FRIENDS:
+            case RalreRen.ResponseCodes.commandnode_not_in_queue:
                 ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_PLAYER_IS_ON_YOUR_IGNORE_LIST:
+            case RalreRen.ResponseCodes.commandnode_last_in_queue:
                 ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_NO_PENDING_INVITATIONS_FROM_THIS_FRIEND:
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(113, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_PLAYER_DID_NOT_FIND_YOU_WORTHY:
+            case RalreRen.ResponseCodes.commandnode_limit_reached:
                 ProtoBuf.ProtoWriter.WriteInt32(114, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_SENT_INVITATION_WILL_EXPIRE_IN_24_HOURS:
+            case RalreRen.ResponseCodes.commandnode_parent_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(115, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_PLAYER_DISABLED_FRIENDSHIP_REQUESTS:
+            case RalreRen.ResponseCodes.no_resupply_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32(116, writer);
                 break;
-            case RalreRen.ResponseCodes.SELECTED_PRESET_AREGONE_TRY_RANDOM_PRESET:
+            case RalreRen.ResponseCodes.no_men:
                 // The gap from 116 to 121 is left unused by this switch; 117 to 120 are not
                 // produced for any member here.
                 ProtoBuf.ProtoWriter.WriteInt32(121, writer);
                 break;
-            case RalreRen.ResponseCodes.SELECTED_PRESET_AREGONE_PLAYER_CAN_NOT_CONTINUE_EVENT:
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 // Paired with the case above at 121. The third member of the group does not
                 // continue at 123, which is taken, but writes 268.
                 ProtoBuf.ProtoWriter.WriteInt32(122, writer);
                 break;
-            case RalreRen.ResponseCodes.SELECTED_PRESET_AREGONE_PLAYER_CAN_NOT_START_EVENT:
+            case RalreRen.ResponseCodes.no_retreat_position_available:
                 // Highest value written by this switch, and out of order with its neighbours. As a
                 // varint, 268 takes two bytes: 268 mod 128 = 12 with the continuation bit gives
                 // 0x8C, and 268 >> 7 = 2 gives 0x02. The full field is 0x10 0x8C 0x02.
                 ProtoBuf.ProtoWriter.WriteInt32(268, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_HAVE_PLAYERCUSTOMIZATION:
+            case RalreRen.ResponseCodes.no_player_commandnodes_found:
                 // Follows the 123 used earlier, so the preset and friend groups together occupy
                 // 121 to 124 without a collision.
                 ProtoBuf.ProtoWriter.WriteInt32(124, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALIDNICKNAME:
+            case RalreRen.ResponseCodes.war_faction_is_full:
                 ProtoBuf.ProtoWriter.WriteInt32(125, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALIDNICKNAMEUSED:
+            case RalreRen.ResponseCodes.require_new_privacy_policy:
                 ProtoBuf.ProtoWriter.WriteInt32(126, writer);
                 break;
-            case RalreRen.ResponseCodes.NEW_NICKNAME_EQUALS_OLD:
+            case RalreRen.ResponseCodes.commandnode_already_deployed:
                 // Jumps from 126 to 150; 127 to 149 are not produced by any case. From here on
                 // every value is 128 or more and takes two varint bytes. For example, 150 encodes
                 // as 0x96 0x01.
                 ProtoBuf.ProtoWriter.WriteInt32(150, writer);
                 break;
-            case RalreRen.ResponseCodes.PRESET_CREATION_NOT_ALLOWED:
+            case RalreRen.ResponseCodes.commandnode_deploy_limit:
                 ProtoBuf.ProtoWriter.WriteInt32(151, writer);
                 break;
-            case RalreRen.ResponseCodes.BANNED_NICKNAME:
+            case RalreRen.ResponseCodes.commandnode_not_deployable:
                 ProtoBuf.ProtoWriter.WriteInt32(152, writer);
                 break;
-            case RalreRen.ResponseCodes.DISABLED_NICKNAME:
+            case RalreRen.ResponseCodes.not_enough_warfunds:
                 ProtoBuf.ProtoWriter.WriteInt32(153, writer);
                 break;
-            case RalreRen.ResponseCodes.RENAMING_PLAYERS_DISABLED:
+            case RalreRen.ResponseCodes.equipment_points_exceeded:
                 ProtoBuf.ProtoWriter.WriteInt32(154, writer);
                 break;
-            case RalreRen.ResponseCodes.MISSION_INSTANCE_IS_LIMITED:
+            case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                 ProtoBuf.ProtoWriter.WriteInt32(155, writer);
                 break;
-            case RalreRen.ResponseCodes.MISSION_INSTANCE_CAN_NOT_BE_LIMITED:
+            case RalreRen.ResponseCodes.character_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                 break;
-            case RalreRen.ResponseCodes.RENTAL_NOT_EXISTS:
+            case RalreRen.ResponseCodes.player_already_in_squad:
                 ProtoBuf.ProtoWriter.WriteInt32(157, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_CAN_NOT_BE_IN_GARAGE_BECAUSE_OF_TIME_LIMIT:
+            case RalreRen.ResponseCodes.squad_slot_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(158, writer);
                 break;
-            case RalreRen.ResponseCodes.YOU_CAN_NOT_SELL_YOUR_RENTAL_CAR:
+            case RalreRen.ResponseCodes.player_not_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(159, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_TOO_MANY_RENTALS:
+            case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoBuf.ProtoWriter.WriteInt32(160, writer);
                 break;
-            case RalreRen.ResponseCodes.SALVAGE_ASSIGN_REQUEST_NOT_EXISTS:
+            case RalreRen.ResponseCodes.squad_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_CAN_NOT_SALVAGE_NOW:
+            case RalreRen.ResponseCodes.squad_size_too_small:
                 ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                 break;
-            case RalreRen.ResponseCodes.REWARDED_OFFERWALLS_ARE_DISABLED_ON_THIS_DEVICE:
+            case RalreRen.ResponseCodes.squad_slot_in_use:
                 ProtoBuf.ProtoWriter.WriteInt32(163, writer);
                 break;
-            case RalreRen.ResponseCodes.ALL_TASKS_COMPLETED:
+            case RalreRen.ResponseCodes.squad_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(164, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_TASKS_AVAILABLE:
+            case RalreRen.ResponseCodes.voucher_invalid_key:
                 ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYINGTIMEOFFERWALL_NO_TEMPLATE_FOUND:
+            case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                 ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYINGTIMEOFFERWALL_DAILY_LIMIT_REACHED:
+            case RalreRen.ResponseCodes.voucher_has_been_revoked:
                 ProtoBuf.ProtoWriter.WriteInt32(167, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYINGTIMEOFFERWALL_NOT_ENOUGH_TIME_PASSED:
+            case RalreRen.ResponseCodes.voucher_already_used:
                 ProtoBuf.ProtoWriter.WriteInt32(168, writer);
                 break;
-            case RalreRen.ResponseCodes.AFFILIATEOFFERWALL_INVALID_TOKEN_LENGTH:
+            case RalreRen.ResponseCodes.player_tier_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(169, writer);
                 break;
-            case RalreRen.ResponseCodes.AFFILIATEOFFERWALL_INVALID_TOKEN:
+            case RalreRen.ResponseCodes.company_insufficientPrivileges:
                 ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                 break;
-            case RalreRen.ResponseCodes.AFFILIATEOFFERWALL_TOKEN_EXPIRED:
+            case RalreRen.ResponseCodes.company_memberNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(171, writer);
                 break;
-            case RalreRen.ResponseCodes.AFFILIATEOFFERWALL_TOKEN_INSTANCE_CURRENCYTYP_INVALID:
+            case RalreRen.ResponseCodes.company_playerNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(172, writer);
                 break;
-            case RalreRen.ResponseCodes.AFFILIATEOFFERWALL_TOKEN_INSTANCE_CURRENCYAMOUNT_INVALID:
+            case RalreRen.ResponseCodes.company_cannotKickSelf:
                 ProtoBuf.ProtoWriter.WriteInt32(173, writer);
                 break;
-            case RalreRen.ResponseCodes.AFFILIATEOFFERWALL_TOKEN_INSTANCE_ACTIVE_FALSE:
+            case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                 ProtoBuf.ProtoWriter.WriteInt32(174, writer);
                 break;
-            case RalreRen.ResponseCodes.AFFILIATEOFFERWALL_TOKEN_USED:
+            case RalreRen.ResponseCodes.company_playerHasInvitationPending:
                 ProtoBuf.ProtoWriter.WriteInt32(175, writer);
                 break;
-            case RalreRen.ResponseCodes.AFFILIATEOFFERWALL_TOKEN_USED_EVERY_X_DAYS:
+            case RalreRen.ResponseCodes.company_companyIsFull:
                 ProtoBuf.ProtoWriter.WriteInt32(176, writer);
                 break;
-            case RalreRen.ResponseCodes.DAILY_OFFERS_FEATURE_DISABLED:
+            case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                 ProtoBuf.ProtoWriter.WriteInt32(177, writer);
                 break;
-            case RalreRen.ResponseCodes.TARGET_BOMBS_LIMIT_EXCEEDED:
+            case RalreRen.ResponseCodes.company_companyLongNameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(178, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_BOMBS_AMOUNT_IN_REQUEST:
+            case RalreRen.ResponseCodes.company_companyLongNameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(179, writer);
                 break;
-            case RalreRen.ResponseCodes.BOMBS_WITH_ZERO_PARAM_AMOUNT_ARE_NOT_ALLOWED:
+            case RalreRen.ResponseCodes.company_companyLongNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(180, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_REACHED_MAX_SENT_BOMBS_TRANSFER_COUNT_PER_DAY:
+            case RalreRen.ResponseCodes.company_companyShortNameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(181, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_TOO_MANY_BOMBS_OFFERED:
+            case RalreRen.ResponseCodes.company_companyShortNameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(182, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYERSTATS_NOT_FOUND:
+            case RalreRen.ResponseCodes.company_companyShortNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(183, writer);
                 break;
-            case RalreRen.ResponseCodes.CHAT_MESSAGE_TOO_LONG:
+            case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(184, writer);
                 break;
-            case RalreRen.ResponseCodes.TOO_MANY_PLAYERS:
+            case RalreRen.ResponseCodes.company_invitationNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(185, writer);
                 break;
-            case RalreRen.ResponseCodes.CUSTOM_CHAT_ROOM_IS_PASSWORD_PROTECTED:
+            case RalreRen.ResponseCodes.company_companyNoLongerExists:
                 ProtoBuf.ProtoWriter.WriteInt32(186, writer);
                 break;
-            case RalreRen.ResponseCodes.CUSTOM_CHAT_ROOM_INVALID_PASSWORD:
+            case RalreRen.ResponseCodes.notification_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(187, writer);
                 break;
-            case RalreRen.ResponseCodes.CENSORED_WORDS_FOUND:
+            case RalreRen.ResponseCodes.incorrect_notification_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(188, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_SECONDARY_FRIEND_SLOT_COST:
+            case RalreRen.ResponseCodes.invalid_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(189, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_SECONDARY_FRIEND_SLOT_ALREADY_PURCHASED:
+            case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoBuf.ProtoWriter.WriteInt32(190, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_CAN_NOT_UNINSTALL_DEFAULT_TUNING:
+            case RalreRen.ResponseCodes.no_flying_armyresource:
                 ProtoBuf.ProtoWriter.WriteInt32(191, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_CAN_NOT_EQUIP_TUNING_ON_VEHICLE:
+            case RalreRen.ResponseCodes.not_for_sale:
                 ProtoBuf.ProtoWriter.WriteInt32(192, writer);
                 break;
-            case RalreRen.ResponseCodes.TUNING_ALREADY_INSTALLED_ON_VEHICLE:
+            case RalreRen.ResponseCodes.price_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(193, writer);
                 break;
-            case RalreRen.ResponseCodes.SECONDARY_FRIEND_SLOT_REMOVAL_NOT_ALLOWED:
+            case RalreRen.ResponseCodes.progression_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(194, writer);
                 break;
-            case RalreRen.ResponseCodes.CAR_NOT_AVAILABLE_IN_CLASS:
+            case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(195, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTY_DOWNLOAD_PROCESS_ALREADY_STARTED:
+            case RalreRen.ResponseCodes.vehicle_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(196, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTIES_NOT_DOWNLOADED_FROM_SERVER:
+            case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(197, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTIES_DOWNLOADING:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(198, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTIES_DOWNLOAD_SUCCESSFUL:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(199, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTIES_DOWNLOAD_ERROR:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                 break;
-            case RalreRen.ResponseCodes.CONNECTION_CLOSED:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                 break;
-            case RalreRen.ResponseCodes.DISCONNECTED:
+            case RalreRen.ResponseCodes.ammo_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_IS_BEING_REMOVED_BECAUSE_OF_SHUTDOWN:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_PLAYERCUSTOMIZATION_CHANGES_DISABLED_ON_SERVER:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_REACHED_MAX_SENT_ROULETTE_COINS_TRANSFER_COUNT_PER_DAY:
+            case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                 break;
-            case RalreRen.ResponseCodes.TRADING_TOO_MANY_ROULETTE_COINS_OFFERED:
+            case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_ROULETTE_COINS_AMOUNT_IN_REQUEST:
+            case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                 break;
-            case RalreRen.ResponseCodes.ROULETTE_COINS_WITH_ZERO_PARAM_AMOUNT_ARE_NOT_ALLOWED:
+            case RalreRen.ResponseCodes.booster_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                 break;
-            case RalreRen.ResponseCodes.MAX_SENT_ROULETTE_COINS_PER_REQUEST_REACHED:
+            case RalreRen.ResponseCodes.booster_already_activated:
                 ProtoBuf.ProtoWriter.WriteInt32(209, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_NOT_IN_EVENT_FACTORY:
+            case RalreRen.ResponseCodes.booster_empty:
                 ProtoBuf.ProtoWriter.WriteInt32(210, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_HAS_NOT_EVENTCONFIG_DATA:
+            case RalreRen.ResponseCodes.variant_incompatible:
                 ProtoBuf.ProtoWriter.WriteInt32(211, writer);
                 break;
-            case RalreRen.ResponseCodes.GENERIC_NEGATIVE_RESULT:
+            case RalreRen.ResponseCodes.variant_not_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(212, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYERCUSTOMIZATION_DISABLED_BY_PROPERTY:
+            case RalreRen.ResponseCodes.variant_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(213, writer);
                 break;
-            case RalreRen.ResponseCodes.RESETTINGS_FEATURE_DISABLED:
+            case RalreRen.ResponseCodes.variant_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(214, writer);
                 break;
-            case RalreRen.ResponseCodes.INSTRUMENTED_WEAPONS_DISABLED_BY_PROPERTIES:
+            case RalreRen.ResponseCodes.variant_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(215, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORYCALLUPVOUCHERS_DISABLED_BY_PROPERTIES:
+            case RalreRen.ResponseCodes.steam_id_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(216, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORYCALLUPVOUCHERS_ERROR_INVALIDCODE:
+            case RalreRen.ResponseCodes.commandnode_already_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(217, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORYCALLUPVOUCHERS_ERROR_CODECLAIMED:
+            case RalreRen.ResponseCodes.commandnode_already_unequipped:
                 ProtoBuf.ProtoWriter.WriteInt32(218, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORYCALLUPVOUCHERS_ERROR_CODEEXPIRED:
+            case RalreRen.ResponseCodes.equipment_not_allowed:
                 ProtoBuf.ProtoWriter.WriteInt32(219, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORYCALLUPVOUCHERS_ERROR_PLAYERNOTFULLYSTARTED:
+            case RalreRen.ResponseCodes.battlefield_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(220, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORYCALLUPVOUCHERS_ERROR_PLAYERBANNED:
+            case RalreRen.ResponseCodes.deploy_location_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(221, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORYCALLUPVOUCHERS_PLAYERNOTFULLPARTIAL:
+            case RalreRen.ResponseCodes.a_bridge_too_far:
                 ProtoBuf.ProtoWriter.WriteInt32(222, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORYCALLUPVOUCHERS_ERROR_CODEERROR:
+            case RalreRen.ResponseCodes.message_invalid_recipient:
                 ProtoBuf.ProtoWriter.WriteInt32(223, writer);
                 break;
-            case RalreRen.ResponseCodes.NOT_ENOUGH_XP:
+            case RalreRen.ResponseCodes.message_invalid_replyTo:
                 ProtoBuf.ProtoWriter.WriteInt32(224, writer);
                 break;
-            case RalreRen.ResponseCodes.DAILY_DEAL_CARDS_EXCEEDED:
+            case RalreRen.ResponseCodes.battle_report_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(225, writer);
                 break;
-            case RalreRen.ResponseCodes.DAILY_DEAL_CARDS_NOT_OPENED:
+            case RalreRen.ResponseCodes.commandnode_queued_for_resources:
                 ProtoBuf.ProtoWriter.WriteInt32(226, writer);
                 break;
-            case RalreRen.ResponseCodes.DAILY_DEAL_CARDS_NOT_FOUND:
+            case RalreRen.ResponseCodes.mission_faction_full:
                 ProtoBuf.ProtoWriter.WriteInt32(227, writer);
                 break;
-            case RalreRen.ResponseCodes.PROGRESIVE_BONUS_IS_DISABLED:
+            case RalreRen.ResponseCodes.offer_expired:
                 ProtoBuf.ProtoWriter.WriteInt32(228, writer);
                 break;
-            case RalreRen.ResponseCodes.INVENTORY_CAR_LIMIT_REACHED:
+            case RalreRen.ResponseCodes.player_not_premium:
                 ProtoBuf.ProtoWriter.WriteInt32(229, writer);
                 break;
-            case RalreRen.ResponseCodes.ERROR_IGNORED:
+            case RalreRen.ResponseCodes.player_already_premium:
                 ProtoBuf.ProtoWriter.WriteInt32(230, writer);
                 break;
-            case RalreRen.ResponseCodes.BUG_REPORT_CREDITS_ARE_DISABLED:
+            case RalreRen.ResponseCodes.equipment_broken:
                 ProtoBuf.ProtoWriter.WriteInt32(231, writer);
                 break;
-            case RalreRen.ResponseCodes.BUG_REPORT_ALREADY_SENT:
+            case RalreRen.ResponseCodes.equipment_depleted:
                 ProtoBuf.ProtoWriter.WriteInt32(232, writer);
                 break;
-            case RalreRen.ResponseCodes.GARAGE_ACTION_INSTANCE_FAILED:
+            case RalreRen.ResponseCodes.vehicle_broken:
                 ProtoBuf.ProtoWriter.WriteInt32(233, writer);
                 break;
-            case RalreRen.ResponseCodes.LEVELUP_INSTANCE_FAILED:
+            case RalreRen.ResponseCodes.player_not_in_war:
                 ProtoBuf.ProtoWriter.WriteInt32(234, writer);
                 break;
-            case RalreRen.ResponseCodes.REEDEMINATE_CODE_INSTANCE_FAILED:
+            case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(235, writer);
                 break;
-            case RalreRen.ResponseCodes.DEVELOPMENT_VERSION_IS_NOT_COMPATIBLE_WITH_SERVER_CAN_NOT_ALLOW_TRADE:
+            case RalreRen.ResponseCodes.weapon_ammo_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(236, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_REATED:
+            case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(237, writer);
                 break;
-            case RalreRen.ResponseCodes.NO_EXPERIENCE_TO_RE_ATE:
+            case RalreRen.ResponseCodes.character_already_added:
                 ProtoBuf.ProtoWriter.WriteInt32(238, writer);
                 break;
-            case RalreRen.ResponseCodes.BUG_REPORT_ARMORY_FORBIDDEN:
+            case RalreRen.ResponseCodes.operation_not_permitted:
                 ProtoBuf.ProtoWriter.WriteInt32(239, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_IS_A_SURPRISE:
+            case RalreRen.ResponseCodes.invalid_currency:
                 ProtoBuf.ProtoWriter.WriteInt32(240, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_NOT_STARTED_YET:
+            case RalreRen.ResponseCodes.not_enough_morale:
                 ProtoBuf.ProtoWriter.WriteInt32(241, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENT_ALREADY_FINISHED:
+            case RalreRen.ResponseCodes.membership_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(242, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_NEEDS_TO_RELOG:
+            case RalreRen.ResponseCodes.steam_not_logged_on:
                 ProtoBuf.ProtoWriter.WriteInt32(243, writer);
                 break;
-            case RalreRen.ResponseCodes.LOGIN_AMBIGUITY:
+            case RalreRen.ResponseCodes.progression_already_unlocked:
                 ProtoBuf.ProtoWriter.WriteInt32(244, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYER_IS_NOT_SPENDED:
+            case RalreRen.ResponseCodes.account_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(245, writer);
                 break;
-            case RalreRen.ResponseCodes.ITEM_NOT_UNLOCKED:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_character:
                 ProtoBuf.ProtoWriter.WriteInt32(246, writer);
                 break;
-            case RalreRen.ResponseCodes.RECEIPTS_VALIDATION_DISABLED_ON_SERVER:
+            case RalreRen.ResponseCodes.store_bundle_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(247, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_ENGINE_SIZE:
+            case RalreRen.ResponseCodes.store_bundle_not_for_sale:
                 ProtoBuf.ProtoWriter.WriteInt32(248, writer);
                 break;
-            case RalreRen.ResponseCodes.ALL_TASKS_ALREADY_CLAIMED:
+            case RalreRen.ResponseCodes.store_discount_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(249, writer);
                 break;
-            case RalreRen.ResponseCodes.BUG_REPORT_IS_FORBIDDEN:
+            case RalreRen.ResponseCodes.store_discount_not_active:
                 ProtoBuf.ProtoWriter.WriteInt32(250, writer);
                 break;
-            case RalreRen.ResponseCodes.INVENTORY_ROOM_LIMIT_EXCEEDED:
+            case RalreRen.ResponseCodes.store_discount_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(251, writer);
                 break;
-            case RalreRen.ResponseCodes.SERVER_DOMAIN_REGISTRATION_IN_PROGRESS:
+            case RalreRen.ResponseCodes.pricing_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(252, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_EFFICIENCY_TUNING_LEVELS:
+            case RalreRen.ResponseCodes.invite_pending:
                 ProtoBuf.ProtoWriter.WriteInt32(253, writer);
                 break;
-            case RalreRen.ResponseCodes.VEHICLE_ALREDY_IN_SHOWOFF:
+            case RalreRen.ResponseCodes.invite_accepted:
                 ProtoBuf.ProtoWriter.WriteInt32(254, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_BOUGHT_BLUEGRASS:
+            case RalreRen.ResponseCodes.player_ignored:
                 // 255 is still an ordinary two-byte varint (0xFF 0x01), not a one-byte limit; the
                 // field is Int32, so the run continues past it without any change in encoding.
                 ProtoBuf.ProtoWriter.WriteInt32(255, writer);
                 break;
-            case RalreRen.ResponseCodes.BLUEGRASS_CAR_BROKEN:
+            case RalreRen.ResponseCodes.not_enough_squad_points:
                 // 256 encodes as 0x80 0x02. The low seven bits are zero, so the first byte carries
                 // only the continuation bit.
                 ProtoBuf.ProtoWriter.WriteInt32(256, writer);
                 break;
-            case RalreRen.ResponseCodes.FREE_MODE_NOT_FINISHED:
+            case RalreRen.ResponseCodes.squad_leader_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(257, writer);
                 break;
-            case RalreRen.ResponseCodes.DOMAIN_ALREADY_REGISTERED:
+            case RalreRen.ResponseCodes.squad_type_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(258, writer);
                 break;
-            case RalreRen.ResponseCodes.VEHICLE_ALREADY_HAS_COLOR_FROM_THIS_CATEGORY:
+            case RalreRen.ResponseCodes.squad_support_slot_not_removable:
                 ProtoBuf.ProtoWriter.WriteInt32(259, writer);
                 break;
-            case RalreRen.ResponseCodes.VEHICLE_COLOR_SCHEME_NOT_FOUND:
+            case RalreRen.ResponseCodes.squad_does_not_support_resource:
                 ProtoBuf.ProtoWriter.WriteInt32(260, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_PERMIT_LICENCE:
+            case RalreRen.ResponseCodes.squad_in_locked_state:
                 ProtoBuf.ProtoWriter.WriteInt32(261, writer);
                 break;
-            case RalreRen.ResponseCodes.EVENTLIMITEXCEEDED:
+            case RalreRen.ResponseCodes.squad_members_not_ready:
                 ProtoBuf.ProtoWriter.WriteInt32(262, writer);
                 break;
-            case RalreRen.ResponseCodes.USE_UNIQUE_POOL_CODE:
+            case RalreRen.ResponseCodes.squad_not_eligible:
                 ProtoBuf.ProtoWriter.WriteInt32(263, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTY_APP_SYS_ERROR:
+            case RalreRen.ResponseCodes.character_id_needed:
                 ProtoBuf.ProtoWriter.WriteInt32(264, writer);
                 break;
-            case RalreRen.ResponseCodes.PROPERTY_APP_EMERGENCY_ERROR:
+            case RalreRen.ResponseCodes.invalid_steam_id:
                 ProtoBuf.ProtoWriter.WriteInt32(265, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYGROUND_GPS_SERVER_FAILURE:
+            case RalreRen.ResponseCodes.steam_call_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(266, writer);
                 break;
-            case RalreRen.ResponseCodes.PLAYGROUND_GPS_SERVER_UNKNOWN_TIMEOUT:
+            case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                 // Last member of the sequential run that ends at 267. The only larger value, 268,
                 // belongs to the preset case earlier in the switch.
                 ProtoBuf.ProtoWriter.WriteInt32(267, writer);

@@ -33,747 +33,747 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
         // fail in the default branch.
         switch (code)
         {
-            case RalreRen.ResponseCodes.UNDEFINED_ERROR:
+            case RalreRen.ResponseCodes.fail:
                 // Wire values from 0 to 127 take one varint byte. Larger values such as 268 take
                 // two: 268 encodes as 0x8C 0x02, because 268 mod 128 = 12, with the continuation
                 // bit this gives 0x8C, and 268 >> 7 = 2.
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case RalreRen.ResponseCodes.OK:
+            case RalreRen.ResponseCodes.ok:
                 // OK is written as 1. Readers treat 0 as UNDEFINED_ERROR, so a reply with field 1
                 // missing does not decode as success.
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case RalreRen.ResponseCodes.BAD_PARAMETERS:
+            case RalreRen.ResponseCodes.add_operation_fail:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case RalreRen.ResponseCodes.INTERNAL_SERVER_ERROR:
+            case RalreRen.ResponseCodes.already_friend:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case RalreRen.ResponseCodes.SERVICE_UNAVALIABLE:
+            case RalreRen.ResponseCodes.already_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case RalreRen.ResponseCodes.MESSAGE_TIMEOUT:
+            case RalreRen.ResponseCodes.badge_already_selected:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case RalreRen.ResponseCodes.RESPONSE_TIMEOUT:
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case RalreRen.ResponseCodes.NOT_AUTHORIZED:
+            case RalreRen.ResponseCodes.cannot_find_commandnode:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case RalreRen.ResponseCodes.INSUFFICIENT_PERMISSION:
+            case RalreRen.ResponseCodes.censored:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case RalreRen.ResponseCodes.DUPLICATE_RECORD:
+            case RalreRen.ResponseCodes.channel_already_added:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_AUTH_TOKEN:
+            case RalreRen.ResponseCodes.channel_creation_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
-            case RalreRen.ResponseCodes.MISSING_AUTH_TOKEN:
+            case RalreRen.ResponseCodes.channel_membership_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_CREDENTIALS:
+            case RalreRen.ResponseCodes.channel_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
-            case RalreRen.ResponseCodes.LOGIN_FAILED:
+            case RalreRen.ResponseCodes.character_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
-            case RalreRen.ResponseCodes.USERNAME_TAKEN:
+            case RalreRen.ResponseCodes.character_not_controlled_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
-            case RalreRen.ResponseCodes.MISSING_IDENTIFIER:
+            case RalreRen.ResponseCodes.character_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
-            case RalreRen.ResponseCodes.VALUES_OUT_OF_RANGE:
+            case RalreRen.ResponseCodes.character_not_in_mission:
                 ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_ID_TYPE:
+            case RalreRen.ResponseCodes.character_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
-            case RalreRen.ResponseCodes.MISSING_FIELDS:
+            case RalreRen.ResponseCodes.character_wrong_faction:
                 ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
-            case RalreRen.ResponseCodes.DUPLICATE_ID:
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
-            case RalreRen.ResponseCodes.DUPLICATE_ENTRY:
+            case RalreRen.ResponseCodes.commandnode_not_flying_type:
                 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
-            case RalreRen.ResponseCodes.DUPLICATE_ID_CODE:
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
-            case RalreRen.ResponseCodes.USERID_CONSTRAINT:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_SEARCH_TERM:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
-            case RalreRen.ResponseCodes.USERNAME_INVALID_SIZE:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
-            case RalreRen.ResponseCodes.USERNAME_INVALID_CHARACTERS:
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
-            case RalreRen.ResponseCodes.USERNAME_INVALID_STARTING_CHARACTER:
+            case RalreRen.ResponseCodes.equipment_already_selected:
                 ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
-            case RalreRen.ResponseCodes.USERNAME_INVALID_ENDING_CHARACTER:
+            case RalreRen.ResponseCodes.equipment_not_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_INVALID_SIZE:
+            case RalreRen.ResponseCodes.equipment_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_INVALID_CHARACTERS:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_INVALID_STARTING_CHARACTER:
+            case RalreRen.ResponseCodes.equipment_unequipped:
                 ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_INVALID_ENDING_CHARACTER:
+            case RalreRen.ResponseCodes.faction_has_no_hq:
                 ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_MISSING_NUMBER:
+            case RalreRen.ResponseCodes.faction_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_MISSING_SYMBOL:
+            case RalreRen.ResponseCodes.failure_already_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_MISSING_UPPERCASE_LETTER:
+            case RalreRen.ResponseCodes.hosting_center_info_invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_MISSING_LOWERCASE_LETTER:
+            case RalreRen.ResponseCodes.info_found:
                 ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
-            case RalreRen.ResponseCodes.PASSWORD_USERNAME_SIMILARITY:
+            case RalreRen.ResponseCodes.invalid_name:
                 ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_INVALID_NAME_SIZE:
+            case RalreRen.ResponseCodes.invalid_path:
                 ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_INVALID_NAME_CHARACTERS:
+            case RalreRen.ResponseCodes.invalid_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_INVALID_NAME_STARTING_CHARACTER:
+            case RalreRen.ResponseCodes.last_remaining_character:
                 ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_INVALID_NAME_ENDING_CHARACTER:
+            case RalreRen.ResponseCodes.ldap_connection_error:
                 ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_ALREADY_IN_FACTION:
+            case RalreRen.ResponseCodes.mission_already_running:
                 ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_NOT_IN_FACTION:
+            case RalreRen.ResponseCodes.mission_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_USER_ALREADY_IN_FACTION:
+            case RalreRen.ResponseCodes.mission_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_BAD_FACTION_ID:
+            case RalreRen.ResponseCodes.mission_not_initiated:
                 ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_USER_NOT_IN_FACTION:
+            case RalreRen.ResponseCodes.mission_not_running:
                 ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_BAD_USER_ID:
+            case RalreRen.ResponseCodes.modifier_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_REQUEST_REJECTED:
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_REQUEST_WITHDRAWN:
+            case RalreRen.ResponseCodes.moving_to_same_war:
                 ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_REQUEST_ALREADY_SENT:
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_USER_REQUEST_ALREADY_SENT:
+            case RalreRen.ResponseCodes.no_free_game_server:
                 ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_REQUEST_ALREADY_ACCEPTED:
+            case RalreRen.ResponseCodes.no_free_spawn_slot:
                 ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_NO_REQUEST_SENT_EXISTS:
+            case RalreRen.ResponseCodes.no_info_found:
                 ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_REQUEST_NOT_PENDING:
+            case RalreRen.ResponseCodes.no_name:
                 ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_NOT_LEADER:
+            case RalreRen.ResponseCodes.no_such_membership_type:
                 ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_INVALID_LEADER_ID:
+            case RalreRen.ResponseCodes.no_such_war_bond_type:
                 ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_LEADER_PROMOTION_FAILED:
+            case RalreRen.ResponseCodes.not_enough_credits:
                 ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_UNABLE_UPDATE_FACTION_DESCRIPTION:
+            case RalreRen.ResponseCodes.not_enough_gold:
                 ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_UNABLE_UPDATE_FACTION_NAME:
+            case RalreRen.ResponseCodes.not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_UNABLE_UPDATE_FACTION_IS_OPEN:
+            case RalreRen.ResponseCodes.not_subscribed_to_channel:
                 ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
-            case RalreRen.ResponseCodes.FACTION_UNABLE_UPDATE_LEADER:
+            case RalreRen.ResponseCodes.player_already_in_match_making:
                 ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
-            case RalreRen.ResponseCodes.CHARACTER_CREATION_FAILED:
+            case RalreRen.ResponseCodes.player_already_joined:
                 ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
-            case RalreRen.ResponseCodes.CHARACTER_UPDATE_FAILED:
+            case RalreRen.ResponseCodes.player_faction_invalid:
                 ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
-            case RalreRen.ResponseCodes.CHARACTER_ID_NOT_LOADED:
+            case RalreRen.ResponseCodes.player_in_match_making:
                 ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
-            case RalreRen.ResponseCodes.CHARACTER_XP_ALREADY_INITIALIZED:
+            case RalreRen.ResponseCodes.player_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
-            case RalreRen.ResponseCodes.CHARACTER_ONLINE:
+            case RalreRen.ResponseCodes.player_not_friend:
                 ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
-            case RalreRen.ResponseCodes.CHARACTER_EXPERIENCE_TOO_HIGH:
+            case RalreRen.ResponseCodes.player_not_joined:
                 ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
-            case RalreRen.ResponseCodes.CHARACTER_MAX_NAME_LENGTH:
+            case RalreRen.ResponseCodes.players_found:
                 ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORY_CHARACTER_ID_NOT_LOADED:
+            case RalreRen.ResponseCodes.players_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORY_NO_ARMORS_EXIST:
+            case RalreRen.ResponseCodes.price_in_credits_negative:
                 ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORY_INVALID_ARMOR_ID:
+            case RalreRen.ResponseCodes.price_in_gold_negative:
                 ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORY_NO_WEAPONS_EXIST:
+            case RalreRen.ResponseCodes.reconnect:
                 ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
-            case RalreRen.ResponseCodes.ARMORY_INVALID_WEAPON_ID:
+            case RalreRen.ResponseCodes.remove_operation_fail:
                 ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_NOT_ONLINE:
+            case RalreRen.ResponseCodes.series_closed:
                 ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_INVALID_FRIEND_ID:
+            case RalreRen.ResponseCodes.shop_item_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_INVALID_TARGET_ID:
+            case RalreRen.ResponseCodes.slot_index_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_GET_FRIENDS_FAILED:
+            case RalreRen.ResponseCodes.target_equals_source:
                 ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_ADD_NOT_REQUESTED:
+            case RalreRen.ResponseCodes.war_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_ADD_NOT_PENDING:
+            case RalreRen.ResponseCodes.war_not_running_strategy_side:
                 ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_REQUEST_ALREADY_SENT:
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_USER_ALREADY_ADDED:
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_REQUEST_ALREADY_ACCEPTED:
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_REQUEST_SENDING_FAILED:
+            case RalreRen.ResponseCodes.weapon_modifier_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_REQUEST_ALREADY_SENT_BY_FRIEND:
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_REQUEST_REJECTED:
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_UNABLE_ACCEPT_REQUEST:
+            case RalreRen.ResponseCodes.weapon_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_REQUEST_WITHDRAWN:
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_NOT_ADDED_REQUESTED:
+            case RalreRen.ResponseCodes.server_error:
                 ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_CANT_REMOVE:
+            case RalreRen.ResponseCodes.too_many_players:
                 ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
-            case RalreRen.ResponseCodes.FRIENDS_INTERNAL_ERROR:
+            case RalreRen.ResponseCodes.unknown_user:
                 ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
-            case RalreRen.ResponseCodes.HARDWARE_NOT_FOUND:
+            case RalreRen.ResponseCodes.no_access:
                 ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
-            case RalreRen.ResponseCodes.HARDWARE_DB_NOT_CONNECTED:
+            case RalreRen.ResponseCodes.user_ban_permanent:
                 ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
-            case RalreRen.ResponseCodes.HARDWARE_ID_NOT_LOADED:
+            case RalreRen.ResponseCodes.user_ban_temporary:
                 ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
-            case RalreRen.ResponseCodes.HARDWARE_ADD_FAILED:
+            case RalreRen.ResponseCodes.redirect:
                 ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
-            case RalreRen.ResponseCodes.HARDWARE_UPDATE_FAILED:
+            case RalreRen.ResponseCodes.no_handlers_available:
                 ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
-            case RalreRen.ResponseCodes.HARDWARE_REMOVAL_FAILED:
+            case RalreRen.ResponseCodes.already_logged_on:
                 ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
-            case RalreRen.ResponseCodes.MAIL_RECEPIENT_INVALID:
+            case RalreRen.ResponseCodes.challenge:
                 ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
-            case RalreRen.ResponseCodes.MAIL_INVALID_ID_RECEPIENT_SENDER:
+            case RalreRen.ResponseCodes.login_success:
                 ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
-            case RalreRen.ResponseCodes.MAIL_INVALID_FRIEND_LIST:
+            case RalreRen.ResponseCodes.wrong_password:
                 ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
-            case RalreRen.ResponseCodes.MAIL_INVALID_ID_SENDER_OR_READ:
+            case RalreRen.ResponseCodes.unknown_id:
                 ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
-            case RalreRen.ResponseCodes.MAIL_CANT_SAVE_MAIL:
+            case RalreRen.ResponseCodes.login_timeout:
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
-            case RalreRen.ResponseCodes.MAIL_EMPTY_INBOX_OR_OUTBOX:
+            case RalreRen.ResponseCodes.no_resupply_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
-            case RalreRen.ResponseCodes.MAIL_EMPTY_MESSAGE:
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                 break;
-            case RalreRen.ResponseCodes.MATCH_COMMAND_INVALID:
+            case RalreRen.ResponseCodes.no_resupply_already_full:
                 ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                 break;
-            case RalreRen.ResponseCodes.MATCH_NOT_RUNNING:
+            case RalreRen.ResponseCodes.hq_move_not_allowed:
                 ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                 break;
-            case RalreRen.ResponseCodes.MATCH_FULL:
+            case RalreRen.ResponseCodes.war_is_over:
                 ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                 break;
-            case RalreRen.ResponseCodes.MATCH_ENDED:
+            case RalreRen.ResponseCodes.commandnode_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                 break;
-            case RalreRen.ResponseCodes.MATCH_CHARACTER_NOT_IN_MATCH:
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                 break;
-            case RalreRen.ResponseCodes.MATCH_CHARACTER_IN_MATCH:
+            case RalreRen.ResponseCodes.commandnode_definition_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                 break;
-            case RalreRen.ResponseCodes.MATCH_MISSING_CLIENT_MATCH_TOKEN:
+            case RalreRen.ResponseCodes.commandnode_in_battle:
                 ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                 break;
-            case RalreRen.ResponseCodes.UNKNOWN_SPAWN_VARIABLE:
+            case RalreRen.ResponseCodes.commandnode_already_reset:
                 // This case writes 123, not the next number in sequence. Each wire number is set
                 // by its case label, not by where the member sits in the enum or by its underlying
                 // value. Readers map numbers back to names the same way, so changing any label
                 // changes what the other side decodes.
                 ProtoBuf.ProtoWriter.WriteInt32(123, writer);
                 break;
-            case RalreRen.ResponseCodes.GET_ARMOR_FAILED:
+            case RalreRen.ResponseCodes.no_armyresource:
                 ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                 break;
-            case RalreRen.ResponseCodes.NOT_IMPLEMENTED:
+            case RalreRen.ResponseCodes.commandnode_not_in_queue:
                 ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                 break;
-            case RalreRen.ResponseCodes.CLASS_UPDATE_FAILED:
+            case RalreRen.ResponseCodes.commandnode_last_in_queue:
                 ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                 break;
-            case RalreRen.ResponseCodes.EQUIP_WEAPON_FAILED:
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(113, writer);
                 break;
-            case RalreRen.ResponseCodes.EQUIP_ARMOR_FAILED:
+            case RalreRen.ResponseCodes.commandnode_limit_reached:
                 ProtoBuf.ProtoWriter.WriteInt32(114, writer);
                 break;
-            case RalreRen.ResponseCodes.STATFRAME_CREATION_FAILED:
+            case RalreRen.ResponseCodes.commandnode_parent_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(115, writer);
                 break;
-            case RalreRen.ResponseCodes.WEAPON_TALENT_NOT_FOUND:
+            case RalreRen.ResponseCodes.no_resupply_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32(116, writer);
                 break;
-            case RalreRen.ResponseCodes.LOBBY_COMMAND_NOT_FOUND:
+            case RalreRen.ResponseCodes.no_men:
                 // The numbers jump from 116 to 121 here, and 117 to 120 are never written by this
                 // method. A new member placed in that range must not reuse a number already
                 // written elsewhere in this switch.
                 ProtoBuf.ProtoWriter.WriteInt32(121, writer);
                 break;
-            case RalreRen.ResponseCodes.EMBLEM_ALREADY_UNLOCKED_FOR_USER:
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoBuf.ProtoWriter.WriteInt32(122, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_EMBLEM:
+            case RalreRen.ResponseCodes.no_retreat_position_available:
                 // INVALID_EMBLEM writes 268, the highest number in this switch, even though it
                 // sits among cases that write the 120s. Keep it at 268 so readers still decode it
                 // as the same code.
                 ProtoBuf.ProtoWriter.WriteInt32(268, writer);
                 break;
-            case RalreRen.ResponseCodes.GIFTING_SENDER_ID_MISSING:
+            case RalreRen.ResponseCodes.no_player_commandnodes_found:
                 ProtoBuf.ProtoWriter.WriteInt32(124, writer);
                 break;
-            case RalreRen.ResponseCodes.GIFTING_INVALID_ITEM:
+            case RalreRen.ResponseCodes.war_faction_is_full:
                 ProtoBuf.ProtoWriter.WriteInt32(125, writer);
                 break;
-            case RalreRen.ResponseCodes.GIFTING_INVALID_TIER:
+            case RalreRen.ResponseCodes.require_new_privacy_policy:
                 ProtoBuf.ProtoWriter.WriteInt32(126, writer);
                 break;
-            case RalreRen.ResponseCodes.ALREADY_OWN_WEAPON_TALENT_COMBO:
+            case RalreRen.ResponseCodes.commandnode_already_deployed:
                 // The numbers jump from 126 to 150 here. Numbers 127 to 149 are never written by
                 // this method.
                 ProtoBuf.ProtoWriter.WriteInt32(150, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_WEAPON_TALENT_ID:
+            case RalreRen.ResponseCodes.commandnode_deploy_limit:
                 ProtoBuf.ProtoWriter.WriteInt32(151, writer);
                 break;
-            case RalreRen.ResponseCodes.MISMATCHED_WEAPON_AND_TALENT_ELEMENT:
+            case RalreRen.ResponseCodes.commandnode_not_deployable:
                 ProtoBuf.ProtoWriter.WriteInt32(152, writer);
                 break;
-            case RalreRen.ResponseCodes.USER_ALREADY_HAS_SCARF:
+            case RalreRen.ResponseCodes.not_enough_warfunds:
                 ProtoBuf.ProtoWriter.WriteInt32(153, writer);
                 break;
-            case RalreRen.ResponseCodes.USER_ALREADY_HAS_COMBATANT:
+            case RalreRen.ResponseCodes.equipment_points_exceeded:
                 ProtoBuf.ProtoWriter.WriteInt32(154, writer);
                 break;
-            case RalreRen.ResponseCodes.INVALID_CHECKLIST_ITEM_ID:
+            case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                 ProtoBuf.ProtoWriter.WriteInt32(155, writer);
                 break;
-            case RalreRen.ResponseCodes.USER_ALREADY_HAS_CHECKLIST_ITEM:
+            case RalreRen.ResponseCodes.character_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                 break;
-            case RalreRen.ResponseCodes.CHECKLIST_ITEM_NOT_REWARDED_FOR_USER:
+            case RalreRen.ResponseCodes.player_already_in_squad:
                 ProtoBuf.ProtoWriter.WriteInt32(157, writer);
                 break;
-            case RalreRen.ResponseCodes.RESET_SCARF_FAILED_SCARF_ID_NOT_SET:
+            case RalreRen.ResponseCodes.squad_slot_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(158, writer);
                 break;
-            case RalreRen.ResponseCodes.SET_AND_GET_CURRENT_SELECTED_SCARF_ID_FAILED:
+            case RalreRen.ResponseCodes.player_not_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(159, writer);
                 break;
-            case RalreRen.ResponseCodes.SET_AND_GET_CLASS_TAG_FAILED:
+            case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoBuf.ProtoWriter.WriteInt32(160, writer);
                 break;
-            case RalreRen.ResponseCodes.CONFIGURE_AND_TOGGLE_TO_ROLEPLAY_MODE_FAILED:
+            case RalreRen.ResponseCodes.squad_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                 break;
-            case RalreRen.ResponseCodes.RANDOM_COMBATANT_DRAW_FAILED:
+            case RalreRen.ResponseCodes.squad_size_too_small:
                 ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                 break;
-            case RalreRen.ResponseCodes.GIVE_USER_STARTER_COMBATANTS_AND_SCARFS_ALREADY_CALLED:
+            case RalreRen.ResponseCodes.squad_slot_in_use:
                 ProtoBuf.ProtoWriter.WriteInt32(163, writer);
                 break;
-            case RalreRen.ResponseCodes.USER_ALREADY_IN_MICROTRANSACTION:
+            case RalreRen.ResponseCodes.squad_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(164, writer);
                 break;
-            case RalreRen.ResponseCodes.PURCHASE_TICKET_DUPLICATE_ID:
+            case RalreRen.ResponseCodes.voucher_invalid_key:
                 ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                 break;
-            case RalreRen.ResponseCodes.CREATE_PURCHASE_TICKET_FAILED:
+            case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                 ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                 break;
-            case RalreRen.ResponseCodes.VERIFY_GOOGLE_RECEIPT_FAILED:
+            case RalreRen.ResponseCodes.voucher_has_been_revoked:
                 ProtoBuf.ProtoWriter.WriteInt32(167, writer);
                 break;
-            case RalreRen.ResponseCodes.BILLING_IS_DISABLED:
+            case RalreRen.ResponseCodes.voucher_already_used:
                 ProtoBuf.ProtoWriter.WriteInt32(168, writer);
                 break;
-            case RalreRen.ResponseCodes.CRC_CERTIFICATE_CHAIN_VERIFICATION_FAILED:
+            case RalreRen.ResponseCodes.player_tier_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(169, writer);
                 break;
-            case RalreRen.ResponseCodes.CRC_INTERMEDIATE_CERTIFICATE_IS_REVOKED:
+            case RalreRen.ResponseCodes.company_insufficientPrivileges:
                 ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                 break;
-            case RalreRen.ResponseCodes.CRC_CERTIFICATE_EXPIRED:
+            case RalreRen.ResponseCodes.company_memberNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(171, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_REQUEST_TIMEOUT:
+            case RalreRen.ResponseCodes.company_playerNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(172, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_REQUEST_DENIED:
+            case RalreRen.ResponseCodes.company_cannotKickSelf:
                 ProtoBuf.ProtoWriter.WriteInt32(173, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_CONTENT_UNAVAILABLE:
+            case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                 ProtoBuf.ProtoWriter.WriteInt32(174, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_PARSE_XML_CURRENCY_DATA_FAILED:
+            case RalreRen.ResponseCodes.company_playerHasInvitationPending:
                 ProtoBuf.ProtoWriter.WriteInt32(175, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_INVALID_CURRENCY_CODE:
+            case RalreRen.ResponseCodes.company_companyIsFull:
                 ProtoBuf.ProtoWriter.WriteInt32(176, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_MISSING_FORM_FIELD:
+            case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                 ProtoBuf.ProtoWriter.WriteInt32(177, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_INVALID_ACCOUNT_NUMBER:
+            case RalreRen.ResponseCodes.company_companyLongNameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(178, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_INVALID_CVV_NUMBER:
+            case RalreRen.ResponseCodes.company_companyLongNameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(179, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_INVALID_EXPIRY_DATE:
+            case RalreRen.ResponseCodes.company_companyLongNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(180, writer);
                 break;
-            case RalreRen.ResponseCodes.RRC_TRANSACTION_REQUEST_DENIED:
+            case RalreRen.ResponseCodes.company_companyShortNameTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(181, writer);
                 break;
-            case RalreRen.ResponseCodes.HD_CHARGE_UNIT_DUPLICATE_ID:
+            case RalreRen.ResponseCodes.company_companyShortNameTooShort:
                 ProtoBuf.ProtoWriter.WriteInt32(182, writer);
                 break;
-            case RalreRen.ResponseCodes.HD_CHARGE_UNIT_INVALID_ID:
+            case RalreRen.ResponseCodes.company_companyShortNameInvalid:
                 ProtoBuf.ProtoWriter.WriteInt32(183, writer);
                 break;
-            case RalreRen.ResponseCodes.HD_CREATE_CHARGE_UNIT_FAILED:
+            case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                 ProtoBuf.ProtoWriter.WriteInt32(184, writer);
                 break;
-            case RalreRen.ResponseCodes.PX_INVALID_RECEIPT_CODE:
+            case RalreRen.ResponseCodes.company_invitationNotFound:
                 ProtoBuf.ProtoWriter.WriteInt32(185, writer);
                 break;
-            case RalreRen.ResponseCodes.PX_INVALID_STATUS_CODE:
+            case RalreRen.ResponseCodes.company_companyNoLongerExists:
                 ProtoBuf.ProtoWriter.WriteInt32(186, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_DUPLICATE_TRANSACTION_ID:
+            case RalreRen.ResponseCodes.notification_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(187, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_TRANSACTION_AMOUNT_TOO_LARGE:
+            case RalreRen.ResponseCodes.incorrect_notification_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(188, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_CREATE_MICRO_TRANSACTION_TICKET_FAILED:
+            case RalreRen.ResponseCodes.invalid_owner:
                 ProtoBuf.ProtoWriter.WriteInt32(189, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_UPDATE_MICRO_TRANSACTION_TICKET_FAILED:
+            case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoBuf.ProtoWriter.WriteInt32(190, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_CHECK_TRANSACTIONS_FAILED:
+            case RalreRen.ResponseCodes.no_flying_armyresource:
                 ProtoBuf.ProtoWriter.WriteInt32(191, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_INVALID_TICKET_STATE:
+            case RalreRen.ResponseCodes.not_for_sale:
                 ProtoBuf.ProtoWriter.WriteInt32(192, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_INVALID_FIELD_SIZE:
+            case RalreRen.ResponseCodes.price_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(193, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_MISSING_FIELD:
+            case RalreRen.ResponseCodes.progression_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(194, writer);
                 break;
-            case RalreRen.ResponseCodes.CB_CHARGE_UNIT_NOT_FOUND:
+            case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(195, writer);
                 break;
-            case RalreRen.ResponseCodes.US_DUPLICATE_TRANSACTION_ID:
+            case RalreRen.ResponseCodes.vehicle_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(196, writer);
                 break;
-            case RalreRen.ResponseCodes.US_TRANSACTION_DENIED:
+            case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(197, writer);
                 break;
-            case RalreRen.ResponseCodes.US_TRANSACTION_AMOUNT_TOO_LARGE:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(198, writer);
                 break;
-            case RalreRen.ResponseCodes.US_TRANSACTION_ERROR:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(199, writer);
                 break;
-            case RalreRen.ResponseCodes.US_INVALID_PAYMENT_INFO:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                 break;
-            case RalreRen.ResponseCodes.US_PARSE_XML_CURRENCY_DATA_FAILED:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                 break;
-            case RalreRen.ResponseCodes.US_INVALID_CURRENCY_CODE:
+            case RalreRen.ResponseCodes.ammo_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                 break;
-            case RalreRen.ResponseCodes.US_MISSING_FORM_FIELD:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                 break;
-            case RalreRen.ResponseCodes.US_INVALID_ACCOUNT_NUMBER:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                 break;
-            case RalreRen.ResponseCodes.US_INVALID_CVV_NUMBER:
+            case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                 break;
-            case RalreRen.ResponseCodes.US_INVALID_EXPIRY_DATE:
+            case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                 break;
-            case RalreRen.ResponseCodes.US_ACCOUNT_BALANCE_SUFFICIENT:
+            case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_DUPLICATE_ORDER_ID:
+            case RalreRen.ResponseCodes.booster_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_CREATE_MICRO_TRANSACTION_TICKET_FAILED:
+            case RalreRen.ResponseCodes.booster_already_activated:
                 ProtoBuf.ProtoWriter.WriteInt32(209, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_UPDATE_MICRO_TRANSACTION_TICKET_FAILED:
+            case RalreRen.ResponseCodes.booster_empty:
                 ProtoBuf.ProtoWriter.WriteInt32(210, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_CHECK_TRANSACTIONS_FAILED:
+            case RalreRen.ResponseCodes.variant_incompatible:
                 ProtoBuf.ProtoWriter.WriteInt32(211, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_INVALID_TICKET_STATE:
+            case RalreRen.ResponseCodes.variant_not_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(212, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_INVALID_FIELD_SIZE:
+            case RalreRen.ResponseCodes.variant_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(213, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_MISSING_FIELD:
+            case RalreRen.ResponseCodes.variant_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(214, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_UPDATE_SPEND_POINTS:
+            case RalreRen.ResponseCodes.variant_template_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(215, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_UPDATE_FULL_POINTS:
+            case RalreRen.ResponseCodes.steam_id_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(216, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_UPDATE_POINTS_DUPLICATE_ID:
+            case RalreRen.ResponseCodes.commandnode_already_equipped:
                 ProtoBuf.ProtoWriter.WriteInt32(217, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_UPDATE_POINT_CONSTRAINT_FAIL:
+            case RalreRen.ResponseCodes.commandnode_already_unequipped:
                 ProtoBuf.ProtoWriter.WriteInt32(218, writer);
                 break;
-            case RalreRen.ResponseCodes.SP_UNKNOWN_VENDOR:
+            case RalreRen.ResponseCodes.equipment_not_allowed:
                 ProtoBuf.ProtoWriter.WriteInt32(219, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_DUPLICATE_TRANSACTION_ID:
+            case RalreRen.ResponseCodes.battlefield_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(220, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_TRANSACTION_DENIED:
+            case RalreRen.ResponseCodes.deploy_location_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(221, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_TRANSACTION_AMOUNT_TOO_LARGE:
+            case RalreRen.ResponseCodes.a_bridge_too_far:
                 ProtoBuf.ProtoWriter.WriteInt32(222, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_TRANSACTION_ERROR:
+            case RalreRen.ResponseCodes.message_invalid_recipient:
                 ProtoBuf.ProtoWriter.WriteInt32(223, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_INVALID_PAYMENT_INFO:
+            case RalreRen.ResponseCodes.message_invalid_replyTo:
                 ProtoBuf.ProtoWriter.WriteInt32(224, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_PARSE_XML_CURRENCY_DATA_FAILED:
+            case RalreRen.ResponseCodes.battle_report_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(225, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_INVALID_CURRENCY_CODE:
+            case RalreRen.ResponseCodes.commandnode_queued_for_resources:
                 ProtoBuf.ProtoWriter.WriteInt32(226, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_MISSING_FORM_FIELD:
+            case RalreRen.ResponseCodes.mission_faction_full:
                 ProtoBuf.ProtoWriter.WriteInt32(227, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_INVALID_ACCOUNT_NUMBER:
+            case RalreRen.ResponseCodes.offer_expired:
                 ProtoBuf.ProtoWriter.WriteInt32(228, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_INVALID_CVV_NUMBER:
+            case RalreRen.ResponseCodes.player_not_premium:
                 ProtoBuf.ProtoWriter.WriteInt32(229, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_INVALID_EXPIRY_DATE:
+            case RalreRen.ResponseCodes.player_already_premium:
                 ProtoBuf.ProtoWriter.WriteInt32(230, writer);
                 break;
-            case RalreRen.ResponseCodes.RET_ACCOUNT_BALANCE_INSUFFICIENT:
+            case RalreRen.ResponseCodes.equipment_broken:
                 ProtoBuf.ProtoWriter.WriteInt32(231, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_DUPLICATE_TRANSACTION_ID:
+            case RalreRen.ResponseCodes.equipment_depleted:
                 ProtoBuf.ProtoWriter.WriteInt32(232, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_TRANSACTION_DENIED:
+            case RalreRen.ResponseCodes.vehicle_broken:
                 ProtoBuf.ProtoWriter.WriteInt32(233, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_TRANSACTION_AMOUNT_TOO_LARGE:
+            case RalreRen.ResponseCodes.player_not_in_war:
                 ProtoBuf.ProtoWriter.WriteInt32(234, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_TRANSACTION_ERROR:
+            case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(235, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_INVALID_PAYMENT_INFO:
+            case RalreRen.ResponseCodes.weapon_ammo_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(236, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_PARSE_XML_CURRENCY_DATA_FAILED:
+            case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoBuf.ProtoWriter.WriteInt32(237, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_INVALID_CURRENCY_CODE:
+            case RalreRen.ResponseCodes.character_already_added:
                 ProtoBuf.ProtoWriter.WriteInt32(238, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_MISSING_FORM_FIELD:
+            case RalreRen.ResponseCodes.operation_not_permitted:
                 ProtoBuf.ProtoWriter.WriteInt32(239, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_INVALID_ACCOUNT_NUMBER:
+            case RalreRen.ResponseCodes.invalid_currency:
                 ProtoBuf.ProtoWriter.WriteInt32(240, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_INVALID_CVV_NUMBER:
+            case RalreRen.ResponseCodes.not_enough_morale:
                 ProtoBuf.ProtoWriter.WriteInt32(241, writer);
                 break;
-            case RalreRen.ResponseCodes.LL_INVALID_EXPIRY_DATE:
+            case RalreRen.ResponseCodes.membership_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(242, writer);
                 break;
-            case RalreRen.ResponseCodes.ZO_DUPLICATE_TRANSACTION_ID:
+            case RalreRen.ResponseCodes.steam_not_logged_on:
                 ProtoBuf.ProtoWriter.WriteInt32(243, writer);
                 break;
-            case RalreRen.ResponseCodes.ZO_TRANSACTION_DENIED:
+            case RalreRen.ResponseCodes.progression_already_unlocked:
                 ProtoBuf.ProtoWriter.WriteInt32(244, writer);
                 break;
-            case RalreRen.ResponseCodes.ZO_TRANSACTION_AMOUNT_TOO_LARGE:
+            case RalreRen.ResponseCodes.account_locked:
                 ProtoBuf.ProtoWriter.WriteInt32(245, writer);
                 break;
-            case RalreRen.ResponseCodes.ZO_TRANSACTION_ERROR:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_character:
                 ProtoBuf.ProtoWriter.WriteInt32(246, writer);
                 break;
-            case RalreRen.ResponseCodes.ZO_INVALID_PAYMENT_INFO:
+            case RalreRen.ResponseCodes.store_bundle_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(247, writer);
                 break;
-            case RalreRen.ResponseCodes.ZO_PARSE_XML_CURRENCY_DATA_FAILED:
+            case RalreRen.ResponseCodes.store_bundle_not_for_sale:
                 ProtoBuf.ProtoWriter.WriteInt32(248, writer);
                 break;
-            case RalreRen.ResponseCodes.ZO_INVALID_CURRENCY_CODE:
+            case RalreRen.ResponseCodes.store_discount_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(249, writer);
                 break;
-            case RalreRen.ResponseCodes.ZO_INVALID_USER:
+            case RalreRen.ResponseCodes.store_discount_not_active:
                 ProtoBuf.ProtoWriter.WriteInt32(250, writer);
                 break;
-            case RalreRen.ResponseCodes.CG_ENABLE_TO_COUNT_ATTEMPTS:
+            case RalreRen.ResponseCodes.store_discount_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(251, writer);
                 break;
-            case RalreRen.ResponseCodes.CG_ENABLE_TO_UPDATE_STATS:
+            case RalreRen.ResponseCodes.pricing_mismatch:
                 ProtoBuf.ProtoWriter.WriteInt32(252, writer);
                 break;
-            case RalreRen.ResponseCodes.CG_INVALID_ITEM:
+            case RalreRen.ResponseCodes.invite_pending:
                 ProtoBuf.ProtoWriter.WriteInt32(253, writer);
                 break;
-            case RalreRen.ResponseCodes.CG_INSUFFICIENT_GOLD:
+            case RalreRen.ResponseCodes.invite_accepted:
                 ProtoBuf.ProtoWriter.WriteInt32(254, writer);
                 break;
-            case RalreRen.ResponseCodes.CG_SILVER_WIN_LIMIT:
+            case RalreRen.ResponseCodes.player_ignored:
                 ProtoBuf.ProtoWriter.WriteInt32(255, writer);
                 break;
-            case RalreRen.ResponseCodes.CG_GOLD_WIN_LIMIT:
+            case RalreRen.ResponseCodes.not_enough_squad_points:
                 ProtoBuf.ProtoWriter.WriteInt32(256, writer);
                 break;
-            case RalreRen.ResponseCodes.CC_ENABLE_TO_COUNT_ATTEMPTS:
+            case RalreRen.ResponseCodes.squad_leader_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(257, writer);
                 break;
-            case RalreRen.ResponseCodes.CC_ENABLE_TO_UPDATE_STATS:
+            case RalreRen.ResponseCodes.squad_type_not_found:
                 ProtoBuf.ProtoWriter.WriteInt32(258, writer);
                 break;
-            case RalreRen.ResponseCodes.CC_INVALID_ITEM:
+            case RalreRen.ResponseCodes.squad_support_slot_not_removable:
                 ProtoBuf.ProtoWriter.WriteInt32(259, writer);
                 break;
-            case RalreRen.ResponseCodes.CC_INSUFFICIENT_GOLD:
+            case RalreRen.ResponseCodes.squad_does_not_support_resource:
                 ProtoBuf.ProtoWriter.WriteInt32(260, writer);
                 break;
-            case RalreRen.ResponseCodes.CC_SILVER_WIN_LIMIT:
+            case RalreRen.ResponseCodes.squad_in_locked_state:
                 ProtoBuf.ProtoWriter.WriteInt32(261, writer);
                 break;
-            case RalreRen.ResponseCodes.CC_GOLD_WIN_LIMIT:
+            case RalreRen.ResponseCodes.squad_members_not_ready:
                 ProtoBuf.ProtoWriter.WriteInt32(262, writer);
                 break;
-            case RalreRen.ResponseCodes.OS_INVALID_TIER:
+            case RalreRen.ResponseCodes.squad_not_eligible:
                 ProtoBuf.ProtoWriter.WriteInt32(263, writer);
                 break;
-            case RalreRen.ResponseCodes.OS_INVALID_ITEM:
+            case RalreRen.ResponseCodes.character_id_needed:
                 ProtoBuf.ProtoWriter.WriteInt32(264, writer);
                 break;
-            case RalreRen.ResponseCodes.OS_ALREADY_OWNS_ITEM:
+            case RalreRen.ResponseCodes.invalid_steam_id:
                 ProtoBuf.ProtoWriter.WriteInt32(265, writer);
                 break;
-            case RalreRen.ResponseCodes.OS_INSUFFICIENT_GOLD:
+            case RalreRen.ResponseCodes.steam_call_failed:
                 ProtoBuf.ProtoWriter.WriteInt32(266, writer);
                 break;
-            case RalreRen.ResponseCodes.OS_INVALID_PAY_TYPE:
+            case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoBuf.ProtoWriter.WriteInt32(267, writer);
                 break;
             default:

@@ -70,443 +70,443 @@ public sealed partial class MySerializer : TypeModel
                         break;
 
                         case 0:
-                            response = RalreRen.ResponseCodes.MESSAGE_OK;
+                            response = RalreRen.ResponseCodes.fail;
                         break;
 
                         case 1:
-                            response = RalreRen.ResponseCodes.PET_ALREADY_DECEASED;
+                            response = RalreRen.ResponseCodes.ok;
                         break;
 
                         case 2:
-                            response = RalreRen.ResponseCodes.PET_HAS_LOCK;
+                            response = RalreRen.ResponseCodes.add_operation_fail;
                         break;
 
                         case 3:
-                            response = RalreRen.ResponseCodes.PET_CANT_EQUIP;
+                            response = RalreRen.ResponseCodes.already_friend;
                         break;
 
                         case 4:
-                            response = RalreRen.ResponseCodes.PET_NAMED;
+                            response = RalreRen.ResponseCodes.already_in_battle;
                         break;
 
                         case 5:
-                            response = RalreRen.ResponseCodes.PET_INVALID;
+                            response = RalreRen.ResponseCodes.badge_already_selected;
                         break;
 
                         case 6:
-                            response = RalreRen.ResponseCodes.CANNOT_EQUIP_STABLED;
+                            response = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                         break;
 
                         case 7:
-                            response = RalreRen.ResponseCodes.WEAPON_UNKNOWN;
+                            response = RalreRen.ResponseCodes.cannot_find_commandnode;
                         break;
 
                         case 8:
-                            response = RalreRen.ResponseCodes.WEAPON_ALREADY_MAX_LEVEL;
+                            response = RalreRen.ResponseCodes.censored;
                         break;
 
                         case 9:
-                            response = RalreRen.ResponseCodes.SPELL_NOT_FOUND;
+                            response = RalreRen.ResponseCodes.channel_already_added;
                         break;
 
                         case 10:
-                            response = RalreRen.ResponseCodes.SPELL_NO_CHARGES;
+                            response = RalreRen.ResponseCodes.channel_creation_failed;
                         break;
 
                         case 11:
-                            response = RalreRen.ResponseCodes.RECIPE_UNKNOWN;
+                            response = RalreRen.ResponseCodes.channel_membership_failed;
                         break;
 
                         case 12:
-                            response = RalreRen.ResponseCodes.RECIPE_MISSING_PARTS;
+                            response = RalreRen.ResponseCodes.channel_not_found;
                         break;
 
                         case 13:
-                            response = RalreRen.ResponseCodes.RECIPE_MISSING_REQUIREMENT;
+                            response = RalreRen.ResponseCodes.character_locked;
                         break;
 
                         case 14:
-                            response = RalreRen.ResponseCodes.STINGER_BEG_NOT_DONE;
+                            response = RalreRen.ResponseCodes.character_not_controlled_by_player;
                         break;
 
                         case 15:
-                            response = RalreRen.ResponseCodes.ITEM_NOT_FOUND;
+                            response = RalreRen.ResponseCodes.character_not_found;
                         break;
 
                         case 16:
-                            response = RalreRen.ResponseCodes.ADVENTURE_TOO_HARD;
+                            response = RalreRen.ResponseCodes.character_not_in_mission;
                         break;
 
                         case 17:
-                            response = RalreRen.ResponseCodes.ADVENTURE_NOT_AVAILABLE;
+                            response = RalreRen.ResponseCodes.character_not_owned_by_player;
                         break;
 
                         case 18:
-                            response = RalreRen.ResponseCodes.ADVENTURE_NOT_DONE;
+                            response = RalreRen.ResponseCodes.character_wrong_faction;
                         break;
 
                         case 19:
-                            response = RalreRen.ResponseCodes.ADVENTURE_NO_RESULT;
+                            response = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                         break;
 
                         case 20:
-                            response = RalreRen.ResponseCodes.ADVENTURE_TOO_BUSY;
+                            response = RalreRen.ResponseCodes.commandnode_not_flying_type;
                         break;
 
                         case 21:
-                            response = RalreRen.ResponseCodes.ADVENTURE_ALREADY_COMPLETED;
+                            response = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                         break;
 
                         case 22:
-                            response = RalreRen.ResponseCodes.NAME_PET_ALREADY_NAMED;
+                            response = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                         break;
 
                         case 23:
-                            response = RalreRen.ResponseCodes.NAME_CONTAINS_CURSEWORD;
+                            response = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                         break;
 
                         case 24:
-                            response = RalreRen.ResponseCodes.MASTERY_TOO_LOW;
+                            response = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                         break;
 
                         case 25:
-                            response = RalreRen.ResponseCodes.MASTERY_ALREADY_BOUGHT;
+                            response = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                         break;
 
                         case 26:
-                            response = RalreRen.ResponseCodes.CANT_PURGE_GOAL;
+                            response = RalreRen.ResponseCodes.equipment_already_selected;
                         break;
 
                         case 27:
-                            response = RalreRen.ResponseCodes.CANNOT_PURGE;
+                            response = RalreRen.ResponseCodes.equipment_not_equipped;
                         break;
 
                         case 28:
-                            response = RalreRen.ResponseCodes.CANNOT_CANCEL_CRAFT_NOT_ENOUGH_TIME;
+                            response = RalreRen.ResponseCodes.equipment_not_found;
                         break;
 
                         case 29:
-                            response = RalreRen.ResponseCodes.CANNOT_CANCEL_CRAFT;
+                            response = RalreRen.ResponseCodes.equipment_not_owned_by_player;
                         break;
 
                         case 30:
-                            response = RalreRen.ResponseCodes.VIPPASS_HAS_VIP;
+                            response = RalreRen.ResponseCodes.equipment_unequipped;
                         break;
 
                         case 31:
-                            response = RalreRen.ResponseCodes.INVALID_PET;
+                            response = RalreRen.ResponseCodes.faction_has_no_hq;
                         break;
 
                         case 32:
-                            response = RalreRen.ResponseCodes.CANT_ROLE_TRANSFORM;
+                            response = RalreRen.ResponseCodes.faction_not_found;
                         break;
 
                         case 33:
-                            response = RalreRen.ResponseCodes.PET_NOT_OF_FOOD_TYPE;
+                            response = RalreRen.ResponseCodes.failure_already_in_transport;
                         break;
 
                         case 34:
-                            response = RalreRen.ResponseCodes.SUPER_RESPONSE_CODE;
+                            response = RalreRen.ResponseCodes.hosting_center_info_invalid;
                         break;
 
                         case 35:
-                            response = RalreRen.ResponseCodes.CANT_UNEQUIP_FOR_MY_COMPANION;
+                            response = RalreRen.ResponseCodes.info_found;
                         break;
 
                         case 36:
-                            response = RalreRen.ResponseCodes.PIXIE_DUST_MEETS_ALREADY;
+                            response = RalreRen.ResponseCodes.invalid_name;
                         break;
 
                         case 37:
-                            response = RalreRen.ResponseCodes.PRIVILEGED_PLAYER_RESPONSE;
+                            response = RalreRen.ResponseCodes.invalid_path;
                         break;
 
                         case 38:
-                            response = RalreRen.ResponseCodes.ALREADY_UPGRADED_FOR_TOKEN;
+                            response = RalreRen.ResponseCodes.invalid_slot;
                         break;
 
                         case 39:
-                            response = RalreRen.ResponseCodes.KT_NOT_READY;
+                            response = RalreRen.ResponseCodes.last_remaining_character;
                         break;
 
                         case 40:
-                            response = RalreRen.ResponseCodes.KT_ON_OTHER_TEAM;
+                            response = RalreRen.ResponseCodes.ldap_connection_error;
                         break;
 
                         case 41:
-                            response = RalreRen.ResponseCodes.KT_UPGRADE_DISABLED_FOR_PET;
+                            response = RalreRen.ResponseCodes.mission_already_running;
                         break;
 
                         case 42:
-                            response = RalreRen.ResponseCodes.MAX_MASTERY_ALREADY_EARNED;
+                            response = RalreRen.ResponseCodes.mission_locked;
                         break;
 
                         case 43:
-                            response = RalreRen.ResponseCodes.MISSING_B2G_PACKAGE;
+                            response = RalreRen.ResponseCodes.mission_not_found;
                         break;
 
                         case 44:
-                            response = RalreRen.ResponseCodes.NAME_CHANGE_NOT_ALLOWED;
+                            response = RalreRen.ResponseCodes.mission_not_initiated;
                         break;
 
                         case 45:
-                            response = RalreRen.ResponseCodes.WEAPON_CANT_EQUIP;
+                            response = RalreRen.ResponseCodes.mission_not_running;
                         break;
 
                         case 46:
-                            response = RalreRen.ResponseCodes.WEAPONMOD_CANT_EQUIP;
+                            response = RalreRen.ResponseCodes.modifier_not_found;
                         break;
 
                         case 47:
-                            response = RalreRen.ResponseCodes.WEAPONMOD_WRONG_WEAPON_TYPE;
+                            response = RalreRen.ResponseCodes.modifier_not_owned_by_player;
                         break;
 
                         case 48:
-                            response = RalreRen.ResponseCodes.WEAPONMOD_NOT_KNOWN;
+                            response = RalreRen.ResponseCodes.moving_to_same_war;
                         break;
 
                         case 49:
-                            response = RalreRen.ResponseCodes.WEAPONMOD_ALREADY_EQUIPPED;
+                            response = RalreRen.ResponseCodes.no_compatible_spawn_slot;
                         break;
 
                         case 50:
-                            response = RalreRen.ResponseCodes.CANT_EQUIP_FOR_MY_COMPANION;
+                            response = RalreRen.ResponseCodes.no_free_game_server;
                         break;
 
                         case 51:
-                            response = RalreRen.ResponseCodes.HARD_MODE_QUEST_DEPENDENCY;
+                            response = RalreRen.ResponseCodes.no_free_spawn_slot;
                         break;
 
                         case 52:
-                            response = RalreRen.ResponseCodes.PET_CANT_PARTNER;
+                            response = RalreRen.ResponseCodes.no_info_found;
                         break;
 
                         case 53:
-                            response = RalreRen.ResponseCodes.HNG_OUT_OF_DATE_CLIENT;
+                            response = RalreRen.ResponseCodes.no_name;
                         break;
 
                         case 54:
-                            response = RalreRen.ResponseCodes.COULD_NOT_UPGRADE_WEAPON;
+                            response = RalreRen.ResponseCodes.no_such_membership_type;
                         break;
 
                         case 55:
-                            response = RalreRen.ResponseCodes.UPGRADE_REQUIREMENT_NOT_MET;
+                            response = RalreRen.ResponseCodes.no_such_war_bond_type;
                         break;
 
                         case 56:
-                            response = RalreRen.ResponseCodes.ENCHANTMENT_NOT_ENOUGH_PIECES;
+                            response = RalreRen.ResponseCodes.not_enough_credits;
                         break;
 
                         case 57:
-                            response = RalreRen.ResponseCodes.BAD_PRICE;
+                            response = RalreRen.ResponseCodes.not_enough_gold;
                         break;
 
                         case 58:
-                            response = RalreRen.ResponseCodes.PET_NOT_MAXLEVEL;
+                            response = RalreRen.ResponseCodes.not_owned_by_player;
                         break;
 
                         case 59:
-                            response = RalreRen.ResponseCodes.WEAPON_ALREADY_EQUIPPED;
+                            response = RalreRen.ResponseCodes.not_subscribed_to_channel;
                         break;
 
                         case 60:
-                            response = RalreRen.ResponseCodes.WEAPON_NOT_UPGRADEABLE;
+                            response = RalreRen.ResponseCodes.player_already_in_match_making;
                         break;
 
                         case 61:
-                            response = RalreRen.ResponseCodes.WEAPON_NEEDS_EXTRA_PETS;
+                            response = RalreRen.ResponseCodes.player_already_joined;
                         break;
 
                         case 62:
-                            response = RalreRen.ResponseCodes.WEAPON_ALREADY_HAS_PIECE;
+                            response = RalreRen.ResponseCodes.player_faction_invalid;
                         break;
 
                         case 63:
-                            response = RalreRen.ResponseCodes.SAME_PET_SELECTED_FOR_ENCHANT;
+                            response = RalreRen.ResponseCodes.player_in_match_making;
                         break;
 
                         case 64:
-                            response = RalreRen.ResponseCodes.COULD_NOT_AUTO_REPAIR_WEAPON;
+                            response = RalreRen.ResponseCodes.player_not_found;
                         break;
 
                         case 65:
-                            response = RalreRen.ResponseCodes.COULD_NOT_SET_VANITY_BOUGHT;
+                            response = RalreRen.ResponseCodes.player_not_friend;
                         break;
 
                         case 66:
-                            response = RalreRen.ResponseCodes.COULD_NOT_EQUIP_VANITY_SET;
+                            response = RalreRen.ResponseCodes.player_not_joined;
                         break;
 
                         case 67:
-                            response = RalreRen.ResponseCodes.COULD_NOT_AUTO_REPAIR_WEAPON_MODIFIER;
+                            response = RalreRen.ResponseCodes.players_found;
                         break;
 
                         case 68:
-                            response = RalreRen.ResponseCodes.ALREADY_GOT_MEMBERWELCOME_GIFTS;
+                            response = RalreRen.ResponseCodes.players_not_found;
                         break;
 
                         case 69:
-                            response = RalreRen.ResponseCodes.CANT_UPGRADE_SETTLEMENT;
+                            response = RalreRen.ResponseCodes.price_in_credits_negative;
                         break;
 
                         case 70:
-                            response = RalreRen.ResponseCodes.COULD_NOT_SET_VANITY_CASH;
+                            response = RalreRen.ResponseCodes.price_in_gold_negative;
                         break;
 
                         case 71:
-                            response = RalreRen.ResponseCodes.COULD_NOT_REPAIRALL_WEAPONS;
+                            response = RalreRen.ResponseCodes.reconnect;
                         break;
 
                         case 72:
-                            response = RalreRen.ResponseCodes.WEAPON_MODIFIER_ALREADY_EQUIPPED;
+                            response = RalreRen.ResponseCodes.remove_operation_fail;
                         break;
 
                         case 73:
-                            response = RalreRen.ResponseCodes.RECYCLE_NOT_ELIGIBLE;
+                            response = RalreRen.ResponseCodes.series_closed;
                         break;
 
                         case 74:
-                            response = RalreRen.ResponseCodes.VIPPASS_NOT_VIP;
+                            response = RalreRen.ResponseCodes.shop_item_not_found;
                         break;
 
                         case 75:
-                            response = RalreRen.ResponseCodes.COULD_NOT_BUY_PASSPORT;
+                            response = RalreRen.ResponseCodes.slot_index_mismatch;
                         break;
 
                         case 76:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_BITS;
+                            response = RalreRen.ResponseCodes.target_equals_source;
                         break;
 
                         case 77:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_GEMS;
+                            response = RalreRen.ResponseCodes.war_not_found;
                         break;
 
                         case 78:
-                            response = RalreRen.ResponseCodes.CANT_SELECT_EGG_WHEN_ITS_NOT_OURS;
+                            response = RalreRen.ResponseCodes.war_not_running_strategy_side;
                         break;
 
                         case 79:
-                            response = RalreRen.ResponseCodes.ALREADY_REMOVED_PASSWORD;
+                            response = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                         break;
 
                         case 80:
-                            response = RalreRen.ResponseCodes.WRONG_PASSWORD;
+                            response = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                         break;
 
                         case 81:
-                            response = RalreRen.ResponseCodes.NO_PASSWORD;
+                            response = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                         break;
 
                         case 82:
-                            response = RalreRen.ResponseCodes.UNFRIEND_NOT_YOUR_FRIEND;
+                            response = RalreRen.ResponseCodes.weapon_modifier_not_found;
                         break;
 
                         case 83:
-                            response = RalreRen.ResponseCodes.ALREADY_REWARDED;
+                            response = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                         break;
 
                         case 84:
-                            response = RalreRen.ResponseCodes.PUZZLE_QUEST_ACTIVE;
+                            response = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                         break;
 
                         case 85:
-                            response = RalreRen.ResponseCodes.PUZZLE_QUEST_DONE;
+                            response = RalreRen.ResponseCodes.weapon_not_found;
                         break;
 
                         case 86:
-                            response = RalreRen.ResponseCodes.NO_PUZZLE_QUEST;
+                            response = RalreRen.ResponseCodes.weapon_not_owned_by_player;
                         break;
 
                         case 87:
-                            response = RalreRen.ResponseCodes.NO_PREVIOUS_PUZZLE;
+                            response = RalreRen.ResponseCodes.server_error;
                         break;
 
                         case 88:
-                            response = RalreRen.ResponseCodes.PUZZLE_ALREADY_DONE;
+                            response = RalreRen.ResponseCodes.too_many_players;
                         break;
 
                         case 89:
-                            response = RalreRen.ResponseCodes.PUZZLE_OUT_OF_BOUNDS;
+                            response = RalreRen.ResponseCodes.unknown_user;
                         break;
 
                         case 90:
-                            response = RalreRen.ResponseCodes.PUZZLE_REWARD_BEFORE_ACTIVE;
+                            response = RalreRen.ResponseCodes.no_access;
                         break;
 
                         case 91:
-                            response = RalreRen.ResponseCodes.PUZZLE_WRONG_ITEMS;
+                            response = RalreRen.ResponseCodes.user_ban_permanent;
                         break;
 
                         case 92:
-                            response = RalreRen.ResponseCodes.PUZZLE_ALREADY_ACTIVE;
+                            response = RalreRen.ResponseCodes.user_ban_temporary;
                         break;
 
                         case 93:
-                            response = RalreRen.ResponseCodes.NO_NEW_ITEM;
+                            response = RalreRen.ResponseCodes.redirect;
                         break;
 
                         case 94:
-                            response = RalreRen.ResponseCodes.ALREADY_ACTIVE;
+                            response = RalreRen.ResponseCodes.no_handlers_available;
                         break;
 
                         case 95:
-                            response = RalreRen.ResponseCodes.PET_ALREADY_IN_TRACKER;
+                            response = RalreRen.ResponseCodes.already_logged_on;
                         break;
 
                         case 96:
-                            response = RalreRen.ResponseCodes.TRACKERS_ALREADY_FULL;
+                            response = RalreRen.ResponseCodes.challenge;
                         break;
 
                         case 97:
-                            response = RalreRen.ResponseCodes.NO_TRACKER_IN_SIGHT;
+                            response = RalreRen.ResponseCodes.login_success;
                         break;
 
                         case 98:
-                            response = RalreRen.ResponseCodes.INVALID_TRACKER_ISLAND;
+                            response = RalreRen.ResponseCodes.wrong_password;
                         break;
 
                         case 99:
-                            response = RalreRen.ResponseCodes.NO_NESTS_IN_ISLAND;
+                            response = RalreRen.ResponseCodes.unknown_id;
                         break;
 
                         case 100:
-                            response = RalreRen.ResponseCodes.NEST_ALREADY_INVESTIGATED;
+                            response = RalreRen.ResponseCodes.login_timeout;
                         break;
 
                         case 101:
-                            response = RalreRen.ResponseCodes.TRACKER_NO_COMPASS_CHARGES;
+                            response = RalreRen.ResponseCodes.no_resupply_in_battle;
                         break;
 
                         case 102:
-                            response = RalreRen.ResponseCodes.TOO_MANY_FRIEND_HELPERS_TODAY;
+                            response = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                         break;
 
                         case 103:
-                            response = RalreRen.ResponseCodes.CANNOT_CANCEL_TRACKER_SCAN;
+                            response = RalreRen.ResponseCodes.no_resupply_already_full;
                         break;
 
                         case 104:
-                            response = RalreRen.ResponseCodes.NO_SCANS_IN_PROGRESS;
+                            response = RalreRen.ResponseCodes.hq_move_not_allowed;
                         break;
 
                         case 105:
-                            response = RalreRen.ResponseCodes.CANT_CANCEL_TRACKER_SCAN_NOT_ENOUGH_TIME;
+                            response = RalreRen.ResponseCodes.war_is_over;
                         break;
 
                         case 106:
-                            response = RalreRen.ResponseCodes.NO_NEW_COMPASS_EVENT_ITEMS;
+                            response = RalreRen.ResponseCodes.commandnode_template_not_found;
                         break;
 
                         case 107:
-                            response = RalreRen.ResponseCodes.COOKIE_NOT_DONE_CARDING;
+                            response = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                         break;
 
                         case 108:
-                            response = RalreRen.ResponseCodes.NESTHUNT_ALREADY_ACTIVE;
+                            response = RalreRen.ResponseCodes.commandnode_definition_not_found;
                         break;
 
                         case 109:
-                            response = RalreRen.ResponseCodes.INVESTIGATION_ALREADY_ACTIVE;
+                            response = RalreRen.ResponseCodes.commandnode_in_battle;
                         break;
 
                         // Case order is not numeric: 123 sits between 109 and 110, and 268 sits
@@ -514,534 +514,534 @@ public sealed partial class MySerializer : TypeModel
                         // adding codes, search for the number instead of assuming it belongs at
                         // the end.
                         case 123:
-                            response = RalreRen.ResponseCodes.NEST_ALREADY_HUNTED;
+                            response = RalreRen.ResponseCodes.commandnode_already_reset;
                         break;
 
                         case 110:
-                            response = RalreRen.ResponseCodes.NOT_SUPER_EVENT_ACTIVE;
+                            response = RalreRen.ResponseCodes.no_armyresource;
                         break;
 
                         case 111:
-                            response = RalreRen.ResponseCodes.NO_NEW_SEC_LOOT_ITEM;
+                            response = RalreRen.ResponseCodes.commandnode_not_in_queue;
                         break;
 
                         case 112:
-                            response = RalreRen.ResponseCodes.NO_NEW_SUP_LOOT_ITEMS;
+                            response = RalreRen.ResponseCodes.commandnode_last_in_queue;
                         break;
 
                         case 113:
-                            response = RalreRen.ResponseCodes.NO_COMPASS_CASTINGS_REMAINING;
+                            response = RalreRen.ResponseCodes.commandnode_spawn_not_found;
                         break;
 
                         case 114:
-                            response = RalreRen.ResponseCodes.COULDNT_AWARD_BACKPACK_COMPASS_EVENT_ITEMS;
+                            response = RalreRen.ResponseCodes.commandnode_limit_reached;
                         break;
 
                         case 115:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_EVENT_CURRENCY;
+                            response = RalreRen.ResponseCodes.commandnode_parent_not_found;
                         break;
 
                         case 116:
-                            response = RalreRen.ResponseCodes.NO_MORE_RE_LOOTS;
+                            response = RalreRen.ResponseCodes.no_resupply_in_transport;
                         break;
 
                         case 121:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_EVENT_COINS;
+                            response = RalreRen.ResponseCodes.no_men;
                         break;
 
                         case 122:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_FREE_SLOTS;
+                            response = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                         break;
 
                         // 268 is the largest label in this switch. The numbers between 116 and
                         // 121, and between 126 and 150, have no case and take the throwing
                         // default.
                         case 268:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_FREE_SLOTS_BACKPACK;
+                            response = RalreRen.ResponseCodes.no_retreat_position_available;
                         break;
 
                         case 124:
-                            response = RalreRen.ResponseCodes.EVENTITEMS_MODIFIER;
+                            response = RalreRen.ResponseCodes.no_player_commandnodes_found;
                         break;
 
                         case 125:
-                            response = RalreRen.ResponseCodes.PVP_CONNECTION_ERROR;
+                            response = RalreRen.ResponseCodes.war_faction_is_full;
                         break;
 
                         case 126:
-                            response = RalreRen.ResponseCodes.PVP_WALK_THE_PLANK_RATE_LIMIT;
+                            response = RalreRen.ResponseCodes.require_new_privacy_policy;
                         break;
 
                         case 150:
-                            response = RalreRen.ResponseCodes.ENCHANT_NEED_DRAGON_OR_MYTHICAL_PET_TYPE;
+                            response = RalreRen.ResponseCodes.commandnode_already_deployed;
                         break;
 
                         case 151:
-                            response = RalreRen.ResponseCodes.GRANT_TRACKER_COMPASS_FEATURE_UNLOCK_ALREADY_UNLOCKED;
+                            response = RalreRen.ResponseCodes.commandnode_deploy_limit;
                         break;
 
                         case 152:
-                            response = RalreRen.ResponseCodes.INVALID_QUALITY;
+                            response = RalreRen.ResponseCodes.commandnode_not_deployable;
                         break;
 
                         case 153:
-                            response = RalreRen.ResponseCodes.ANNOUNCEMENT_GRANT_FAILED;
+                            response = RalreRen.ResponseCodes.not_enough_warfunds;
                         break;
 
                         case 154:
-                            response = RalreRen.ResponseCodes.TRACKER_SCALLYWAG_STORE_BANKRUPT;
+                            response = RalreRen.ResponseCodes.equipment_points_exceeded;
                         break;
 
                         case 155:
-                            response = RalreRen.ResponseCodes.TRACKER_NO_COLLECTIBLES;
+                            response = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                         break;
 
                         case 156:
-                            response = RalreRen.ResponseCodes.TRACKER_FLY_AWAY_COLLECTIBLES;
+                            response = RalreRen.ResponseCodes.character_template_not_found;
                         break;
 
                         case 157:
-                            response = RalreRen.ResponseCodes.TRACKER_NO_DURABILITY;
+                            response = RalreRen.ResponseCodes.player_already_in_squad;
                         break;
 
                         case 158:
-                            response = RalreRen.ResponseCodes.TRACKER_TOO_SOON;
+                            response = RalreRen.ResponseCodes.squad_slot_not_found;
                         break;
 
                         case 159:
-                            response = RalreRen.ResponseCodes.TRACKER_NOT_INVESTIGATING;
+                            response = RalreRen.ResponseCodes.player_not_owner;
                         break;
 
                         case 160:
-                            response = RalreRen.ResponseCodes.TRACKER_PET_NOT_FOUND;
+                            response = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                         break;
 
                         case 161:
-                            response = RalreRen.ResponseCodes.TRACKER_NEW_ITEM_NOT_FOUND;
+                            response = RalreRen.ResponseCodes.squad_not_found;
                         break;
 
                         case 162:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_EVENT_CURRENCY_STARBITS;
+                            response = RalreRen.ResponseCodes.squad_size_too_small;
                         break;
 
                         case 163:
-                            response = RalreRen.ResponseCodes.UNCONSIDERED_ACCT_ALREADY_EXILED;
+                            response = RalreRen.ResponseCodes.squad_slot_in_use;
                         break;
 
                         case 164:
-                            response = RalreRen.ResponseCodes.UNCONSIDERED_ACCT_NO_BETA_STARS;
+                            response = RalreRen.ResponseCodes.squad_not_owned_by_player;
                         break;
 
                         case 165:
-                            response = RalreRen.ResponseCodes.NEST_HUNT_SPELL_NO_LONGER_VALID;
+                            response = RalreRen.ResponseCodes.voucher_invalid_key;
                         break;
 
                         case 166:
-                            response = RalreRen.ResponseCodes.WEAPON_MATERIAL_COST_NOT_SATISFIED;
+                            response = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                         break;
 
                         case 167:
-                            response = RalreRen.ResponseCodes.WEAPON_ALREADY_PAID_MATERIAL_COST;
+                            response = RalreRen.ResponseCodes.voucher_has_been_revoked;
                         break;
 
                         case 168:
-                            response = RalreRen.ResponseCodes.WEAPON_ORIGIN_BONDED_TO_ANOTHER;
+                            response = RalreRen.ResponseCodes.voucher_already_used;
                         break;
 
                         case 169:
-                            response = RalreRen.ResponseCodes.WEAPONMOD_CANNOT_BE_SHATTERED;
+                            response = RalreRen.ResponseCodes.player_tier_mismatch;
                         break;
 
                         case 170:
-                            response = RalreRen.ResponseCodes.WEAPON_CANNOT_BE_SHATTERED;
+                            response = RalreRen.ResponseCodes.company_insufficientPrivileges;
                         break;
 
                         case 171:
-                            response = RalreRen.ResponseCodes.WEAPON_SHATTERED;
+                            response = RalreRen.ResponseCodes.company_memberNotFound;
                         break;
 
                         case 172:
-                            response = RalreRen.ResponseCodes.WEAPONMOD_SHATTERED;
+                            response = RalreRen.ResponseCodes.company_playerNotFound;
                         break;
 
                         case 173:
-                            response = RalreRen.ResponseCodes.TRACKER_MIDLIFE_CRISIS_CHECK_FAILED;
+                            response = RalreRen.ResponseCodes.company_cannotKickSelf;
                         break;
 
                         case 174:
-                            response = RalreRen.ResponseCodes.COULDNT_RUN_LOTTERY;
+                            response = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                         break;
 
                         case 175:
-                            response = RalreRen.ResponseCodes.TICKETS_PER_GAME_LIMIT_REACHED;
+                            response = RalreRen.ResponseCodes.company_playerHasInvitationPending;
                         break;
 
                         case 176:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_TICKETS;
+                            response = RalreRen.ResponseCodes.company_companyIsFull;
                         break;
 
                         case 177:
-                            response = RalreRen.ResponseCodes.PERIOD_DRAW_HAPPENED;
+                            response = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                         break;
 
                         case 178:
-                            response = RalreRen.ResponseCodes.GAME_LOCKED_BY_OTHER_THREAD;
+                            response = RalreRen.ResponseCodes.company_companyLongNameTooLong;
                         break;
 
                         case 179:
-                            response = RalreRen.ResponseCodes.PERIOD_DRAW_ALREADY_RUNNING;
+                            response = RalreRen.ResponseCodes.company_companyLongNameTooShort;
                         break;
 
                         case 180:
-                            response = RalreRen.ResponseCodes.LOTTERY_GAME_ALREADY_EXISTS;
+                            response = RalreRen.ResponseCodes.company_companyLongNameInvalid;
                         break;
 
                         case 181:
-                            response = RalreRen.ResponseCodes.PREV_PERIOD_DRAW_HAPPENED;
+                            response = RalreRen.ResponseCodes.company_companyShortNameTooLong;
                         break;
 
                         case 182:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_FISH;
+                            response = RalreRen.ResponseCodes.company_companyShortNameTooShort;
                         break;
 
                         case 183:
-                            response = RalreRen.ResponseCodes.W_T_P_TOO_MANY_FOR_TIER;
+                            response = RalreRen.ResponseCodes.company_companyShortNameInvalid;
                         break;
 
                         case 184:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_PVP_FEDORA_FRAGMENTS;
+                            response = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                         break;
 
                         case 185:
-                            response = RalreRen.ResponseCodes.INVALID_PVP_COSMETIC;
+                            response = RalreRen.ResponseCodes.company_invitationNotFound;
                         break;
 
                         case 186:
-                            response = RalreRen.ResponseCodes.ALREADY_UNLOCKED_PVP_COSMETIC;
+                            response = RalreRen.ResponseCodes.company_companyNoLongerExists;
                         break;
 
                         case 187:
-                            response = RalreRen.ResponseCodes.PVP_PET_EQUIPPED_AS_FRIEND_HELPER;
+                            response = RalreRen.ResponseCodes.notification_not_found;
                         break;
 
                         case 188:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_EVENT_TEMP_STARBITS;
+                            response = RalreRen.ResponseCodes.incorrect_notification_owner;
                         break;
 
                         case 189:
-                            response = RalreRen.ResponseCodes.CANNOT_REUNITE_RIGHT_NOW;
+                            response = RalreRen.ResponseCodes.invalid_owner;
                         break;
 
                         case 190:
-                            response = RalreRen.ResponseCodes.ALREADY_REUNITED_THIS_DAY;
+                            response = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                         break;
 
                         case 191:
-                            response = RalreRen.ResponseCodes.INVALID_REGISTRATION_DATA;
+                            response = RalreRen.ResponseCodes.no_flying_armyresource;
                         break;
 
                         case 192:
-                            response = RalreRen.ResponseCodes.ALREADY_REUNITED;
+                            response = RalreRen.ResponseCodes.not_for_sale;
                         break;
 
                         case 193:
-                            response = RalreRen.ResponseCodes.INVALID_REUNION_STAGE;
+                            response = RalreRen.ResponseCodes.price_not_found;
                         break;
 
                         case 194:
-                            response = RalreRen.ResponseCodes.INVALID_WEAPON_POWER_UP;
+                            response = RalreRen.ResponseCodes.progression_locked;
                         break;
 
                         case 195:
-                            response = RalreRen.ResponseCodes.REUNION_CERTIFICATE_NOT_APPROVED;
+                            response = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                         break;
 
                         case 196:
-                            response = RalreRen.ResponseCodes.KIOSK_ITEM_UNLOCK_FAILED;
+                            response = RalreRen.ResponseCodes.vehicle_not_found;
                         break;
 
                         case 197:
-                            response = RalreRen.ResponseCodes.CANT_QUEUE_CRAFT;
+                            response = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                         break;
 
                         case 198:
-                            response = RalreRen.ResponseCodes.FULL_CRAFTING_QUEUE;
+                            response = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                         break;
 
                         case 199:
-                            response = RalreRen.ResponseCodes.CANNOT_CANCEL_QUEUE_CRAFT;
+                            response = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                         break;
 
                         case 200:
-                            response = RalreRen.ResponseCodes.NO_DUPS_TO_FILL_SLOT;
+                            response = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                         break;
 
                         case 201:
-                            response = RalreRen.ResponseCodes.NOT_MASTERED_HUDDLE;
+                            response = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                         break;
 
                         case 202:
-                            response = RalreRen.ResponseCodes.CANT_RESPEC;
+                            response = RalreRen.ResponseCodes.ammo_template_not_found;
                         break;
 
                         case 203:
-                            response = RalreRen.ResponseCodes.CANT_TINKER_VANITY;
+                            response = RalreRen.ResponseCodes.vehicle_ammo_not_found;
                         break;
 
                         case 204:
-                            response = RalreRen.ResponseCodes.NO_COSTUME_ALREADY_VANITY;
+                            response = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                         break;
 
                         case 205:
-                            response = RalreRen.ResponseCodes.COSTUME_ALREADY_VANITY;
+                            response = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                         break;
 
                         case 206:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_THIMBLE_DUST;
+                            response = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                         break;
 
                         case 207:
-                            response = RalreRen.ResponseCodes.STAR_WEEK_EVENT_NOT_ACTIVE;
+                            response = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                         break;
 
                         case 208:
-                            response = RalreRen.ResponseCodes.TRACKER_STARWEEK_INVESTIGATION_RULE;
+                            response = RalreRen.ResponseCodes.booster_not_found;
                         break;
 
                         case 209:
-                            response = RalreRen.ResponseCodes.PET_COULD_NOT_BE_REVIVED;
+                            response = RalreRen.ResponseCodes.booster_already_activated;
                         break;
 
                         case 210:
-                            response = RalreRen.ResponseCodes.PET_COMPANION_CANT_PARTNER;
+                            response = RalreRen.ResponseCodes.booster_empty;
                         break;
 
                         case 211:
-                            response = RalreRen.ResponseCodes.PUZZLE_NOT_DONE_PREDEMO;
+                            response = RalreRen.ResponseCodes.variant_incompatible;
                         break;
 
                         case 212:
-                            response = RalreRen.ResponseCodes.PET_ROLE_DOESNT_MATCH_COMPANION;
+                            response = RalreRen.ResponseCodes.variant_not_equipped;
                         break;
 
                         case 213:
-                            response = RalreRen.ResponseCodes.COMPANION_COULDNT_SET_ACTIVE;
+                            response = RalreRen.ResponseCodes.variant_not_found;
                         break;
 
                         case 214:
-                            response = RalreRen.ResponseCodes.COMPANION_CANT_FREED;
+                            response = RalreRen.ResponseCodes.variant_not_owned_by_player;
                         break;
 
                         case 215:
-                            response = RalreRen.ResponseCodes.COMPANION_TOO_POOR_TO_UPGRADE;
+                            response = RalreRen.ResponseCodes.variant_template_not_found;
                         break;
 
                         case 216:
-                            response = RalreRen.ResponseCodes.COMPANION_GEM_DIED;
+                            response = RalreRen.ResponseCodes.steam_id_mismatch;
                         break;
 
                         case 217:
-                            response = RalreRen.ResponseCodes.COMPANION_FAILED_LEVEL_UP;
+                            response = RalreRen.ResponseCodes.commandnode_already_equipped;
                         break;
 
                         case 218:
-                            response = RalreRen.ResponseCodes.COMPANION_CANT_ACTIVATE_IN_PUZZLE;
+                            response = RalreRen.ResponseCodes.commandnode_already_unequipped;
                         break;
 
                         case 219:
-                            response = RalreRen.ResponseCodes.COMPANION_CANT_ABANDON_IN_PUZZLE;
+                            response = RalreRen.ResponseCodes.equipment_not_allowed;
                         break;
 
                         case 220:
-                            response = RalreRen.ResponseCodes.COMPANION_ALREADY_ACTIVE;
+                            response = RalreRen.ResponseCodes.battlefield_not_found;
                         break;
 
                         case 221:
-                            response = RalreRen.ResponseCodes.CANDIDATE_INVALID_STATUS_INCOMPLETE;
+                            response = RalreRen.ResponseCodes.deploy_location_not_found;
                         break;
 
                         case 222:
-                            response = RalreRen.ResponseCodes.CANDIDATE_INVALID_STATUS_NOT_SUCCESSFUL;
+                            response = RalreRen.ResponseCodes.a_bridge_too_far;
                         break;
 
                         case 223:
-                            response = RalreRen.ResponseCodes.CANT_UNFRIEND_SELF;
+                            response = RalreRen.ResponseCodes.message_invalid_recipient;
                         break;
 
                         case 224:
-                            response = RalreRen.ResponseCodes.COMPANION_INVALID_GEM_METHOD;
+                            response = RalreRen.ResponseCodes.message_invalid_replyTo;
                         break;
 
                         case 225:
-                            response = RalreRen.ResponseCodes.COMPANION_CANT_FOLLOW_IN_PUZZLE;
+                            response = RalreRen.ResponseCodes.battle_report_not_found;
                         break;
 
                         case 226:
-                            response = RalreRen.ResponseCodes.COMPANION_CANT_STABLE;
+                            response = RalreRen.ResponseCodes.commandnode_queued_for_resources;
                         break;
 
                         case 227:
-                            response = RalreRen.ResponseCodes.PVP_JUMP_QUEUE_DENY_RATE_LIMIT;
+                            response = RalreRen.ResponseCodes.mission_faction_full;
                         break;
 
                         case 228:
-                            response = RalreRen.ResponseCodes.CANT_REUNITE_CHANCE_FOR_HIGH_RARITY_TOO_HIGH;
+                            response = RalreRen.ResponseCodes.offer_expired;
                         break;
 
                         case 229:
-                            response = RalreRen.ResponseCodes.PVP_PET_EQUIPPED_AS_TEAM_MEMBER;
+                            response = RalreRen.ResponseCodes.player_not_premium;
                         break;
 
                         case 230:
-                            response = RalreRen.ResponseCodes.PET_EQUIPPED_AS_COMPANION;
+                            response = RalreRen.ResponseCodes.player_already_premium;
                         break;
 
                         case 231:
-                            response = RalreRen.ResponseCodes.PRIVILEGED_ACTION_DISABLED_BY_CS;
+                            response = RalreRen.ResponseCodes.equipment_broken;
                         break;
 
                         case 232:
-                            response = RalreRen.ResponseCodes.GRANT_FOR_GUILD_BONUS_FAILED;
+                            response = RalreRen.ResponseCodes.equipment_depleted;
                         break;
 
                         case 233:
-                            response = RalreRen.ResponseCodes.REQUEST_TOO_LARGE;
+                            response = RalreRen.ResponseCodes.vehicle_broken;
                         break;
 
                         case 234:
-                            response = RalreRen.ResponseCodes.UNKNOWN_LIMITED_USE_PRODUCT;
+                            response = RalreRen.ResponseCodes.player_not_in_war;
                         break;
 
                         case 235:
-                            response = RalreRen.ResponseCodes.GRANT_APPROVAL_ERROR;
+                            response = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                         break;
 
                         case 236:
-                            response = RalreRen.ResponseCodes.INVALID_QUEST;
+                            response = RalreRen.ResponseCodes.weapon_ammo_not_found;
                         break;
 
                         case 237:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_BOUNTY;
+                            response = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                         break;
 
                         case 238:
-                            response = RalreRen.ResponseCodes.GUILD_CANT_PERFORM_ACTION;
+                            response = RalreRen.ResponseCodes.character_already_added;
                         break;
 
                         case 239:
-                            response = RalreRen.ResponseCodes.GUILD_RANKING_IS_TOO_LOW;
+                            response = RalreRen.ResponseCodes.operation_not_permitted;
                         break;
 
                         case 240:
-                            response = RalreRen.ResponseCodes.GUILD_CANT_SET_MESSAGE;
+                            response = RalreRen.ResponseCodes.invalid_currency;
                         break;
 
                         case 241:
-                            response = RalreRen.ResponseCodes.GUILD_INSUFFICIENT_POINTS;
+                            response = RalreRen.ResponseCodes.not_enough_morale;
                         break;
 
                         case 242:
-                            response = RalreRen.ResponseCodes.GUILD_CANT_DELIVER_INVITE_FRIEND_LIST;
+                            response = RalreRen.ResponseCodes.membership_mismatch;
                         break;
 
                         case 243:
-                            response = RalreRen.ResponseCodes.BEST_PET_NOT_SET;
+                            response = RalreRen.ResponseCodes.steam_not_logged_on;
                         break;
 
                         case 244:
-                            response = RalreRen.ResponseCodes.BEST_PET_NOT_FOUND;
+                            response = RalreRen.ResponseCodes.progression_already_unlocked;
                         break;
 
                         case 245:
-                            response = RalreRen.ResponseCodes.NOT_GRANTED_BEST_PET;
+                            response = RalreRen.ResponseCodes.account_locked;
                         break;
 
                         case 246:
-                            response = RalreRen.ResponseCodes.HAS_GRANTED_BEST_PET;
+                            response = RalreRen.ResponseCodes.equipment_not_owned_by_character;
                         break;
 
                         case 247:
-                            response = RalreRen.ResponseCodes.BAD_BEST_PET_COUPON;
+                            response = RalreRen.ResponseCodes.store_bundle_not_found;
                         break;
 
                         case 248:
-                            response = RalreRen.ResponseCodes.OCCASION_TOO_BUSY;
+                            response = RalreRen.ResponseCodes.store_bundle_not_for_sale;
                         break;
 
                         case 249:
-                            response = RalreRen.ResponseCodes.SETTLEMENT_FULL;
+                            response = RalreRen.ResponseCodes.store_discount_not_found;
                         break;
 
                         case 250:
-                            response = RalreRen.ResponseCodes.OUT_OF_DATE_COMPETITION;
+                            response = RalreRen.ResponseCodes.store_discount_not_active;
                         break;
 
                         case 251:
-                            response = RalreRen.ResponseCodes.COMPETITION_STATE;
+                            response = RalreRen.ResponseCodes.store_discount_mismatch;
                         break;
 
                         case 252:
-                            response = RalreRen.ResponseCodes.COMPETITION_RESULT_EXISTS;
+                            response = RalreRen.ResponseCodes.pricing_mismatch;
                         break;
 
                         case 253:
-                            response = RalreRen.ResponseCodes.QUEST_PET_NOT_FOUND;
+                            response = RalreRen.ResponseCodes.invite_pending;
                         break;
 
                         case 254:
-                            response = RalreRen.ResponseCodes.BANG_LEVEL_NOT_USER_VISIBLE;
+                            response = RalreRen.ResponseCodes.invite_accepted;
                         break;
 
                         case 255:
-                            response = RalreRen.ResponseCodes.INVALID_COSTUME_CONFIG;
+                            response = RalreRen.ResponseCodes.player_ignored;
                         break;
 
                         case 256:
-                            response = RalreRen.ResponseCodes.BANGS_ONLY_APPLY_ON_GOLD_BANGS;
+                            response = RalreRen.ResponseCodes.not_enough_squad_points;
                         break;
 
                         case 257:
-                            response = RalreRen.ResponseCodes.DONT_CHANGE_DEFAULT_COSTUMES;
+                            response = RalreRen.ResponseCodes.squad_leader_not_found;
                         break;
 
                         case 258:
-                            response = RalreRen.ResponseCodes.INVALID_PET_FOR_OCCASION;
+                            response = RalreRen.ResponseCodes.squad_type_not_found;
                         break;
 
                         case 259:
-                            response = RalreRen.ResponseCodes.CANT_EQUIP_LOOK;
+                            response = RalreRen.ResponseCodes.squad_support_slot_not_removable;
                         break;
 
                         case 260:
-                            response = RalreRen.ResponseCodes.CANT_ACQUIRE_LOOK;
+                            response = RalreRen.ResponseCodes.squad_does_not_support_resource;
                         break;
 
                         case 261:
-                            response = RalreRen.ResponseCodes.LOOT_TABLE_LIMITED;
+                            response = RalreRen.ResponseCodes.squad_in_locked_state;
                         break;
 
                         case 262:
-                            response = RalreRen.ResponseCodes.INVALID_MEMBER_STATUS;
+                            response = RalreRen.ResponseCodes.squad_members_not_ready;
                         break;
 
                         case 263:
-                            response = RalreRen.ResponseCodes.INVALID_PET_FOR_QUEST;
+                            response = RalreRen.ResponseCodes.squad_not_eligible;
                         break;
 
                         case 264:
-                            response = RalreRen.ResponseCodes.REGULAR_EVENT_ALREADY_EARNED;
+                            response = RalreRen.ResponseCodes.character_id_needed;
                         break;
 
                         case 265:
-                            response = RalreRen.ResponseCodes.SUPER_EVENT_ALREADY_USED;
+                            response = RalreRen.ResponseCodes.invalid_steam_id;
                         break;
 
                         case 266:
-                            response = RalreRen.ResponseCodes.NOT_ENOUGH_STARFORIUM_TO_UPGRADE;
+                            response = RalreRen.ResponseCodes.steam_call_failed;
                         break;
 
                         case 267:
-                            response = RalreRen.ResponseCodes.FUSION_ACQUIRE_ERROR;
+                            response = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                         break;
                     }
                     // Only the last field 1 in the stream takes effect, because each repeat

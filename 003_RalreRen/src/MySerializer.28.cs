@@ -34,741 +34,741 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 		// SUCCESS is written as 0. This is the protobuf default for an enum field, so a reader
 		// that finds field 1 missing also sees 0. The value is still always written here, even
 		// when it is 0.
-		case ResponseCodes.SUCCESS:
+		case ResponseCodes.fail:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case ResponseCodes.NOT_ENOUGH_WAR_GOLD:
+		case ResponseCodes.ok:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case ResponseCodes.MISSING_LOAD_CLIENT_STATE:
+		case ResponseCodes.add_operation_fail:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case ResponseCodes.BAD_LOAD_CLIENT_STATE:
+		case ResponseCodes.already_friend:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case ResponseCodes.INTERNAL_ERROR:
+		case ResponseCodes.already_in_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case ResponseCodes.CANNOT_UPDATE_CLIENT_STATE:
+		case ResponseCodes.badge_already_selected:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case ResponseCodes.FUNCTION_UNAVAILABLE:
+		case ResponseCodes.badge_slot_only_for_premium_members:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case ResponseCodes.NOT_CLAN_MEMBER:
+		case ResponseCodes.cannot_find_commandnode:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case ResponseCodes.SLOT_ID_NOT_FOUND:
+		case ResponseCodes.censored:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case ResponseCodes.INVALID_FORGE_SOURCE_TYPE:
+		case ResponseCodes.channel_already_added:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case ResponseCodes.NOT_CLAN_OWNER:
+		case ResponseCodes.channel_creation_failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case ResponseCodes.NOT_CLAN_OWNER_OR_OFFICER:
+		case ResponseCodes.channel_membership_failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case ResponseCodes.TARGET_NOT_CLAN_MEMBER:
+		case ResponseCodes.channel_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case ResponseCodes.ITEM_BROKEN:
+		case ResponseCodes.character_locked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case ResponseCodes.ITEM_NOT_FOUND:
+		case ResponseCodes.character_not_controlled_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case ResponseCodes.ALREADY_IN_CLAN:
+		case ResponseCodes.character_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
-		case ResponseCodes.TARGET_ALREADY_IN_CLAN:
+		case ResponseCodes.character_not_in_mission:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, b);
 			break;
-		case ResponseCodes.TARGET_ALREADY_INVITED:
+		case ResponseCodes.character_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, b);
 			break;
-		case ResponseCodes.OPERATION_COOLDOWN:
+		case ResponseCodes.character_wrong_faction:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, b);
 			break;
-		case ResponseCodes.INVALID_INVITATION:
+		case ResponseCodes.commandnode_cannot_attack_stationary_supply:
 			global::ProtoBuf.ProtoWriter.WriteInt32(19, b);
 			break;
-		case ResponseCodes.INVALID_INVITATION_DATA:
+		case ResponseCodes.commandnode_not_flying_type:
 			global::ProtoBuf.ProtoWriter.WriteInt32(20, b);
 			break;
-		case ResponseCodes.INSUFFICIENT_PERMISSIONS:
+		case ResponseCodes.commandnode_relocating_to_new_airbase:
 			global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
 			break;
-		case ResponseCodes.NOT_ENOUGH_WEALTH:
+		case ResponseCodes.commandnode_transporting_to_attack_supply:
 			global::ProtoBuf.ProtoWriter.WriteInt32(22, b);
 			break;
-		case ResponseCodes.NOT_ENOUGH_GEMS:
+		case ResponseCodes.commandnode_transporting_to_join_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(23, b);
 			break;
-		case ResponseCodes.ITEM_NOT_SALVAGEABLE:
+		case ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(24, b);
 			break;
-		case ResponseCodes.ITEM_NOT_PRESTIGEABLE:
+		case ResponseCodes.condition_repair_to_less_than_condition:
 			global::ProtoBuf.ProtoWriter.WriteInt32(25, b);
 			break;
-		case ResponseCodes.INVALID_CLAN_NAME:
+		case ResponseCodes.equipment_already_selected:
 			global::ProtoBuf.ProtoWriter.WriteInt32(26, b);
 			break;
-		case ResponseCodes.INVALID_CLAN_TAG:
+		case ResponseCodes.equipment_not_equipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(27, b);
 			break;
-		case ResponseCodes.CLAN_NAME_TAKEN:
+		case ResponseCodes.equipment_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(28, b);
 			break;
-		case ResponseCodes.CLAN_TAG_TAKEN:
+		case ResponseCodes.equipment_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(29, b);
 			break;
-		case ResponseCodes.DO_NOT_RECOGNIZE_INVITER:
+		case ResponseCodes.equipment_unequipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(30, b);
 			break;
-		case ResponseCodes.RESOURCE_HAS_MORE_THAN_ZERO_QUANTITY:
+		case ResponseCodes.faction_has_no_hq:
 			global::ProtoBuf.ProtoWriter.WriteInt32(31, b);
 			break;
-		case ResponseCodes.INVENTORY_FULL:
+		case ResponseCodes.faction_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(32, b);
 			break;
-		case ResponseCodes.TOO_MANY_REQUESTS:
+		case ResponseCodes.failure_already_in_transport:
 			global::ProtoBuf.ProtoWriter.WriteInt32(33, b);
 			break;
-		case ResponseCodes.CHARACTER_ARMORY_FULL:
+		case ResponseCodes.hosting_center_info_invalid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(34, b);
 			break;
-		case ResponseCodes.NO_SUITABLE_DESTINATION_FOUND:
+		case ResponseCodes.info_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(35, b);
 			break;
-		case ResponseCodes.INSUFFICIENT_GEAR_SCORE:
+		case ResponseCodes.invalid_name:
 			global::ProtoBuf.ProtoWriter.WriteInt32(36, b);
 			break;
-		case ResponseCodes.PLAYER_NOT_ONLINE:
+		case ResponseCodes.invalid_path:
 			global::ProtoBuf.ProtoWriter.WriteInt32(37, b);
 			break;
-		case ResponseCodes.PARTY_ALREADY_FULL:
+		case ResponseCodes.invalid_slot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(38, b);
 			break;
-		case ResponseCodes.NO_CHANNEL_TO_JOIN:
+		case ResponseCodes.last_remaining_character:
 			global::ProtoBuf.ProtoWriter.WriteInt32(39, b);
 			break;
-		case ResponseCodes.CHANNEL_ALREADY_FULL:
+		case ResponseCodes.ldap_connection_error:
 			global::ProtoBuf.ProtoWriter.WriteInt32(40, b);
 			break;
-		case ResponseCodes.MATCH_ALREADY_FULL:
+		case ResponseCodes.mission_already_running:
 			global::ProtoBuf.ProtoWriter.WriteInt32(41, b);
 			break;
-		case ResponseCodes.NOT_IN_PARTY:
+		case ResponseCodes.mission_locked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(42, b);
 			break;
-		case ResponseCodes.NOT_PARTY_LEADER:
+		case ResponseCodes.mission_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(43, b);
 			break;
-		case ResponseCodes.NOT_IN_MATCH:
+		case ResponseCodes.mission_not_initiated:
 			global::ProtoBuf.ProtoWriter.WriteInt32(44, b);
 			break;
-		case ResponseCodes.ALREADY_IN_PARTY:
+		case ResponseCodes.mission_not_running:
 			global::ProtoBuf.ProtoWriter.WriteInt32(45, b);
 			break;
-		case ResponseCodes.ALREADY_IN_MATCH:
+		case ResponseCodes.modifier_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(46, b);
 			break;
-		case ResponseCodes.REQUEST_FAILED_INVALID_TARGET:
+		case ResponseCodes.modifier_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(47, b);
 			break;
-		case ResponseCodes.NOT_IN_CHANNEL:
+		case ResponseCodes.moving_to_same_war:
 			global::ProtoBuf.ProtoWriter.WriteInt32(48, b);
 			break;
-		case ResponseCodes.ARMORY_FULL:
+		case ResponseCodes.no_compatible_spawn_slot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(49, b);
 			break;
-		case ResponseCodes.BLUECOAT_SLOTS_FULL:
+		case ResponseCodes.no_free_game_server:
 			global::ProtoBuf.ProtoWriter.WriteInt32(50, b);
 			break;
-		case ResponseCodes.REJECTED_BY_SERVER:
+		case ResponseCodes.no_free_spawn_slot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(51, b);
 			break;
-		case ResponseCodes.ACCOUNT_LOG_OUT:
+		case ResponseCodes.no_info_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(52, b);
 			break;
-		case ResponseCodes.ACCOUNT_MISSING:
+		case ResponseCodes.no_name:
 			global::ProtoBuf.ProtoWriter.WriteInt32(53, b);
 			break;
-		case ResponseCodes.STATE_IS_NOT_PRIVATE:
+		case ResponseCodes.no_such_membership_type:
 			global::ProtoBuf.ProtoWriter.WriteInt32(54, b);
 			break;
-		case ResponseCodes.INVALID_ENTITLEMENT:
+		case ResponseCodes.no_such_war_bond_type:
 			global::ProtoBuf.ProtoWriter.WriteInt32(55, b);
 			break;
-		case ResponseCodes.UNSUBSCRIBED:
+		case ResponseCodes.not_enough_credits:
 			global::ProtoBuf.ProtoWriter.WriteInt32(56, b);
 			break;
-		case ResponseCodes.WEBRACE_NEEDS_UNBIND:
+		case ResponseCodes.not_enough_gold:
 			global::ProtoBuf.ProtoWriter.WriteInt32(57, b);
 			break;
-		case ResponseCodes.DISPLAY_NAME_ALREADY_EXISTS:
+		case ResponseCodes.not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(58, b);
 			break;
-		case ResponseCodes.DISPLAY_NAME_NOT_FOUND:
+		case ResponseCodes.not_subscribed_to_channel:
 			global::ProtoBuf.ProtoWriter.WriteInt32(59, b);
 			break;
-		case ResponseCodes.PROMO_EXPIRED:
+		case ResponseCodes.player_already_in_match_making:
 			global::ProtoBuf.ProtoWriter.WriteInt32(60, b);
 			break;
-		case ResponseCodes.PROMO_CODE_ALREADY_USED:
+		case ResponseCodes.player_already_joined:
 			global::ProtoBuf.ProtoWriter.WriteInt32(61, b);
 			break;
-		case ResponseCodes.UNSUPPORTED_CODE:
+		case ResponseCodes.player_faction_invalid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(62, b);
 			break;
-		case ResponseCodes.CANNOT_SUBMIT_CODE:
+		case ResponseCodes.player_in_match_making:
 			global::ProtoBuf.ProtoWriter.WriteInt32(63, b);
 			break;
-		case ResponseCodes.CLIENT_VERSION_TOO_LOW:
+		case ResponseCodes.player_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(64, b);
 			break;
-		case ResponseCodes.PLATFORM_TRAY_FULL:
+		case ResponseCodes.player_not_friend:
 			global::ProtoBuf.ProtoWriter.WriteInt32(65, b);
 			break;
-		case ResponseCodes.INVALID_BIRTHDAY:
+		case ResponseCodes.player_not_joined:
 			global::ProtoBuf.ProtoWriter.WriteInt32(66, b);
 			break;
-		case ResponseCodes.INVALID_IDENTITY_VERIFICATION_CODE:
+		case ResponseCodes.players_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(67, b);
 			break;
-		case ResponseCodes.TARGET_NOT_FOUND:
+		case ResponseCodes.players_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(68, b);
 			break;
-		case ResponseCodes.ALREADY_HAVE_MOD:
+		case ResponseCodes.price_in_credits_negative:
 			global::ProtoBuf.ProtoWriter.WriteInt32(69, b);
 			break;
-		case ResponseCodes.STATE_PREVIOUSLY_INIT:
+		case ResponseCodes.price_in_gold_negative:
 			global::ProtoBuf.ProtoWriter.WriteInt32(70, b);
 			break;
-		case ResponseCodes.ACCOUNT_ID_NOT_FOUND:
+		case ResponseCodes.reconnect:
 			global::ProtoBuf.ProtoWriter.WriteInt32(71, b);
 			break;
-		case ResponseCodes.WEB_REQUEST_No_Account_Linked:
+		case ResponseCodes.remove_operation_fail:
 			global::ProtoBuf.ProtoWriter.WriteInt32(72, b);
 			break;
-		case ResponseCodes.WEB_REQUEST_Account_Has_No_Characters:
+		case ResponseCodes.series_closed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(73, b);
 			break;
-		case ResponseCodes.SERVER_ERROR:
+		case ResponseCodes.shop_item_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(74, b);
 			break;
-		case ResponseCodes.HTTP_NOT_FOUND:
+		case ResponseCodes.slot_index_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(75, b);
 			break;
-		case ResponseCodes.IAP_TRANSACTION_ERROR:
+		case ResponseCodes.target_equals_source:
 			global::ProtoBuf.ProtoWriter.WriteInt32(76, b);
 			break;
-		case ResponseCodes.ACCOUNT_IS_INACTIVE:
+		case ResponseCodes.war_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(77, b);
 			break;
-		case ResponseCodes.TOO_MANY_LISTINGS:
+		case ResponseCodes.war_not_running_strategy_side:
 			global::ProtoBuf.ProtoWriter.WriteInt32(78, b);
 			break;
-		case ResponseCodes.RESOURCE_NOT_FOUND:
+		case ResponseCodes.warning_cannot_switch_while_current_war_running:
 			global::ProtoBuf.ProtoWriter.WriteInt32(79, b);
 			break;
-		case ResponseCodes.ADD_TO_MASS_MARKET_WHILE_CLAIMING:
+		case ResponseCodes.weapon_modifier_incompatible_with_weapon:
 			global::ProtoBuf.ProtoWriter.WriteInt32(80, b);
 			break;
-		case ResponseCodes.INVALID_MONEY_TYPE:
+		case ResponseCodes.weapon_modifier_not_equipped_on_weapon:
 			global::ProtoBuf.ProtoWriter.WriteInt32(81, b);
 			break;
-		case ResponseCodes.INVALID_AUCTION_DURATION:
+		case ResponseCodes.weapon_modifier_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(82, b);
 			break;
-		case ResponseCodes.INVALID_BID_PRICE:
+		case ResponseCodes.weapon_modifier_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(83, b);
 			break;
-		case ResponseCodes.ITEM_ID_DOES_NOT_MATCH:
+		case ResponseCodes.weapon_modifier_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(84, b);
 			break;
-		case ResponseCodes.ITEM_NOT_SELLABLE:
+		case ResponseCodes.weapon_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(85, b);
 			break;
-		case ResponseCodes.NOT_LAST_BIDDER:
+		case ResponseCodes.weapon_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(86, b);
 			break;
-		case ResponseCodes.OUTDATED_VERSION:
+		case ResponseCodes.server_error:
 			global::ProtoBuf.ProtoWriter.WriteInt32(87, b);
 			break;
-		case ResponseCodes.BLOCK_PURCHASE_AMOUNT:
+		case ResponseCodes.too_many_players:
 			global::ProtoBuf.ProtoWriter.WriteInt32(88, b);
 			break;
-		case ResponseCodes.NOT_ENOUGH_GOLD:
+		case ResponseCodes.unknown_user:
 			global::ProtoBuf.ProtoWriter.WriteInt32(89, b);
 			break;
-		case ResponseCodes.ITEM_BLOCK_PER_PLAYER_REACHED:
+		case ResponseCodes.no_access:
 			global::ProtoBuf.ProtoWriter.WriteInt32(90, b);
 			break;
-		case ResponseCodes.CLAN_BLOCK_PER_PLAYER_REACHED:
+		case ResponseCodes.user_ban_permanent:
 			global::ProtoBuf.ProtoWriter.WriteInt32(91, b);
 			break;
-		case ResponseCodes.INVALID_CLAN_CREST:
+		case ResponseCodes.user_ban_temporary:
 			global::ProtoBuf.ProtoWriter.WriteInt32(92, b);
 			break;
-		case ResponseCodes.INVALID_NAME:
+		case ResponseCodes.redirect:
 			global::ProtoBuf.ProtoWriter.WriteInt32(93, b);
 			break;
-		case ResponseCodes.INVALID_PASSWORD:
+		case ResponseCodes.no_handlers_available:
 			global::ProtoBuf.ProtoWriter.WriteInt32(94, b);
 			break;
-		case ResponseCodes.INVALID_TITLE:
+		case ResponseCodes.already_logged_on:
 			global::ProtoBuf.ProtoWriter.WriteInt32(95, b);
 			break;
-		case ResponseCodes.INVALID_DESCRIPTION:
+		case ResponseCodes.challenge:
 			global::ProtoBuf.ProtoWriter.WriteInt32(96, b);
 			break;
-		case ResponseCodes.INVALID_GAMEMODE:
+		case ResponseCodes.login_success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(97, b);
 			break;
-		case ResponseCodes.INVALID_MAPID:
+		case ResponseCodes.wrong_password:
 			global::ProtoBuf.ProtoWriter.WriteInt32(98, b);
 			break;
-		case ResponseCodes.INVALID_WIN_CONDITION:
+		case ResponseCodes.unknown_id:
 			global::ProtoBuf.ProtoWriter.WriteInt32(99, b);
 			break;
-		case ResponseCodes.INVALID_MIN_PLAYERS:
+		case ResponseCodes.login_timeout:
 			global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
 			break;
-		case ResponseCodes.INVALID_MAX_PLAYERS:
+		case ResponseCodes.no_resupply_in_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
 			break;
-		case ResponseCodes.INVALID_LEVEL_RANGE:
+		case ResponseCodes.no_resupply_insufficient_resources:
 			global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
 			break;
-		case ResponseCodes.INVALID_TEAM_SETTING:
+		case ResponseCodes.no_resupply_already_full:
 			global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
 			break;
-		case ResponseCodes.INVALID_GAME_LENGTH:
+		case ResponseCodes.hq_move_not_allowed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
 			break;
-		case ResponseCodes.INVALID_PRIVACY_SETTING:
+		case ResponseCodes.war_is_over:
 			global::ProtoBuf.ProtoWriter.WriteInt32(105, b);
 			break;
-		case ResponseCodes.INVALID_MOOD_SETTING:
+		case ResponseCodes.commandnode_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(106, b);
 			break;
-		case ResponseCodes.INVALID_VOICE_SETTING:
+		case ResponseCodes.commandnode_war_instance_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(107, b);
 			break;
-		case ResponseCodes.INVALID_SPECTATOR_SETTING:
+		case ResponseCodes.commandnode_definition_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(108, b);
 			break;
-		case ResponseCodes.INVALID_CONTENT_FILTER:
+		case ResponseCodes.commandnode_in_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(109, b);
 			break;
 		// This status writes 123, not the next number in listing order. The wire number comes from
 		// this case, not from where the member sits in the switch. Moving cases around changes
 		// nothing, but changing a number changes what readers decode.
-		case ResponseCodes.INVALID_UPDATE_BEFORE_JOIN:
+		case ResponseCodes.commandnode_already_reset:
 			global::ProtoBuf.ProtoWriter.WriteInt32(123, b);
 			break;
-		case ResponseCodes.INVALID_DAR_WINNER:
+		case ResponseCodes.no_armyresource:
 			global::ProtoBuf.ProtoWriter.WriteInt32(110, b);
 			break;
-		case ResponseCodes.INVALID_ARCHETYPES_ALLOWED:
+		case ResponseCodes.commandnode_not_in_queue:
 			global::ProtoBuf.ProtoWriter.WriteInt32(111, b);
 			break;
-		case ResponseCodes.INVALID_WEAPON_RULE:
+		case ResponseCodes.commandnode_last_in_queue:
 			global::ProtoBuf.ProtoWriter.WriteInt32(112, b);
 			break;
-		case ResponseCodes.INVALID_SCORE_ROUND_TO_WIN:
+		case ResponseCodes.commandnode_spawn_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(113, b);
 			break;
-		case ResponseCodes.INVALID_SCORE_TIME_IS_SET:
+		case ResponseCodes.commandnode_limit_reached:
 			global::ProtoBuf.ProtoWriter.WriteInt32(114, b);
 			break;
-		case ResponseCodes.INVALID_SCORE_TIME:
+		case ResponseCodes.commandnode_parent_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(115, b);
 			break;
-		case ResponseCodes.INVALID_CONTENT_INJECTION:
+		case ResponseCodes.no_resupply_in_transport:
 			global::ProtoBuf.ProtoWriter.WriteInt32(116, b);
 			break;
 		// The numbers jump here from 116 to 121 and 122, and the skipped values are never written.
 		// A reader that meets one of them would not map it to any status in this switch.
-		case ResponseCodes.INVALID_ROUND_COOLDOWN:
+		case ResponseCodes.no_men:
 			global::ProtoBuf.ProtoWriter.WriteInt32(121, b);
 			break;
-		case ResponseCodes.INVALID_HARDPOINT_RESET:
+		case ResponseCodes.no_resupply_commandnode_in_transport:
 			global::ProtoBuf.ProtoWriter.WriteInt32(122, b);
 			break;
 		// This status writes 268, the largest number in the table, even though it is listed among
 		// values in the 120s. Any reader has to accept this value for this status. A change here
 		// must match on both sides of the connection.
-		case ResponseCodes.INVALID_STATS_MULTIPLIER:
+		case ResponseCodes.no_retreat_position_available:
 			global::ProtoBuf.ProtoWriter.WriteInt32(268, b);
 			break;
 		// The numbers pick up again at 124 through 126 after the out-of-place 268 above.
-		case ResponseCodes.INVALID_START_AS_SINGLE_TEAM:
+		case ResponseCodes.no_player_commandnodes_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(124, b);
 			break;
-		case ResponseCodes.INVALID_JUGGERNAUT_SELECTION_METHOD:
+		case ResponseCodes.war_faction_is_full:
 			global::ProtoBuf.ProtoWriter.WriteInt32(125, b);
 			break;
-		case ResponseCodes.INVALID_JUGGERNAUT_SELECTION_TEAM:
+		case ResponseCodes.require_new_privacy_policy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(126, b);
 			break;
 		// The numbers jump from 126 to 150. Values 127 to 149 are never produced by this method.
-		case ResponseCodes.INVALID_ROOM_SETTING_SET_GROUP:
+		case ResponseCodes.commandnode_already_deployed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(150, b);
 			break;
 		// From here the wire numbers run in sequence, one per case, up to 267.
-		case ResponseCodes.LOW_OFFER_GEM_CURRENCY:
+		case ResponseCodes.commandnode_deploy_limit:
 			global::ProtoBuf.ProtoWriter.WriteInt32(151, b);
 			break;
-		case ResponseCodes.LOW_OFFER_WAR_GOLD_CURRENCY:
+		case ResponseCodes.commandnode_not_deployable:
 			global::ProtoBuf.ProtoWriter.WriteInt32(152, b);
 			break;
-		case ResponseCodes.LOW_OFFER_GOLD_CURRENCY:
+		case ResponseCodes.not_enough_warfunds:
 			global::ProtoBuf.ProtoWriter.WriteInt32(153, b);
 			break;
-		case ResponseCodes.HIGH_OFFER_GEM_CURRENCY:
+		case ResponseCodes.equipment_points_exceeded:
 			global::ProtoBuf.ProtoWriter.WriteInt32(154, b);
 			break;
-		case ResponseCodes.HIGH_OFFER_WAR_GOLD_CURRENCY:
+		case ResponseCodes.equipment_cant_remove_last_item:
 			global::ProtoBuf.ProtoWriter.WriteInt32(155, b);
 			break;
-		case ResponseCodes.HIGH_OFFER_GOLD_CURRENCY:
+		case ResponseCodes.character_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(156, b);
 			break;
-		case ResponseCodes.OFFER_CURRENCY_MISMATCH:
+		case ResponseCodes.player_already_in_squad:
 			global::ProtoBuf.ProtoWriter.WriteInt32(157, b);
 			break;
-		case ResponseCodes.INVALID_TYPE:
+		case ResponseCodes.squad_slot_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(158, b);
 			break;
-		case ResponseCodes.INVALID_CUSTOMIZATION:
+		case ResponseCodes.player_not_owner:
 			global::ProtoBuf.ProtoWriter.WriteInt32(159, b);
 			break;
-		case ResponseCodes.INVALID_PRIMARY:
+		case ResponseCodes.weapon_clip_count_not_adjustable:
 			global::ProtoBuf.ProtoWriter.WriteInt32(160, b);
 			break;
-		case ResponseCodes.INVALID_PRIMARY_ATTACCHMENT:
+		case ResponseCodes.squad_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(161, b);
 			break;
-		case ResponseCodes.INVALID_SECONDARY:
+		case ResponseCodes.squad_size_too_small:
 			global::ProtoBuf.ProtoWriter.WriteInt32(162, b);
 			break;
-		case ResponseCodes.INVALID_SECONDARY_ATTACHMENT:
+		case ResponseCodes.squad_slot_in_use:
 			global::ProtoBuf.ProtoWriter.WriteInt32(163, b);
 			break;
-		case ResponseCodes.INVALID_TACTICAL:
+		case ResponseCodes.squad_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(164, b);
 			break;
-		case ResponseCodes.INVALID_THROWSABLE:
+		case ResponseCodes.voucher_invalid_key:
 			global::ProtoBuf.ProtoWriter.WriteInt32(165, b);
 			break;
-		case ResponseCodes.INVALID_ABILITY1:
+		case ResponseCodes.voucher_only_valid_at_registration:
 			global::ProtoBuf.ProtoWriter.WriteInt32(166, b);
 			break;
-		case ResponseCodes.INVALID_ABILITY2:
+		case ResponseCodes.voucher_has_been_revoked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(167, b);
 			break;
-		case ResponseCodes.INVALID_ABILITY3:
+		case ResponseCodes.voucher_already_used:
 			global::ProtoBuf.ProtoWriter.WriteInt32(168, b);
 			break;
-		case ResponseCodes.INVALID_EQUIPMENT:
+		case ResponseCodes.player_tier_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(169, b);
 			break;
-		case ResponseCodes.INVALID_LETHAL:
+		case ResponseCodes.company_insufficientPrivileges:
 			global::ProtoBuf.ProtoWriter.WriteInt32(170, b);
 			break;
-		case ResponseCodes.INVALID_TEAM:
+		case ResponseCodes.company_memberNotFound:
 			global::ProtoBuf.ProtoWriter.WriteInt32(171, b);
 			break;
-		case ResponseCodes.INVALID_EXECUTION:
+		case ResponseCodes.company_playerNotFound:
 			global::ProtoBuf.ProtoWriter.WriteInt32(172, b);
 			break;
-		case ResponseCodes.INVALID_TEAM_NAME:
+		case ResponseCodes.company_cannotKickSelf:
 			global::ProtoBuf.ProtoWriter.WriteInt32(173, b);
 			break;
-		case ResponseCodes.INVALID_LOADOUT_NAME:
+		case ResponseCodes.company_playerAlreadyInCompany:
 			global::ProtoBuf.ProtoWriter.WriteInt32(174, b);
 			break;
-		case ResponseCodes.INVALID_CUSTOM_CLASS_NAME:
+		case ResponseCodes.company_playerHasInvitationPending:
 			global::ProtoBuf.ProtoWriter.WriteInt32(175, b);
 			break;
-		case ResponseCodes.INVALID_INVENTORY_SLOT:
+		case ResponseCodes.company_companyIsFull:
 			global::ProtoBuf.ProtoWriter.WriteInt32(176, b);
 			break;
-		case ResponseCodes.INVALID_INVENTORY_GUID:
+		case ResponseCodes.company_companyNameAlreadyExists:
 			global::ProtoBuf.ProtoWriter.WriteInt32(177, b);
 			break;
-		case ResponseCodes.INVALID_LOGO:
+		case ResponseCodes.company_companyLongNameTooLong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(178, b);
 			break;
-		case ResponseCodes.INVALID_TAG:
+		case ResponseCodes.company_companyLongNameTooShort:
 			global::ProtoBuf.ProtoWriter.WriteInt32(179, b);
 			break;
-		case ResponseCodes.INVALID_DECAL:
+		case ResponseCodes.company_companyLongNameInvalid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(180, b);
 			break;
-		case ResponseCodes.INVALID_BACKGROUND:
+		case ResponseCodes.company_companyShortNameTooLong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(181, b);
 			break;
-		case ResponseCodes.INVALID_PATTERN:
+		case ResponseCodes.company_companyShortNameTooShort:
 			global::ProtoBuf.ProtoWriter.WriteInt32(182, b);
 			break;
-		case ResponseCodes.INVALID_CHALLENGE_SLOT:
+		case ResponseCodes.company_companyShortNameInvalid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(183, b);
 			break;
-		case ResponseCodes.INVALID_ARMOR_SLOT:
+		case ResponseCodes.company_companyDescriptionTooLong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(184, b);
 			break;
-		case ResponseCodes.INVALID_ARCHETYPE:
+		case ResponseCodes.company_invitationNotFound:
 			global::ProtoBuf.ProtoWriter.WriteInt32(185, b);
 			break;
-		case ResponseCodes.INVALID_SET_INDEX:
+		case ResponseCodes.company_companyNoLongerExists:
 			global::ProtoBuf.ProtoWriter.WriteInt32(186, b);
 			break;
-		case ResponseCodes.INVALID_CHARACTER_NAME:
+		case ResponseCodes.notification_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(187, b);
 			break;
-		case ResponseCodes.INVALID_CHARACTER_TYPE:
+		case ResponseCodes.incorrect_notification_owner:
 			global::ProtoBuf.ProtoWriter.WriteInt32(188, b);
 			break;
-		case ResponseCodes.INVALID_KIT:
+		case ResponseCodes.invalid_owner:
 			global::ProtoBuf.ProtoWriter.WriteInt32(189, b);
 			break;
-		case ResponseCodes.INVALID_RANK:
+		case ResponseCodes.weapon_clip_count_out_of_bounds:
 			global::ProtoBuf.ProtoWriter.WriteInt32(190, b);
 			break;
-		case ResponseCodes.INVALID_GAME_TIME_SEC:
+		case ResponseCodes.no_flying_armyresource:
 			global::ProtoBuf.ProtoWriter.WriteInt32(191, b);
 			break;
-		case ResponseCodes.INVALID_TEAMS:
+		case ResponseCodes.not_for_sale:
 			global::ProtoBuf.ProtoWriter.WriteInt32(192, b);
 			break;
-		case ResponseCodes.INVALID_DESIRED_TEAM_ID:
+		case ResponseCodes.price_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(193, b);
 			break;
-		case ResponseCodes.INVALID_IS_RANKED:
+		case ResponseCodes.progression_locked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(194, b);
 			break;
-		case ResponseCodes.INVALID_IS_PVP:
+		case ResponseCodes.squad_slot_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(195, b);
 			break;
-		case ResponseCodes.INVALID_TEAM_RESULT:
+		case ResponseCodes.vehicle_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(196, b);
 			break;
-		case ResponseCodes.INVALID_GEAR_SCORE:
+		case ResponseCodes.vehicle_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(197, b);
 			break;
-		case ResponseCodes.INVALID_SINGLE_DEFINED:
+		case ResponseCodes.vehicle_upgrade_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(198, b);
 			break;
-		case ResponseCodes.INVALID_SINGLE_CONTEXT:
+		case ResponseCodes.vehicle_upgrade_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(199, b);
 			break;
-		case ResponseCodes.INVALID_SINGLE_EXT:
+		case ResponseCodes.vehicle_upgrade_slot_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(200, b);
 			break;
-		case ResponseCodes.INVALID_SPECIAL_LENGTH:
+		case ResponseCodes.vehicle_upgrade_slot_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(201, b);
 			break;
-		case ResponseCodes.INVALID_SHIPPING_PROVIDER_EXT_ID:
+		case ResponseCodes.ammo_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(202, b);
 			break;
-		case ResponseCodes.INVALID_PAYMENT_METHOD_EXT_ID:
+		case ResponseCodes.vehicle_ammo_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(203, b);
 			break;
-		case ResponseCodes.INVALID_SHIPPING_FIRSTNAME:
+		case ResponseCodes.vehicle_ammo_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(204, b);
 			break;
-		case ResponseCodes.INVALID_SHIPPING_LASTNAME:
+		case ResponseCodes.vehicle_ammo_storage_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(205, b);
 			break;
-		case ResponseCodes.INVALID_ADDRESS1:
+		case ResponseCodes.vehicle_ammo_slot_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(206, b);
 			break;
-		case ResponseCodes.INVALID_ADDRESS2:
+		case ResponseCodes.vehicle_ammo_mapping_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(207, b);
 			break;
-		case ResponseCodes.INVALID_CITY:
+		case ResponseCodes.booster_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(208, b);
 			break;
-		case ResponseCodes.INVALID_PROVINCE:
+		case ResponseCodes.booster_already_activated:
 			global::ProtoBuf.ProtoWriter.WriteInt32(209, b);
 			break;
-		case ResponseCodes.INVALID_COUNTRY_CODE:
+		case ResponseCodes.booster_empty:
 			global::ProtoBuf.ProtoWriter.WriteInt32(210, b);
 			break;
-		case ResponseCodes.INVALID_POSTAL_CODE:
+		case ResponseCodes.variant_incompatible:
 			global::ProtoBuf.ProtoWriter.WriteInt32(211, b);
 			break;
-		case ResponseCodes.INVALID_PHONE_NUMBER:
+		case ResponseCodes.variant_not_equipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(212, b);
 			break;
-		case ResponseCodes.NOT_ENOUGH_TIME_LEFT:
+		case ResponseCodes.variant_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(213, b);
 			break;
-		case ResponseCodes.INVALID_INITIAL_PASSWORD:
+		case ResponseCodes.variant_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(214, b);
 			break;
-		case ResponseCodes.INVALID_CONFIRM_PASSWORD:
+		case ResponseCodes.variant_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(215, b);
 			break;
-		case ResponseCodes.INVALID_BOX_TYPE:
+		case ResponseCodes.steam_id_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(216, b);
 			break;
-		case ResponseCodes.INVALID_BOX_TYPE_EXT:
+		case ResponseCodes.commandnode_already_equipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(217, b);
 			break;
-		case ResponseCodes.INVALID_CUSTOM_CLASS_OWNER:
+		case ResponseCodes.commandnode_already_unequipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(218, b);
 			break;
-		case ResponseCodes.INVALID_CUSTOM_CLASS:
+		case ResponseCodes.equipment_not_allowed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(219, b);
 			break;
-		case ResponseCodes.INVALID_NEW_CUSTOM_CLASS_NAME:
+		case ResponseCodes.battlefield_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(220, b);
 			break;
-		case ResponseCodes.INVALID_OLD_CUSTOM_CLASS_NAME:
+		case ResponseCodes.deploy_location_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(221, b);
 			break;
-		case ResponseCodes.INVALID_NEW_CUSTOM_CLASS_OWNER:
+		case ResponseCodes.a_bridge_too_far:
 			global::ProtoBuf.ProtoWriter.WriteInt32(222, b);
 			break;
-		case ResponseCodes.INVALID_OLD_CUSTOM_CLASS_OWNER:
+		case ResponseCodes.message_invalid_recipient:
 			global::ProtoBuf.ProtoWriter.WriteInt32(223, b);
 			break;
-		case ResponseCodes.INVALID_FOREIGN_GUID:
+		case ResponseCodes.message_invalid_replyTo:
 			global::ProtoBuf.ProtoWriter.WriteInt32(224, b);
 			break;
-		case ResponseCodes.INVALID_CAN_UPDATE_ROSTER:
+		case ResponseCodes.battle_report_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(225, b);
 			break;
-		case ResponseCodes.INVALID_CAN_INVITE_PLAYERS:
+		case ResponseCodes.commandnode_queued_for_resources:
 			global::ProtoBuf.ProtoWriter.WriteInt32(226, b);
 			break;
-		case ResponseCodes.INVALID_SEND_TO_INBOX:
+		case ResponseCodes.mission_faction_full:
 			global::ProtoBuf.ProtoWriter.WriteInt32(227, b);
 			break;
-		case ResponseCodes.INVALID_CAN_UPDATE_SETTINGS:
+		case ResponseCodes.offer_expired:
 			global::ProtoBuf.ProtoWriter.WriteInt32(228, b);
 			break;
-		case ResponseCodes.INVALID_CAN_USE_INCINERATOR:
+		case ResponseCodes.player_not_premium:
 			global::ProtoBuf.ProtoWriter.WriteInt32(229, b);
 			break;
-		case ResponseCodes.INVALID_RECRUITMENT_STATUS:
+		case ResponseCodes.player_already_premium:
 			global::ProtoBuf.ProtoWriter.WriteInt32(230, b);
 			break;
-		case ResponseCodes.INVALID_RECRUITMENT_REQUIREMENTS:
+		case ResponseCodes.equipment_broken:
 			global::ProtoBuf.ProtoWriter.WriteInt32(231, b);
 			break;
-		case ResponseCodes.INVALID_CLAN_RANK:
+		case ResponseCodes.equipment_depleted:
 			global::ProtoBuf.ProtoWriter.WriteInt32(232, b);
 			break;
-		case ResponseCodes.INVALID_LAST_LOGIN_TIMESTAMP:
+		case ResponseCodes.vehicle_broken:
 			global::ProtoBuf.ProtoWriter.WriteInt32(233, b);
 			break;
-		case ResponseCodes.INVALID_TOTAL_PLAY_TIME:
+		case ResponseCodes.player_not_in_war:
 			global::ProtoBuf.ProtoWriter.WriteInt32(234, b);
 			break;
-		case ResponseCodes.INVALID_NUM_MATCHES_PLAYED:
+		case ResponseCodes.weapon_ammo_mapping_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(235, b);
 			break;
-		case ResponseCodes.INVALID_KD_RATIO:
+		case ResponseCodes.weapon_ammo_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(236, b);
 			break;
-		case ResponseCodes.INVALID_WIN_RATIO:
+		case ResponseCodes.weapon_ammo_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(237, b);
 			break;
-		case ResponseCodes.INVALID_SCORE_PER_MINUTE:
+		case ResponseCodes.character_already_added:
 			global::ProtoBuf.ProtoWriter.WriteInt32(238, b);
 			break;
-		case ResponseCodes.INVALID_ACCOUNT_PERMISSIONS:
+		case ResponseCodes.operation_not_permitted:
 			global::ProtoBuf.ProtoWriter.WriteInt32(239, b);
 			break;
-		case ResponseCodes.INVALID_WEBSITE_URL:
+		case ResponseCodes.invalid_currency:
 			global::ProtoBuf.ProtoWriter.WriteInt32(240, b);
 			break;
-		case ResponseCodes.INVALID_WEARABLE_SLOT:
+		case ResponseCodes.not_enough_morale:
 			global::ProtoBuf.ProtoWriter.WriteInt32(241, b);
 			break;
-		case ResponseCodes.INVALID_DATE_RANGE:
+		case ResponseCodes.membership_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(242, b);
 			break;
-		case ResponseCodes.INVALID_END_DATE:
+		case ResponseCodes.steam_not_logged_on:
 			global::ProtoBuf.ProtoWriter.WriteInt32(243, b);
 			break;
-		case ResponseCodes.INVALID_START_DATE:
+		case ResponseCodes.progression_already_unlocked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(244, b);
 			break;
-		case ResponseCodes.INVALID_SUBSCRIPTION_TYPE:
+		case ResponseCodes.account_locked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(245, b);
 			break;
-		case ResponseCodes.INVALID_SUBSCRIPTION_DATA:
+		case ResponseCodes.equipment_not_owned_by_character:
 			global::ProtoBuf.ProtoWriter.WriteInt32(246, b);
 			break;
-		case ResponseCodes.INVALID_COMPLETION_CRITERIA:
+		case ResponseCodes.store_bundle_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(247, b);
 			break;
-		case ResponseCodes.INVALID_REQUIRED:
+		case ResponseCodes.store_bundle_not_for_sale:
 			global::ProtoBuf.ProtoWriter.WriteInt32(248, b);
 			break;
-		case ResponseCodes.INVALID_BINARY_SUBJECT_ID:
+		case ResponseCodes.store_discount_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(249, b);
 			break;
-		case ResponseCodes.INVALID_RANK_REQUIREMENT:
+		case ResponseCodes.store_discount_not_active:
 			global::ProtoBuf.ProtoWriter.WriteInt32(250, b);
 			break;
-		case ResponseCodes.INVALID_IS_WEIGHTED:
+		case ResponseCodes.store_discount_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(251, b);
 			break;
-		case ResponseCodes.INVALID_IS_ONLY_MATCHING:
+		case ResponseCodes.pricing_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(252, b);
 			break;
-		case ResponseCodes.INVALID_WEIGHT_RATIO:
+		case ResponseCodes.invite_pending:
 			global::ProtoBuf.ProtoWriter.WriteInt32(253, b);
 			break;
-		case ResponseCodes.INVALID_GAME_INSTANCE_VERSION:
+		case ResponseCodes.invite_accepted:
 			global::ProtoBuf.ProtoWriter.WriteInt32(254, b);
 			break;
-		case ResponseCodes.INVALID_GAME_LOAD_COMPLETION:
+		case ResponseCodes.player_ignored:
 			global::ProtoBuf.ProtoWriter.WriteInt32(255, b);
 			break;
-		case ResponseCodes.INVALID_HOST_ID:
+		case ResponseCodes.not_enough_squad_points:
 			global::ProtoBuf.ProtoWriter.WriteInt32(256, b);
 			break;
-		case ResponseCodes.INVALID_SLOT:
+		case ResponseCodes.squad_leader_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(257, b);
 			break;
-		case ResponseCodes.INVALID_IS_PRIVATE:
+		case ResponseCodes.squad_type_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(258, b);
 			break;
-		case ResponseCodes.INVALID_CASTLE_ID:
+		case ResponseCodes.squad_support_slot_not_removable:
 			global::ProtoBuf.ProtoWriter.WriteInt32(259, b);
 			break;
-		case ResponseCodes.INVALID_CHALLENGE_ID:
+		case ResponseCodes.squad_does_not_support_resource:
 			global::ProtoBuf.ProtoWriter.WriteInt32(260, b);
 			break;
-		case ResponseCodes.INVALID_EVENT_ID:
+		case ResponseCodes.squad_in_locked_state:
 			global::ProtoBuf.ProtoWriter.WriteInt32(261, b);
 			break;
-		case ResponseCodes.INVALID_TEMPLATE_ID:
+		case ResponseCodes.squad_members_not_ready:
 			global::ProtoBuf.ProtoWriter.WriteInt32(262, b);
 			break;
-		case ResponseCodes.INVALID_CLIENT_EXT:
+		case ResponseCodes.squad_not_eligible:
 			global::ProtoBuf.ProtoWriter.WriteInt32(263, b);
 			break;
-		case ResponseCodes.INVALID_EXT_ENUM_DATA:
+		case ResponseCodes.character_id_needed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(264, b);
 			break;
-		case ResponseCodes.INVALID_CLIENT_TYPE:
+		case ResponseCodes.invalid_steam_id:
 			global::ProtoBuf.ProtoWriter.WriteInt32(265, b);
 			break;
-		case ResponseCodes.INVALID_HOST_LOGIN_TYPE:
+		case ResponseCodes.steam_call_failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(266, b);
 			break;
-		case ResponseCodes.INVALID_ARMORY_SPECIALIZATION:
+		case ResponseCodes.equipment_slot_only_for_premium_members:
 			global::ProtoBuf.ProtoWriter.WriteInt32(267, b);
 			break;
 		// Any status without a case, including a value cast from an integer that matches no named

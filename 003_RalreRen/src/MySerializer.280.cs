@@ -14,7 +14,7 @@ public sealed partial class MySerializer : TypeModel
         // This local only matters once field 2 arrives. If the stream has no field 2, the
         // instance's response member is never assigned here, and it keeps whatever the type itself
         // initialises it to.
-        global::RalreRen.ResponseCodes response = global::RalreRen.ResponseCodes.SUCCESS;
+        global::RalreRen.ResponseCodes response = global::RalreRen.ResponseCodes.fail;
         int field;
         // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop.
         // Fields may come in any order and may repeat.
@@ -61,734 +61,734 @@ public sealed partial class MySerializer : TypeModel
                         // explicit 0 and an absent field differ only in whether the member below
                         // gets assigned.
                         case 0:
-                            response = global::RalreRen.ResponseCodes.SUCCESS;
+                            response = global::RalreRen.ResponseCodes.fail;
                             break;
                         case 1:
-                            response = global::RalreRen.ResponseCodes.ALREADY_IN_QUEUE;
+                            response = global::RalreRen.ResponseCodes.ok;
                             break;
                         case 2:
-                            response = global::RalreRen.ResponseCodes.WRONG_PASSWORD;
+                            response = global::RalreRen.ResponseCodes.add_operation_fail;
                             break;
                         case 3:
-                            response = global::RalreRen.ResponseCodes.WRONG_EMAIL;
+                            response = global::RalreRen.ResponseCodes.already_friend;
                             break;
                         case 4:
-                            response = global::RalreRen.ResponseCodes.ALREADY_BANNED;
+                            response = global::RalreRen.ResponseCodes.already_in_battle;
                             break;
                         case 5:
-                            response = global::RalreRen.ResponseCodes.ALREADY_SILENCED;
+                            response = global::RalreRen.ResponseCodes.badge_already_selected;
                             break;
                         case 6:
-                            response = global::RalreRen.ResponseCodes.PASSWORD_FAILED_FORMAT;
+                            response = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         case 7:
-                            response = global::RalreRen.ResponseCodes.EMAIL_FAILED_FORMAT;
+                            response = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
                         case 8:
-                            response = global::RalreRen.ResponseCodes.GENERIC_ERROR;
+                            response = global::RalreRen.ResponseCodes.censored;
                             break;
                         case 9:
-                            response = global::RalreRen.ResponseCodes.NOT_FOUND;
+                            response = global::RalreRen.ResponseCodes.channel_already_added;
                             break;
                         case 10:
-                            response = global::RalreRen.ResponseCodes.NOT_PLAYING;
+                            response = global::RalreRen.ResponseCodes.channel_creation_failed;
                             break;
                         case 11:
-                            response = global::RalreRen.ResponseCodes.IN_QUEUE;
+                            response = global::RalreRen.ResponseCodes.channel_membership_failed;
                             break;
                         case 12:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_MONEY;
+                            response = global::RalreRen.ResponseCodes.channel_not_found;
                             break;
                         case 13:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_RP;
+                            response = global::RalreRen.ResponseCodes.character_locked;
                             break;
                         case 14:
-                            response = global::RalreRen.ResponseCodes.USER_EXISTS;
+                            response = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
                         case 15:
-                            response = global::RalreRen.ResponseCodes.EMAIL_EXISTS;
+                            response = global::RalreRen.ResponseCodes.character_not_found;
                             break;
                         case 16:
-                            response = global::RalreRen.ResponseCodes.INVALID;
+                            response = global::RalreRen.ResponseCodes.character_not_in_mission;
                             break;
                         case 17:
-                            response = global::RalreRen.ResponseCodes.EMAIL_FREE;
+                            response = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
                         case 18:
-                            response = global::RalreRen.ResponseCodes.NAME_FREE;
+                            response = global::RalreRen.ResponseCodes.character_wrong_faction;
                             break;
                         case 19:
-                            response = global::RalreRen.ResponseCodes.IN_A_WAY;
+                            response = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         case 20:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_CASH;
+                            response = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
                         case 21:
-                            response = global::RalreRen.ResponseCodes.WRONG_PRODUCT;
+                            response = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         case 22:
-                            response = global::RalreRen.ResponseCodes.DOES_NOT_OWN;
+                            response = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         case 23:
-                            response = global::RalreRen.ResponseCodes.CANNOT_ATTACH;
+                            response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         case 24:
-                            response = global::RalreRen.ResponseCodes.NAME_EXISTS;
+                            response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         case 25:
-                            response = global::RalreRen.ResponseCodes.EMAIL_NOT_ACTIVATED;
+                            response = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         case 26:
-                            response = global::RalreRen.ResponseCodes.NOT_YET_SELECTED;
+                            response = global::RalreRen.ResponseCodes.equipment_already_selected;
                             break;
                         case 27:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_MONEY_RP;
+                            response = global::RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
                         case 28:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_RP_MONEY;
+                            response = global::RalreRen.ResponseCodes.equipment_not_found;
                             break;
                         case 29:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_MONEY_CASH;
+                            response = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
                         case 30:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_RP_CASH;
+                            response = global::RalreRen.ResponseCodes.equipment_unequipped;
                             break;
                         case 31:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_CASH_RP;
+                            response = global::RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
                         case 32:
-                            response = global::RalreRen.ResponseCodes.FREE_CASH;
+                            response = global::RalreRen.ResponseCodes.faction_not_found;
                             break;
                         case 33:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_CASH_MONEY;
+                            response = global::RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
                         case 34:
-                            response = global::RalreRen.ResponseCodes.UNINSTANCIABLE;
+                            response = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
                         case 35:
-                            response = global::RalreRen.ResponseCodes.WRONG_POSITION;
+                            response = global::RalreRen.ResponseCodes.info_found;
                             break;
                         case 36:
-                            response = global::RalreRen.ResponseCodes.YOU_ARE_BANNED;
+                            response = global::RalreRen.ResponseCodes.invalid_name;
                             break;
                         case 37:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_CURRENCY;
+                            response = global::RalreRen.ResponseCodes.invalid_path;
                             break;
                         case 38:
-                            response = global::RalreRen.ResponseCodes.NOT_OWNED;
+                            response = global::RalreRen.ResponseCodes.invalid_slot;
                             break;
                         case 39:
-                            response = global::RalreRen.ResponseCodes.NO_ORDERS;
+                            response = global::RalreRen.ResponseCodes.last_remaining_character;
                             break;
                         case 40:
-                            response = global::RalreRen.ResponseCodes.NO_ROOM;
+                            response = global::RalreRen.ResponseCodes.ldap_connection_error;
                             break;
                         case 41:
-                            response = global::RalreRen.ResponseCodes.MIN_LOGS_LESS_THAN_ONE;
+                            response = global::RalreRen.ResponseCodes.mission_already_running;
                             break;
                         case 42:
-                            response = global::RalreRen.ResponseCodes.MAX_LOGS_LESS_THAN_ONE;
+                            response = global::RalreRen.ResponseCodes.mission_locked;
                             break;
                         case 43:
-                            response = global::RalreRen.ResponseCodes.MAX_LESS_THAN_MIN;
+                            response = global::RalreRen.ResponseCodes.mission_not_found;
                             break;
                         case 44:
-                            response = global::RalreRen.ResponseCodes.MAX_LOGS_GREATER_THAN_MAX;
+                            response = global::RalreRen.ResponseCodes.mission_not_initiated;
                             break;
                         case 45:
-                            response = global::RalreRen.ResponseCodes.MIN_LOWER_THAN_ZERO;
+                            response = global::RalreRen.ResponseCodes.mission_not_running;
                             break;
                         case 46:
-                            response = global::RalreRen.ResponseCodes.MIN_GREATER_THAN_MAX;
+                            response = global::RalreRen.ResponseCodes.modifier_not_found;
                             break;
                         case 47:
-                            response = global::RalreRen.ResponseCodes.NO_PAYLOAD;
+                            response = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
                         case 48:
-                            response = global::RalreRen.ResponseCodes.NO_ID;
+                            response = global::RalreRen.ResponseCodes.moving_to_same_war;
                             break;
                         case 49:
-                            response = global::RalreRen.ResponseCodes.NO_TYPE;
+                            response = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
                         case 50:
-                            response = global::RalreRen.ResponseCodes.NO_USER;
+                            response = global::RalreRen.ResponseCodes.no_free_game_server;
                             break;
                         case 51:
-                            response = global::RalreRen.ResponseCodes.NO_EMAIL;
+                            response = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
                         case 52:
-                            response = global::RalreRen.ResponseCodes.NO_CLIENT_VERSION;
+                            response = global::RalreRen.ResponseCodes.no_info_found;
                             break;
                         case 53:
-                            response = global::RalreRen.ResponseCodes.NO_SCOPE;
+                            response = global::RalreRen.ResponseCodes.no_name;
                             break;
                         case 54:
-                            response = global::RalreRen.ResponseCodes.NO_COLOUR;
+                            response = global::RalreRen.ResponseCodes.no_such_membership_type;
                             break;
                         case 55:
-                            response = global::RalreRen.ResponseCodes.NO_TEXTURE;
+                            response = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
                         case 56:
-                            response = global::RalreRen.ResponseCodes.NO_VARIATION;
+                            response = global::RalreRen.ResponseCodes.not_enough_credits;
                             break;
                         case 57:
-                            response = global::RalreRen.ResponseCodes.NO_DEFAULT;
+                            response = global::RalreRen.ResponseCodes.not_enough_gold;
                             break;
                         case 58:
-                            response = global::RalreRen.ResponseCodes.NO_SLOT;
+                            response = global::RalreRen.ResponseCodes.not_owned_by_player;
                             break;
                         case 59:
-                            response = global::RalreRen.ResponseCodes.NO_REGION_QUANTUM;
+                            response = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
                         case 60:
-                            response = global::RalreRen.ResponseCodes.NO_MASTER_SERVERS_AVAILABLE;
+                            response = global::RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
                         case 61:
-                            response = global::RalreRen.ResponseCodes.NO_POSITIONS;
+                            response = global::RalreRen.ResponseCodes.player_already_joined;
                             break;
                         case 62:
-                            response = global::RalreRen.ResponseCodes.NO_TARGET_ID;
+                            response = global::RalreRen.ResponseCodes.player_faction_invalid;
                             break;
                         case 63:
-                            response = global::RalreRen.ResponseCodes.NO_CHARACTER_ID;
+                            response = global::RalreRen.ResponseCodes.player_in_match_making;
                             break;
                         case 64:
-                            response = global::RalreRen.ResponseCodes.NO_CHARACTER_RANK;
+                            response = global::RalreRen.ResponseCodes.player_not_found;
                             break;
                         case 65:
-                            response = global::RalreRen.ResponseCodes.NO_SERVER_ID;
+                            response = global::RalreRen.ResponseCodes.player_not_friend;
                             break;
                         case 66:
-                            response = global::RalreRen.ResponseCodes.NO_PAGE_COUNT;
+                            response = global::RalreRen.ResponseCodes.player_not_joined;
                             break;
                         case 67:
-                            response = global::RalreRen.ResponseCodes.NO_MESSAGE;
+                            response = global::RalreRen.ResponseCodes.players_found;
                             break;
                         case 68:
-                            response = global::RalreRen.ResponseCodes.NO_STATUS;
+                            response = global::RalreRen.ResponseCodes.players_not_found;
                             break;
                         case 69:
-                            response = global::RalreRen.ResponseCodes.NO_PASSWORD;
+                            response = global::RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
                         case 70:
-                            response = global::RalreRen.ResponseCodes.NO_ANCESTOR_ID;
+                            response = global::RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
                         case 71:
-                            response = global::RalreRen.ResponseCodes.NO_PARENT_CATEGORY;
+                            response = global::RalreRen.ResponseCodes.reconnect;
                             break;
                         case 72:
-                            response = global::RalreRen.ResponseCodes.NO_PLAYERS_ONLINE;
+                            response = global::RalreRen.ResponseCodes.remove_operation_fail;
                             break;
                         case 73:
-                            response = global::RalreRen.ResponseCodes.NO_REPLICAS;
+                            response = global::RalreRen.ResponseCodes.series_closed;
                             break;
                         case 74:
-                            response = global::RalreRen.ResponseCodes.NO_SPECIALTY;
+                            response = global::RalreRen.ResponseCodes.shop_item_not_found;
                             break;
                         case 75:
-                            response = global::RalreRen.ResponseCodes.NO_SPECIAL_SUB_TYPE;
+                            response = global::RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
                         case 76:
-                            response = global::RalreRen.ResponseCodes.NO_SIZE;
+                            response = global::RalreRen.ResponseCodes.target_equals_source;
                             break;
                         case 77:
-                            response = global::RalreRen.ResponseCodes.NO_STAT_GROUP_USER;
+                            response = global::RalreRen.ResponseCodes.war_not_found;
                             break;
                         case 78:
-                            response = global::RalreRen.ResponseCodes.NO_HOURS;
+                            response = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
                         case 79:
-                            response = global::RalreRen.ResponseCodes.NO_DAYS;
+                            response = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         case 80:
-                            response = global::RalreRen.ResponseCodes.NO_FIRST_NAME;
+                            response = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         case 81:
-                            response = global::RalreRen.ResponseCodes.NO_LAST_NAME;
+                            response = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         case 82:
-                            response = global::RalreRen.ResponseCodes.NO_CHARACTER_TEMPLATE_ID;
+                            response = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
                         case 83:
-                            response = global::RalreRen.ResponseCodes.NO_ENTRY_FEE;
+                            response = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         case 84:
-                            response = global::RalreRen.ResponseCodes.NO_STEAM_ID;
+                            response = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         case 85:
-                            response = global::RalreRen.ResponseCodes.NO_STEAM_AUTH_TICKET;
+                            response = global::RalreRen.ResponseCodes.weapon_not_found;
                             break;
                         case 86:
-                            response = global::RalreRen.ResponseCodes.NO_FACTION_TEMPLATE_ID;
+                            response = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
                         case 87:
-                            response = global::RalreRen.ResponseCodes.NO_DESCRIPTION;
+                            response = global::RalreRen.ResponseCodes.server_error;
                             break;
                         case 88:
-                            response = global::RalreRen.ResponseCodes.NO_TARGET_POSITION;
+                            response = global::RalreRen.ResponseCodes.too_many_players;
                             break;
                         case 89:
-                            response = global::RalreRen.ResponseCodes.NO_ENTITY_ID;
+                            response = global::RalreRen.ResponseCodes.unknown_user;
                             break;
                         case 90:
-                            response = global::RalreRen.ResponseCodes.NO_TARGET_ENTITY_ID;
+                            response = global::RalreRen.ResponseCodes.no_access;
                             break;
                         case 91:
-                            response = global::RalreRen.ResponseCodes.NO_TARGET_BARREL_ID;
+                            response = global::RalreRen.ResponseCodes.user_ban_permanent;
                             break;
                         case 92:
-                            response = global::RalreRen.ResponseCodes.NO_BARREL_ID;
+                            response = global::RalreRen.ResponseCodes.user_ban_temporary;
                             break;
                         case 93:
-                            response = global::RalreRen.ResponseCodes.NO_WEAPON_NAME;
+                            response = global::RalreRen.ResponseCodes.redirect;
                             break;
                         case 94:
-                            response = global::RalreRen.ResponseCodes.NO_WEAPON_LINE_ID;
+                            response = global::RalreRen.ResponseCodes.no_handlers_available;
                             break;
                         case 95:
-                            response = global::RalreRen.ResponseCodes.NO_MESSAGE_RESPONSE_HANDLER_ID;
+                            response = global::RalreRen.ResponseCodes.already_logged_on;
                             break;
                         case 96:
-                            response = global::RalreRen.ResponseCodes.NO_PRODUCT_ID;
+                            response = global::RalreRen.ResponseCodes.challenge;
                             break;
                         case 97:
-                            response = global::RalreRen.ResponseCodes.NO_PRODUCT_CATEGORY_ID;
+                            response = global::RalreRen.ResponseCodes.login_success;
                             break;
                         case 98:
-                            response = global::RalreRen.ResponseCodes.NO_MAX_SLOTS;
+                            response = global::RalreRen.ResponseCodes.wrong_password;
                             break;
                         case 99:
-                            response = global::RalreRen.ResponseCodes.NO_MAX_MEMBERS;
+                            response = global::RalreRen.ResponseCodes.unknown_id;
                             break;
                         case 100:
-                            response = global::RalreRen.ResponseCodes.MORE_SERVERS_OFFLINE_THAN_ONLINE;
+                            response = global::RalreRen.ResponseCodes.login_timeout;
                             break;
                         case 101:
-                            response = global::RalreRen.ResponseCodes.NO_PACK_ID;
+                            response = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
                         case 102:
-                            response = global::RalreRen.ResponseCodes.NO_SLOT_ITEM_ID;
+                            response = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         case 103:
-                            response = global::RalreRen.ResponseCodes.NO_COLOUR_ID;
+                            response = global::RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
                         case 104:
-                            response = global::RalreRen.ResponseCodes.NO_TEXTURE_ID;
+                            response = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
                         case 105:
-                            response = global::RalreRen.ResponseCodes.NO_VARIATION_ID;
+                            response = global::RalreRen.ResponseCodes.war_is_over;
                             break;
                         case 106:
-                            response = global::RalreRen.ResponseCodes.NO_RANK_ID;
+                            response = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
                         case 107:
-                            response = global::RalreRen.ResponseCodes.NO_SERVER_CONNECTED;
+                            response = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         case 108:
-                            response = global::RalreRen.ResponseCodes.NO_SERVER_SLOTS_AVAILABLE;
+                            response = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
                         case 109:
-                            response = global::RalreRen.ResponseCodes.SCHEDULED;
+                            response = global::RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         // Wire value 123 is listed here, between 109 and 110. Its meaning comes
                         // only from this case, not from its position.
                         case 123:
-                            response = global::RalreRen.ResponseCodes.MAX_LOBBIES_FULL;
+                            response = global::RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
                         case 110:
-                            response = global::RalreRen.ResponseCodes.ALREADY_EXISTS;
+                            response = global::RalreRen.ResponseCodes.no_armyresource;
                             break;
                         case 111:
-                            response = global::RalreRen.ResponseCodes.LOBBY_NOT_FOUND;
+                            response = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
                         case 112:
-                            response = global::RalreRen.ResponseCodes.NOT_IN_LOBBY;
+                            response = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
                         case 113:
-                            response = global::RalreRen.ResponseCodes.NOT_LEAVE_LOBBY;
+                            response = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
                         case 114:
-                            response = global::RalreRen.ResponseCodes.NO_AVATAR;
+                            response = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
                         case 115:
-                            response = global::RalreRen.ResponseCodes.INVITING_AN_INVITEE;
+                            response = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
                         case 116:
-                            response = global::RalreRen.ResponseCodes.KICKING_YOURSELF;
+                            response = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         case 121:
-                            response = global::RalreRen.ResponseCodes.NO_LOBBY_FOUND;
+                            response = global::RalreRen.ResponseCodes.no_men;
                             break;
                         case 122:
-                            response = global::RalreRen.ResponseCodes.CANNOT_JOIN_OWN_LOBBY;
+                            response = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         // Wire value 268 is listed between 122 and 124. It is the highest value
                         // this reader accepts.
                         case 268:
-                            response = global::RalreRen.ResponseCodes.CHEATING;
+                            response = global::RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
                         case 124:
-                            response = global::RalreRen.ResponseCodes.EMAIL_NOT_VERIFIED;
+                            response = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
                         case 125:
-                            response = global::RalreRen.ResponseCodes.PASSWORD_NOT_VERIFIED;
+                            response = global::RalreRen.ResponseCodes.war_faction_is_full;
                             break;
                         case 126:
-                            response = global::RalreRen.ResponseCodes.ACCOUNT_ALREADY_EXISTS;
+                            response = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
                         case 150:
-                            response = global::RalreRen.ResponseCodes.EXPECTING_STATE_SELECT_TEMPLATE;
+                            response = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
                         case 151:
-                            response = global::RalreRen.ResponseCodes.EXPECTING_READY_UP;
+                            response = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
                         case 152:
-                            response = global::RalreRen.ResponseCodes.EXPECTING_ACCEPT_COINFLIP;
+                            response = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
                         case 153:
-                            response = global::RalreRen.ResponseCodes.IN_SLOT;
+                            response = global::RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
                         case 154:
-                            response = global::RalreRen.ResponseCodes.ALREADY_CONNECTING;
+                            response = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
                         case 155:
-                            response = global::RalreRen.ResponseCodes.NOT_ALLOWED;
+                            response = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         case 156:
-                            response = global::RalreRen.ResponseCodes.SLOT_EMPTY;
+                            response = global::RalreRen.ResponseCodes.character_template_not_found;
                             break;
                         case 157:
-                            response = global::RalreRen.ResponseCodes.NO_WEAPONS_WERE_LOST;
+                            response = global::RalreRen.ResponseCodes.player_already_in_squad;
                             break;
                         case 158:
-                            response = global::RalreRen.ResponseCodes.CANNOT_PVP_TOO_MANY_ARMORED;
+                            response = global::RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
                         case 159:
-                            response = global::RalreRen.ResponseCodes.SOLO_PVP;
+                            response = global::RalreRen.ResponseCodes.player_not_owner;
                             break;
                         case 160:
-                            response = global::RalreRen.ResponseCodes.CANNOT_PVP_NOT_ENOUGH_PEOPLE;
+                            response = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         case 161:
-                            response = global::RalreRen.ResponseCodes.CANNOT_PVP_NOT_ENOUGH_ARMORED;
+                            response = global::RalreRen.ResponseCodes.squad_not_found;
                             break;
                         case 162:
-                            response = global::RalreRen.ResponseCodes.CANNOT_PVP_NOT_ENOUGH_UNARMORED;
+                            response = global::RalreRen.ResponseCodes.squad_size_too_small;
                             break;
                         case 163:
-                            response = global::RalreRen.ResponseCodes.NO_COLLECTIVE;
+                            response = global::RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
                         case 164:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_NAME_EMPTY;
+                            response = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
                         case 165:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_NAME_TOO_SHORT;
+                            response = global::RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
                         case 166:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_NAME_TOO_MANY_NUMBERS;
+                            response = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         case 167:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_NAME_TOO_MANY_PUNCTUATIONS;
+                            response = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
                         case 168:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_NAME_BAD_WORD;
+                            response = global::RalreRen.ResponseCodes.voucher_already_used;
                             break;
                         case 169:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_NAME_NOT_ALPHA_NUMERIC;
+                            response = global::RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
                         case 170:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_NAME_TAKEN;
+                            response = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
                         case 171:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_DESCRIPTION_TOO_MANY_NUMBERS;
+                            response = global::RalreRen.ResponseCodes.company_memberNotFound;
                             break;
                         case 172:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_DESCRIPTION_TOO_MANY_PUNCTUATIONS;
+                            response = global::RalreRen.ResponseCodes.company_playerNotFound;
                             break;
                         case 173:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_DESCRIPTION_BAD_WORD;
+                            response = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
                         case 174:
-                            response = global::RalreRen.ResponseCodes.COLLECTIVE_DESCRIPTION_NOT_ALPHA_NUMERIC;
+                            response = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         case 175:
-                            response = global::RalreRen.ResponseCodes.INVALID_INVITE_CODE;
+                            response = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
                         case 176:
-                            response = global::RalreRen.ResponseCodes.CANNOT_JOIN_COLLECTIVE;
+                            response = global::RalreRen.ResponseCodes.company_companyIsFull;
                             break;
                         case 177:
-                            response = global::RalreRen.ResponseCodes.SCHEMATIC_FEATURE_NOT_FOUND;
+                            response = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         case 178:
-                            response = global::RalreRen.ResponseCodes.INVITER_NOT_FOUND;
+                            response = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
                         case 179:
-                            response = global::RalreRen.ResponseCodes.INVITEE_NOT_FOUND;
+                            response = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
                         case 180:
-                            response = global::RalreRen.ResponseCodes.INVITER_INVITEE_SAME;
+                            response = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
                         case 181:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_STATES;
+                            response = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
                         case 182:
-                            response = global::RalreRen.ResponseCodes.TOO_MANY_STATES;
+                            response = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
                         case 183:
-                            response = global::RalreRen.ResponseCodes.ELO_TIME_GREATER_THAN_SEARCH_TIME;
+                            response = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
                         case 184:
-                            response = global::RalreRen.ResponseCodes.ELO_TIME_LESS_THAN_ZERO;
+                            response = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         case 185:
-                            response = global::RalreRen.ResponseCodes.NO_CLAN;
+                            response = global::RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
                         case 186:
-                            response = global::RalreRen.ResponseCodes.NO_FLAG;
+                            response = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
                         case 187:
-                            response = global::RalreRen.ResponseCodes.NO_AREA_NET_GROUP_ID;
+                            response = global::RalreRen.ResponseCodes.notification_not_found;
                             break;
                         case 188:
-                            response = global::RalreRen.ResponseCodes.NO_SEARCH_POSITIONS;
+                            response = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
                         case 189:
-                            response = global::RalreRen.ResponseCodes.NO_STATE_GROUP;
+                            response = global::RalreRen.ResponseCodes.invalid_owner;
                             break;
                         case 190:
-                            response = global::RalreRen.ResponseCodes.PLAYER_ALREADY_JOINED_LOBBY;
+                            response = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         case 191:
-                            response = global::RalreRen.ResponseCodes.PLAYER_NOT_JOINED_LOBBY;
+                            response = global::RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
                         case 192:
-                            response = global::RalreRen.ResponseCodes.CANNOT_LEAVE_LOBBY_WILL_DELETE;
+                            response = global::RalreRen.ResponseCodes.not_for_sale;
                             break;
                         case 193:
-                            response = global::RalreRen.ResponseCodes.CANNOT_LEAVE_CHAT_ROOM;
+                            response = global::RalreRen.ResponseCodes.price_not_found;
                             break;
                         case 194:
-                            response = global::RalreRen.ResponseCodes.LOBBY_EMPTY;
+                            response = global::RalreRen.ResponseCodes.progression_locked;
                             break;
                         case 195:
-                            response = global::RalreRen.ResponseCodes.SLOT_FILLED;
+                            response = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         case 196:
-                            response = global::RalreRen.ResponseCodes.NO_NUMBER_OF_SLOTS;
+                            response = global::RalreRen.ResponseCodes.vehicle_not_found;
                             break;
                         case 197:
-                            response = global::RalreRen.ResponseCodes.LOBBY_FILLED;
+                            response = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         case 198:
-                            response = global::RalreRen.ResponseCodes.EMAIL_NEW_PASSWORD_EMAIL_SENT;
+                            response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         case 199:
-                            response = global::RalreRen.ResponseCodes.MISSING_SERVER_SETTINGS;
+                            response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         case 200:
-                            response = global::RalreRen.ResponseCodes.PROFANITY_FAILED;
+                            response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         case 201:
-                            response = global::RalreRen.ResponseCodes.EMAIL_FREE_EBAY;
+                            response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         case 202:
-                            response = global::RalreRen.ResponseCodes.EMAIL_NOT_VALID;
+                            response = global::RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
                         case 203:
-                            response = global::RalreRen.ResponseCodes.PASSWORD_CONTAINS_NAME;
+                            response = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
                         case 204:
-                            response = global::RalreRen.ResponseCodes.PASSWORD_CONTAINS_EMAIL_ADDRESS;
+                            response = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         case 205:
-                            response = global::RalreRen.ResponseCodes.NOT_ENOUGH_PROGRESS;
+                            response = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         case 206:
-                            response = global::RalreRen.ResponseCodes.WRONG_FORMAT;
+                            response = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         case 207:
-                            response = global::RalreRen.ResponseCodes.SLOT_TOO_SHORT;
+                            response = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         case 208:
-                            response = global::RalreRen.ResponseCodes.SLOT_TOO_TALL;
+                            response = global::RalreRen.ResponseCodes.booster_not_found;
                             break;
                         case 209:
-                            response = global::RalreRen.ResponseCodes.SLOT_TOO_WIDE;
+                            response = global::RalreRen.ResponseCodes.booster_already_activated;
                             break;
                         case 210:
-                            response = global::RalreRen.ResponseCodes.SLOT_TOO_SHORT_HINT;
+                            response = global::RalreRen.ResponseCodes.booster_empty;
                             break;
                         case 211:
-                            response = global::RalreRen.ResponseCodes.SLOT_TOO_TALL_HINT;
+                            response = global::RalreRen.ResponseCodes.variant_incompatible;
                             break;
                         case 212:
-                            response = global::RalreRen.ResponseCodes.SLOT_TOO_WIDE_HINT;
+                            response = global::RalreRen.ResponseCodes.variant_not_equipped;
                             break;
                         case 213:
-                            response = global::RalreRen.ResponseCodes.NO_GIFT;
+                            response = global::RalreRen.ResponseCodes.variant_not_found;
                             break;
                         case 214:
-                            response = global::RalreRen.ResponseCodes.NO_GIFT_RECEIVER;
+                            response = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
                         case 215:
-                            response = global::RalreRen.ResponseCodes.NO_GIFT_MESSAGE;
+                            response = global::RalreRen.ResponseCodes.variant_template_not_found;
                             break;
                         case 216:
-                            response = global::RalreRen.ResponseCodes.NO_NAME_AND_EMAIL;
+                            response = global::RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
                         case 217:
-                            response = global::RalreRen.ResponseCodes.YOU_ARE_MUTED;
+                            response = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
                         case 218:
-                            response = global::RalreRen.ResponseCodes.CANT_DESTROY_IN_USE;
+                            response = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
                         case 219:
-                            response = global::RalreRen.ResponseCodes.MINIMUM_PACK_COUNT;
+                            response = global::RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
                         case 220:
-                            response = global::RalreRen.ResponseCodes.PACKS_MORE_THAN_CHARACTERS;
+                            response = global::RalreRen.ResponseCodes.battlefield_not_found;
                             break;
                         case 221:
-                            response = global::RalreRen.ResponseCodes.USERNAME_WILL_CHANGE;
+                            response = global::RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
                         case 222:
-                            response = global::RalreRen.ResponseCodes.NOTIFICATION_ID_NOT_FOUND;
+                            response = global::RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
                         case 223:
-                            response = global::RalreRen.ResponseCodes.SECRET_QUESTION_NOT_CHANGED;
+                            response = global::RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
                         case 224:
-                            response = global::RalreRen.ResponseCodes.SECRET_ANSWER_NOT_CHANGED;
+                            response = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
                         case 225:
-                            response = global::RalreRen.ResponseCodes.SECRET_ANSWER_INCORRECT;
+                            response = global::RalreRen.ResponseCodes.battle_report_not_found;
                             break;
                         case 226:
-                            response = global::RalreRen.ResponseCodes.ID_REQUIRED;
+                            response = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
                         case 227:
-                            response = global::RalreRen.ResponseCodes.START_ROW_INDEX_REQUIRED;
+                            response = global::RalreRen.ResponseCodes.mission_faction_full;
                             break;
                         case 228:
-                            response = global::RalreRen.ResponseCodes.MAX_ROW_COUNT_REQUIRED;
+                            response = global::RalreRen.ResponseCodes.offer_expired;
                             break;
                         case 229:
-                            response = global::RalreRen.ResponseCodes.START_ROW_INDEX_BACKWARDS;
+                            response = global::RalreRen.ResponseCodes.player_not_premium;
                             break;
                         case 230:
-                            response = global::RalreRen.ResponseCodes.NO_STEAM_AUTH_USER;
+                            response = global::RalreRen.ResponseCodes.player_already_premium;
                             break;
                         case 231:
-                            response = global::RalreRen.ResponseCodes.NO_BADGE_COUNT;
+                            response = global::RalreRen.ResponseCodes.equipment_broken;
                             break;
                         case 232:
-                            response = global::RalreRen.ResponseCodes.STEAM_IDS_TOO_MANY;
+                            response = global::RalreRen.ResponseCodes.equipment_depleted;
                             break;
                         case 233:
-                            response = global::RalreRen.ResponseCodes.HAS_PRODUCT;
+                            response = global::RalreRen.ResponseCodes.vehicle_broken;
                             break;
                         case 234:
-                            response = global::RalreRen.ResponseCodes.UNKNOWN_PRODUCT;
+                            response = global::RalreRen.ResponseCodes.player_not_in_war;
                             break;
                         case 235:
-                            response = global::RalreRen.ResponseCodes.ALREADY_LINKED;
+                            response = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         case 236:
-                            response = global::RalreRen.ResponseCodes.ALREADY_LINKED_TO_SOMEONE_ELSE;
+                            response = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
                         case 237:
-                            response = global::RalreRen.ResponseCodes.ID_NOT_FOUND;
+                            response = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         case 238:
-                            response = global::RalreRen.ResponseCodes.LOT_ID_REQUIRED;
+                            response = global::RalreRen.ResponseCodes.character_already_added;
                             break;
                         case 239:
-                            response = global::RalreRen.ResponseCodes.REVIEW_ID_REQUIRED;
+                            response = global::RalreRen.ResponseCodes.operation_not_permitted;
                             break;
                         case 240:
-                            response = global::RalreRen.ResponseCodes.TITLE_REQUIRED;
+                            response = global::RalreRen.ResponseCodes.invalid_currency;
                             break;
                         case 241:
-                            response = global::RalreRen.ResponseCodes.DOCUMENTS_REQUIRED;
+                            response = global::RalreRen.ResponseCodes.not_enough_morale;
                             break;
                         case 242:
-                            response = global::RalreRen.ResponseCodes.AUCTION_CLOSED;
+                            response = global::RalreRen.ResponseCodes.membership_mismatch;
                             break;
                         case 243:
-                            response = global::RalreRen.ResponseCodes.RATING_MUST_BE_NUMBER;
+                            response = global::RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
                         case 244:
-                            response = global::RalreRen.ResponseCodes.INVALID_PAYMENT_METHOD_NONCE;
+                            response = global::RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
                         case 245:
-                            response = global::RalreRen.ResponseCodes.OUTBID;
+                            response = global::RalreRen.ResponseCodes.account_locked;
                             break;
                         case 246:
-                            response = global::RalreRen.ResponseCodes.LESS_THAN_STARTING_AMOUNT;
+                            response = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
                         case 247:
-                            response = global::RalreRen.ResponseCodes.BID_INCREMENT_NOT_MET;
+                            response = global::RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
                         case 248:
-                            response = global::RalreRen.ResponseCodes.AUCTION_ENDED;
+                            response = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
                         case 249:
-                            response = global::RalreRen.ResponseCodes.BID_HIGHER_THAN_CURRENT;
+                            response = global::RalreRen.ResponseCodes.store_discount_not_found;
                             break;
                         case 250:
-                            response = global::RalreRen.ResponseCodes.NOT_YOUR_GIFT;
+                            response = global::RalreRen.ResponseCodes.store_discount_not_active;
                             break;
                         case 251:
-                            response = global::RalreRen.ResponseCodes.MT_CANNOT_READY_UP;
+                            response = global::RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
                         case 252:
-                            response = global::RalreRen.ResponseCodes.MESSAGE_RECEIVED;
+                            response = global::RalreRen.ResponseCodes.pricing_mismatch;
                             break;
                         case 253:
-                            response = global::RalreRen.ResponseCodes.MESSAGE_FORWARDED;
+                            response = global::RalreRen.ResponseCodes.invite_pending;
                             break;
                         case 254:
-                            response = global::RalreRen.ResponseCodes.VOUCHER_ACCEPTED;
+                            response = global::RalreRen.ResponseCodes.invite_accepted;
                             break;
                         case 255:
-                            response = global::RalreRen.ResponseCodes.PLAYER_IN_LOBBY_CANT_INVITE_AGAIN;
+                            response = global::RalreRen.ResponseCodes.player_ignored;
                             break;
                         case 256:
-                            response = global::RalreRen.ResponseCodes.INVITE_NO_LONGER_EXISTS;
+                            response = global::RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
                         case 257:
-                            response = global::RalreRen.ResponseCodes.NO_SERVER_HIATUS;
+                            response = global::RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
                         case 258:
-                            response = global::RalreRen.ResponseCodes.FACTION_NOT_UNLOCKED;
+                            response = global::RalreRen.ResponseCodes.squad_type_not_found;
                             break;
                         case 259:
-                            response = global::RalreRen.ResponseCodes.DAY_OF_WEEK_REQUIRED;
+                            response = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
                         case 260:
-                            response = global::RalreRen.ResponseCodes.TOO_MANY_HOUR_GROUP_LOGS;
+                            response = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
                         case 261:
-                            response = global::RalreRen.ResponseCodes.TOO_FEW_HOUR_GROUP_LOGS;
+                            response = global::RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
                         case 262:
-                            response = global::RalreRen.ResponseCodes.OLD_STATS;
+                            response = global::RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
                         case 263:
-                            response = global::RalreRen.ResponseCodes.FRIENDLY_FIRE_WEAPON_NOT_SAME;
+                            response = global::RalreRen.ResponseCodes.squad_not_eligible;
                             break;
                         case 264:
-                            response = global::RalreRen.ResponseCodes.NO_WEAPON_TEMPLATE_ID;
+                            response = global::RalreRen.ResponseCodes.character_id_needed;
                             break;
                         case 265:
-                            response = global::RalreRen.ResponseCodes.PHONE_NUMBER_INCORRECT_FORMAT;
+                            response = global::RalreRen.ResponseCodes.invalid_steam_id;
                             break;
                         case 266:
-                            response = global::RalreRen.ResponseCodes.NO_2FA_SECRET;
+                            response = global::RalreRen.ResponseCodes.steam_call_failed;
                             break;
                         case 267:
-                            response = global::RalreRen.ResponseCodes.PIN_INVALID;
+                            response = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         // An unmapped number throws through the reader, so no instance is returned
                         // for that message. Unlike unknown field numbers, unknown enum values are

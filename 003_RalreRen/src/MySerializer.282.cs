@@ -31,334 +31,334 @@ public sealed partial class MySerializer : TypeModel
 		{
 		// A result of 0 is still written explicitly, because the header has already been emitted.
 		// As a varint, 0 is the single byte 0x00.
-		case RalreRen.ResponseCodes.UKNOWN_ERROR:
+		case RalreRen.ResponseCodes.fail:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case RalreRen.ResponseCodes.Success:
+		case RalreRen.ResponseCodes.ok:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case RalreRen.ResponseCodes.BACK_END_ERROR:
+		case RalreRen.ResponseCodes.add_operation_fail:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case RalreRen.ResponseCodes.CURRENCY_SHORTAGE:
+		case RalreRen.ResponseCodes.already_friend:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case RalreRen.ResponseCodes.AUTH_SESSION_CHANGE:
+		case RalreRen.ResponseCodes.already_in_battle:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case RalreRen.ResponseCodes.INVALID_REQUEST:
+		case RalreRen.ResponseCodes.badge_already_selected:
 			ProtoWriter.WriteInt32(5, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_LIMIT_EXCEED:
+		case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
 			ProtoWriter.WriteInt32(6, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_IN_A_SQUAD:
+		case RalreRen.ResponseCodes.cannot_find_commandnode:
 			ProtoWriter.WriteInt32(7, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_CEO:
+		case RalreRen.ResponseCodes.censored:
 			ProtoWriter.WriteInt32(8, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_PROMOTION_INVALID:
+		case RalreRen.ResponseCodes.channel_already_added:
 			ProtoWriter.WriteInt32(9, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_IN_MY_SQUAD:
+		case RalreRen.ResponseCodes.channel_creation_failed:
 			ProtoWriter.WriteInt32(10, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_ENGLISH:
+		case RalreRen.ResponseCodes.channel_membership_failed:
 			ProtoWriter.WriteInt32(11, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_UNAVAILABLE:
+		case RalreRen.ResponseCodes.channel_not_found:
 			ProtoWriter.WriteInt32(12, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_SQUAD_RECRUITING:
+		case RalreRen.ResponseCodes.character_locked:
 			ProtoWriter.WriteInt32(13, b);
 			break;
-		case RalreRen.ResponseCodes.ALREADY_SENT_TO_SQUAD:
+		case RalreRen.ResponseCodes.character_not_controlled_by_player:
 			ProtoWriter.WriteInt32(14, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSUFFICIENT_LEVEL:
+		case RalreRen.ResponseCodes.character_not_found:
 			ProtoWriter.WriteInt32(15, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_ALREADY_INVITED:
+		case RalreRen.ResponseCodes.character_not_in_mission:
 			ProtoWriter.WriteInt32(16, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSUFFICIENT_LEVEL_ERROR:
+		case RalreRen.ResponseCodes.character_not_owned_by_player:
 			ProtoWriter.WriteInt32(17, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_MAX_MEMBER_COUNT:
+		case RalreRen.ResponseCodes.character_wrong_faction:
 			ProtoWriter.WriteInt32(18, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_ALREADY_MEMBER:
+		case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
 			ProtoWriter.WriteInt32(19, b);
 			break;
-		case RalreRen.ResponseCodes.SENT_TO_OTHER_SQUAD_RECENTLY:
+		case RalreRen.ResponseCodes.commandnode_not_flying_type:
 			ProtoWriter.WriteInt32(20, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_EXIST_REQUESTED_INVITE:
+		case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
 			ProtoWriter.WriteInt32(21, b);
 			break;
-		case RalreRen.ResponseCodes.JOIN_CONDITION_NOT_MET:
+		case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
 			ProtoWriter.WriteInt32(22, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_RANK_NOT_CHANGED:
+		case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
 			ProtoWriter.WriteInt32(23, b);
 			break;
-		case RalreRen.ResponseCodes.NO_AUTHORITY:
+		case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
 			ProtoWriter.WriteInt32(24, b);
 			break;
-		case RalreRen.ResponseCodes.INVALID_CHARACTER:
+		case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
 			ProtoWriter.WriteInt32(25, b);
 			break;
-		case RalreRen.ResponseCodes.INVALID_CHARACTER_LENGTH:
+		case RalreRen.ResponseCodes.equipment_already_selected:
 			ProtoWriter.WriteInt32(26, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_TIME_LEFT_UNTIL_BADGE_CHANGE:
+		case RalreRen.ResponseCodes.equipment_not_equipped:
 			ProtoWriter.WriteInt32(27, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INVALID_MERIT_VALUE:
+		case RalreRen.ResponseCodes.equipment_not_found:
 			ProtoWriter.WriteInt32(28, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INVALID_SEASON_MERIT_VALUE:
+		case RalreRen.ResponseCodes.equipment_not_owned_by_player:
 			ProtoWriter.WriteInt32(29, b);
 			break;
-		case RalreRen.ResponseCodes.ALREADY_INVITED_TO_SQUAD:
+		case RalreRen.ResponseCodes.equipment_unequipped:
 			ProtoWriter.WriteInt32(30, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_COOLTIME_BADGE_CHANGE:
+		case RalreRen.ResponseCodes.faction_has_no_hq:
 			ProtoWriter.WriteInt32(31, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_QUIT_SQUAD_PERIOD_HAS_NOT_ELAPSED:
+		case RalreRen.ResponseCodes.faction_not_found:
 			ProtoWriter.WriteInt32(32, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_PROMOTE_BY_SQUAD_LIMIT:
+		case RalreRen.ResponseCodes.failure_already_in_transport:
 			ProtoWriter.WriteInt32(33, b);
 			break;
-		case RalreRen.ResponseCodes.PROFANITY_CHARACTERS:
+		case RalreRen.ResponseCodes.hosting_center_info_invalid:
 			ProtoWriter.WriteInt32(34, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_CANT_KICK_OFFICER:
+		case RalreRen.ResponseCodes.info_found:
 			ProtoWriter.WriteInt32(35, b);
 			break;
-		case RalreRen.ResponseCodes.GUARDIAN_CANT_KICK_HIGHER:
+		case RalreRen.ResponseCodes.invalid_name:
 			ProtoWriter.WriteInt32(36, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_CANT_SET_BY_RALLY_SANCTION:
+		case RalreRen.ResponseCodes.invalid_path:
 			ProtoWriter.WriteInt32(37, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSTANT_RALLY_ONLY_CEO_OFFICER:
+		case RalreRen.ResponseCodes.invalid_slot:
 			ProtoWriter.WriteInt32(38, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_MEMBERS_NO_AUTHORITY:
+		case RalreRen.ResponseCodes.last_remaining_character:
 			ProtoWriter.WriteInt32(39, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSTANT_RALLY_MEMBERS_READY:
+		case RalreRen.ResponseCodes.ldap_connection_error:
 			ProtoWriter.WriteInt32(40, b);
 			break;
-		case RalreRen.ResponseCodes.INVALID_NOTIFICAITON_FACTOR_ID:
+		case RalreRen.ResponseCodes.mission_already_running:
 			ProtoWriter.WriteInt32(41, b);
 			break;
-		case RalreRen.ResponseCodes.CONFIG_IS_NULL:
+		case RalreRen.ResponseCodes.mission_locked:
 			ProtoWriter.WriteInt32(42, b);
 			break;
-		case RalreRen.ResponseCodes.CHARACTER_NOT_EXIST:
+		case RalreRen.ResponseCodes.mission_not_found:
 			ProtoWriter.WriteInt32(43, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_SEARCH_SELF:
+		case RalreRen.ResponseCodes.mission_not_initiated:
 			ProtoWriter.WriteInt32(44, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_ADD_SELF_TO_FRIEND:
+		case RalreRen.ResponseCodes.mission_not_running:
 			ProtoWriter.WriteInt32(45, b);
 			break;
-		case RalreRen.ResponseCodes.ALREADY_FRIEND_STATE:
+		case RalreRen.ResponseCodes.modifier_not_found:
 			ProtoWriter.WriteInt32(46, b);
 			break;
-		case RalreRen.ResponseCodes.ALREADY_ADD_FRIEND_REQUEST:
+		case RalreRen.ResponseCodes.modifier_not_owned_by_player:
 			ProtoWriter.WriteInt32(47, b);
 			break;
-		case RalreRen.ResponseCodes.ALREADY_MAXIMUM_FRIEND:
+		case RalreRen.ResponseCodes.moving_to_same_war:
 			ProtoWriter.WriteInt32(48, b);
 			break;
-		case RalreRen.ResponseCodes.ALREADY_MAXIMUM_BLOCK:
+		case RalreRen.ResponseCodes.no_compatible_spawn_slot:
 			ProtoWriter.WriteInt32(49, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_ADD_BLOCK_LIST_BE_FRIEND:
+		case RalreRen.ResponseCodes.no_free_game_server:
 			ProtoWriter.WriteInt32(50, b);
 			break;
-		case RalreRen.ResponseCodes.ALREADY_BLOCK_STATE:
+		case RalreRen.ResponseCodes.no_free_spawn_slot:
 			ProtoWriter.WriteInt32(51, b);
 			break;
-		case RalreRen.ResponseCodes.CHAT_ON_COOLTIME:
+		case RalreRen.ResponseCodes.no_info_found:
 			ProtoWriter.WriteInt32(52, b);
 			break;
-		case RalreRen.ResponseCodes.THURSTED_USER:
+		case RalreRen.ResponseCodes.no_name:
 			ProtoWriter.WriteInt32(53, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_NAME_NOT_CHANGED:
+		case RalreRen.ResponseCodes.no_such_membership_type:
 			ProtoWriter.WriteInt32(54, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_DES_NOT_CHANGED:
+		case RalreRen.ResponseCodes.no_such_war_bond_type:
 			ProtoWriter.WriteInt32(55, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_BADEG_ID_NOT_CHANGED:
+		case RalreRen.ResponseCodes.not_enough_credits:
 			ProtoWriter.WriteInt32(56, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_ISLOCKED_NOT_CHANGED:
+		case RalreRen.ResponseCodes.not_enough_gold:
 			ProtoWriter.WriteInt32(57, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSTANT_RALLY:
+		case RalreRen.ResponseCodes.not_owned_by_player:
 			ProtoWriter.WriteInt32(58, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSTANT_RALLY_NOT_FULL_MEMBER:
+		case RalreRen.ResponseCodes.not_subscribed_to_channel:
 			ProtoWriter.WriteInt32(59, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSTANT_RALLY_NOT_LOCED:
+		case RalreRen.ResponseCodes.player_already_in_match_making:
 			ProtoWriter.WriteInt32(60, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSTANT_RALLY_COOLTIME:
+		case RalreRen.ResponseCodes.player_already_joined:
 			ProtoWriter.WriteInt32(61, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_INSTANT_RALLY_NOT_OPEN_TIME:
+		case RalreRen.ResponseCodes.player_faction_invalid:
 			ProtoWriter.WriteInt32(62, b);
 			break;
-		case RalreRen.ResponseCodes.BEFORE_VOTE_SYSTEM_MARK_TEXT:
+		case RalreRen.ResponseCodes.player_in_match_making:
 			ProtoWriter.WriteInt32(63, b);
 			break;
-		case RalreRen.ResponseCodes.BEFORE_VOTE_SYSTEM_MARK_TEXT_LENGTH:
+		case RalreRen.ResponseCodes.player_not_found:
 			ProtoWriter.WriteInt32(64, b);
 			break;
-		case RalreRen.ResponseCodes.TOTAL_MARK_REMAINED:
+		case RalreRen.ResponseCodes.player_not_friend:
 			ProtoWriter.WriteInt32(65, b);
 			break;
-		case RalreRen.ResponseCodes.ALREADY_MARK_USER:
+		case RalreRen.ResponseCodes.player_not_joined:
 			ProtoWriter.WriteInt32(66, b);
 			break;
-		case RalreRen.ResponseCodes.MARK_OWN_CITY:
+		case RalreRen.ResponseCodes.players_found:
 			ProtoWriter.WriteInt32(67, b);
 			break;
-		case RalreRen.ResponseCodes.MARK_TOO_SOON:
+		case RalreRen.ResponseCodes.players_not_found:
 			ProtoWriter.WriteInt32(68, b);
 			break;
-		case RalreRen.ResponseCodes.CENTER_COOLTIME:
+		case RalreRen.ResponseCodes.price_in_credits_negative:
 			ProtoWriter.WriteInt32(69, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_MEMBER_COUNT_PROHIBIT_OPERATION:
+		case RalreRen.ResponseCodes.price_in_gold_negative:
 			ProtoWriter.WriteInt32(70, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_LIMIT_EXCEED_12_LEVEL:
+		case RalreRen.ResponseCodes.reconnect:
 			ProtoWriter.WriteInt32(71, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_MEMBER_LIMIT_EXCEED:
+		case RalreRen.ResponseCodes.remove_operation_fail:
 			ProtoWriter.WriteInt32(72, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_ENOUGH_MERIT_PRESENT_TERRITORY:
+		case RalreRen.ResponseCodes.series_closed:
 			ProtoWriter.WriteInt32(73, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_ENOUGH_MERIT_MONSTER_TERRITORY:
+		case RalreRen.ResponseCodes.shop_item_not_found:
 			ProtoWriter.WriteInt32(74, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_ENOUGH_LEAGUE_ORE:
+		case RalreRen.ResponseCodes.slot_index_mismatch:
 			ProtoWriter.WriteInt32(75, b);
 			break;
-		case RalreRen.ResponseCodes.PVE_ONLY_MINE:
+		case RalreRen.ResponseCodes.target_equals_source:
 			ProtoWriter.WriteInt32(76, b);
 			break;
-		case RalreRen.ResponseCodes.PVE_ALREADY_FULL:
+		case RalreRen.ResponseCodes.war_not_found:
 			ProtoWriter.WriteInt32(77, b);
 			break;
-		case RalreRen.ResponseCodes.PVE_ALREADY_JOINED:
+		case RalreRen.ResponseCodes.war_not_running_strategy_side:
 			ProtoWriter.WriteInt32(78, b);
 			break;
-		case RalreRen.ResponseCodes.DONT_ALLOW_FRIENDNICK_CHANGE:
+		case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
 			ProtoWriter.WriteInt32(79, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_DRAW_CONDITION:
+		case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
 			ProtoWriter.WriteInt32(80, b);
 			break;
-		case RalreRen.ResponseCodes.PVE_ALREADY_START:
+		case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
 			ProtoWriter.WriteInt32(81, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_QUIT_SQUAD_WHILE_BATTLE_REQUESTED:
+		case RalreRen.ResponseCodes.weapon_modifier_not_found:
 			ProtoWriter.WriteInt32(82, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_QUIT_SQUAD_WHILE_BATTLE_PROCCESSING:
+		case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
 			ProtoWriter.WriteInt32(83, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_CHANGE_TO_BATTLE:
+		case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
 			ProtoWriter.WriteInt32(84, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_CHANGE_TO_NON_BATTLE_INVITE_IS_DOING:
+		case RalreRen.ResponseCodes.weapon_not_found:
 			ProtoWriter.WriteInt32(85, b);
 			break;
-		case RalreRen.ResponseCodes.WRONG_REDIS_KEY:
+		case RalreRen.ResponseCodes.weapon_not_owned_by_player:
 			ProtoWriter.WriteInt32(86, b);
 			break;
-		case RalreRen.ResponseCodes.MESSAGE_NOT_EXIST:
+		case RalreRen.ResponseCodes.server_error:
 			ProtoWriter.WriteInt32(87, b);
 			break;
-		case RalreRen.ResponseCodes.NO_LEAGUEORE:
+		case RalreRen.ResponseCodes.too_many_players:
 			ProtoWriter.WriteInt32(88, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_USE_WORD:
+		case RalreRen.ResponseCodes.unknown_user:
 			ProtoWriter.WriteInt32(89, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_DES_TEXTLIMIT_EXCEED:
+		case RalreRen.ResponseCodes.no_access:
 			ProtoWriter.WriteInt32(90, b);
 			break;
-		case RalreRen.ResponseCodes.CONSORTIUM_NOT_KICK_OFFICER:
+		case RalreRen.ResponseCodes.user_ban_permanent:
 			ProtoWriter.WriteInt32(91, b);
 			break;
-		case RalreRen.ResponseCodes.CONSORTIUM_NOT_KICK_LEADERSHIP:
+		case RalreRen.ResponseCodes.user_ban_temporary:
 			ProtoWriter.WriteInt32(92, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_ENOUGH_WAGON:
+		case RalreRen.ResponseCodes.redirect:
 			ProtoWriter.WriteInt32(93, b);
 			break;
-		case RalreRen.ResponseCodes.FLAG_COOLTIME:
+		case RalreRen.ResponseCodes.no_handlers_available:
 			ProtoWriter.WriteInt32(94, b);
 			break;
-		case RalreRen.ResponseCodes.FLAG_MONSTER_TARGET:
+		case RalreRen.ResponseCodes.already_logged_on:
 			ProtoWriter.WriteInt32(95, b);
 			break;
-		case RalreRen.ResponseCodes.ATTACK_FLAG_COOL_TIME:
+		case RalreRen.ResponseCodes.challenge:
 			ProtoWriter.WriteInt32(96, b);
 			break;
-		case RalreRen.ResponseCodes.NOT_ENOUGH_UNIGEM:
+		case RalreRen.ResponseCodes.login_success:
 			ProtoWriter.WriteInt32(97, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_INVALID:
+		case RalreRen.ResponseCodes.wrong_password:
 			ProtoWriter.WriteInt32(98, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_CITY_INVALID:
+		case RalreRen.ResponseCodes.unknown_id:
 			ProtoWriter.WriteInt32(99, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_INVALID_STAGE:
+		case RalreRen.ResponseCodes.login_timeout:
 			ProtoWriter.WriteInt32(100, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_INVALID_SQUAD:
+		case RalreRen.ResponseCodes.no_resupply_in_battle:
 			ProtoWriter.WriteInt32(101, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_FULL_SQUADS:
+		case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
 			ProtoWriter.WriteInt32(102, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_ENTRY_ONCE:
+		case RalreRen.ResponseCodes.no_resupply_already_full:
 			ProtoWriter.WriteInt32(103, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_INVALID_PERMISSION:
+		case RalreRen.ResponseCodes.hq_move_not_allowed:
 			ProtoWriter.WriteInt32(104, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_INVALID_BATTLEUNIT_INFO:
+		case RalreRen.ResponseCodes.war_is_over:
 			ProtoWriter.WriteInt32(105, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_INVALID_TICKET_ITEM:
+		case RalreRen.ResponseCodes.commandnode_template_not_found:
 			ProtoWriter.WriteInt32(106, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_NOT_TICKET:
+		case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
 			ProtoWriter.WriteInt32(107, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_STAGE_END:
+		case RalreRen.ResponseCodes.commandnode_definition_not_found:
 			ProtoWriter.WriteInt32(108, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_MAX_PARTICIPATE:
+		case RalreRen.ResponseCodes.commandnode_in_battle:
 			ProtoWriter.WriteInt32(109, b);
 			break;
 		// The cases are not in numeric order. This member is written as 123, and the cases at 374
@@ -366,34 +366,34 @@ public sealed partial class MySerializer : TypeModel
 		// onward. Nothing is written as 117 through 120, and a value in that range is rejected by
 		// the default branch. When adding a case, take the wire number from the enum's value, not
 		// from its position in this list.
-		case RalreRen.ResponseCodes.WAGON_CANT_CHANGE_SQUAD_POS:
+		case RalreRen.ResponseCodes.commandnode_already_reset:
 			ProtoWriter.WriteInt32(123, b);
 			break;
-		case RalreRen.ResponseCodes.BEFORE_AUTH_ASSIGNMENT_MAIL_MARK_TEXT:
+		case RalreRen.ResponseCodes.no_armyresource:
 			ProtoWriter.WriteInt32(110, b);
 			break;
-		case RalreRen.ResponseCodes.BEFORE_AUTH_ASSIGNMENT_MAIL_MARK_TEXT_LENGTH:
+		case RalreRen.ResponseCodes.commandnode_not_in_queue:
 			ProtoWriter.WriteInt32(111, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_CITY_GROUP_INVALID:
+		case RalreRen.ResponseCodes.commandnode_last_in_queue:
 			ProtoWriter.WriteInt32(112, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_CITY_GROUP_INVALID_SQUADS:
+		case RalreRen.ResponseCodes.commandnode_spawn_not_found:
 			ProtoWriter.WriteInt32(113, b);
 			break;
-		case RalreRen.ResponseCodes.TOURNAMENT_CITY_GROUP_INVALID_STAGE:
+		case RalreRen.ResponseCodes.commandnode_limit_reached:
 			ProtoWriter.WriteInt32(114, b);
 			break;
-		case RalreRen.ResponseCodes.INVALID_CITY_SEASON:
+		case RalreRen.ResponseCodes.commandnode_parent_not_found:
 			ProtoWriter.WriteInt32(115, b);
 			break;
-		case RalreRen.ResponseCodes.CONTENTS_SEASON_TIMEOVER:
+		case RalreRen.ResponseCodes.no_resupply_in_transport:
 			ProtoWriter.WriteInt32(116, b);
 			break;
-		case RalreRen.ResponseCodes.NON_BATTLE_SQUAD_IS_DOING_BATTLE:
+		case RalreRen.ResponseCodes.no_men:
 			ProtoWriter.WriteInt32(121, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_SET_NON_BATTLE_SQUAD_IS_DOING_BATTLE:
+		case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
 			ProtoWriter.WriteInt32(122, b);
 			break;
 		// This value has no named member in ResponseCodes, so it is matched through a cast. It is
@@ -401,13 +401,13 @@ public sealed partial class MySerializer : TypeModel
 		case (RalreRen.ResponseCodes)268:
 			ProtoWriter.WriteInt32(268, b);
 			break;
-		case RalreRen.ResponseCodes.SQUAD_CANT_USE_BY_SANCTION:
+		case RalreRen.ResponseCodes.no_player_commandnodes_found:
 			ProtoWriter.WriteInt32(124, b);
 			break;
-		case RalreRen.ResponseCodes.CANT_CHANGE_CHARACTOR_INITITAL:
+		case RalreRen.ResponseCodes.war_faction_is_full:
 			ProtoWriter.WriteInt32(125, b);
 			break;
-		case RalreRen.ResponseCodes.DUPLICATED_CHARACTER:
+		case RalreRen.ResponseCodes.require_new_privacy_policy:
 			ProtoWriter.WriteInt32(126, b);
 			break;
 		// Values 150 through 267 are also accepted as raw casts with no member name, and each is

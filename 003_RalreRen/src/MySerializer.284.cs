@@ -326,16 +326,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // The header is written before the value is checked. If the value is unknown, the
         // exception comes after a header has already gone to the stream.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        if(instance == global::RalreRen.SquadMemberSessionStatus.Inactive)
+        if(instance == global::RalreRen.SquadMemberSessionStatus.InvitationPending)
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         else
-            if(instance == global::RalreRen.SquadMemberSessionStatus.Invited)
+            if(instance == global::RalreRen.SquadMemberSessionStatus.InLobby)
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             else
-                if(instance == global::RalreRen.SquadMemberSessionStatus.Active)
+                if(instance == global::RalreRen.SquadMemberSessionStatus.Ready)
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 else
-                    if(instance == global::RalreRen.SquadMemberSessionStatus.Rejected)
+                    if(instance == global::RalreRen.SquadMemberSessionStatus.InCombat)
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     else
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
@@ -354,22 +354,22 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {
             case 1:
             {
-                result = global::RalreRen.SquadMemberSessionStatus.Inactive;
+                result = global::RalreRen.SquadMemberSessionStatus.InvitationPending;
                 break;
             }
             case 2:
             {
-                result = global::RalreRen.SquadMemberSessionStatus.Invited;
+                result = global::RalreRen.SquadMemberSessionStatus.InLobby;
                 break;
             }
             case 3:
             {
-                result = global::RalreRen.SquadMemberSessionStatus.Active;
+                result = global::RalreRen.SquadMemberSessionStatus.Ready;
                 break;
             }
             case 4:
             {
-                result = global::RalreRen.SquadMemberSessionStatus.Rejected;
+                result = global::RalreRen.SquadMemberSessionStatus.InCombat;
                 break;
             }
             default:

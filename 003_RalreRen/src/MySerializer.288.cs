@@ -33,739 +33,739 @@ public sealed partial class MySerializer : TypeModel
         switch (response)
         {
         // OK is sent as 0. Field 1 is still written explicitly, not left out as a default.
-        case RalreRen.ResponseCodes.OK:
+        case RalreRen.ResponseCodes.fail:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoUserForStateID:
+        case RalreRen.ResponseCodes.ok:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-        case RalreRen.ResponseCodes.Err_CannotModifyValue:
+        case RalreRen.ResponseCodes.add_operation_fail:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-        case RalreRen.ResponseCodes.Err_CannotSetNegativeValue:
+        case RalreRen.ResponseCodes.already_friend:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-        case RalreRen.ResponseCodes.Err_InsufficientCreditsAvailable:
+        case RalreRen.ResponseCodes.already_in_battle:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionDoesNotExist:
+        case RalreRen.ResponseCodes.badge_already_selected:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionAmountHigher:
+        case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionAlreadyAborted:
+        case RalreRen.ResponseCodes.cannot_find_commandnode:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionAlreadyFinalized:
+        case RalreRen.ResponseCodes.censored:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionStateInvalidOp:
+        case RalreRen.ResponseCodes.channel_already_added:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-        case RalreRen.ResponseCodes.Err_NegativeTransaction:
+        case RalreRen.ResponseCodes.channel_creation_failed:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-        case RalreRen.ResponseCodes.Err_AccountInactive:
+        case RalreRen.ResponseCodes.channel_membership_failed:
             ProtoBuf.ProtoWriter.WriteInt32(11, b);
             break;
-        case RalreRen.ResponseCodes.Err_CurrenyTypeMismatch:
+        case RalreRen.ResponseCodes.channel_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
-        case RalreRen.ResponseCodes.Err_ServerNotInUserRegion:
+        case RalreRen.ResponseCodes.character_locked:
             ProtoBuf.ProtoWriter.WriteInt32(13, b);
             break;
-        case RalreRen.ResponseCodes.Err_InternalServerError:
+        case RalreRen.ResponseCodes.character_not_controlled_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
-        case RalreRen.ResponseCodes.Err_WGServerError:
+        case RalreRen.ResponseCodes.character_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(15, b);
             break;
-        case RalreRen.ResponseCodes.Err_WGDataError:
+        case RalreRen.ResponseCodes.character_not_in_mission:
             ProtoBuf.ProtoWriter.WriteInt32(16, b);
             break;
-        case RalreRen.ResponseCodes.Err_SteamRESTReturnedError:
+        case RalreRen.ResponseCodes.character_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(17, b);
             break;
-        case RalreRen.ResponseCodes.Err_NegativeOrder:
+        case RalreRen.ResponseCodes.character_wrong_faction:
             ProtoBuf.ProtoWriter.WriteInt32(18, b);
             break;
-        case RalreRen.ResponseCodes.Err_NotEnoughInventoryItems:
+        case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
             ProtoBuf.ProtoWriter.WriteInt32(19, b);
             break;
-        case RalreRen.ResponseCodes.Err_InventoryDoesNotExist:
+        case RalreRen.ResponseCodes.commandnode_not_flying_type:
             ProtoBuf.ProtoWriter.WriteInt32(20, b);
             break;
-        case RalreRen.ResponseCodes.Err_InventoryDoesNotContainItem:
+        case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
             ProtoBuf.ProtoWriter.WriteInt32(21, b);
             break;
-        case RalreRen.ResponseCodes.Err_AttachmentCoreAlreadyBodyOccupied:
+        case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
             ProtoBuf.ProtoWriter.WriteInt32(22, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserNoLongerOwnsAttachments:
+        case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
             ProtoBuf.ProtoWriter.WriteInt32(23, b);
             break;
-        case RalreRen.ResponseCodes.Err_LootCrateTransationServerProcessFailure:
+        case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
             ProtoBuf.ProtoWriter.WriteInt32(24, b);
             break;
-        case RalreRen.ResponseCodes.Err_WGLootCrateServerError:
+        case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
             ProtoBuf.ProtoWriter.WriteInt32(25, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidItemDefID:
+        case RalreRen.ResponseCodes.equipment_already_selected:
             ProtoBuf.ProtoWriter.WriteInt32(26, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidPrice:
+        case RalreRen.ResponseCodes.equipment_not_equipped:
             ProtoBuf.ProtoWriter.WriteInt32(27, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoTransactionExists:
+        case RalreRen.ResponseCodes.equipment_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(28, b);
             break;
-        case RalreRen.ResponseCodes.Err_ExpireTransactionAlreadyPreformed:
+        case RalreRen.ResponseCodes.equipment_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(29, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemRegenerationTransactionFirstPhaseFailed:
+        case RalreRen.ResponseCodes.equipment_unequipped:
             ProtoBuf.ProtoWriter.WriteInt32(30, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserInventoryObjNotFound:
+        case RalreRen.ResponseCodes.faction_has_no_hq:
             ProtoBuf.ProtoWriter.WriteInt32(31, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserInventoryConversionFailure:
+        case RalreRen.ResponseCodes.faction_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(32, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserInventoryWriteError:
+        case RalreRen.ResponseCodes.failure_already_in_transport:
             ProtoBuf.ProtoWriter.WriteInt32(33, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemRegenerationReset:
+        case RalreRen.ResponseCodes.hosting_center_info_invalid:
             ProtoBuf.ProtoWriter.WriteInt32(34, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemRegenerationCompleteItemDoesNotExist:
+        case RalreRen.ResponseCodes.info_found:
             ProtoBuf.ProtoWriter.WriteInt32(35, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemRegenerationTransactionDoesNotExist:
+        case RalreRen.ResponseCodes.invalid_name:
             ProtoBuf.ProtoWriter.WriteInt32(36, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemRegenerationTransactionActive:
+        case RalreRen.ResponseCodes.invalid_path:
             ProtoBuf.ProtoWriter.WriteInt32(37, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemRegenerationItemNotFound:
+        case RalreRen.ResponseCodes.invalid_slot:
             ProtoBuf.ProtoWriter.WriteInt32(38, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemRegenerationInsufficentResources:
+        case RalreRen.ResponseCodes.last_remaining_character:
             ProtoBuf.ProtoWriter.WriteInt32(39, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemRegenerationGenericError:
+        case RalreRen.ResponseCodes.ldap_connection_error:
             ProtoBuf.ProtoWriter.WriteInt32(40, b);
             break;
-        case RalreRen.ResponseCodes.Err_PartialItemNotInInventory:
+        case RalreRen.ResponseCodes.mission_already_running:
             ProtoBuf.ProtoWriter.WriteInt32(41, b);
             break;
-        case RalreRen.ResponseCodes.Err_RefineTransactionAlreadyPreformed:
+        case RalreRen.ResponseCodes.mission_locked:
             ProtoBuf.ProtoWriter.WriteInt32(42, b);
             break;
-        case RalreRen.ResponseCodes.Err_SteamOrderAlreadyAcknowledged:
+        case RalreRen.ResponseCodes.mission_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(43, b);
             break;
-        case RalreRen.ResponseCodes.Err_HomingAddMissileTransationFailed:
+        case RalreRen.ResponseCodes.mission_not_initiated:
             ProtoBuf.ProtoWriter.WriteInt32(44, b);
             break;
-        case RalreRen.ResponseCodes.Err_NotADLC:
+        case RalreRen.ResponseCodes.mission_not_running:
             ProtoBuf.ProtoWriter.WriteInt32(45, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidCommand:
+        case RalreRen.ResponseCodes.modifier_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(46, b);
             break;
-        case RalreRen.ResponseCodes.Err_EmailChangeFailedToSend:
+        case RalreRen.ResponseCodes.modifier_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(47, b);
             break;
-        case RalreRen.ResponseCodes.Err_EmailChangeFailedTransationAlreadyPending:
+        case RalreRen.ResponseCodes.moving_to_same_war:
             ProtoBuf.ProtoWriter.WriteInt32(48, b);
             break;
-        case RalreRen.ResponseCodes.Err_EmailAlreadyInUse:
+        case RalreRen.ResponseCodes.no_compatible_spawn_slot:
             ProtoBuf.ProtoWriter.WriteInt32(49, b);
             break;
-        case RalreRen.ResponseCodes.Err_MenuHashMismatch:
+        case RalreRen.ResponseCodes.no_free_game_server:
             ProtoBuf.ProtoWriter.WriteInt32(50, b);
             break;
-        case RalreRen.ResponseCodes.Err_MenuHashNotFound:
+        case RalreRen.ResponseCodes.no_free_spawn_slot:
             ProtoBuf.ProtoWriter.WriteInt32(51, b);
             break;
-        case RalreRen.ResponseCodes.Err_BlockchainESC20TransactionNotFound:
+        case RalreRen.ResponseCodes.no_info_found:
             ProtoBuf.ProtoWriter.WriteInt32(52, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserHasNoCrates:
+        case RalreRen.ResponseCodes.no_name:
             ProtoBuf.ProtoWriter.WriteInt32(53, b);
             break;
-        case RalreRen.ResponseCodes.Err_ReceiptTransactionAlreadyProcessed:
+        case RalreRen.ResponseCodes.no_such_membership_type:
             ProtoBuf.ProtoWriter.WriteInt32(54, b);
             break;
-        case RalreRen.ResponseCodes.Err_PreProcessingCBError:
+        case RalreRen.ResponseCodes.no_such_war_bond_type:
             ProtoBuf.ProtoWriter.WriteInt32(55, b);
             break;
-        case RalreRen.ResponseCodes.Err_HyperLanePurchaseInvalidServer:
+        case RalreRen.ResponseCodes.not_enough_credits:
             ProtoBuf.ProtoWriter.WriteInt32(56, b);
             break;
-        case RalreRen.ResponseCodes.Err_LootCrateSetNotFound:
+        case RalreRen.ResponseCodes.not_enough_gold:
             ProtoBuf.ProtoWriter.WriteInt32(57, b);
             break;
-        case RalreRen.ResponseCodes.Err_LootCrateRequestPastItems:
+        case RalreRen.ResponseCodes.not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(58, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemExpireTransactionPrepFailure:
+        case RalreRen.ResponseCodes.not_subscribed_to_channel:
             ProtoBuf.ProtoWriter.WriteInt32(59, b);
             break;
-        case RalreRen.ResponseCodes.Err_AttemptingToUndoPurchaseAlreadyConsumed:
+        case RalreRen.ResponseCodes.player_already_in_match_making:
             ProtoBuf.ProtoWriter.WriteInt32(60, b);
             break;
-        case RalreRen.ResponseCodes.Err_AttemptingToClearMismatchedItem:
+        case RalreRen.ResponseCodes.player_already_joined:
             ProtoBuf.ProtoWriter.WriteInt32(61, b);
             break;
-        case RalreRen.ResponseCodes.Err_MissileTrackingDenied:
+        case RalreRen.ResponseCodes.player_faction_invalid:
             ProtoBuf.ProtoWriter.WriteInt32(62, b);
             break;
-        case RalreRen.ResponseCodes.Err_MissileTrackingTransactionMaxScore:
+        case RalreRen.ResponseCodes.player_in_match_making:
             ProtoBuf.ProtoWriter.WriteInt32(63, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidItemId:
+        case RalreRen.ResponseCodes.player_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(64, b);
             break;
-        case RalreRen.ResponseCodes.Err_PurchaseReceiptMPSErrors:
+        case RalreRen.ResponseCodes.player_not_friend:
             ProtoBuf.ProtoWriter.WriteInt32(65, b);
             break;
-        case RalreRen.ResponseCodes.Err_ApplyTransactionScopeInvalidCost:
+        case RalreRen.ResponseCodes.player_not_joined:
             ProtoBuf.ProtoWriter.WriteInt32(66, b);
             break;
-        case RalreRen.ResponseCodes.Err_ApplyTransactionScopeSubsequentCalls:
+        case RalreRen.ResponseCodes.players_found:
             ProtoBuf.ProtoWriter.WriteInt32(67, b);
             break;
-        case RalreRen.ResponseCodes.Err_SteamLogOn:
+        case RalreRen.ResponseCodes.players_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(68, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoItemsHeld:
+        case RalreRen.ResponseCodes.price_in_credits_negative:
             ProtoBuf.ProtoWriter.WriteInt32(69, b);
             break;
-        case RalreRen.ResponseCodes.Err_ApplyTransactionScopeSubsequentDoneEarly:
+        case RalreRen.ResponseCodes.price_in_gold_negative:
             ProtoBuf.ProtoWriter.WriteInt32(70, b);
             break;
-        case RalreRen.ResponseCodes.Err_ApplyTransactionScopeSubsequentFinalBadConversion:
+        case RalreRen.ResponseCodes.reconnect:
             ProtoBuf.ProtoWriter.WriteInt32(71, b);
             break;
-        case RalreRen.ResponseCodes.Err_ExperienceUpdateMaxLevelReached:
+        case RalreRen.ResponseCodes.remove_operation_fail:
             ProtoBuf.ProtoWriter.WriteInt32(72, b);
             break;
-        case RalreRen.ResponseCodes.Err_ExpiredTokenID:
+        case RalreRen.ResponseCodes.series_closed:
             ProtoBuf.ProtoWriter.WriteInt32(73, b);
             break;
-        case RalreRen.ResponseCodes.Err_HyperLanePurchaseWrongServer:
+        case RalreRen.ResponseCodes.shop_item_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(74, b);
             break;
-        case RalreRen.ResponseCodes.Err_RefineAttachmentsEmpty:
+        case RalreRen.ResponseCodes.slot_index_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(75, b);
             break;
-        case RalreRen.ResponseCodes.Err_PingPacketSiloError:
+        case RalreRen.ResponseCodes.target_equals_source:
             ProtoBuf.ProtoWriter.WriteInt32(76, b);
             break;
-        case RalreRen.ResponseCodes.Err_Maintenance:
+        case RalreRen.ResponseCodes.war_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(77, b);
             break;
-        case RalreRen.ResponseCodes.Err_RefineUpgradeAmmountInvalid:
+        case RalreRen.ResponseCodes.war_not_running_strategy_side:
             ProtoBuf.ProtoWriter.WriteInt32(78, b);
             break;
-        case RalreRen.ResponseCodes.Err_RefineProbabilityInvalidError:
+        case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
             ProtoBuf.ProtoWriter.WriteInt32(79, b);
             break;
-        case RalreRen.ResponseCodes.Err_RefineAttemptingToUpgradeBeyondMax:
+        case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
             ProtoBuf.ProtoWriter.WriteInt32(80, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidSteamOrder:
+        case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
             ProtoBuf.ProtoWriter.WriteInt32(81, b);
             break;
-        case RalreRen.ResponseCodes.Err_OrderWithLootCrateDoesNotExist:
+        case RalreRen.ResponseCodes.weapon_modifier_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(82, b);
             break;
-        case RalreRen.ResponseCodes.Err_SteamOrderMismatch:
+        case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(83, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemIDisTooBig:
+        case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(84, b);
             break;
-        case RalreRen.ResponseCodes.Err_WGItemMismatchOnExchange:
+        case RalreRen.ResponseCodes.weapon_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(85, b);
             break;
-        case RalreRen.ResponseCodes.Err_WGExceededItemMax:
+        case RalreRen.ResponseCodes.weapon_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(86, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemPickupTooManyPlaceholders:
+        case RalreRen.ResponseCodes.server_error:
             ProtoBuf.ProtoWriter.WriteInt32(87, b);
             break;
-        case RalreRen.ResponseCodes.Err_MissileExpiryTransactionAlreadyAborted:
+        case RalreRen.ResponseCodes.too_many_players:
             ProtoBuf.ProtoWriter.WriteInt32(88, b);
             break;
-        case RalreRen.ResponseCodes.Err_MissileExpiryTransactionDoesNotExist:
+        case RalreRen.ResponseCodes.unknown_user:
             ProtoBuf.ProtoWriter.WriteInt32(89, b);
             break;
-        case RalreRen.ResponseCodes.Err_SalePending:
+        case RalreRen.ResponseCodes.no_access:
             ProtoBuf.ProtoWriter.WriteInt32(90, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoSalesAtThisMenu:
+        case RalreRen.ResponseCodes.user_ban_permanent:
             ProtoBuf.ProtoWriter.WriteInt32(91, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidCoupon:
+        case RalreRen.ResponseCodes.user_ban_temporary:
             ProtoBuf.ProtoWriter.WriteInt32(92, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidSaleAtCheckout:
+        case RalreRen.ResponseCodes.redirect:
             ProtoBuf.ProtoWriter.WriteInt32(93, b);
             break;
-        case RalreRen.ResponseCodes.Err_OrderStateExpired:
+        case RalreRen.ResponseCodes.no_handlers_available:
             ProtoBuf.ProtoWriter.WriteInt32(94, b);
             break;
-        case RalreRen.ResponseCodes.Err_OrderStateDownloaded:
+        case RalreRen.ResponseCodes.already_logged_on:
             ProtoBuf.ProtoWriter.WriteInt32(95, b);
             break;
-        case RalreRen.ResponseCodes.Err_OrderStateAcknowledged:
+        case RalreRen.ResponseCodes.challenge:
             ProtoBuf.ProtoWriter.WriteInt32(96, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserNotInAllowList:
+        case RalreRen.ResponseCodes.login_success:
             ProtoBuf.ProtoWriter.WriteInt32(97, b);
             break;
-        case RalreRen.ResponseCodes.Err_LootCrateKeyNotFound:
+        case RalreRen.ResponseCodes.wrong_password:
             ProtoBuf.ProtoWriter.WriteInt32(98, b);
             break;
-        case RalreRen.ResponseCodes.Err_PurchasedCreditsInvalid:
+        case RalreRen.ResponseCodes.unknown_id:
             ProtoBuf.ProtoWriter.WriteInt32(99, b);
             break;
-        case RalreRen.ResponseCodes.Err_PurchaseTypeInvalid:
+        case RalreRen.ResponseCodes.login_timeout:
             ProtoBuf.ProtoWriter.WriteInt32(100, b);
             break;
-        case RalreRen.ResponseCodes.Err_PurchasePlatformInvalid:
+        case RalreRen.ResponseCodes.no_resupply_in_battle:
             ProtoBuf.ProtoWriter.WriteInt32(101, b);
             break;
-        case RalreRen.ResponseCodes.Err_PublicKeyNotFound:
+        case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
             ProtoBuf.ProtoWriter.WriteInt32(102, b);
             break;
-        case RalreRen.ResponseCodes.Err_SignatureDidNotMatch:
+        case RalreRen.ResponseCodes.no_resupply_already_full:
             ProtoBuf.ProtoWriter.WriteInt32(103, b);
             break;
-        case RalreRen.ResponseCodes.Err_MaintenanceTimer:
+        case RalreRen.ResponseCodes.hq_move_not_allowed:
             ProtoBuf.ProtoWriter.WriteInt32(104, b);
             break;
-        case RalreRen.ResponseCodes.Err_OrderInventoryFull:
+        case RalreRen.ResponseCodes.war_is_over:
             ProtoBuf.ProtoWriter.WriteInt32(105, b);
             break;
-        case RalreRen.ResponseCodes.Err_VoidFailure:
+        case RalreRen.ResponseCodes.commandnode_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(106, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoTransaction:
+        case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(107, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoUniqueId:
+        case RalreRen.ResponseCodes.commandnode_definition_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(108, b);
             break;
-        case RalreRen.ResponseCodes.Err_CurrencyTransactionodesNotExist:
+        case RalreRen.ResponseCodes.commandnode_in_battle:
             ProtoBuf.ProtoWriter.WriteInt32(109, b);
             break;
         // This member maps to 123, not to the next number in the sequence (110). Keep it at 123.
         // Renumbering it to match its position would clash with
         // Err_ItemIsNotEqualToLootCrateAwardItem and change what existing readers decode.
-        case RalreRen.ResponseCodes.Err_LootCrateAwardTransactionFailure:
+        case RalreRen.ResponseCodes.commandnode_already_reset:
             ProtoBuf.ProtoWriter.WriteInt32(123, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemIsNotEqualToLootCrateAwardItem:
+        case RalreRen.ResponseCodes.no_armyresource:
             ProtoBuf.ProtoWriter.WriteInt32(110, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemAlreadyEquipped:
+        case RalreRen.ResponseCodes.commandnode_not_in_queue:
             ProtoBuf.ProtoWriter.WriteInt32(111, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemNotFound:
+        case RalreRen.ResponseCodes.commandnode_last_in_queue:
             ProtoBuf.ProtoWriter.WriteInt32(112, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemAlreadyRemoved:
+        case RalreRen.ResponseCodes.commandnode_spawn_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(113, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemTransactionFailure:
+        case RalreRen.ResponseCodes.commandnode_limit_reached:
             ProtoBuf.ProtoWriter.WriteInt32(114, b);
             break;
-        case RalreRen.ResponseCodes.Err_ValueCantBeLessThanZero:
+        case RalreRen.ResponseCodes.commandnode_parent_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(115, b);
             break;
-        case RalreRen.ResponseCodes.Err_PackageIsWrong:
+        case RalreRen.ResponseCodes.no_resupply_in_transport:
             ProtoBuf.ProtoWriter.WriteInt32(116, b);
             break;
         // The numbers jump from 116 to 121 here. 117 to 120 are not produced by any member, and
         // neither are the other gaps in this table.
-        case RalreRen.ResponseCodes.Err_SignatureExpired:
+        case RalreRen.ResponseCodes.no_men:
             ProtoBuf.ProtoWriter.WriteInt32(121, b);
             break;
-        case RalreRen.ResponseCodes.Err_Expired:
+        case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
             ProtoBuf.ProtoWriter.WriteInt32(122, b);
             break;
         // This member maps to 268, above every other number in the list, even though it sits in
         // the middle of the table. The numbers around it continue from 124, so its value must not
         // be taken from its neighbours.
-        case RalreRen.ResponseCodes.Err_AlreadyDownloading:
+        case RalreRen.ResponseCodes.no_retreat_position_available:
             ProtoBuf.ProtoWriter.WriteInt32(268, b);
             break;
-        case RalreRen.ResponseCodes.Err_PendingOrdersOnApplicationLaunch:
+        case RalreRen.ResponseCodes.no_player_commandnodes_found:
             ProtoBuf.ProtoWriter.WriteInt32(124, b);
             break;
-        case RalreRen.ResponseCodes.Err_PendingTransactionOnApplicationLaunch:
+        case RalreRen.ResponseCodes.war_faction_is_full:
             ProtoBuf.ProtoWriter.WriteInt32(125, b);
             break;
-        case RalreRen.ResponseCodes.Err_SalesTransactionAlreadyExists:
+        case RalreRen.ResponseCodes.require_new_privacy_policy:
             ProtoBuf.ProtoWriter.WriteInt32(126, b);
             break;
         // The numbers jump from 126 to 150 here. Nothing in this writer produces 127 to 149.
-        case RalreRen.ResponseCodes.Err_SalePriceInvalid:
+        case RalreRen.ResponseCodes.commandnode_already_deployed:
             ProtoBuf.ProtoWriter.WriteInt32(150, b);
             break;
-        case RalreRen.ResponseCodes.Err_SaleLengthInvalid:
+        case RalreRen.ResponseCodes.commandnode_deploy_limit:
             ProtoBuf.ProtoWriter.WriteInt32(151, b);
             break;
-        case RalreRen.ResponseCodes.Err_SaleNameInvalid:
+        case RalreRen.ResponseCodes.commandnode_not_deployable:
             ProtoBuf.ProtoWriter.WriteInt32(152, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponNotFound:
+        case RalreRen.ResponseCodes.not_enough_warfunds:
             ProtoBuf.ProtoWriter.WriteInt32(153, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponPriceInvalid:
+        case RalreRen.ResponseCodes.equipment_points_exceeded:
             ProtoBuf.ProtoWriter.WriteInt32(154, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponLengthInvalid:
+        case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
             ProtoBuf.ProtoWriter.WriteInt32(155, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponNameInvalid:
+        case RalreRen.ResponseCodes.character_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(156, b);
             break;
-        case RalreRen.ResponseCodes.Err_SaleMenuNotFound:
+        case RalreRen.ResponseCodes.player_already_in_squad:
             ProtoBuf.ProtoWriter.WriteInt32(157, b);
             break;
-        case RalreRen.ResponseCodes.Err_SalePromotionNotFound:
+        case RalreRen.ResponseCodes.squad_slot_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(158, b);
             break;
-        case RalreRen.ResponseCodes.Err_AddSaleCurrentlyProcessing:
+        case RalreRen.ResponseCodes.player_not_owner:
             ProtoBuf.ProtoWriter.WriteInt32(159, b);
             break;
-        case RalreRen.ResponseCodes.Err_AddSaleContentSignatureError:
+        case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
             ProtoBuf.ProtoWriter.WriteInt32(160, b);
             break;
-        case RalreRen.ResponseCodes.Err_AddCouponContentEmpty:
+        case RalreRen.ResponseCodes.squad_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(161, b);
             break;
-        case RalreRen.ResponseCodes.Err_AddCouponContentSignatureError:
+        case RalreRen.ResponseCodes.squad_size_too_small:
             ProtoBuf.ProtoWriter.WriteInt32(162, b);
             break;
-        case RalreRen.ResponseCodes.Err_SaleMenuError:
+        case RalreRen.ResponseCodes.squad_slot_in_use:
             ProtoBuf.ProtoWriter.WriteInt32(163, b);
             break;
-        case RalreRen.ResponseCodes.Err_SaleDetailIDError:
+        case RalreRen.ResponseCodes.squad_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(164, b);
             break;
-        case RalreRen.ResponseCodes.Err_SalePriceError:
+        case RalreRen.ResponseCodes.voucher_invalid_key:
             ProtoBuf.ProtoWriter.WriteInt32(165, b);
             break;
-        case RalreRen.ResponseCodes.Err_SaleDurationError:
+        case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
             ProtoBuf.ProtoWriter.WriteInt32(166, b);
             break;
-        case RalreRen.ResponseCodes.Err_SaleNameError:
+        case RalreRen.ResponseCodes.voucher_has_been_revoked:
             ProtoBuf.ProtoWriter.WriteInt32(167, b);
             break;
-        case RalreRen.ResponseCodes.Err_SalePromotionMenuValid:
+        case RalreRen.ResponseCodes.voucher_already_used:
             ProtoBuf.ProtoWriter.WriteInt32(168, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponDetailIDError:
+        case RalreRen.ResponseCodes.player_tier_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(169, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponPriceError:
+        case RalreRen.ResponseCodes.company_insufficientPrivileges:
             ProtoBuf.ProtoWriter.WriteInt32(170, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponDurationError:
+        case RalreRen.ResponseCodes.company_memberNotFound:
             ProtoBuf.ProtoWriter.WriteInt32(171, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponNameError:
+        case RalreRen.ResponseCodes.company_playerNotFound:
             ProtoBuf.ProtoWriter.WriteInt32(172, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponMenuError:
+        case RalreRen.ResponseCodes.company_cannotKickSelf:
             ProtoBuf.ProtoWriter.WriteInt32(173, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponCodeAlreadyExist:
+        case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
             ProtoBuf.ProtoWriter.WriteInt32(174, b);
             break;
-        case RalreRen.ResponseCodes.Err_CouponPromotionMenuValid:
+        case RalreRen.ResponseCodes.company_playerHasInvitationPending:
             ProtoBuf.ProtoWriter.WriteInt32(175, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidInputParameters:
+        case RalreRen.ResponseCodes.company_companyIsFull:
             ProtoBuf.ProtoWriter.WriteInt32(176, b);
             break;
-        case RalreRen.ResponseCodes.Err_SaleDetailIDAlreadyExist:
+        case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
             ProtoBuf.ProtoWriter.WriteInt32(177, b);
             break;
-        case RalreRen.ResponseCodes.Err_UnbanTransactionAlreadyPreformed:
+        case RalreRen.ResponseCodes.company_companyLongNameTooLong:
             ProtoBuf.ProtoWriter.WriteInt32(178, b);
             break;
-        case RalreRen.ResponseCodes.Err_PartialBannedItemNotInInventory:
+        case RalreRen.ResponseCodes.company_companyLongNameTooShort:
             ProtoBuf.ProtoWriter.WriteInt32(179, b);
             break;
-        case RalreRen.ResponseCodes.Err_InventoryDoesNotContainBannedItem:
+        case RalreRen.ResponseCodes.company_companyLongNameInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(180, b);
             break;
-        case RalreRen.ResponseCodes.Err_ReceiptNotFound:
+        case RalreRen.ResponseCodes.company_companyShortNameTooLong:
             ProtoBuf.ProtoWriter.WriteInt32(181, b);
             break;
-        case RalreRen.ResponseCodes.Err_DuplicateReceiptUID:
+        case RalreRen.ResponseCodes.company_companyShortNameTooShort:
             ProtoBuf.ProtoWriter.WriteInt32(182, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionAlreadyProcessed:
+        case RalreRen.ResponseCodes.company_companyShortNameInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(183, b);
             break;
-        case RalreRen.ResponseCodes.Err_ReceiptParsingError:
+        case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
             ProtoBuf.ProtoWriter.WriteInt32(184, b);
             break;
-        case RalreRen.ResponseCodes.Err_AccountVerificationPending:
+        case RalreRen.ResponseCodes.company_invitationNotFound:
             ProtoBuf.ProtoWriter.WriteInt32(185, b);
             break;
-        case RalreRen.ResponseCodes.Err_EULANotRead:
+        case RalreRen.ResponseCodes.company_companyNoLongerExists:
             ProtoBuf.ProtoWriter.WriteInt32(186, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserMarkedBotted:
+        case RalreRen.ResponseCodes.notification_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(187, b);
             break;
-        case RalreRen.ResponseCodes.Err_NotAOneTimeUseItem:
+        case RalreRen.ResponseCodes.incorrect_notification_owner:
             ProtoBuf.ProtoWriter.WriteInt32(188, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidAuthProvider:
+        case RalreRen.ResponseCodes.invalid_owner:
             ProtoBuf.ProtoWriter.WriteInt32(189, b);
             break;
-        case RalreRen.ResponseCodes.Err_RequestAlreadyProcessing:
+        case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
             ProtoBuf.ProtoWriter.WriteInt32(190, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserNameChangeFailedSave:
+        case RalreRen.ResponseCodes.no_flying_armyresource:
             ProtoBuf.ProtoWriter.WriteInt32(191, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserNameChangeFailedProcessingCurrencyTransaction:
+        case RalreRen.ResponseCodes.not_for_sale:
             ProtoBuf.ProtoWriter.WriteInt32(192, b);
             break;
-        case RalreRen.ResponseCodes.Err_CheatDetected:
+        case RalreRen.ResponseCodes.price_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(193, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoModpackForCurrentGameMode:
+        case RalreRen.ResponseCodes.progression_locked:
             ProtoBuf.ProtoWriter.WriteInt32(194, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoReceiptFound:
+        case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(195, b);
             break;
-        case RalreRen.ResponseCodes.Err_SecondBatchTooLow:
+        case RalreRen.ResponseCodes.vehicle_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(196, b);
             break;
-        case RalreRen.ResponseCodes.Err_PlayerWithSameNameAlreadyExist:
+        case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(197, b);
             break;
-        case RalreRen.ResponseCodes.Err_OutdatedReceiptFormat:
+        case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(198, b);
             break;
-        case RalreRen.ResponseCodes.Err_SocialUserNameAlreadyExist:
+        case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(199, b);
             break;
-        case RalreRen.ResponseCodes.Err_ApplyTransactionScopeInvalidRank:
+        case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(200, b);
             break;
-        case RalreRen.ResponseCodes.Err_ForcedDowngradeResetMaxResourcesExceed:
+        case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(201, b);
             break;
-        case RalreRen.ResponseCodes.Err_ForcedDowngradeApplyTransactionScopeSubsequentFinalBadConversion:
+        case RalreRen.ResponseCodes.ammo_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(202, b);
             break;
-        case RalreRen.ResponseCodes.Err_BoosterNotMovable:
+        case RalreRen.ResponseCodes.vehicle_ammo_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(203, b);
             break;
-        case RalreRen.ResponseCodes.Err_DuplicateBoosterID:
+        case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(204, b);
             break;
-        case RalreRen.ResponseCodes.Err_TableChecksum:
+        case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(205, b);
             break;
-        case RalreRen.ResponseCodes.Err_SocialAccountCountInvalid:
+        case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(206, b);
             break;
-        case RalreRen.ResponseCodes.Err_SocialAccessTokenExpired:
+        case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(207, b);
             break;
-        case RalreRen.ResponseCodes.Err_MissileTrackingServerNoResolve:
+        case RalreRen.ResponseCodes.booster_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(208, b);
             break;
-        case RalreRen.ResponseCodes.Err_BoosterPageTransactionFailed:
+        case RalreRen.ResponseCodes.booster_already_activated:
             ProtoBuf.ProtoWriter.WriteInt32(209, b);
             break;
-        case RalreRen.ResponseCodes.Err_Dummy1:
+        case RalreRen.ResponseCodes.booster_empty:
             ProtoBuf.ProtoWriter.WriteInt32(210, b);
             break;
-        case RalreRen.ResponseCodes.Err_Dummy2:
+        case RalreRen.ResponseCodes.variant_incompatible:
             ProtoBuf.ProtoWriter.WriteInt32(211, b);
             break;
-        case RalreRen.ResponseCodes.Err_Dummy3:
+        case RalreRen.ResponseCodes.variant_not_equipped:
             ProtoBuf.ProtoWriter.WriteInt32(212, b);
             break;
-        case RalreRen.ResponseCodes.Err_Dummy1I:
+        case RalreRen.ResponseCodes.variant_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(213, b);
             break;
-        case RalreRen.ResponseCodes.Err_Dummy1ContentMisMatch:
+        case RalreRen.ResponseCodes.variant_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(214, b);
             break;
-        case RalreRen.ResponseCodes.Err_Dummy1IContentMisMatch:
+        case RalreRen.ResponseCodes.variant_template_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(215, b);
             break;
-        case RalreRen.ResponseCodes.Err_Dummy2ContentMismatch:
+        case RalreRen.ResponseCodes.steam_id_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(216, b);
             break;
-        case RalreRen.ResponseCodes.Err_Dummy3ContentMismatch:
+        case RalreRen.ResponseCodes.commandnode_already_equipped:
             ProtoBuf.ProtoWriter.WriteInt32(217, b);
             break;
-        case RalreRen.ResponseCodes.Err_AccessTokenValidationFailed:
+        case RalreRen.ResponseCodes.commandnode_already_unequipped:
             ProtoBuf.ProtoWriter.WriteInt32(218, b);
             break;
-        case RalreRen.ResponseCodes.Err_ValidationCodeMismatch:
+        case RalreRen.ResponseCodes.equipment_not_allowed:
             ProtoBuf.ProtoWriter.WriteInt32(219, b);
             break;
-        case RalreRen.ResponseCodes.Err_AccessTokenMissing:
+        case RalreRen.ResponseCodes.battlefield_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(220, b);
             break;
-        case RalreRen.ResponseCodes.Err_DLCMPContentMissing:
+        case RalreRen.ResponseCodes.deploy_location_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(221, b);
             break;
-        case RalreRen.ResponseCodes.Err_PaymentInvalidState:
+        case RalreRen.ResponseCodes.a_bridge_too_far:
             ProtoBuf.ProtoWriter.WriteInt32(222, b);
             break;
-        case RalreRen.ResponseCodes.Err_LootCrateKeyExpiredError:
+        case RalreRen.ResponseCodes.message_invalid_recipient:
             ProtoBuf.ProtoWriter.WriteInt32(223, b);
             break;
-        case RalreRen.ResponseCodes.Err_PurchasingUnavailable:
+        case RalreRen.ResponseCodes.message_invalid_replyTo:
             ProtoBuf.ProtoWriter.WriteInt32(224, b);
             break;
-        case RalreRen.ResponseCodes.Err_PurchaseNotCompleted:
+        case RalreRen.ResponseCodes.battle_report_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(225, b);
             break;
-        case RalreRen.ResponseCodes.Err_PaymentAlreadyClaimed:
+        case RalreRen.ResponseCodes.commandnode_queued_for_resources:
             ProtoBuf.ProtoWriter.WriteInt32(226, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemConflictsWithExistingItem:
+        case RalreRen.ResponseCodes.mission_faction_full:
             ProtoBuf.ProtoWriter.WriteInt32(227, b);
             break;
-        case RalreRen.ResponseCodes.Err_SteamAccountLocked:
+        case RalreRen.ResponseCodes.offer_expired:
             ProtoBuf.ProtoWriter.WriteInt32(228, b);
             break;
-        case RalreRen.ResponseCodes.Err_ProductAlreadyApplied:
+        case RalreRen.ResponseCodes.player_not_premium:
             ProtoBuf.ProtoWriter.WriteInt32(229, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionFullyConsumed:
+        case RalreRen.ResponseCodes.player_already_premium:
             ProtoBuf.ProtoWriter.WriteInt32(230, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidTransactionState:
+        case RalreRen.ResponseCodes.equipment_broken:
             ProtoBuf.ProtoWriter.WriteInt32(231, b);
             break;
-        case RalreRen.ResponseCodes.Err_AmmountMisMatch:
+        case RalreRen.ResponseCodes.equipment_depleted:
             ProtoBuf.ProtoWriter.WriteInt32(232, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserBootedFromServer:
+        case RalreRen.ResponseCodes.vehicle_broken:
             ProtoBuf.ProtoWriter.WriteInt32(233, b);
             break;
-        case RalreRen.ResponseCodes.Err_PurchaseFailed:
+        case RalreRen.ResponseCodes.player_not_in_war:
             ProtoBuf.ProtoWriter.WriteInt32(234, b);
             break;
-        case RalreRen.ResponseCodes.Err_UserNotInMatch:
+        case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(235, b);
             break;
-        case RalreRen.ResponseCodes.Err_DarkMatterNotMeetingRequirementForConstructing:
+        case RalreRen.ResponseCodes.weapon_ammo_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(236, b);
             break;
-        case RalreRen.ResponseCodes.Err_TooManyCratesError:
+        case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
             ProtoBuf.ProtoWriter.WriteInt32(237, b);
             break;
-        case RalreRen.ResponseCodes.Err_PositionInInventoryTaken:
+        case RalreRen.ResponseCodes.character_already_added:
             ProtoBuf.ProtoWriter.WriteInt32(238, b);
             break;
-        case RalreRen.ResponseCodes.Err_NavigatioanErrorNotOnWhitelist:
+        case RalreRen.ResponseCodes.operation_not_permitted:
             ProtoBuf.ProtoWriter.WriteInt32(239, b);
             break;
-        case RalreRen.ResponseCodes.Err_NavigatioanErrorNotInWhitelist:
+        case RalreRen.ResponseCodes.invalid_currency:
             ProtoBuf.ProtoWriter.WriteInt32(240, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionAlreadyPendingPlayerUpdate:
+        case RalreRen.ResponseCodes.not_enough_morale:
             ProtoBuf.ProtoWriter.WriteInt32(241, b);
             break;
-        case RalreRen.ResponseCodes.Err_TransactionAlreadyPendingCrateDrop:
+        case RalreRen.ResponseCodes.membership_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(242, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidBlueprintItem:
+        case RalreRen.ResponseCodes.steam_not_logged_on:
             ProtoBuf.ProtoWriter.WriteInt32(243, b);
             break;
-        case RalreRen.ResponseCodes.Err_ArmorPiecesDonNotGiveEnoughArmorPoints:
+        case RalreRen.ResponseCodes.progression_already_unlocked:
             ProtoBuf.ProtoWriter.WriteInt32(244, b);
             break;
-        case RalreRen.ResponseCodes.Err_NotEnoughInvetoryCapacity:
+        case RalreRen.ResponseCodes.account_locked:
             ProtoBuf.ProtoWriter.WriteInt32(245, b);
             break;
-        case RalreRen.ResponseCodes.Err_TooManyArmorInventoryItemsToSalvageDigits:
+        case RalreRen.ResponseCodes.equipment_not_owned_by_character:
             ProtoBuf.ProtoWriter.WriteInt32(246, b);
             break;
-        case RalreRen.ResponseCodes.Err_TooManyArmorInventoryItemsToSalvageString:
+        case RalreRen.ResponseCodes.store_bundle_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(247, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoValidArmorInventoryItemsToSalvage:
+        case RalreRen.ResponseCodes.store_bundle_not_for_sale:
             ProtoBuf.ProtoWriter.WriteInt32(248, b);
             break;
-        case RalreRen.ResponseCodes.Err_TopUserLeaderboardScoreInvalid:
+        case RalreRen.ResponseCodes.store_discount_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(249, b);
             break;
-        case RalreRen.ResponseCodes.Err_BlueprintBeingUsed:
+        case RalreRen.ResponseCodes.store_discount_not_active:
             ProtoBuf.ProtoWriter.WriteInt32(250, b);
             break;
-        case RalreRen.ResponseCodes.Err_ManufactureTransactionInvalid:
+        case RalreRen.ResponseCodes.store_discount_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(251, b);
             break;
-        case RalreRen.ResponseCodes.Err_ItemIsAlreadyInTheManufactureQueue:
+        case RalreRen.ResponseCodes.pricing_mismatch:
             ProtoBuf.ProtoWriter.WriteInt32(252, b);
             break;
-        case RalreRen.ResponseCodes.Err_GlobalManufactureTransactionAlreadyThere:
+        case RalreRen.ResponseCodes.invite_pending:
             ProtoBuf.ProtoWriter.WriteInt32(253, b);
             break;
-        case RalreRen.ResponseCodes.Err_GlobalManufactureTransactionNotFound:
+        case RalreRen.ResponseCodes.invite_accepted:
             ProtoBuf.ProtoWriter.WriteInt32(254, b);
             break;
-        case RalreRen.ResponseCodes.Err_ManufactureTransactionError:
+        case RalreRen.ResponseCodes.player_ignored:
             ProtoBuf.ProtoWriter.WriteInt32(255, b);
             break;
-        case RalreRen.ResponseCodes.Err_InvalidATExchangeRate:
+        case RalreRen.ResponseCodes.not_enough_squad_points:
             ProtoBuf.ProtoWriter.WriteInt32(256, b);
             break;
-        case RalreRen.ResponseCodes.Err_TooMuchATisExchangeRate:
+        case RalreRen.ResponseCodes.squad_leader_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(257, b);
             break;
-        case RalreRen.ResponseCodes.Err_TooLowCreditsForExchange:
+        case RalreRen.ResponseCodes.squad_type_not_found:
             ProtoBuf.ProtoWriter.WriteInt32(258, b);
             break;
-        case RalreRen.ResponseCodes.Err_PremiumBoosterCodeInvalid:
+        case RalreRen.ResponseCodes.squad_support_slot_not_removable:
             ProtoBuf.ProtoWriter.WriteInt32(259, b);
             break;
-        case RalreRen.ResponseCodes.Err_PremiumBoosterCodeExpired:
+        case RalreRen.ResponseCodes.squad_does_not_support_resource:
             ProtoBuf.ProtoWriter.WriteInt32(260, b);
             break;
-        case RalreRen.ResponseCodes.Err_PremiumBoosterCodeUserNotInUse:
+        case RalreRen.ResponseCodes.squad_in_locked_state:
             ProtoBuf.ProtoWriter.WriteInt32(261, b);
             break;
-        case RalreRen.ResponseCodes.Err_PremiumBoosterCodeUserRegionInvalid:
+        case RalreRen.ResponseCodes.squad_members_not_ready:
             ProtoBuf.ProtoWriter.WriteInt32(262, b);
             break;
-        case RalreRen.ResponseCodes.Err_PremiumBoosterCodeUser:
+        case RalreRen.ResponseCodes.squad_not_eligible:
             ProtoBuf.ProtoWriter.WriteInt32(263, b);
             break;
-        case RalreRen.ResponseCodes.Err_NoInternsLeftError:
+        case RalreRen.ResponseCodes.character_id_needed:
             ProtoBuf.ProtoWriter.WriteInt32(264, b);
             break;
-        case RalreRen.ResponseCodes.Err_RespecNoInternInformation:
+        case RalreRen.ResponseCodes.invalid_steam_id:
             ProtoBuf.ProtoWriter.WriteInt32(265, b);
             break;
-        case RalreRen.ResponseCodes.Err_TooLowAmountOfPointsForTheRespecRequest:
+        case RalreRen.ResponseCodes.steam_call_failed:
             ProtoBuf.ProtoWriter.WriteInt32(266, b);
             break;
-        case RalreRen.ResponseCodes.Err_PlayerHasNoExperienceAvailableToPurchaseInterns:
+        case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
             ProtoBuf.ProtoWriter.WriteInt32(267, b);
             break;
         // Any value not listed above throws. This includes a number cast into the enum and a

@@ -44,730 +44,730 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 					switch (value)
 					{
 						case 0:
-							result = global::RalreRen.ResponseCodes.ok;
+							result = global::RalreRen.ResponseCodes.fail;
 							break;
 						case 1:
-							result = global::RalreRen.ResponseCodes.unknown;
+							result = global::RalreRen.ResponseCodes.ok;
 							break;
 						case 2:
-							result = global::RalreRen.ResponseCodes.failed;
+							result = global::RalreRen.ResponseCodes.add_operation_fail;
 							break;
 						case 3:
-							result = global::RalreRen.ResponseCodes.banned;
+							result = global::RalreRen.ResponseCodes.already_friend;
 							break;
 						case 4:
-							result = global::RalreRen.ResponseCodes.cannotFindRecipient;
+							result = global::RalreRen.ResponseCodes.already_in_battle;
 							break;
 						case 5:
-							result = global::RalreRen.ResponseCodes.notOwner;
+							result = global::RalreRen.ResponseCodes.badge_already_selected;
 							break;
 						case 6:
-							result = global::RalreRen.ResponseCodes.notEnoughCurrency;
+							result = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 							break;
 						case 7:
-							result = global::RalreRen.ResponseCodes.gotWarBond;
+							result = global::RalreRen.ResponseCodes.cannot_find_commandnode;
 							break;
 						case 8:
-							result = global::RalreRen.ResponseCodes.doesntHaveShip;
+							result = global::RalreRen.ResponseCodes.censored;
 							break;
 						case 9:
-							result = global::RalreRen.ResponseCodes.sameCompany;
+							result = global::RalreRen.ResponseCodes.channel_already_added;
 							break;
 						case 10:
-							result = global::RalreRen.ResponseCodes.noSenderContactLog;
+							result = global::RalreRen.ResponseCodes.channel_creation_failed;
 							break;
 						case 11:
-							result = global::RalreRen.ResponseCodes.badAmount;
+							result = global::RalreRen.ResponseCodes.channel_membership_failed;
 							break;
 						case 12:
-							result = global::RalreRen.ResponseCodes.senatorAlreadyHasWarBond;
+							result = global::RalreRen.ResponseCodes.channel_not_found;
 							break;
 						case 13:
-							result = global::RalreRen.ResponseCodes.notSenator;
+							result = global::RalreRen.ResponseCodes.character_locked;
 							break;
 						case 14:
-							result = global::RalreRen.ResponseCodes.noContactLog;
+							result = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
 							break;
 						case 15:
-							result = global::RalreRen.ResponseCodes.noWarBond;
+							result = global::RalreRen.ResponseCodes.character_not_found;
 							break;
 						case 16:
-							result = global::RalreRen.ResponseCodes.noBuyback;
+							result = global::RalreRen.ResponseCodes.character_not_in_mission;
 							break;
 						case 17:
-							result = global::RalreRen.ResponseCodes.noLog;
+							result = global::RalreRen.ResponseCodes.character_not_owned_by_player;
 							break;
 						case 18:
-							result = global::RalreRen.ResponseCodes.notWarBondIssuer;
+							result = global::RalreRen.ResponseCodes.character_wrong_faction;
 							break;
 						case 19:
-							result = global::RalreRen.ResponseCodes.senderIsNotRecipient;
+							result = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 							break;
 						case 20:
-							result = global::RalreRen.ResponseCodes.playerHasNoShips;
+							result = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
 							break;
 						case 21:
-							result = global::RalreRen.ResponseCodes.notRightRank;
+							result = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 							break;
 						case 22:
-							result = global::RalreRen.ResponseCodes.expired;
+							result = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 							break;
 						case 23:
-							result = global::RalreRen.ResponseCodes.noBase;
+							result = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 							break;
 						case 24:
-							result = global::RalreRen.ResponseCodes.noRecruiter;
+							result = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 							break;
 						case 25:
-							result = global::RalreRen.ResponseCodes.alreadyShared;
+							result = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 							break;
 						case 26:
-							result = global::RalreRen.ResponseCodes.noRecruit;
+							result = global::RalreRen.ResponseCodes.equipment_already_selected;
 							break;
 						case 27:
-							result = global::RalreRen.ResponseCodes.alreadyReceived;
+							result = global::RalreRen.ResponseCodes.equipment_not_equipped;
 							break;
 						case 28:
-							result = global::RalreRen.ResponseCodes.notWaitingForGraduation;
+							result = global::RalreRen.ResponseCodes.equipment_not_found;
 							break;
 						case 29:
-							result = global::RalreRen.ResponseCodes.notAdmin;
+							result = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
 							break;
 						case 30:
-							result = global::RalreRen.ResponseCodes.discordTokenNotFound;
+							result = global::RalreRen.ResponseCodes.equipment_unequipped;
 							break;
 						case 31:
-							result = global::RalreRen.ResponseCodes.alreadyHas;
+							result = global::RalreRen.ResponseCodes.faction_has_no_hq;
 							break;
 						case 32:
-							result = global::RalreRen.ResponseCodes.genericFailToReadRequest;
+							result = global::RalreRen.ResponseCodes.faction_not_found;
 							break;
 						case 33:
-							result = global::RalreRen.ResponseCodes.unknownKey;
+							result = global::RalreRen.ResponseCodes.failure_already_in_transport;
 							break;
 						case 34:
-							result = global::RalreRen.ResponseCodes.unknownField;
+							result = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
 							break;
 						case 35:
-							result = global::RalreRen.ResponseCodes.badField;
+							result = global::RalreRen.ResponseCodes.info_found;
 							break;
 						case 36:
-							result = global::RalreRen.ResponseCodes.alreadyDoesit;
+							result = global::RalreRen.ResponseCodes.invalid_name;
 							break;
 						case 37:
-							result = global::RalreRen.ResponseCodes.nameTaken;
+							result = global::RalreRen.ResponseCodes.invalid_path;
 							break;
 						case 38:
-							result = global::RalreRen.ResponseCodes.namesMustBeLargerThan3;
+							result = global::RalreRen.ResponseCodes.invalid_slot;
 							break;
 						case 39:
-							result = global::RalreRen.ResponseCodes.notEnoughResources;
+							result = global::RalreRen.ResponseCodes.last_remaining_character;
 							break;
 						case 40:
-							result = global::RalreRen.ResponseCodes.aiBlueprint;
+							result = global::RalreRen.ResponseCodes.ldap_connection_error;
 							break;
 						case 41:
-							result = global::RalreRen.ResponseCodes.hasBase;
+							result = global::RalreRen.ResponseCodes.mission_already_running;
 							break;
 						case 42:
-							result = global::RalreRen.ResponseCodes.badRequest;
+							result = global::RalreRen.ResponseCodes.mission_locked;
 							break;
 						case 43:
-							result = global::RalreRen.ResponseCodes.cantGiveAirLock;
+							result = global::RalreRen.ResponseCodes.mission_not_found;
 							break;
 						case 44:
-							result = global::RalreRen.ResponseCodes.notEnoughPowder;
+							result = global::RalreRen.ResponseCodes.mission_not_initiated;
 							break;
 						case 45:
-							result = global::RalreRen.ResponseCodes.notEnoughMetal;
+							result = global::RalreRen.ResponseCodes.mission_not_running;
 							break;
 						case 46:
-							result = global::RalreRen.ResponseCodes.missingItems;
+							result = global::RalreRen.ResponseCodes.modifier_not_found;
 							break;
 						case 47:
-							result = global::RalreRen.ResponseCodes.notInBedroom;
+							result = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
 							break;
 						case 48:
-							result = global::RalreRen.ResponseCodes.notInCorporateRoom;
+							result = global::RalreRen.ResponseCodes.moving_to_same_war;
 							break;
 						case 49:
-							result = global::RalreRen.ResponseCodes.notAtDestination;
+							result = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
 							break;
 						case 50:
-							result = global::RalreRen.ResponseCodes.tradeSubscriptionRequired;
+							result = global::RalreRen.ResponseCodes.no_free_game_server;
 							break;
 						case 51:
-							result = global::RalreRen.ResponseCodes.ambassadorsShareRank1Power;
+							result = global::RalreRen.ResponseCodes.no_free_spawn_slot;
 							break;
 						case 52:
-							result = global::RalreRen.ResponseCodes.ambassadorsCannotTame;
+							result = global::RalreRen.ResponseCodes.no_info_found;
 							break;
 						case 53:
-							result = global::RalreRen.ResponseCodes.transferAmbassadorRank1ToNewAmbassador;
+							result = global::RalreRen.ResponseCodes.no_name;
 							break;
 						case 54:
-							result = global::RalreRen.ResponseCodes.skinNotForSpaceShip;
+							result = global::RalreRen.ResponseCodes.no_such_membership_type;
 							break;
 						case 55:
-							result = global::RalreRen.ResponseCodes.cannotBeLessthan2;
+							result = global::RalreRen.ResponseCodes.no_such_war_bond_type;
 							break;
 						case 56:
-							result = global::RalreRen.ResponseCodes.failedForbidden;
+							result = global::RalreRen.ResponseCodes.not_enough_credits;
 							break;
 						case 57:
-							result = global::RalreRen.ResponseCodes.loginTokenMissing;
+							result = global::RalreRen.ResponseCodes.not_enough_gold;
 							break;
 						case 58:
-							result = global::RalreRen.ResponseCodes.badLoginToken;
+							result = global::RalreRen.ResponseCodes.not_owned_by_player;
 							break;
 						case 59:
-							result = global::RalreRen.ResponseCodes.notLeader;
+							result = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
 							break;
 						case 60:
-							result = global::RalreRen.ResponseCodes.notEnoughScrap;
+							result = global::RalreRen.ResponseCodes.player_already_in_match_making;
 							break;
 						case 61:
-							result = global::RalreRen.ResponseCodes.notEnoughBigScrap;
+							result = global::RalreRen.ResponseCodes.player_already_joined;
 							break;
 						case 62:
-							result = global::RalreRen.ResponseCodes.notEnoughDropships;
+							result = global::RalreRen.ResponseCodes.player_faction_invalid;
 							break;
 						case 63:
-							result = global::RalreRen.ResponseCodes.cantPaymentToYourself;
+							result = global::RalreRen.ResponseCodes.player_in_match_making;
 							break;
 						case 64:
-							result = global::RalreRen.ResponseCodes.notEnoughIskBalance;
+							result = global::RalreRen.ResponseCodes.player_not_found;
 							break;
 						case 65:
-							result = global::RalreRen.ResponseCodes.saleInterrupted;
+							result = global::RalreRen.ResponseCodes.player_not_friend;
 							break;
 						case 66:
-							result = global::RalreRen.ResponseCodes.alliedCompany;
+							result = global::RalreRen.ResponseCodes.player_not_joined;
 							break;
 						case 67:
-							result = global::RalreRen.ResponseCodes.alreadyAllies;
+							result = global::RalreRen.ResponseCodes.players_found;
 							break;
 						case 68:
-							result = global::RalreRen.ResponseCodes.companNotFound;
+							result = global::RalreRen.ResponseCodes.players_not_found;
 							break;
 						case 69:
-							result = global::RalreRen.ResponseCodes.notFounder;
+							result = global::RalreRen.ResponseCodes.price_in_credits_negative;
 							break;
 						case 70:
-							result = global::RalreRen.ResponseCodes.alreadyResponded;
+							result = global::RalreRen.ResponseCodes.price_in_gold_negative;
 							break;
 						case 71:
-							result = global::RalreRen.ResponseCodes.leaderAlreadyPilotingShip;
+							result = global::RalreRen.ResponseCodes.reconnect;
 							break;
 						case 72:
-							result = global::RalreRen.ResponseCodes.unknownShipType;
+							result = global::RalreRen.ResponseCodes.remove_operation_fail;
 							break;
 						case 73:
-							result = global::RalreRen.ResponseCodes.baseIsTooFar;
+							result = global::RalreRen.ResponseCodes.series_closed;
 							break;
 						case 74:
-							result = global::RalreRen.ResponseCodes.onlyWhenOutside;
+							result = global::RalreRen.ResponseCodes.shop_item_not_found;
 							break;
 						case 75:
-							result = global::RalreRen.ResponseCodes.giftHasBeenDeleted;
+							result = global::RalreRen.ResponseCodes.slot_index_mismatch;
 							break;
 						case 76:
-							result = global::RalreRen.ResponseCodes.cannotGiftNonStone;
+							result = global::RalreRen.ResponseCodes.target_equals_source;
 							break;
 						case 77:
-							result = global::RalreRen.ResponseCodes.badSystem;
+							result = global::RalreRen.ResponseCodes.war_not_found;
 							break;
 						case 78:
-							result = global::RalreRen.ResponseCodes.cannotCopyPet;
+							result = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
 							break;
 						case 79:
-							result = global::RalreRen.ResponseCodes.tooFar;
+							result = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
 							break;
 						case 80:
-							result = global::RalreRen.ResponseCodes.tooImportant;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
 							break;
 						case 81:
-							result = global::RalreRen.ResponseCodes.noEnemiesDealtDamage;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 							break;
 						case 82:
-							result = global::RalreRen.ResponseCodes.dontOwnBase;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
 							break;
 						case 83:
-							result = global::RalreRen.ResponseCodes.notShip;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
 							break;
 						case 84:
-							result = global::RalreRen.ResponseCodes.notInBase;
+							result = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
 							break;
 						case 85:
-							result = global::RalreRen.ResponseCodes.outsideTheirTerritory;
+							result = global::RalreRen.ResponseCodes.weapon_not_found;
 							break;
 						case 86:
-							result = global::RalreRen.ResponseCodes.noMembersOnline;
+							result = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
 							break;
 						case 87:
-							result = global::RalreRen.ResponseCodes.unknownLocation;
+							result = global::RalreRen.ResponseCodes.server_error;
 							break;
 						case 88:
-							result = global::RalreRen.ResponseCodes.notEnoughASUCO;
+							result = global::RalreRen.ResponseCodes.too_many_players;
 							break;
 						case 89:
-							result = global::RalreRen.ResponseCodes.notEnoughASUTE;
+							result = global::RalreRen.ResponseCodes.unknown_user;
 							break;
 						case 90:
-							result = global::RalreRen.ResponseCodes.notEnoughASUTI;
+							result = global::RalreRen.ResponseCodes.no_access;
 							break;
 						case 91:
-							result = global::RalreRen.ResponseCodes.notEnoughIFO;
+							result = global::RalreRen.ResponseCodes.user_ban_permanent;
 							break;
 						case 92:
-							result = global::RalreRen.ResponseCodes.emailOverLimit;
+							result = global::RalreRen.ResponseCodes.user_ban_temporary;
 							break;
 						case 93:
-							result = global::RalreRen.ResponseCodes.noFlyListSet;
+							result = global::RalreRen.ResponseCodes.redirect;
 							break;
 						case 94:
-							result = global::RalreRen.ResponseCodes.ascensionNeeds25;
+							result = global::RalreRen.ResponseCodes.no_handlers_available;
 							break;
 						case 95:
-							result = global::RalreRen.ResponseCodes.ascensionsMatch;
+							result = global::RalreRen.ResponseCodes.already_logged_on;
 							break;
 						case 96:
-							result = global::RalreRen.ResponseCodes.noBonusCompanies;
+							result = global::RalreRen.ResponseCodes.challenge;
 							break;
 						case 97:
-							result = global::RalreRen.ResponseCodes.ascensionAvatarNeeds25;
+							result = global::RalreRen.ResponseCodes.login_success;
 							break;
 						case 98:
-							result = global::RalreRen.ResponseCodes.currencyExpired;
+							result = global::RalreRen.ResponseCodes.wrong_password;
 							break;
 						case 99:
-							result = global::RalreRen.ResponseCodes.notEnoughCurrencyForBuyback;
+							result = global::RalreRen.ResponseCodes.unknown_id;
 							break;
 						case 100:
-							result = global::RalreRen.ResponseCodes.badVerificationCode;
+							result = global::RalreRen.ResponseCodes.login_timeout;
 							break;
 						case 101:
-							result = global::RalreRen.ResponseCodes.cannotCoverSpread;
+							result = global::RalreRen.ResponseCodes.no_resupply_in_battle;
 							break;
 						case 102:
-							result = global::RalreRen.ResponseCodes.invalidAccount;
+							result = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 							break;
 						case 103:
-							result = global::RalreRen.ResponseCodes.notInAllowList;
+							result = global::RalreRen.ResponseCodes.no_resupply_already_full;
 							break;
 						case 104:
-							result = global::RalreRen.ResponseCodes.teamAlreadyAddedToFleet;
+							result = global::RalreRen.ResponseCodes.hq_move_not_allowed;
 							break;
 						case 105:
-							result = global::RalreRen.ResponseCodes.commodityColdStorage;
+							result = global::RalreRen.ResponseCodes.war_is_over;
 							break;
 						case 106:
-							result = global::RalreRen.ResponseCodes.cantSetLastOwner;
+							result = global::RalreRen.ResponseCodes.commandnode_template_not_found;
 							break;
 						case 107:
-							result = global::RalreRen.ResponseCodes.unknownResource;
+							result = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 							break;
 						case 108:
-							result = global::RalreRen.ResponseCodes.augmentInUse;
+							result = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
 							break;
 						case 109:
-							result = global::RalreRen.ResponseCodes.blueprintNotFound;
+							result = global::RalreRen.ResponseCodes.commandnode_in_battle;
 							break;
 						case 123:
-							result = global::RalreRen.ResponseCodes.senderIsNotCorporate;
+							result = global::RalreRen.ResponseCodes.commandnode_already_reset;
 							break;
 						case 110:
-							result = global::RalreRen.ResponseCodes.notWhitelisted;
+							result = global::RalreRen.ResponseCodes.no_armyresource;
 							break;
 						case 111:
-							result = global::RalreRen.ResponseCodes.badBet;
+							result = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
 							break;
 						case 112:
-							result = global::RalreRen.ResponseCodes.badBid;
+							result = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
 							break;
 						case 113:
-							result = global::RalreRen.ResponseCodes.alreadyStaked;
+							result = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
 							break;
 						case 114:
-							result = global::RalreRen.ResponseCodes.badRecipient;
+							result = global::RalreRen.ResponseCodes.commandnode_limit_reached;
 							break;
 						case 115:
-							result = global::RalreRen.ResponseCodes.mustOwnShipBase;
+							result = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
 							break;
 						case 116:
-							result = global::RalreRen.ResponseCodes.mustOwnAllShips;
+							result = global::RalreRen.ResponseCodes.no_resupply_in_transport;
 							break;
 						case 121:
-							result = global::RalreRen.ResponseCodes.notOnFleet;
+							result = global::RalreRen.ResponseCodes.no_men;
 							break;
 						case 122:
-							result = global::RalreRen.ResponseCodes.badFleetSize;
+							result = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 							break;
 						case 268:
-							result = global::RalreRen.ResponseCodes.maxRank;
+							result = global::RalreRen.ResponseCodes.no_retreat_position_available;
 							break;
 						case 124:
-							result = global::RalreRen.ResponseCodes.senderIsNotChatModerator;
+							result = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
 							break;
 						case 125:
-							result = global::RalreRen.ResponseCodes.cannotJoinEvent;
+							result = global::RalreRen.ResponseCodes.war_faction_is_full;
 							break;
 						case 126:
-							result = global::RalreRen.ResponseCodes.somethingWentWrong;
+							result = global::RalreRen.ResponseCodes.require_new_privacy_policy;
 							break;
 						case 150:
-							result = global::RalreRen.ResponseCodes.maxBonus;
+							result = global::RalreRen.ResponseCodes.commandnode_already_deployed;
 							break;
 						case 151:
-							result = global::RalreRen.ResponseCodes.badTransactionID;
+							result = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
 							break;
 						case 152:
-							result = global::RalreRen.ResponseCodes.notAuthenticated;
+							result = global::RalreRen.ResponseCodes.commandnode_not_deployable;
 							break;
 						case 153:
-							result = global::RalreRen.ResponseCodes.receiptInvalid;
+							result = global::RalreRen.ResponseCodes.not_enough_warfunds;
 							break;
 						case 154:
-							result = global::RalreRen.ResponseCodes.subscriptionExpired;
+							result = global::RalreRen.ResponseCodes.equipment_points_exceeded;
 							break;
 						case 155:
-							result = global::RalreRen.ResponseCodes.transactionCompleted;
+							result = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 							break;
 						case 156:
-							result = global::RalreRen.ResponseCodes.playerBanned;
+							result = global::RalreRen.ResponseCodes.character_template_not_found;
 							break;
 						case 157:
-							result = global::RalreRen.ResponseCodes.notEnoughEssence;
+							result = global::RalreRen.ResponseCodes.player_already_in_squad;
 							break;
 						case 158:
-							result = global::RalreRen.ResponseCodes.notEnoughArchmage;
+							result = global::RalreRen.ResponseCodes.squad_slot_not_found;
 							break;
 						case 159:
-							result = global::RalreRen.ResponseCodes.badClientVersion;
+							result = global::RalreRen.ResponseCodes.player_not_owner;
 							break;
 						case 160:
-							result = global::RalreRen.ResponseCodes.alreadyTakingAction;
+							result = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 							break;
 						case 161:
-							result = global::RalreRen.ResponseCodes.instanceClosing;
+							result = global::RalreRen.ResponseCodes.squad_not_found;
 							break;
 						case 162:
-							result = global::RalreRen.ResponseCodes.noApples;
+							result = global::RalreRen.ResponseCodes.squad_size_too_small;
 							break;
 						case 163:
-							result = global::RalreRen.ResponseCodes.noCitrus;
+							result = global::RalreRen.ResponseCodes.squad_slot_in_use;
 							break;
 						case 164:
-							result = global::RalreRen.ResponseCodes.noCoffee;
+							result = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
 							break;
 						case 165:
-							result = global::RalreRen.ResponseCodes.noGrapes;
+							result = global::RalreRen.ResponseCodes.voucher_invalid_key;
 							break;
 						case 166:
-							result = global::RalreRen.ResponseCodes.notEnoughSubs;
+							result = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 							break;
 						case 167:
-							result = global::RalreRen.ResponseCodes.notEnoughScienceKits;
+							result = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
 							break;
 						case 168:
-							result = global::RalreRen.ResponseCodes.alreadyHasCitizenship;
+							result = global::RalreRen.ResponseCodes.voucher_already_used;
 							break;
 						case 169:
-							result = global::RalreRen.ResponseCodes.insufficientAssets;
+							result = global::RalreRen.ResponseCodes.player_tier_mismatch;
 							break;
 						case 170:
-							result = global::RalreRen.ResponseCodes.insufficientPlaytime;
+							result = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
 							break;
 						case 171:
-							result = global::RalreRen.ResponseCodes.promotionShare;
+							result = global::RalreRen.ResponseCodes.company_memberNotFound;
 							break;
 						case 172:
-							result = global::RalreRen.ResponseCodes.promotionCreate;
+							result = global::RalreRen.ResponseCodes.company_playerNotFound;
 							break;
 						case 173:
-							result = global::RalreRen.ResponseCodes.promotionGraduate;
+							result = global::RalreRen.ResponseCodes.company_cannotKickSelf;
 							break;
 						case 174:
-							result = global::RalreRen.ResponseCodes.promotionGraduateWingman;
+							result = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
 							break;
 						case 175:
-							result = global::RalreRen.ResponseCodes.noPromotionAccept;
+							result = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
 							break;
 						case 176:
-							result = global::RalreRen.ResponseCodes.notEnoughHumanFlesh;
+							result = global::RalreRen.ResponseCodes.company_companyIsFull;
 							break;
 						case 177:
-							result = global::RalreRen.ResponseCodes.notInMarket;
+							result = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
 							break;
 						case 178:
-							result = global::RalreRen.ResponseCodes.notEnoughResource;
+							result = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
 							break;
 						case 179:
-							result = global::RalreRen.ResponseCodes.notAvailable;
+							result = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
 							break;
 						case 180:
-							result = global::RalreRen.ResponseCodes.fancyShipUnavailable;
+							result = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
 							break;
 						case 181:
-							result = global::RalreRen.ResponseCodes.limitedTimeFancyShipsLocked;
+							result = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
 							break;
 						case 182:
-							result = global::RalreRen.ResponseCodes.cantMoveFoodForSale;
+							result = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
 							break;
 						case 183:
-							result = global::RalreRen.ResponseCodes.bankAccountNotFound;
+							result = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
 							break;
 						case 184:
-							result = global::RalreRen.ResponseCodes.notEnoughBankBalance;
+							result = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
 							break;
 						case 185:
-							result = global::RalreRen.ResponseCodes.grantedByForeignCompany;
+							result = global::RalreRen.ResponseCodes.company_invitationNotFound;
 							break;
 						case 186:
-							result = global::RalreRen.ResponseCodes.ambassadorsCantAttack;
+							result = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
 							break;
 						case 187:
-							result = global::RalreRen.ResponseCodes.forbiddenByPolicy;
+							result = global::RalreRen.ResponseCodes.notification_not_found;
 							break;
 						case 188:
-							result = global::RalreRen.ResponseCodes.notEnoughFees;
+							result = global::RalreRen.ResponseCodes.incorrect_notification_owner;
 							break;
 						case 189:
-							result = global::RalreRen.ResponseCodes.alreadyLinked;
+							result = global::RalreRen.ResponseCodes.invalid_owner;
 							break;
 						case 190:
-							result = global::RalreRen.ResponseCodes.mustBeRegistered;
+							result = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
 							break;
 						case 191:
-							result = global::RalreRen.ResponseCodes.alreadyHasWalletLinked;
+							result = global::RalreRen.ResponseCodes.no_flying_armyresource;
 							break;
 						case 192:
-							result = global::RalreRen.ResponseCodes.senderMustNotBeBuyer;
+							result = global::RalreRen.ResponseCodes.not_for_sale;
 							break;
 						case 193:
-							result = global::RalreRen.ResponseCodes.alreadyAddressedIssue;
+							result = global::RalreRen.ResponseCodes.price_not_found;
 							break;
 						case 194:
-							result = global::RalreRen.ResponseCodes.alreadyContested;
+							result = global::RalreRen.ResponseCodes.progression_locked;
 							break;
 						case 195:
-							result = global::RalreRen.ResponseCodes.notEnoughToPayTheTariff;
+							result = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
 							break;
 						case 196:
-							result = global::RalreRen.ResponseCodes.notElegibleForAssetReplacement;
+							result = global::RalreRen.ResponseCodes.vehicle_not_found;
 							break;
 						case 197:
-							result = global::RalreRen.ResponseCodes.replacementNotAvailable;
+							result = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
 							break;
 						case 198:
-							result = global::RalreRen.ResponseCodes.wrongChainRequestAgain;
+							result = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
 							break;
 						case 199:
-							result = global::RalreRen.ResponseCodes.transactionCompletedButCantReplaceAsset;
+							result = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
 							break;
 						case 200:
-							result = global::RalreRen.ResponseCodes.insufficientPermissions;
+							result = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
 							break;
 						case 201:
-							result = global::RalreRen.ResponseCodes.playerNotFoundInColdStorage;
+							result = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
 							break;
 						case 202:
-							result = global::RalreRen.ResponseCodes.transferNotFoundInColdStorage;
+							result = global::RalreRen.ResponseCodes.ammo_template_not_found;
 							break;
 						case 203:
-							result = global::RalreRen.ResponseCodes.teamMemberLimitReached;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
 							break;
 						case 204:
-							result = global::RalreRen.ResponseCodes.teamMemberTagLimitReached;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
 							break;
 						case 205:
-							result = global::RalreRen.ResponseCodes.teamMemberNotFound;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
 							break;
 						case 206:
-							result = global::RalreRen.ResponseCodes.teamPlayerNotFound;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
 							break;
 						case 207:
-							result = global::RalreRen.ResponseCodes.teamPlayerJobNotFound;
+							result = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
 							break;
 						case 208:
-							result = global::RalreRen.ResponseCodes.teamJobNotFound;
+							result = global::RalreRen.ResponseCodes.booster_not_found;
 							break;
 						case 209:
-							result = global::RalreRen.ResponseCodes.workforceContractSigningInProgress;
+							result = global::RalreRen.ResponseCodes.booster_already_activated;
 							break;
 						case 210:
-							result = global::RalreRen.ResponseCodes.workforceContractAlreadySignedByPlayer;
+							result = global::RalreRen.ResponseCodes.booster_empty;
 							break;
 						case 211:
-							result = global::RalreRen.ResponseCodes.workforceContractPlayerAlreadyApplied;
+							result = global::RalreRen.ResponseCodes.variant_incompatible;
 							break;
 						case 212:
-							result = global::RalreRen.ResponseCodes.wallStreetOnlyChairman;
+							result = global::RalreRen.ResponseCodes.variant_not_equipped;
 							break;
 						case 213:
-							result = global::RalreRen.ResponseCodes.wallStreetOnlySenator;
+							result = global::RalreRen.ResponseCodes.variant_not_found;
 							break;
 						case 214:
-							result = global::RalreRen.ResponseCodes.wallStreetInputsOutsideRange;
+							result = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
 							break;
 						case 215:
-							result = global::RalreRen.ResponseCodes.wallStreetAlreadyOwns;
+							result = global::RalreRen.ResponseCodes.variant_template_not_found;
 							break;
 						case 216:
-							result = global::RalreRen.ResponseCodes.wallStreetMoreThanOneLeader;
+							result = global::RalreRen.ResponseCodes.steam_id_mismatch;
 							break;
 						case 217:
-							result = global::RalreRen.ResponseCodes.wallStreetSeatAlreadyTransferred;
+							result = global::RalreRen.ResponseCodes.commandnode_already_equipped;
 							break;
 						case 218:
-							result = global::RalreRen.ResponseCodes.wallStreetSeatListedOnAuction;
+							result = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
 							break;
 						case 219:
-							result = global::RalreRen.ResponseCodes.wallStreetAuctionDoesntExist;
+							result = global::RalreRen.ResponseCodes.equipment_not_allowed;
 							break;
 						case 220:
-							result = global::RalreRen.ResponseCodes.wallStreetOnlyAuctionCreator;
+							result = global::RalreRen.ResponseCodes.battlefield_not_found;
 							break;
 						case 221:
-							result = global::RalreRen.ResponseCodes.wallStreetAuctionHasACodeNotNull;
+							result = global::RalreRen.ResponseCodes.deploy_location_not_found;
 							break;
 						case 222:
-							result = global::RalreRen.ResponseCodes.wallStreetAuctionFinished;
+							result = global::RalreRen.ResponseCodes.a_bridge_too_far;
 							break;
 						case 223:
-							result = global::RalreRen.ResponseCodes.wallStreetNotBuyer;
+							result = global::RalreRen.ResponseCodes.message_invalid_recipient;
 							break;
 						case 224:
-							result = global::RalreRen.ResponseCodes.wallStreetAlreadyHasPayment;
+							result = global::RalreRen.ResponseCodes.message_invalid_replyTo;
 							break;
 						case 225:
-							result = global::RalreRen.ResponseCodes.wallStreetAuctionWithoutBid;
+							result = global::RalreRen.ResponseCodes.battle_report_not_found;
 							break;
 						case 226:
-							result = global::RalreRen.ResponseCodes.wallStreetBuyNowWithBid;
+							result = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
 							break;
 						case 227:
-							result = global::RalreRen.ResponseCodes.wallStreetCompanySenator;
+							result = global::RalreRen.ResponseCodes.mission_faction_full;
 							break;
 						case 228:
-							result = global::RalreRen.ResponseCodes.wallStreetNotCompanysSeat;
+							result = global::RalreRen.ResponseCodes.offer_expired;
 							break;
 						case 229:
-							result = global::RalreRen.ResponseCodes.wallStreetConstructionFeeNotPaid;
+							result = global::RalreRen.ResponseCodes.player_not_premium;
 							break;
 						case 230:
-							result = global::RalreRen.ResponseCodes.wallStreetNotEnoughTime;
+							result = global::RalreRen.ResponseCodes.player_already_premium;
 							break;
 						case 231:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotElegible;
+							result = global::RalreRen.ResponseCodes.equipment_broken;
 							break;
 						case 232:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotElegibleToStoreShips;
+							result = global::RalreRen.ResponseCodes.equipment_depleted;
 							break;
 						case 233:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotElegibleToChangeShip;
+							result = global::RalreRen.ResponseCodes.vehicle_broken;
 							break;
 						case 234:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotElegibleToEditShip;
+							result = global::RalreRen.ResponseCodes.player_not_in_war;
 							break;
 						case 235:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotElegibleToRecall;
+							result = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
 							break;
 						case 236:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotElegibleToLaunch;
+							result = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
 							break;
 						case 237:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotElegibleToSetFleet;
+							result = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
 							break;
 						case 238:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotSameShipOrBase;
+							result = global::RalreRen.ResponseCodes.character_already_added;
 							break;
 						case 239:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipSelfleaderIsNotACaptain;
+							result = global::RalreRen.ResponseCodes.operation_not_permitted;
 							break;
 						case 240:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipLeaderIsNotACaptain;
+							result = global::RalreRen.ResponseCodes.invalid_currency;
 							break;
 						case 241:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipNotElegibleToMoveItems;
+							result = global::RalreRen.ResponseCodes.not_enough_morale;
 							break;
 						case 242:
-							result = global::RalreRen.ResponseCodes.notElegibleToProduce;
+							result = global::RalreRen.ResponseCodes.membership_mismatch;
 							break;
 						case 243:
-							result = global::RalreRen.ResponseCodes.notElegibleToRecall;
+							result = global::RalreRen.ResponseCodes.steam_not_logged_on;
 							break;
 						case 244:
-							result = global::RalreRen.ResponseCodes.notElegibleToBeRecalled;
+							result = global::RalreRen.ResponseCodes.progression_already_unlocked;
 							break;
 						case 245:
-							result = global::RalreRen.ResponseCodes.notElegibleToUseManufacturing;
+							result = global::RalreRen.ResponseCodes.account_locked;
 							break;
 						case 246:
-							result = global::RalreRen.ResponseCodes.notElegibleToEditShip;
+							result = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
 							break;
 						case 247:
-							result = global::RalreRen.ResponseCodes.detailsAreNotCorrect;
+							result = global::RalreRen.ResponseCodes.store_bundle_not_found;
 							break;
 						case 248:
-							result = global::RalreRen.ResponseCodes.assetsAreUnderAnotherOwner;
+							result = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
 							break;
 						case 249:
-							result = global::RalreRen.ResponseCodes.assetsAreOnTransfer;
+							result = global::RalreRen.ResponseCodes.store_discount_not_found;
 							break;
 						case 250:
-							result = global::RalreRen.ResponseCodes.wrongPriceOnRequest;
+							result = global::RalreRen.ResponseCodes.store_discount_not_active;
 							break;
 						case 251:
-							result = global::RalreRen.ResponseCodes.newMinerAccepted;
+							result = global::RalreRen.ResponseCodes.store_discount_mismatch;
 							break;
 						case 252:
-							result = global::RalreRen.ResponseCodes.depositDetailsChanged;
+							result = global::RalreRen.ResponseCodes.pricing_mismatch;
 							break;
 						case 253:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipAutogenerateNameRole;
+							result = global::RalreRen.ResponseCodes.invite_pending;
 							break;
 						case 254:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipAlreadyHasLeadershipRole;
+							result = global::RalreRen.ResponseCodes.invite_accepted;
 							break;
 						case 255:
-							result = global::RalreRen.ResponseCodes.dragonLeadershipSubordinateSettingSelfAsLeader;
+							result = global::RalreRen.ResponseCodes.player_ignored;
 							break;
 						case 256:
-							result = global::RalreRen.ResponseCodes.canceledByServerTooManyFromSameIP;
+							result = global::RalreRen.ResponseCodes.not_enough_squad_points;
 							break;
 						case 257:
-							result = global::RalreRen.ResponseCodes.wallStreetBonusIsNotToBuyNow;
+							result = global::RalreRen.ResponseCodes.squad_leader_not_found;
 							break;
 						case 258:
-							result = global::RalreRen.ResponseCodes.corporateAssetRenameCannotBeEmpty;
+							result = global::RalreRen.ResponseCodes.squad_type_not_found;
 							break;
 						case 259:
-							result = global::RalreRen.ResponseCodes.corporateAssetRenameTagLimit;
+							result = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
 							break;
 						case 260:
-							result = global::RalreRen.ResponseCodes.corporateAssetRenameDefaultNameLimit;
+							result = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
 							break;
 						case 261:
-							result = global::RalreRen.ResponseCodes.corporateAssetConfigurationDontMatch;
+							result = global::RalreRen.ResponseCodes.squad_in_locked_state;
 							break;
 						case 262:
-							result = global::RalreRen.ResponseCodes.walletNotFound;
+							result = global::RalreRen.ResponseCodes.squad_members_not_ready;
 							break;
 						case 263:
-							result = global::RalreRen.ResponseCodes.walletAlreadyLinked;
+							result = global::RalreRen.ResponseCodes.squad_not_eligible;
 							break;
 						case 264:
-							result = global::RalreRen.ResponseCodes.walletWrongSignature;
+							result = global::RalreRen.ResponseCodes.character_id_needed;
 							break;
 						case 265:
-							result = global::RalreRen.ResponseCodes.tutorialAlreadyRunning;
+							result = global::RalreRen.ResponseCodes.invalid_steam_id;
 							break;
 						case 266:
-							result = global::RalreRen.ResponseCodes.tutorialMustCloseCurrent;
+							result = global::RalreRen.ResponseCodes.steam_call_failed;
 							break;
 						case 267:
-							result = global::RalreRen.ResponseCodes.tutorialIsOnlyForNewPlayers;
+							result = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
 							break;
 						default:
 							// Any value without a case ends up here, for example 117 or a negative

@@ -46,739 +46,739 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 // ITEM_PURCHASE_SUCESS (0) and ITEM_PURCHASE_SUCCESS (2) exist as separate members
                 // and must stay on their own numbers.
                 case 0:
-                    response = RalreRen.ResponseCodes.ITEM_PURCHASE_SUCESS;
+                    response = RalreRen.ResponseCodes.fail;
                     break;
                 case 1:
-                    response = RalreRen.ResponseCodes.ITEM_PURCHASE_FAIL;
+                    response = RalreRen.ResponseCodes.ok;
                     break;
                 case 2:
-                    response = RalreRen.ResponseCodes.ITEM_PURCHASE_SUCCESS;
+                    response = RalreRen.ResponseCodes.add_operation_fail;
                     break;
                 case 3:
-                    response = RalreRen.ResponseCodes.ITEM_ACQUISITION_SUCCESS;
+                    response = RalreRen.ResponseCodes.already_friend;
                     break;
                 case 4:
-                    response = RalreRen.ResponseCodes.ITEM_ACQUISITION_FAIL;
+                    response = RalreRen.ResponseCodes.already_in_battle;
                     break;
                 case 5:
-                    response = RalreRen.ResponseCodes.EQUIP_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.badge_already_selected;
                     break;
                 case 6:
-                    response = RalreRen.ResponseCodes.EQUIP_ITEM_FAIL;
+                    response = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                     break;
                 case 7:
-                    response = RalreRen.ResponseCodes.UNEQUIP_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.cannot_find_commandnode;
                     break;
                 case 8:
-                    response = RalreRen.ResponseCodes.UNEQUIP_ITEM_FAIL;
+                    response = RalreRen.ResponseCodes.censored;
                     break;
                 case 9:
-                    response = RalreRen.ResponseCodes.PURGE_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.channel_already_added;
                     break;
                 case 10:
-                    response = RalreRen.ResponseCodes.PURGE_ITEM_FAIL;
+                    response = RalreRen.ResponseCodes.channel_creation_failed;
                     break;
                 case 11:
-                    response = RalreRen.ResponseCodes.ITEM_EQUIPPED_ONDELETE;
+                    response = RalreRen.ResponseCodes.channel_membership_failed;
                     break;
                 case 12:
-                    response = RalreRen.ResponseCodes.NOT_ENOUGH_ITEM;
+                    response = RalreRen.ResponseCodes.channel_not_found;
                     break;
                 case 13:
-                    response = RalreRen.ResponseCodes.MAX_EQUIPPED_ITEM;
+                    response = RalreRen.ResponseCodes.character_locked;
                     break;
                 case 14:
-                    response = RalreRen.ResponseCodes.ITEM_NOT_EQUIPPED;
+                    response = RalreRen.ResponseCodes.character_not_controlled_by_player;
                     break;
                 case 15:
-                    response = RalreRen.ResponseCodes.ITEM_UPGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.character_not_found;
                     break;
                 case 16:
-                    response = RalreRen.ResponseCodes.ITEM_UPGRADE_FAIL;
+                    response = RalreRen.ResponseCodes.character_not_in_mission;
                     break;
                 case 17:
-                    response = RalreRen.ResponseCodes.ITEM_DOWNGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.character_not_owned_by_player;
                     break;
                 case 18:
-                    response = RalreRen.ResponseCodes.ITEM_DOWNGRADE_FAIL;
+                    response = RalreRen.ResponseCodes.character_wrong_faction;
                     break;
                 case 19:
-                    response = RalreRen.ResponseCodes.CHARACTER_LOAD_SUCCESS;
+                    response = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                     break;
                 case 20:
-                    response = RalreRen.ResponseCodes.CHARACTER_LOAD_FAIL;
+                    response = RalreRen.ResponseCodes.commandnode_not_flying_type;
                     break;
                 case 21:
-                    response = RalreRen.ResponseCodes.CHARACTER_SAVE_SUCCESS;
+                    response = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                     break;
                 case 22:
-                    response = RalreRen.ResponseCodes.CHARACTER_SAVE_FAIL;
+                    response = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                     break;
                 case 23:
-                    response = RalreRen.ResponseCodes.ENOUGH_CURRENCY;
+                    response = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                     break;
                 case 24:
-                    response = RalreRen.ResponseCodes.NOT_ENOUGH_CURRENCY;
+                    response = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                     break;
                 case 25:
-                    response = RalreRen.ResponseCodes.REDEEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                     break;
                 case 26:
-                    response = RalreRen.ResponseCodes.REDEEM_FAIL;
+                    response = RalreRen.ResponseCodes.equipment_already_selected;
                     break;
                 case 27:
-                    response = RalreRen.ResponseCodes.REDEEM_ALREADY_USED;
+                    response = RalreRen.ResponseCodes.equipment_not_equipped;
                     break;
                 case 28:
-                    response = RalreRen.ResponseCodes.BANK_LOAD_SUCCESS;
+                    response = RalreRen.ResponseCodes.equipment_not_found;
                     break;
                 case 29:
-                    response = RalreRen.ResponseCodes.BANK_LOAD_FAIL;
+                    response = RalreRen.ResponseCodes.equipment_not_owned_by_player;
                     break;
                 case 30:
-                    response = RalreRen.ResponseCodes.BANK_SAVE_SUCCESS;
+                    response = RalreRen.ResponseCodes.equipment_unequipped;
                     break;
                 case 31:
-                    response = RalreRen.ResponseCodes.BANK_SAVE_FAIL;
+                    response = RalreRen.ResponseCodes.faction_has_no_hq;
                     break;
                 case 32:
-                    response = RalreRen.ResponseCodes.ITEM_1A_DAMAGE_UPGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.faction_not_found;
                     break;
                 case 33:
-                    response = RalreRen.ResponseCodes.ITEM_1A_EFFECT_UPGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.failure_already_in_transport;
                     break;
                 case 34:
-                    response = RalreRen.ResponseCodes.ITEM_1A_MAXAMMO_UPGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.hosting_center_info_invalid;
                     break;
                 case 35:
-                    response = RalreRen.ResponseCodes.ITEM_1A_RELOAD_UPGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.info_found;
                     break;
                 case 36:
-                    response = RalreRen.ResponseCodes.ITEM_1A_RADIUS_UPGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.invalid_name;
                     break;
                 case 37:
-                    response = RalreRen.ResponseCodes.ITEM_1A_ACCURACY_UPGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.invalid_path;
                     break;
                 case 38:
-                    response = RalreRen.ResponseCodes.ITEM_1A_DAMAGE_DOWNGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.invalid_slot;
                     break;
                 case 39:
-                    response = RalreRen.ResponseCodes.ITEM_1A_EFFECT_DOWNGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.last_remaining_character;
                     break;
                 case 40:
-                    response = RalreRen.ResponseCodes.ITEM_1A_MAXAMMO_DOWNGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.ldap_connection_error;
                     break;
                 case 41:
-                    response = RalreRen.ResponseCodes.ITEM_1A_RELOAD_DOWNGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.mission_already_running;
                     break;
                 case 42:
-                    response = RalreRen.ResponseCodes.ITEM_1A_RADIUS_DOWNGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.mission_locked;
                     break;
                 case 43:
-                    response = RalreRen.ResponseCodes.ITEM_1A_ACCURACY_DOWNGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.mission_not_found;
                     break;
                 case 44:
-                    response = RalreRen.ResponseCodes.ITEM_BOOST_HP_SUCCESS;
+                    response = RalreRen.ResponseCodes.mission_not_initiated;
                     break;
                 case 45:
-                    response = RalreRen.ResponseCodes.ITEM_BOOST_MOVEMENT_SUCCESS;
+                    response = RalreRen.ResponseCodes.mission_not_running;
                     break;
                 case 46:
-                    response = RalreRen.ResponseCodes.ITEM_BOOST_INVINCIBLE_SUCCESS;
+                    response = RalreRen.ResponseCodes.modifier_not_found;
                     break;
                 case 47:
-                    response = RalreRen.ResponseCodes.ITEM_BOOST_DAMAGE_SUCCESS;
+                    response = RalreRen.ResponseCodes.modifier_not_owned_by_player;
                     break;
                 case 48:
-                    response = RalreRen.ResponseCodes.ITEM_RESTORE_HP_SUCCESS;
+                    response = RalreRen.ResponseCodes.moving_to_same_war;
                     break;
                 case 49:
-                    response = RalreRen.ResponseCodes.ITEM_DEPLOY_SUCCESS;
+                    response = RalreRen.ResponseCodes.no_compatible_spawn_slot;
                     break;
                 case 50:
-                    response = RalreRen.ResponseCodes.ITEM_PLACE_SUCCESS;
+                    response = RalreRen.ResponseCodes.no_free_game_server;
                     break;
                 case 51:
-                    response = RalreRen.ResponseCodes.STEAM_AUTH_CURRENCY_ADD_SUCCESS;
+                    response = RalreRen.ResponseCodes.no_free_spawn_slot;
                     break;
                 case 52:
-                    response = RalreRen.ResponseCodes.STEAM_AUTH_CURRENCY_ADD_FAILED;
+                    response = RalreRen.ResponseCodes.no_info_found;
                     break;
                 case 53:
-                    response = RalreRen.ResponseCodes.CHARACTER_EXILED;
+                    response = RalreRen.ResponseCodes.no_name;
                     break;
                 case 54:
-                    response = RalreRen.ResponseCodes.CHARACTER_ACTIVE;
+                    response = RalreRen.ResponseCodes.no_such_membership_type;
                     break;
                 case 55:
-                    response = RalreRen.ResponseCodes.ITEM_1A_DAMAGE_MAXED;
+                    response = RalreRen.ResponseCodes.no_such_war_bond_type;
                     break;
                 case 56:
-                    response = RalreRen.ResponseCodes.ITEM_1A_EFFECT_MAXED;
+                    response = RalreRen.ResponseCodes.not_enough_credits;
                     break;
                 case 57:
-                    response = RalreRen.ResponseCodes.ITEM_1A_MAXAMMO_MAXED;
+                    response = RalreRen.ResponseCodes.not_enough_gold;
                     break;
                 case 58:
-                    response = RalreRen.ResponseCodes.ITEM_1A_RELOAD_MAXED;
+                    response = RalreRen.ResponseCodes.not_owned_by_player;
                     break;
                 case 59:
-                    response = RalreRen.ResponseCodes.ITEM_1A_RADIUS_MAXED;
+                    response = RalreRen.ResponseCodes.not_subscribed_to_channel;
                     break;
                 case 60:
-                    response = RalreRen.ResponseCodes.ITEM_1A_ACCURACY_MAXED;
+                    response = RalreRen.ResponseCodes.player_already_in_match_making;
                     break;
                 case 61:
-                    response = RalreRen.ResponseCodes.MISSION_COMPLETED;
+                    response = RalreRen.ResponseCodes.player_already_joined;
                     break;
                 case 62:
-                    response = RalreRen.ResponseCodes.MISSION_REWARDED;
+                    response = RalreRen.ResponseCodes.player_faction_invalid;
                     break;
                 case 63:
-                    response = RalreRen.ResponseCodes.CHARACTER_SAVE_NAMEINVALID;
+                    response = RalreRen.ResponseCodes.player_in_match_making;
                     break;
                 case 64:
-                    response = RalreRen.ResponseCodes.CHARACTER_NAMECHANGE_SUCCESS;
+                    response = RalreRen.ResponseCodes.player_not_found;
                     break;
                 case 65:
-                    response = RalreRen.ResponseCodes.CHARACTER_NAMECHANGE_FAILED;
+                    response = RalreRen.ResponseCodes.player_not_friend;
                     break;
                 case 66:
-                    response = RalreRen.ResponseCodes.CHARACTER_SELECT_SUCCESS;
+                    response = RalreRen.ResponseCodes.player_not_joined;
                     break;
                 case 67:
-                    response = RalreRen.ResponseCodes.CHARACTER_SELECT_FAILED;
+                    response = RalreRen.ResponseCodes.players_found;
                     break;
                 case 68:
-                    response = RalreRen.ResponseCodes.ITEM_UPDATE_SUCCESS;
+                    response = RalreRen.ResponseCodes.players_not_found;
                     break;
                 case 69:
-                    response = RalreRen.ResponseCodes.ITEM_UPDATE_FAIL;
+                    response = RalreRen.ResponseCodes.price_in_credits_negative;
                     break;
                 case 70:
-                    response = RalreRen.ResponseCodes.CHARACTER_UNLOCK_LOADOUT_SUCCESS;
+                    response = RalreRen.ResponseCodes.price_in_gold_negative;
                     break;
                 case 71:
-                    response = RalreRen.ResponseCodes.CHARACTER_UNLOCK_LOADOUT_FAILED;
+                    response = RalreRen.ResponseCodes.reconnect;
                     break;
                 case 72:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ITEM_UNEQUIP_SUCCESS;
+                    response = RalreRen.ResponseCodes.remove_operation_fail;
                     break;
                 case 73:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ITEM_UNEQUIP_FAILED;
+                    response = RalreRen.ResponseCodes.series_closed;
                     break;
                 case 74:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.shop_item_not_found;
                     break;
                 case 75:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.slot_index_mismatch;
                     break;
                 case 76:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_REMOVE_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.target_equals_source;
                     break;
                 case 77:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_REMOVE_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.war_not_found;
                     break;
                 case 78:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_UPGRADE_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.war_not_running_strategy_side;
                     break;
                 case 79:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_UPGRADE_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                     break;
                 case 80:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_DOWNGRADE_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                     break;
                 case 81:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_DOWNGRADE_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                     break;
                 case 82:
-                    response = RalreRen.ResponseCodes.STEAM_USER_VALIDATION_SUCCESS;
+                    response = RalreRen.ResponseCodes.weapon_modifier_not_found;
                     break;
                 case 83:
-                    response = RalreRen.ResponseCodes.STEAM_USER_VALIDATION_FAILED;
+                    response = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                     break;
                 case 84:
-                    response = RalreRen.ResponseCodes.STEAM_ITEM_VALIDATION_SUCCESS;
+                    response = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                     break;
                 case 85:
-                    response = RalreRen.ResponseCodes.STEAM_ITEM_VALIDATION_FAILED;
+                    response = RalreRen.ResponseCodes.weapon_not_found;
                     break;
                 case 86:
-                    response = RalreRen.ResponseCodes.STEAM_USER_UNLOCK_SUCCESS;
+                    response = RalreRen.ResponseCodes.weapon_not_owned_by_player;
                     break;
                 case 87:
-                    response = RalreRen.ResponseCodes.STEAM_USER_UNLOCK_FAILED;
+                    response = RalreRen.ResponseCodes.server_error;
                     break;
                 case 88:
-                    response = RalreRen.ResponseCodes.STEAM_ADD_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.too_many_players;
                     break;
                 case 89:
-                    response = RalreRen.ResponseCodes.STEAM_ADD_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.unknown_user;
                     break;
                 case 90:
-                    response = RalreRen.ResponseCodes.STEAM_UPDATE_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.no_access;
                     break;
                 case 91:
-                    response = RalreRen.ResponseCodes.STEAM_UPDATE_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.user_ban_permanent;
                     break;
                 case 92:
-                    response = RalreRen.ResponseCodes.SKILL_UPDATE_SUCCESS;
+                    response = RalreRen.ResponseCodes.user_ban_temporary;
                     break;
                 case 93:
-                    response = RalreRen.ResponseCodes.SKILL_UPDATE_FAILED;
+                    response = RalreRen.ResponseCodes.redirect;
                     break;
                 case 94:
-                    response = RalreRen.ResponseCodes.SKILL_UPGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.no_handlers_available;
                     break;
                 case 95:
-                    response = RalreRen.ResponseCodes.SKILL_UPGRADE_FAILED;
+                    response = RalreRen.ResponseCodes.already_logged_on;
                     break;
                 case 96:
-                    response = RalreRen.ResponseCodes.SKILL_DOWNGRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.challenge;
                     break;
                 case 97:
-                    response = RalreRen.ResponseCodes.SKILL_DOWNGRADE_FAILED;
+                    response = RalreRen.ResponseCodes.login_success;
                     break;
                 case 98:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_PLAYER_BAN_RESPONSE;
+                    response = RalreRen.ResponseCodes.wrong_password;
                     break;
                 case 99:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_PARTNER_APIKEY_VALID;
+                    response = RalreRen.ResponseCodes.unknown_id;
                     break;
                 case 100:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_PLAYER_BAN_RESPONSE_FAIL;
+                    response = RalreRen.ResponseCodes.login_timeout;
                     break;
                 case 101:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_USER_VALIDATION;
+                    response = RalreRen.ResponseCodes.no_resupply_in_battle;
                     break;
                 case 102:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_USER_VALIDATION_FAILED;
+                    response = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                     break;
                 case 103:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_PARTNER_APIKEY_FAILED;
+                    response = RalreRen.ResponseCodes.no_resupply_already_full;
                     break;
                 case 104:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_USER_ACCESS_TOKEN_FAILED;
+                    response = RalreRen.ResponseCodes.hq_move_not_allowed;
                     break;
                 case 105:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_USER_ACCESS_TOKEN_SUCCESS;
+                    response = RalreRen.ResponseCodes.war_is_over;
                     break;
                 case 106:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_SDK_FAILED;
+                    response = RalreRen.ResponseCodes.commandnode_template_not_found;
                     break;
                 case 107:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CURRENCY_RESPONSE;
+                    response = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                     break;
                 case 108:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CURRENCY_RESPONSE_FAILED;
+                    response = RalreRen.ResponseCodes.commandnode_definition_not_found;
                     break;
                 case 109:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CURRENCY_ADD_FAILED_MONTHLY;
+                    response = RalreRen.ResponseCodes.commandnode_in_battle;
                     break;
                 // Wire value 123 is placed between 109 and 110 in the source. The case order has
                 // no effect on matching; only the number counts.
                 case 123:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CURRENCY_ADD_FAILED_ERROR;
+                    response = RalreRen.ResponseCodes.commandnode_already_reset;
                     break;
                 case 110:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CURRENCY_ADD_FAILED_DUPLICATED;
+                    response = RalreRen.ResponseCodes.no_armyresource;
                     break;
                 case 111:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_PLAYER_BANNED;
+                    response = RalreRen.ResponseCodes.commandnode_not_in_queue;
                     break;
                 case 112:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CURRENCY_ADD_FAILED_CURRENCYTYPE;
+                    response = RalreRen.ResponseCodes.commandnode_last_in_queue;
                     break;
                 case 113:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CURRENCY_ADD_FAILED_DAILY;
+                    response = RalreRen.ResponseCodes.commandnode_spawn_not_found;
                     break;
                 case 114:
-                    response = RalreRen.ResponseCodes.PLAYERTICKET_UPDATE_SUCCESS;
+                    response = RalreRen.ResponseCodes.commandnode_limit_reached;
                     break;
                 case 115:
-                    response = RalreRen.ResponseCodes.ITEM_NAME_INVALID;
+                    response = RalreRen.ResponseCodes.commandnode_parent_not_found;
                     break;
                 case 116:
-                    response = RalreRen.ResponseCodes.PLAYERTICKET_UPDATE_FAILED;
+                    response = RalreRen.ResponseCodes.no_resupply_in_transport;
                     break;
                 // Wire values 117 through 120 have no case and fall to the default branch.
                 // Likewise 127 through 149 further down.
                 case 121:
-                    response = RalreRen.ResponseCodes.CHARACTERDATA_LOADED_NEWLY_CREATED;
+                    response = RalreRen.ResponseCodes.no_men;
                     break;
                 case 122:
-                    response = RalreRen.ResponseCodes.CHARACTER_LOAD_INVALID_NAME;
+                    response = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                     break;
                 // Wire value 268 sits among the 120s in the source but is matched only by its
                 // number, so for example 268 gives INVENTORY_DEPOT_ITEM_NAME_INVALID and 124 gives
                 // CHARACTER_RECURRING_BONUS.
                 case 268:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ITEM_NAME_INVALID;
+                    response = RalreRen.ResponseCodes.no_retreat_position_available;
                     break;
                 case 124:
-                    response = RalreRen.ResponseCodes.CHARACTER_RECURRING_BONUS;
+                    response = RalreRen.ResponseCodes.no_player_commandnodes_found;
                     break;
                 case 125:
-                    response = RalreRen.ResponseCodes.CHARACTER_RECURRING_BONUS_NONE;
+                    response = RalreRen.ResponseCodes.war_faction_is_full;
                     break;
                 case 126:
-                    response = RalreRen.ResponseCodes.CHARACTER_RECURRING_BONUS_EXPIRED;
+                    response = RalreRen.ResponseCodes.require_new_privacy_policy;
                     break;
                 // From 150 onward the numbers run without gaps up to 267. Anything above 268, any
                 // negative number, and any gap value goes to the default branch.
                 case 150:
-                    response = RalreRen.ResponseCodes.STEAM_INITIALIZE_SUCCESS;
+                    response = RalreRen.ResponseCodes.commandnode_already_deployed;
                     break;
                 case 151:
-                    response = RalreRen.ResponseCodes.STEAM_INITIALIZE_FAILED;
+                    response = RalreRen.ResponseCodes.commandnode_deploy_limit;
                     break;
                 case 152:
-                    response = RalreRen.ResponseCodes.BUNDLE_INFO_LOADED;
+                    response = RalreRen.ResponseCodes.commandnode_not_deployable;
                     break;
                 case 153:
-                    response = RalreRen.ResponseCodes.BUNDLE_INFO_LOAD_FAILED;
+                    response = RalreRen.ResponseCodes.not_enough_warfunds;
                     break;
                 case 154:
-                    response = RalreRen.ResponseCodes.BUNDLE_ARRAY_LOADED;
+                    response = RalreRen.ResponseCodes.equipment_points_exceeded;
                     break;
                 case 155:
-                    response = RalreRen.ResponseCodes.BUNDLE_ARRAY_LOAD_FAILED;
+                    response = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                     break;
                 case 156:
-                    response = RalreRen.ResponseCodes.STEAM_PURCHASE_INIT_FAILED;
+                    response = RalreRen.ResponseCodes.character_template_not_found;
                     break;
                 case 157:
-                    response = RalreRen.ResponseCodes.STEAM_PURCHASE_INIT_SUCCESS;
+                    response = RalreRen.ResponseCodes.player_already_in_squad;
                     break;
                 case 158:
-                    response = RalreRen.ResponseCodes.DB_QUERY_FAILED;
+                    response = RalreRen.ResponseCodes.squad_slot_not_found;
                     break;
                 case 159:
-                    response = RalreRen.ResponseCodes.DB_QUERY_SUCCESS;
+                    response = RalreRen.ResponseCodes.player_not_owner;
                     break;
                 case 160:
-                    response = RalreRen.ResponseCodes.ITEM_TRADE_SUCCESS;
+                    response = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                     break;
                 case 161:
-                    response = RalreRen.ResponseCodes.ITEM_TRADE_FAIL;
+                    response = RalreRen.ResponseCodes.squad_not_found;
                     break;
                 case 162:
-                    response = RalreRen.ResponseCodes.MISSION_LOADED;
+                    response = RalreRen.ResponseCodes.squad_size_too_small;
                     break;
                 case 163:
-                    response = RalreRen.ResponseCodes.MISSION_ENDED;
+                    response = RalreRen.ResponseCodes.squad_slot_in_use;
                     break;
                 case 164:
-                    response = RalreRen.ResponseCodes.MISSION_ERROR;
+                    response = RalreRen.ResponseCodes.squad_not_owned_by_player;
                     break;
                 case 165:
-                    response = RalreRen.ResponseCodes.MISSION_RUNNING;
+                    response = RalreRen.ResponseCodes.voucher_invalid_key;
                     break;
                 case 166:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CHARACTER_USED;
+                    response = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                     break;
                 case 167:
-                    response = RalreRen.ResponseCodes.STEAM_QUERY_CHARACTER_UNUSED;
+                    response = RalreRen.ResponseCodes.voucher_has_been_revoked;
                     break;
                 case 168:
-                    response = RalreRen.ResponseCodes.MISSION_VALIDATED;
+                    response = RalreRen.ResponseCodes.voucher_already_used;
                     break;
                 case 169:
-                    response = RalreRen.ResponseCodes.MISSION_VALIDATE_FAILED;
+                    response = RalreRen.ResponseCodes.player_tier_mismatch;
                     break;
                 case 170:
-                    response = RalreRen.ResponseCodes.WORLDMISSION_BUFFER_IS_FULL;
+                    response = RalreRen.ResponseCodes.company_insufficientPrivileges;
                     break;
                 case 171:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_POINT_ADD_LIMIT;
+                    response = RalreRen.ResponseCodes.company_memberNotFound;
                     break;
                 case 172:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_COMPLETE_ADD_LIMIT;
+                    response = RalreRen.ResponseCodes.company_playerNotFound;
                     break;
                 case 173:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_COMPLETE_ADD_IGNORE;
+                    response = RalreRen.ResponseCodes.company_cannotKickSelf;
                     break;
                 case 174:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_COMPLETED;
+                    response = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                     break;
                 case 175:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_UPDATED;
+                    response = RalreRen.ResponseCodes.company_playerHasInvitationPending;
                     break;
                 case 176:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_BUFFER_IS_FULL;
+                    response = RalreRen.ResponseCodes.company_companyIsFull;
                     break;
                 case 177:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_EMPTY_DB;
+                    response = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                     break;
                 case 178:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_LOAD_SUCCESS;
+                    response = RalreRen.ResponseCodes.company_companyLongNameTooLong;
                     break;
                 case 179:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_LOAD_FAILED;
+                    response = RalreRen.ResponseCodes.company_companyLongNameTooShort;
                     break;
                 case 180:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_REWARD_SUCCESS;
+                    response = RalreRen.ResponseCodes.company_companyLongNameInvalid;
                     break;
                 case 181:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_REWARD_FAILED;
+                    response = RalreRen.ResponseCodes.company_companyShortNameTooLong;
                     break;
                 case 182:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_RESET_TIMER_SUCCESS;
+                    response = RalreRen.ResponseCodes.company_companyShortNameTooShort;
                     break;
                 case 183:
-                    response = RalreRen.ResponseCodes.RECURRING_MISSION_RESET_TIMER_FAILED;
+                    response = RalreRen.ResponseCodes.company_companyShortNameInvalid;
                     break;
                 case 184:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_LOAD_SUCCESS;
+                    response = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                     break;
                 case 185:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_LOAD_FAILED;
+                    response = RalreRen.ResponseCodes.company_invitationNotFound;
                     break;
                 case 186:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_SAVE_SUCCESS;
+                    response = RalreRen.ResponseCodes.company_companyNoLongerExists;
                     break;
                 case 187:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_SAVE_FAILED;
+                    response = RalreRen.ResponseCodes.notification_not_found;
                     break;
                 case 188:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_SWITCH_SUCCESS;
+                    response = RalreRen.ResponseCodes.incorrect_notification_owner;
                     break;
                 case 189:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_SWITCH_FAILED;
+                    response = RalreRen.ResponseCodes.invalid_owner;
                     break;
                 case 190:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_TOGGLE_SUCCESS;
+                    response = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                     break;
                 case 191:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_TOGGLE_FAILED;
+                    response = RalreRen.ResponseCodes.no_flying_armyresource;
                     break;
                 case 192:
-                    response = RalreRen.ResponseCodes.WBPRIZE_REWARD_GRANTED;
+                    response = RalreRen.ResponseCodes.not_for_sale;
                     break;
                 case 193:
-                    response = RalreRen.ResponseCodes.WBPRIZE_REWARD_FAILED;
+                    response = RalreRen.ResponseCodes.price_not_found;
                     break;
                 case 194:
-                    response = RalreRen.ResponseCodes.CURRENCY_SHARE_GRANT_SUCCESS;
+                    response = RalreRen.ResponseCodes.progression_locked;
                     break;
                 case 195:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_WIN;
+                    response = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                     break;
                 case 196:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_LOSE;
+                    response = RalreRen.ResponseCodes.vehicle_not_found;
                     break;
                 case 197:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_DESYNC_LIMITED;
+                    response = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                     break;
                 case 198:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_PROBABILITY_LIMITED;
+                    response = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                     break;
                 case 199:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_COOLTIME_RESTRICTED;
+                    response = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                     break;
                 case 200:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_TSUMI_POST_WIN;
+                    response = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                     break;
                 case 201:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_TSUMI_POST_LOSE;
+                    response = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                     break;
                 case 202:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_TSUMI_PRE_WIN;
+                    response = RalreRen.ResponseCodes.ammo_template_not_found;
                     break;
                 case 203:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_TSUMI_PRE_LOSE;
+                    response = RalreRen.ResponseCodes.vehicle_ammo_not_found;
                     break;
                 case 204:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_BONUS_LIMITED;
+                    response = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                     break;
                 case 205:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_BONUS_PROBABILITY_LIMITED;
+                    response = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                     break;
                 case 206:
-                    response = RalreRen.ResponseCodes.WAVE_MISSION_CHARACTER_NOT_EXIST;
+                    response = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                     break;
                 case 207:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_CRAFT_SUCCESS;
+                    response = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                     break;
                 case 208:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_CRAFT_FAILED;
+                    response = RalreRen.ResponseCodes.booster_not_found;
                     break;
                 case 209:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_HP_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.booster_already_activated;
                     break;
                 case 210:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_HP_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.booster_empty;
                     break;
                 case 211:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_MP_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.variant_incompatible;
                     break;
                 case 212:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_MP_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.variant_not_equipped;
                     break;
                 case 213:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_DE_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.variant_not_found;
                     break;
                 case 214:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_DE_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.variant_not_owned_by_player;
                     break;
                 case 215:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_AI_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.variant_template_not_found;
                     break;
                 case 216:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_AI_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.steam_id_mismatch;
                     break;
                 case 217:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_BF_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.commandnode_already_equipped;
                     break;
                 case 218:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_BF_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.commandnode_already_unequipped;
                     break;
                 case 219:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_TN_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.equipment_not_allowed;
                     break;
                 case 220:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_TN_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.battlefield_not_found;
                     break;
                 case 221:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_SZ_ITEM_SUCCESS;
+                    response = RalreRen.ResponseCodes.deploy_location_not_found;
                     break;
                 case 222:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_SZ_ITEM_FAILED;
+                    response = RalreRen.ResponseCodes.a_bridge_too_far;
                     break;
                 case 223:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_GVG_SWITCH_SUCCESS;
+                    response = RalreRen.ResponseCodes.message_invalid_recipient;
                     break;
                 case 224:
-                    response = RalreRen.ResponseCodes.LOADOUT_WEAPON_EQUIP_GVG_SWITCH_FAILED;
+                    response = RalreRen.ResponseCodes.message_invalid_replyTo;
                     break;
                 case 225:
-                    response = RalreRen.ResponseCodes.LOADOUT_EQUIP_GVG_TOGGLE_SUCCESS;
+                    response = RalreRen.ResponseCodes.battle_report_not_found;
                     break;
                 case 226:
-                    response = RalreRen.ResponseCodes.LOADOUT_EQUIP_GVG_TOGGLE_FAILED;
+                    response = RalreRen.ResponseCodes.commandnode_queued_for_resources;
                     break;
                 case 227:
-                    response = RalreRen.ResponseCodes.CHARACTER_UPGRADE_TOON_SUCCESS;
+                    response = RalreRen.ResponseCodes.mission_faction_full;
                     break;
                 case 228:
-                    response = RalreRen.ResponseCodes.CHARACTER_UPGRADE_TOON_FAILED;
+                    response = RalreRen.ResponseCodes.offer_expired;
                     break;
                 case 229:
-                    response = RalreRen.ResponseCodes.CHARACTER_UPGRADE_TOON_EXIST;
+                    response = RalreRen.ResponseCodes.player_not_premium;
                     break;
                 case 230:
-                    response = RalreRen.ResponseCodes.CHARACTER_LOAD_TOON_FAILED;
+                    response = RalreRen.ResponseCodes.player_already_premium;
                     break;
                 case 231:
-                    response = RalreRen.ResponseCodes.CHARACTER_HAS_TOON;
+                    response = RalreRen.ResponseCodes.equipment_broken;
                     break;
                 case 232:
-                    response = RalreRen.ResponseCodes.INVENTORY_DEPOT_ADD_ITEM_OUT_OF_INDEX;
+                    response = RalreRen.ResponseCodes.equipment_depleted;
                     break;
                 case 233:
-                    response = RalreRen.ResponseCodes.ADD_HABBIT_CURRENCY_SUCCESS;
+                    response = RalreRen.ResponseCodes.vehicle_broken;
                     break;
                 case 234:
-                    response = RalreRen.ResponseCodes.ADD_HABBIT_CURRENCY_FAILED;
+                    response = RalreRen.ResponseCodes.player_not_in_war;
                     break;
                 case 235:
-                    response = RalreRen.ResponseCodes.ROULLETE_NOT_ENOUGH_CURRENCY;
+                    response = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                     break;
                 case 236:
-                    response = RalreRen.ResponseCodes.ROULLETE_DAILY_LIMIT;
+                    response = RalreRen.ResponseCodes.weapon_ammo_not_found;
                     break;
                 case 237:
-                    response = RalreRen.ResponseCodes.ROULLETE_SUCCESS;
+                    response = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                     break;
                 case 238:
-                    response = RalreRen.ResponseCodes.ROULLETE_FAILED;
+                    response = RalreRen.ResponseCodes.character_already_added;
                     break;
                 case 239:
-                    response = RalreRen.ResponseCodes.ROULLETE_RESET_COOLDOWN;
+                    response = RalreRen.ResponseCodes.operation_not_permitted;
                     break;
                 case 240:
-                    response = RalreRen.ResponseCodes.CW_REGISTER_APPLICATION;
+                    response = RalreRen.ResponseCodes.invalid_currency;
                     break;
                 case 241:
-                    response = RalreRen.ResponseCodes.CW_ALREADY_WAITING;
+                    response = RalreRen.ResponseCodes.not_enough_morale;
                     break;
                 case 242:
-                    response = RalreRen.ResponseCodes.CW_ENTERING_A_ROOM;
+                    response = RalreRen.ResponseCodes.membership_mismatch;
                     break;
                 case 243:
-                    response = RalreRen.ResponseCodes.CW_CANCEL_APPLICATION;
+                    response = RalreRen.ResponseCodes.steam_not_logged_on;
                     break;
                 case 244:
-                    response = RalreRen.ResponseCodes.CW_ALREADY_IN_A_ROOM;
+                    response = RalreRen.ResponseCodes.progression_already_unlocked;
                     break;
                 case 245:
-                    response = RalreRen.ResponseCodes.CW_CHECK_APPLICATION;
+                    response = RalreRen.ResponseCodes.account_locked;
                     break;
                 case 246:
-                    response = RalreRen.ResponseCodes.CW_CHECK_MATCHING_FAILED;
+                    response = RalreRen.ResponseCodes.equipment_not_owned_by_character;
                     break;
                 case 247:
-                    response = RalreRen.ResponseCodes.CW_CHECK_WAITING;
+                    response = RalreRen.ResponseCodes.store_bundle_not_found;
                     break;
                 case 248:
-                    response = RalreRen.ResponseCodes.CW_CHECK_UNREGISTERED;
+                    response = RalreRen.ResponseCodes.store_bundle_not_for_sale;
                     break;
                 case 249:
-                    response = RalreRen.ResponseCodes.CW_CHECK_REGISTERED;
+                    response = RalreRen.ResponseCodes.store_discount_not_found;
                     break;
                 case 250:
-                    response = RalreRen.ResponseCodes.CW_DOUBLE_CHECK_ALARM;
+                    response = RalreRen.ResponseCodes.store_discount_not_active;
                     break;
                 case 251:
-                    response = RalreRen.ResponseCodes.CW_CHECK_MANUAL_TIMEOUT;
+                    response = RalreRen.ResponseCodes.store_discount_mismatch;
                     break;
                 case 252:
-                    response = RalreRen.ResponseCodes.CW_CHECK_GO_ONLINE;
+                    response = RalreRen.ResponseCodes.pricing_mismatch;
                     break;
                 case 253:
-                    response = RalreRen.ResponseCodes.CW_UNREGISTER_APPLICATION;
+                    response = RalreRen.ResponseCodes.invite_pending;
                     break;
                 case 254:
-                    response = RalreRen.ResponseCodes.CW_SERVER_APPLICATION_STATUS_UPDATE;
+                    response = RalreRen.ResponseCodes.invite_accepted;
                     break;
                 case 255:
-                    response = RalreRen.ResponseCodes.CW_GENERAL_ALERT_TO_CLIENT;
+                    response = RalreRen.ResponseCodes.player_ignored;
                     break;
                 case 256:
-                    response = RalreRen.ResponseCodes.CW_GOTO_LOBBY_SERVER_TO_CLIENT;
+                    response = RalreRen.ResponseCodes.not_enough_squad_points;
                     break;
                 case 257:
-                    response = RalreRen.ResponseCodes.CW_GUIDE_MESSAGE_TO_CLIENT;
+                    response = RalreRen.ResponseCodes.squad_leader_not_found;
                     break;
                 case 258:
-                    response = RalreRen.ResponseCodes.CW_APPLICATION_STATUS_SUCCESS;
+                    response = RalreRen.ResponseCodes.squad_type_not_found;
                     break;
                 case 259:
-                    response = RalreRen.ResponseCodes.CHARACTER_LOAD_RECCOMEND_LEVEL_IS_TWO_TIMES;
+                    response = RalreRen.ResponseCodes.squad_support_slot_not_removable;
                     break;
                 case 260:
-                    response = RalreRen.ResponseCodes.CW_PARTICIPATE_ENABLED_APPLICTION;
+                    response = RalreRen.ResponseCodes.squad_does_not_support_resource;
                     break;
                 case 261:
-                    response = RalreRen.ResponseCodes.CW_RP_ITEM_ADD_FAILED;
+                    response = RalreRen.ResponseCodes.squad_in_locked_state;
                     break;
                 case 262:
-                    response = RalreRen.ResponseCodes.CW_RP_ITEM_ADD_SUCCESS;
+                    response = RalreRen.ResponseCodes.squad_members_not_ready;
                     break;
                 case 263:
-                    response = RalreRen.ResponseCodes.CW_RP_ITEM_REMOVE_SUCCESS;
+                    response = RalreRen.ResponseCodes.squad_not_eligible;
                     break;
                 case 264:
-                    response = RalreRen.ResponseCodes.CW_RP_ITEM_REMOVE_FAILED;
+                    response = RalreRen.ResponseCodes.character_id_needed;
                     break;
                 case 265:
-                    response = RalreRen.ResponseCodes.CW_RP_ITEM_LOAD_SUCCESS;
+                    response = RalreRen.ResponseCodes.invalid_steam_id;
                     break;
                 case 266:
-                    response = RalreRen.ResponseCodes.CW_RP_ITEM_LOAD_FAILED;
+                    response = RalreRen.ResponseCodes.steam_call_failed;
                     break;
                 case 267:
-                    response = RalreRen.ResponseCodes.CW_RP_ITEM_IN_USE;
+                    response = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                     break;
                 default:
                     // Any wire value with no case makes the reader throw, so a server sending a

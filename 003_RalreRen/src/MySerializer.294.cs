@@ -26,7 +26,7 @@ public sealed partial class MySerializer : TypeModel {
           switch (num)
           {
             case 1:
-              instance.type = global::RalreRen.SteamTransactionItemType.Unknown;
+              instance.type = global::RalreRen.SteamTransactionItemType.gold;
               // Inside the nested switch, continue resumes the outer while loop, so control never
               // falls through into case 2.
               continue;
@@ -61,7 +61,7 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-			case global::RalreRen.SteamTransactionItemType.Unknown:
+			case global::RalreRen.SteamTransactionItemType.gold:
 				ProtoWriter.WriteInt32((int) 1, dest);
 				break;
 			default:
@@ -80,7 +80,7 @@ public sealed partial class MySerializer : TypeModel {
 		switch (num)
 		{
 			case (int)1:
-				return global::RalreRen.SteamTransactionItemType.Unknown;
+				return global::RalreRen.SteamTransactionItemType.gold;
 			default:
 				source.ThrowEnumException(typeof(global::RalreRen.SteamTransactionItemType), num);
 				break;
@@ -357,10 +357,10 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-			case global::RalreRen.StoreCampaignType.Store:
+			case global::RalreRen.StoreCampaignType.Discount:
 				ProtoWriter.WriteInt32((int) 1, dest);
 				break;
-			case global::RalreRen.StoreCampaignType.Promo:
+			case global::RalreRen.StoreCampaignType.Campaign:
 				ProtoWriter.WriteInt32((int) 2, dest);
 				break;
 			default:
@@ -378,9 +378,9 @@ public sealed partial class MySerializer : TypeModel {
 		switch (num)
 		{
 			case (int)1:
-				return global::RalreRen.StoreCampaignType.Store;
+				return global::RalreRen.StoreCampaignType.Discount;
 			case (int)2:
-				return global::RalreRen.StoreCampaignType.Promo;
+				return global::RalreRen.StoreCampaignType.Campaign;
 			default:
 				source.ThrowEnumException(typeof(global::RalreRen.StoreCampaignType), num);
 				break;
@@ -538,13 +538,13 @@ public sealed partial class MySerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-			case global::RalreRen.StoreDiscountType.Percentage:
+			case global::RalreRen.StoreDiscountType.PriceReduction:
 				ProtoWriter.WriteInt32((int) 1, dest);
 				break;
-			case global::RalreRen.StoreDiscountType.Flat:
+			case global::RalreRen.StoreDiscountType.PercentReduction:
 				ProtoWriter.WriteInt32((int) 2, dest);
 				break;
-			case global::RalreRen.StoreDiscountType.Fixed:
+			case global::RalreRen.StoreDiscountType.PriceOverride:
 				ProtoWriter.WriteInt32((int) 3, dest);
 				break;
 			default:
@@ -563,11 +563,11 @@ public sealed partial class MySerializer : TypeModel {
 		switch (num)
 		{
 			case (int)1:
-				return global::RalreRen.StoreDiscountType.Percentage;
+				return global::RalreRen.StoreDiscountType.PriceReduction;
 			case (int)2:
-				return global::RalreRen.StoreDiscountType.Flat;
+				return global::RalreRen.StoreDiscountType.PercentReduction;
 			case (int)3:
-				return global::RalreRen.StoreDiscountType.Fixed;
+				return global::RalreRen.StoreDiscountType.PriceOverride;
 			default:
 				source.ThrowEnumException(typeof(global::RalreRen.StoreDiscountType), num);
 				break;

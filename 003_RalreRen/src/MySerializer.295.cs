@@ -811,7 +811,7 @@ public sealed partial class MySerializer : TypeModel
       ProtoWriter.WriteFieldHeader ( 1, WireType.Variant, b );
       switch (a)
       {
-        case RalreRen.SystemEventType.Dummy:
+        case RalreRen.SystemEventType.ServerDowntime:
           ProtoWriter.WriteInt32((int) a, b);
           break;
         default:
@@ -837,7 +837,7 @@ public sealed partial class MySerializer : TypeModel
         // Wire value 1 is the only number mapped to Dummy; the switch is what ties the wire number
         // to the enum member.
         case 1:
-          systemEventType = RalreRen.SystemEventType.Dummy;
+          systemEventType = RalreRen.SystemEventType.ServerDowntime;
           break;
         default:
           // An unknown number throws here, so a newer peer sending an added event type fails the

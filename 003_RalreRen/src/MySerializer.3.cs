@@ -40,741 +40,741 @@ public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
 		// renumbering is not.
 		switch (responseCodes)
 		{
-		case global::RalreRen.ResponseCodes.RC_OUT_OF_ENERGY:
+		case global::RalreRen.ResponseCodes.fail:
 			// Varint encoding makes small codes cheaper. Values 0 through 127 take one byte after
 			// the header, and 128 through 268 take two. For example, 123 is the single byte 0x7B,
 			// while 268 becomes 0x8C 0x02.
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_OUT_OF_DUNGEON_ENERGY:
+		case global::RalreRen.ResponseCodes.ok:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_UPGRADE_LEVEL:
+		case global::RalreRen.ResponseCodes.add_operation_fail:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_STAR_RATING:
+		case global::RalreRen.ResponseCodes.already_friend:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_FACEBOOK_TOKEN:
+		case global::RalreRen.ResponseCodes.already_in_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_FIND_UDID_ACCOUNT:
+		case global::RalreRen.ResponseCodes.badge_already_selected:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ITEM_ID:
+		case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ITEM_COST:
+		case global::RalreRen.ResponseCodes.cannot_find_commandnode:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ENHANCEMENT_LEVEL:
+		case global::RalreRen.ResponseCodes.censored:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_MAP_ID:
+		case global::RalreRen.ResponseCodes.channel_already_added:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_NODE_ID:
+		case global::RalreRen.ResponseCodes.channel_creation_failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_NOT_ENOUGH_COINS:
+		case global::RalreRen.ResponseCodes.channel_membership_failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_STAGE_ID:
+		case global::RalreRen.ResponseCodes.channel_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_LEVEL_ID:
+		case global::RalreRen.ResponseCodes.character_locked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_TIME:
+		case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_COMPLETE_ITEM_BATCH:
+		case global::RalreRen.ResponseCodes.character_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_COMPLETE_ITEM:
+		case global::RalreRen.ResponseCodes.character_not_in_mission:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_COMPLETE_ITEM_MISSING_INGREDIENTS:
+		case global::RalreRen.ResponseCodes.character_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_COMPLETE_ITEM_ALREADY_COMPLETED:
+		case global::RalreRen.ResponseCodes.character_wrong_faction:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_COMPLETE_ITEM_NOT_EQUIPED:
+		case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
 			global::ProtoBuf.ProtoWriter.WriteInt32(19, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_SHOP_PACK_ID:
+		case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
 			global::ProtoBuf.ProtoWriter.WriteInt32(20, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_PRICE_ID:
+		case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
 			global::ProtoBuf.ProtoWriter.WriteInt32(21, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_UPGRADE_CHARACTER:
+		case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
 			global::ProtoBuf.ProtoWriter.WriteInt32(22, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANNOT_COLLECT_BEFORE_LEVEL_COMPLETION:
+		case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(23, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_NO_GIFTS_AVAILABLE:
+		case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(24, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_GIFT_ALREADY_COLLECTED:
+		case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
 			global::ProtoBuf.ProtoWriter.WriteInt32(25, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_NO_MINIONS_AVAILABLE:
+		case global::RalreRen.ResponseCodes.equipment_already_selected:
 			global::ProtoBuf.ProtoWriter.WriteInt32(26, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_BATTLE_CHEST:
+		case global::RalreRen.ResponseCodes.equipment_not_equipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(27, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_BATTLE_CHEST_LEVEL:
+		case global::RalreRen.ResponseCodes.equipment_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(28, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CHEST_KEYS_NOT_RECIEVED:
+		case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(29, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_REQUEST:
+		case global::RalreRen.ResponseCodes.equipment_unequipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(30, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_LEVEL_DIFFICULTY:
+		case global::RalreRen.ResponseCodes.faction_has_no_hq:
 			global::ProtoBuf.ProtoWriter.WriteInt32(31, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_ITEM_ALREADY_EQUIPED:
+		case global::RalreRen.ResponseCodes.faction_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(32, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_REWARD_ID:
+		case global::RalreRen.ResponseCodes.failure_already_in_transport:
 			global::ProtoBuf.ProtoWriter.WriteInt32(33, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_UPGRADE_EQUIPPED_ITEM:
+		case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(34, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_NOT_ENOUGH_GEMS:
+		case global::RalreRen.ResponseCodes.info_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(35, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_REWARD_NOT_CLAIMED:
+		case global::RalreRen.ResponseCodes.invalid_name:
 			global::ProtoBuf.ProtoWriter.WriteInt32(36, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_CURRENCY:
+		case global::RalreRen.ResponseCodes.invalid_path:
 			global::ProtoBuf.ProtoWriter.WriteInt32(37, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_BATTLE_CHEST_ID:
+		case global::RalreRen.ResponseCodes.invalid_slot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(38, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ITEM_REQUIREMENT_LEVELS:
+		case global::RalreRen.ResponseCodes.last_remaining_character:
 			global::ProtoBuf.ProtoWriter.WriteInt32(39, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ITEM_REQUIREMENT_COLLECTED_ITEMS:
+		case global::RalreRen.ResponseCodes.ldap_connection_error:
 			global::ProtoBuf.ProtoWriter.WriteInt32(40, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ITEM_REQUIREMENT_STAR_RATINGS:
+		case global::RalreRen.ResponseCodes.mission_already_running:
 			global::ProtoBuf.ProtoWriter.WriteInt32(41, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ITEM_COMPLEX_STAR_REQUIREMENT:
+		case global::RalreRen.ResponseCodes.mission_locked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(42, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ITEM_TIME:
+		case global::RalreRen.ResponseCodes.mission_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(43, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_NO_ITEM_AVAILABLE:
+		case global::RalreRen.ResponseCodes.mission_not_initiated:
 			global::ProtoBuf.ProtoWriter.WriteInt32(44, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_DAILY_CHEST_ALREADY_COLLECTED:
+		case global::RalreRen.ResponseCodes.mission_not_running:
 			global::ProtoBuf.ProtoWriter.WriteInt32(45, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_CREATE_ACCOUNT_DATA:
+		case global::RalreRen.ResponseCodes.modifier_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(46, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_USER_EXISTS:
+		case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(47, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_COLLECT_EVENT_CHEST_INVALID_EVENT:
+		case global::RalreRen.ResponseCodes.moving_to_same_war:
 			global::ProtoBuf.ProtoWriter.WriteInt32(48, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_COLLECT_EVENT_CHEST_ALREADY_COLLECTED:
+		case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(49, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_CONSUMABLE_DEFINITION_ID:
+		case global::RalreRen.ResponseCodes.no_free_game_server:
 			global::ProtoBuf.ProtoWriter.WriteInt32(50, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_SIM_ID:
+		case global::RalreRen.ResponseCodes.no_free_spawn_slot:
 			global::ProtoBuf.ProtoWriter.WriteInt32(51, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_CONSUMABLE_QUEUE_ID:
+		case global::RalreRen.ResponseCodes.no_info_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(52, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_CONSUMABLE_TIME:
+		case global::RalreRen.ResponseCodes.no_name:
 			global::ProtoBuf.ProtoWriter.WriteInt32(53, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANNOT_COLLECT_CONSUMABLE:
+		case global::RalreRen.ResponseCodes.no_such_membership_type:
 			global::ProtoBuf.ProtoWriter.WriteInt32(54, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_BOOST_CONSUMABLE_ALREADY_COLLECTED:
+		case global::RalreRen.ResponseCodes.no_such_war_bond_type:
 			global::ProtoBuf.ProtoWriter.WriteInt32(55, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_NO_CONSUMABLES_AVAILABLE:
+		case global::RalreRen.ResponseCodes.not_enough_credits:
 			global::ProtoBuf.ProtoWriter.WriteInt32(56, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_BOOSTER_ALREADY_IN_USE:
+		case global::RalreRen.ResponseCodes.not_enough_gold:
 			global::ProtoBuf.ProtoWriter.WriteInt32(57, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANNOT_SELL_SELLING_CONSUMABLE:
+		case global::RalreRen.ResponseCodes.not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(58, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_TOO_MANY_BATTLE_CHESTS:
+		case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
 			global::ProtoBuf.ProtoWriter.WriteInt32(59, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_USER_ID:
+		case global::RalreRen.ResponseCodes.player_already_in_match_making:
 			global::ProtoBuf.ProtoWriter.WriteInt32(60, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_LEADERBOARD_NOT_FOUND:
+		case global::RalreRen.ResponseCodes.player_already_joined:
 			global::ProtoBuf.ProtoWriter.WriteInt32(61, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_ENHANCEMENT_POINT_COST:
+		case global::RalreRen.ResponseCodes.player_faction_invalid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(62, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_USER_NOT_FOUND:
+		case global::RalreRen.ResponseCodes.player_in_match_making:
 			global::ProtoBuf.ProtoWriter.WriteInt32(63, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_SET_EXTERNAL_ID_FIRST:
+		case global::RalreRen.ResponseCodes.player_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(64, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_OFFER_ID:
+		case global::RalreRen.ResponseCodes.player_not_friend:
 			global::ProtoBuf.ProtoWriter.WriteInt32(65, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_OFFER_ALREADY_COMPLETE:
+		case global::RalreRen.ResponseCodes.player_not_joined:
 			global::ProtoBuf.ProtoWriter.WriteInt32(66, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_OFFER_COMPLETE_DENIED_CANT_AFFORD:
+		case global::RalreRen.ResponseCodes.players_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(67, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_LEVEL_REQUIRED:
+		case global::RalreRen.ResponseCodes.players_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(68, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COIN_MISSION_COMPLETE_MISSION_NOT_COMPLETED:
+		case global::RalreRen.ResponseCodes.price_in_credits_negative:
 			global::ProtoBuf.ProtoWriter.WriteInt32(69, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COIN_MISSION_INVALID_MISSION:
+		case global::RalreRen.ResponseCodes.price_in_gold_negative:
 			global::ProtoBuf.ProtoWriter.WriteInt32(70, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_REWARD_INVALID_REWARD:
+		case global::RalreRen.ResponseCodes.reconnect:
 			global::ProtoBuf.ProtoWriter.WriteInt32(71, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_REWARD_REWARD_ALREADY_CLAIMED:
+		case global::RalreRen.ResponseCodes.remove_operation_fail:
 			global::ProtoBuf.ProtoWriter.WriteInt32(72, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_PLAYER_DOES_NOT_HAVE_ENOUGH_ENERGY_TO_INCREASE_WEAPON_POINT:
+		case global::RalreRen.ResponseCodes.series_closed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(73, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_PLAYER_ALREADY_HAS_MAX_WEAPON_POINT:
+		case global::RalreRen.ResponseCodes.shop_item_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(74, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_REQUIRED_WEAPON_POINT_NOT_FOUND:
+		case global::RalreRen.ResponseCodes.slot_index_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(75, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_PLAYER_RANK_IS_NULL:
+		case global::RalreRen.ResponseCodes.target_equals_source:
 			global::ProtoBuf.ProtoWriter.WriteInt32(76, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COIN_PACK_ALREADY_AWARDED:
+		case global::RalreRen.ResponseCodes.war_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(77, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INVALID_COIN_PACK:
+		case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
 			global::ProtoBuf.ProtoWriter.WriteInt32(78, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_AWARD_COIN_PACK_PLAYER_HAS_ITEM:
+		case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
 			global::ProtoBuf.ProtoWriter.WriteInt32(79, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_COMPLETE_ITEM_INVALID_ITEM_TYPE_INDEX:
+		case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
 			global::ProtoBuf.ProtoWriter.WriteInt32(80, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_UPGRADE_ITEM_INVALID_ITEM_TYPE_INDEX:
+		case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
 			global::ProtoBuf.ProtoWriter.WriteInt32(81, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CANT_UPGRADE_ITEM_MAX_LEVEL_REACHED:
+		case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(82, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INVALID_OPPONENT:
+		case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(83, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INVALID_ISLAND:
+		case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(84, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INVALID_SAIL_LEVEL:
+		case global::RalreRen.ResponseCodes.weapon_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(85, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INSUFFICIENT_SAILS:
+		case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(86, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INSUFFICIENT_COINS:
+		case global::RalreRen.ResponseCodes.server_error:
 			global::ProtoBuf.ProtoWriter.WriteInt32(87, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INVALID_TRADE_PERCENT:
+		case global::RalreRen.ResponseCodes.too_many_players:
 			global::ProtoBuf.ProtoWriter.WriteInt32(88, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INVALID_WAR_SESSION:
+		case global::RalreRen.ResponseCodes.unknown_user:
 			global::ProtoBuf.ProtoWriter.WriteInt32(89, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INVALID_WAR_DATA:
+		case global::RalreRen.ResponseCodes.no_access:
 			global::ProtoBuf.ProtoWriter.WriteInt32(90, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_DESTINATION_NOT_ADJACENT:
+		case global::RalreRen.ResponseCodes.user_ban_permanent:
 			global::ProtoBuf.ProtoWriter.WriteInt32(91, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_NOT_YOUR_TURN:
+		case global::RalreRen.ResponseCodes.user_ban_temporary:
 			global::ProtoBuf.ProtoWriter.WriteInt32(92, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INVALID_CARD_REQUEST:
+		case global::RalreRen.ResponseCodes.redirect:
 			global::ProtoBuf.ProtoWriter.WriteInt32(93, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_SESSION_COMPLETED:
+		case global::RalreRen.ResponseCodes.no_handlers_available:
 			global::ProtoBuf.ProtoWriter.WriteInt32(94, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_WAR_INVALID_CHAT_DATA:
+		case global::RalreRen.ResponseCodes.already_logged_on:
 			global::ProtoBuf.ProtoWriter.WriteInt32(95, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_VALIDATION_TOKEN_INVALID:
+		case global::RalreRen.ResponseCodes.challenge:
 			global::ProtoBuf.ProtoWriter.WriteInt32(96, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_INSUFFICIENT_PERMISSIONS:
+		case global::RalreRen.ResponseCodes.login_success:
 			global::ProtoBuf.ProtoWriter.WriteInt32(97, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_SERVER_ERROR:
+		case global::RalreRen.ResponseCodes.wrong_password:
 			global::ProtoBuf.ProtoWriter.WriteInt32(98, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_FAILED:
+		case global::RalreRen.ResponseCodes.unknown_id:
 			global::ProtoBuf.ProtoWriter.WriteInt32(99, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_SANDBOX_REQUIRED:
+		case global::RalreRen.ResponseCodes.login_timeout:
 			global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_BAD_SECRET:
+		case global::RalreRen.ResponseCodes.no_resupply_in_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_MALFORMED:
+		case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
 			global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_RECEIPT_INVALID:
+		case global::RalreRen.ResponseCodes.no_resupply_already_full:
 			global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_BAD_HTTP_STATUS_CODE:
+		case global::RalreRen.ResponseCodes.hq_move_not_allowed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_CANT_TALK_TO_APPLE:
+		case global::RalreRen.ResponseCodes.war_is_over:
 			global::ProtoBuf.ProtoWriter.WriteInt32(105, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_APP_ID_CONFIG_MISSING:
+		case global::RalreRen.ResponseCodes.commandnode_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(106, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_BAD_TRANSACTION_ID_NOT_FOUND:
+		case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(107, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_BAD_BUNDLE_ID:
+		case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(108, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_BAD_TRANSACTION_ID_TOO_OLD:
+		case global::RalreRen.ResponseCodes.commandnode_in_battle:
 			global::ProtoBuf.ProtoWriter.WriteInt32(109, b);
 			break;
 		// The sequence is not contiguous here. RC_INVALID_COMMAND writes 123 even though it sits
 		// between the cases for 109 and 110. Do not renumber it to fit the surrounding order.
-		case global::RalreRen.ResponseCodes.RC_INVALID_COMMAND:
+		case global::RalreRen.ResponseCodes.commandnode_already_reset:
 			global::ProtoBuf.ProtoWriter.WriteInt32(123, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_VALIDATION_TOKEN_EXPIRED:
+		case global::RalreRen.ResponseCodes.no_armyresource:
 			global::ProtoBuf.ProtoWriter.WriteInt32(110, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_VALIDATION_TOKEN_MALFORMED:
+		case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
 			global::ProtoBuf.ProtoWriter.WriteInt32(111, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_VALIDATION_TOKEN_SERVER_NOT_WHITELISTED:
+		case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
 			global::ProtoBuf.ProtoWriter.WriteInt32(112, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_VALIDATION_TOKEN_DATA_NOT_WHITELISTED:
+		case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(113, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_VALIDATION_TOKEN_SIGNED_WITH_SERVER_KEY:
+		case global::RalreRen.ResponseCodes.commandnode_limit_reached:
 			global::ProtoBuf.ProtoWriter.WriteInt32(114, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_VALIDATION_TOKEN_INCORRECT_APP_ID:
+		case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(115, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_VALIDATION_TOKEN_INCORRECT_APP_VERSION:
+		case global::RalreRen.ResponseCodes.no_resupply_in_transport:
 			global::ProtoBuf.ProtoWriter.WriteInt32(116, b);
 			break;
 		// The wire values jump here. Between the cases for 116 and 121, no member writes 117
 		// through 120. Those numbers have no mapping in this writer.
-		case global::RalreRen.ResponseCodes.RC_SERVER_NODE_STALE:
+		case global::RalreRen.ResponseCodes.no_men:
 			global::ProtoBuf.ProtoWriter.WriteInt32(121, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_UNKNOWN_NODE_HANDLER:
+		case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
 			global::ProtoBuf.ProtoWriter.WriteInt32(122, b);
 			break;
 		// This case writes 268, which is above every later case in the switch. Look up each number
 		// before adding a new code so that no two members share a wire value.
-		case global::RalreRen.ResponseCodes.RC_SERVER_ERROR_AFTER_NODE_UPDATE:
+		case global::RalreRen.ResponseCodes.no_retreat_position_available:
 			global::ProtoBuf.ProtoWriter.WriteInt32(268, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_BAD_HTTP_STATUS_CODE_500:
+		case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(124, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_RECEIPT_BAD_HTTP_STATUS_CODE_503:
+		case global::RalreRen.ResponseCodes.war_faction_is_full:
 			global::ProtoBuf.ProtoWriter.WriteInt32(125, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_BAD_CONTENT_TYPE:
+		case global::RalreRen.ResponseCodes.require_new_privacy_policy:
 			global::ProtoBuf.ProtoWriter.WriteInt32(126, b);
 			break;
 		// Another jump: after 126 the next value written is 150, so 127 through 149 are unused by
 		// this switch.
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_BAD_HTTP_MSEP:
+		case global::RalreRen.ResponseCodes.commandnode_already_deployed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(150, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_BAD_HTTP_MSEP_HOST:
+		case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
 			global::ProtoBuf.ProtoWriter.WriteInt32(151, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_BAD_HTTP_MSEP_HOST_IS_IP:
+		case global::RalreRen.ResponseCodes.commandnode_not_deployable:
 			global::ProtoBuf.ProtoWriter.WriteInt32(152, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_BAD_HTTP_MSEP_URL:
+		case global::RalreRen.ResponseCodes.not_enough_warfunds:
 			global::ProtoBuf.ProtoWriter.WriteInt32(153, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_VERIFY_BAD_HTTP_MSEP_APPLE_REFERRAL:
+		case global::RalreRen.ResponseCodes.equipment_points_exceeded:
 			global::ProtoBuf.ProtoWriter.WriteInt32(154, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_SIGNED_PAYLOAD_VALIDATION_BAD_CERTIFICATE_HOSTNAME:
+		case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
 			global::ProtoBuf.ProtoWriter.WriteInt32(155, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_SIGNED_PAYLOAD_VALIDATION_BAD_CERTIFICATE:
+		case global::RalreRen.ResponseCodes.character_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(156, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_SIGNED_PAYLOAD_VALIDATION_EXCEPTION_DURING_VALIDATION:
+		case global::RalreRen.ResponseCodes.player_already_in_squad:
 			global::ProtoBuf.ProtoWriter.WriteInt32(157, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_STORE_KIT_PRODUCT_CATEGORY_CANT_CREATE_PRODUCT_CATEGORY_STR:
+		case global::RalreRen.ResponseCodes.squad_slot_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(158, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_STORE_KIT_PURCHASE_CANT_CREATE_PURCHASE_TOKEN_STR:
+		case global::RalreRen.ResponseCodes.player_not_owner:
 			global::ProtoBuf.ProtoWriter.WriteInt32(159, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_STORE_KIT_PURCHASE_CANT_CREATE_QUANTITY_STR:
+		case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
 			global::ProtoBuf.ProtoWriter.WriteInt32(160, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_APPLE_STORE_KIT_PURCHASE_UNKNOWN_ERROR:
+		case global::RalreRen.ResponseCodes.squad_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(161, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ENTITY_CREATE_FAILED:
+		case global::RalreRen.ResponseCodes.squad_size_too_small:
 			global::ProtoBuf.ProtoWriter.WriteInt32(162, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ENTITY_DESTROY_FAILED:
+		case global::RalreRen.ResponseCodes.squad_slot_in_use:
 			global::ProtoBuf.ProtoWriter.WriteInt32(163, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ITEM_DATASET_MISSING_PACKAGE_ID:
+		case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(164, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ITEM_DATASET_MISSING_ITEM_DATA:
+		case global::RalreRen.ResponseCodes.voucher_invalid_key:
 			global::ProtoBuf.ProtoWriter.WriteInt32(165, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ITEM_DATASET_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
 			global::ProtoBuf.ProtoWriter.WriteInt32(166, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ITEM_DATASET_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(167, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_BOOSTER_PACKAGE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.voucher_already_used:
 			global::ProtoBuf.ProtoWriter.WriteInt32(168, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_BOOSTER_PACKAGE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.player_tier_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(169, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CHEST_PACKAGE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
 			global::ProtoBuf.ProtoWriter.WriteInt32(170, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CHEST_PACKAGE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.company_memberNotFound:
 			global::ProtoBuf.ProtoWriter.WriteInt32(171, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_BUCKET_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.company_playerNotFound:
 			global::ProtoBuf.ProtoWriter.WriteInt32(172, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_BUCKET_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.company_cannotKickSelf:
 			global::ProtoBuf.ProtoWriter.WriteInt32(173, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_DROP_RATE_PACKAGE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
 			global::ProtoBuf.ProtoWriter.WriteInt32(174, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_DROP_RATE_PACKAGE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
 			global::ProtoBuf.ProtoWriter.WriteInt32(175, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_MONTAGE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.company_companyIsFull:
 			global::ProtoBuf.ProtoWriter.WriteInt32(176, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_MONTAGE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
 			global::ProtoBuf.ProtoWriter.WriteInt32(177, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_LIQUID_DUNGEON_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(178, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_LIQUID_DUNGEON_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
 			global::ProtoBuf.ProtoWriter.WriteInt32(179, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_SHOP_PACKAGE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(180, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_SHOP_PACKAGE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(181, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_EVENT_CHEST_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
 			global::ProtoBuf.ProtoWriter.WriteInt32(182, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_EVENT_CHEST_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
 			global::ProtoBuf.ProtoWriter.WriteInt32(183, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_EVENT_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(184, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_EVENT_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.company_invitationNotFound:
 			global::ProtoBuf.ProtoWriter.WriteInt32(185, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_GIFT_PROCESS_FAILED:
+		case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
 			global::ProtoBuf.ProtoWriter.WriteInt32(186, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CLAN_WAR_TIER_RANK_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.notification_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(187, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CLAN_WAR_TIER_RANK_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.incorrect_notification_owner:
 			global::ProtoBuf.ProtoWriter.WriteInt32(188, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CLAN_WAR_MAP_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.invalid_owner:
 			global::ProtoBuf.ProtoWriter.WriteInt32(189, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CLAN_WAR_MAP_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
 			global::ProtoBuf.ProtoWriter.WriteInt32(190, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CLAN_WAR_CARD_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.no_flying_armyresource:
 			global::ProtoBuf.ProtoWriter.WriteInt32(191, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CLAN_WAR_COST_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.not_for_sale:
 			global::ProtoBuf.ProtoWriter.WriteInt32(192, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CAMPAIGN_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.price_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(193, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CLAN_WEB_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.progression_locked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(194, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CLAN_WEB_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(195, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_STORE_KIT_BOOSTER_PACK_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.vehicle_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(196, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_STORE_KIT_BOOSTER_PACK_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(197, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_MINION_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(198, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_MINION_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(199, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_COST_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(200, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_COST_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(201, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_REWARD_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.ammo_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(202, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_REWARD_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(203, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ANALYTIC_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(204, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_WEB_MILESTONE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(205, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_WEB_MILESTONE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(206, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_FOSSIL_LEVEL_PACKAGE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(207, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_FOSSIL_LEVEL_PACKAGE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.booster_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(208, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_SERVER_MESSAGE_SEND_FAILED:
+		case global::RalreRen.ResponseCodes.booster_already_activated:
 			global::ProtoBuf.ProtoWriter.WriteInt32(209, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_SHOP_OFFER_PURCHASE_FAILED:
+		case global::RalreRen.ResponseCodes.booster_empty:
 			global::ProtoBuf.ProtoWriter.WriteInt32(210, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COLLECTION_BOOK_NO_STAR_RATING_REWARD_FOUND:
+		case global::RalreRen.ResponseCodes.variant_incompatible:
 			global::ProtoBuf.ProtoWriter.WriteInt32(211, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COLLECTION_BOOK_INVALID_SPREAD_ID:
+		case global::RalreRen.ResponseCodes.variant_not_equipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(212, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COLLECTION_BOOK_PLAYER_OUTSIDE_OF_SPREAD:
+		case global::RalreRen.ResponseCodes.variant_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(213, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COLLECTION_BOOK_PLAYER_ALREADY_COLLECTED_SPREAD_BADGE:
+		case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(214, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COLLECTION_BOOK_INVALID_BADGE_ID:
+		case global::RalreRen.ResponseCodes.variant_template_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(215, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_COLLECTION_BOOK_SPREAD_BADGE_NOT_AVAILABLE:
+		case global::RalreRen.ResponseCodes.steam_id_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(216, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_TREASURE_CHEST_UPLIFT_ERROR_NO_INTERVALS:
+		case global::RalreRen.ResponseCodes.commandnode_already_equipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(217, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_TREASURE_CHEST_UPLIFT_ERROR_NO_OU:
+		case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
 			global::ProtoBuf.ProtoWriter.WriteInt32(218, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_TREASURE_CHEST_UPLIFT_ERROR_NO_TYPE:
+		case global::RalreRen.ResponseCodes.equipment_not_allowed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(219, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_TREASURE_CHEST_UPLIFT_ERROR_INVALID_SET_INTERVALS:
+		case global::RalreRen.ResponseCodes.battlefield_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(220, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_POWER_UP_INVALID_POWER_UP_LEVEL:
+		case global::RalreRen.ResponseCodes.deploy_location_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(221, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_POWER_UP_INVALID_POWER_UP_ID:
+		case global::RalreRen.ResponseCodes.a_bridge_too_far:
 			global::ProtoBuf.ProtoWriter.WriteInt32(222, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_POWER_UP_UPGRADE_LEVEL_NOT_ALLOWED:
+		case global::RalreRen.ResponseCodes.message_invalid_recipient:
 			global::ProtoBuf.ProtoWriter.WriteInt32(223, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_POWER_UP_PURCHASE_LEVEL_NOT_ALLOWED:
+		case global::RalreRen.ResponseCodes.message_invalid_replyTo:
 			global::ProtoBuf.ProtoWriter.WriteInt32(224, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_POWER_UP_REQUIRED_COUNT_INVALID:
+		case global::RalreRen.ResponseCodes.battle_report_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(225, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_CAMPAIGN_MAP_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
 			global::ProtoBuf.ProtoWriter.WriteInt32(226, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_INBOX_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.mission_faction_full:
 			global::ProtoBuf.ProtoWriter.WriteInt32(227, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CLAN_TOTEM_PLAYER_ALREADY_COLLECTED_TOTEM_REWARD:
+		case global::RalreRen.ResponseCodes.offer_expired:
 			global::ProtoBuf.ProtoWriter.WriteInt32(228, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CLAN_TOTEM_PLAYER_NO_CLAN_ID:
+		case global::RalreRen.ResponseCodes.player_not_premium:
 			global::ProtoBuf.ProtoWriter.WriteInt32(229, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_CLAN_TOTEM_INVESTING_NOT_ALLOWED:
+		case global::RalreRen.ResponseCodes.player_already_premium:
 			global::ProtoBuf.ProtoWriter.WriteInt32(230, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_WEB_ITEM_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.equipment_broken:
 			global::ProtoBuf.ProtoWriter.WriteInt32(231, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ITEM_TYPE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.equipment_depleted:
 			global::ProtoBuf.ProtoWriter.WriteInt32(232, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ITEM_TYPE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.vehicle_broken:
 			global::ProtoBuf.ProtoWriter.WriteInt32(233, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ITEM_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.player_not_in_war:
 			global::ProtoBuf.ProtoWriter.WriteInt32(234, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_ITEM_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(235, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_UPGRADE_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(236, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_UPGRADE_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
 			global::ProtoBuf.ProtoWriter.WriteInt32(237, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_TECHNOLOGY_CENTER_ENTITY_ALREADY_EXISTS:
+		case global::RalreRen.ResponseCodes.character_already_added:
 			global::ProtoBuf.ProtoWriter.WriteInt32(238, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_API_TECHNOLOGY_CENTER_ENTITY_DOES_NOT_EXIST:
+		case global::RalreRen.ResponseCodes.operation_not_permitted:
 			global::ProtoBuf.ProtoWriter.WriteInt32(239, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_POSSIBLE_DUPLICATE_REQUEST:
+		case global::RalreRen.ResponseCodes.invalid_currency:
 			global::ProtoBuf.ProtoWriter.WriteInt32(240, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_UNKOWN_TRANSACTION_ID:
+		case global::RalreRen.ResponseCodes.not_enough_morale:
 			global::ProtoBuf.ProtoWriter.WriteInt32(241, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_BLOCKED_IP_ADDRESS:
+		case global::RalreRen.ResponseCodes.membership_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(242, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_GEO_IP_BLOCKED:
+		case global::RalreRen.ResponseCodes.steam_not_logged_on:
 			global::ProtoBuf.ProtoWriter.WriteInt32(243, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_PAYLOAD_TOO_LONG:
+		case global::RalreRen.ResponseCodes.progression_already_unlocked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(244, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_PRODUCT_ID_MISSING:
+		case global::RalreRen.ResponseCodes.account_locked:
 			global::ProtoBuf.ProtoWriter.WriteInt32(245, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_AMOUNT_INVALID:
+		case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
 			global::ProtoBuf.ProtoWriter.WriteInt32(246, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_PAGE_TYPE:
+		case global::RalreRen.ResponseCodes.store_bundle_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(247, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_V2_MC_INVALID_QUERY_STRING_PARAMETERS:
+		case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
 			global::ProtoBuf.ProtoWriter.WriteInt32(248, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_V2_MC_BAD_BASE_64_ENCODING:
+		case global::RalreRen.ResponseCodes.store_discount_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(249, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_NO_PRODUCT_MAPPING:
+		case global::RalreRen.ResponseCodes.store_discount_not_active:
 			global::ProtoBuf.ProtoWriter.WriteInt32(250, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_V2_MC_SUBSCRIBE_PRODUCT_ERROR:
+		case global::RalreRen.ResponseCodes.store_discount_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(251, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_V2_MC_OPEN_SHOPPING_CARD:
+		case global::RalreRen.ResponseCodes.pricing_mismatch:
 			global::ProtoBuf.ProtoWriter.WriteInt32(252, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT:
+		case global::RalreRen.ResponseCodes.invite_pending:
 			global::ProtoBuf.ProtoWriter.WriteInt32(253, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_MAX_DAYS:
+		case global::RalreRen.ResponseCodes.invite_accepted:
 			global::ProtoBuf.ProtoWriter.WriteInt32(254, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_LEVEL_MIN:
+		case global::RalreRen.ResponseCodes.player_ignored:
 			global::ProtoBuf.ProtoWriter.WriteInt32(255, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_LEVEL_MAX:
+		case global::RalreRen.ResponseCodes.not_enough_squad_points:
 			global::ProtoBuf.ProtoWriter.WriteInt32(256, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_FTUE_MIN:
+		case global::RalreRen.ResponseCodes.squad_leader_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(257, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_FTUE_MAX:
+		case global::RalreRen.ResponseCodes.squad_type_not_found:
 			global::ProtoBuf.ProtoWriter.WriteInt32(258, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_NUM_OFFER_COMPLETE:
+		case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
 			global::ProtoBuf.ProtoWriter.WriteInt32(259, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_NUM_SHOP_PACKS_PURCHASED:
+		case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
 			global::ProtoBuf.ProtoWriter.WriteInt32(260, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_NUM_ITEMS_COMPLETED_WEAPON:
+		case global::RalreRen.ResponseCodes.squad_in_locked_state:
 			global::ProtoBuf.ProtoWriter.WriteInt32(261, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_NUM_ITEMS_COMPLETED_GLOVES:
+		case global::RalreRen.ResponseCodes.squad_members_not_ready:
 			global::ProtoBuf.ProtoWriter.WriteInt32(262, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_NUM_ITEMS_COMPLETED_BOOTS:
+		case global::RalreRen.ResponseCodes.squad_not_eligible:
 			global::ProtoBuf.ProtoWriter.WriteInt32(263, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_INHALER_USER:
+		case global::RalreRen.ResponseCodes.character_id_needed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(264, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_INVALID_MC_SEGMENT_LIQUID_DUNGEON_USER:
+		case global::RalreRen.ResponseCodes.invalid_steam_id:
 			global::ProtoBuf.ProtoWriter.WriteInt32(265, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_PRODUCT_ID_NOT_FOUND:
+		case global::RalreRen.ResponseCodes.steam_call_failed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(266, b);
 			break;
-		case global::RalreRen.ResponseCodes.RC_MC_PRODUCT_ID_HAS_ALREADY_BEEN_PURCHASED:
+		case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
 			global::ProtoBuf.ProtoWriter.WriteInt32(267, b);
 			break;
 		default:

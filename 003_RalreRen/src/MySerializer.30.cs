@@ -240,16 +240,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 RalreRen.AdminToolResponseCode valueResult = value.result;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (valueResult) {
-                    case RalreRen.AdminToolResponseCode.Success:
+                    case RalreRen.AdminToolResponseCode.AdminToolOk:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.Failure:
+                    case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.AccessDenied:
+                    case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.InvalidRequest:
+                    case RalreRen.AdminToolResponseCode.AdminToolError:
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -288,16 +288,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     int resultNumber = source.ReadInt32();
                     switch (resultNumber) {
                         case 1:
-                            valueResult = RalreRen.AdminToolResponseCode.Success;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolOk;
                             break;
                         case 2:
-                            valueResult = RalreRen.AdminToolResponseCode.Failure;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
                             break;
                         case 3:
-                            valueResult = RalreRen.AdminToolResponseCode.AccessDenied;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
                             break;
                         case 4:
-                            valueResult = RalreRen.AdminToolResponseCode.InvalidRequest;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolError;
                             break;
                         default:
                             // Wire values other than 1 to 4, including 0, fail the read instead of
@@ -398,16 +398,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 RalreRen.AdminToolResponseCode valueResult = value.result;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (valueResult) {
-                    case RalreRen.AdminToolResponseCode.Success:
+                    case RalreRen.AdminToolResponseCode.AdminToolOk:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.Failure:
+                    case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.AccessDenied:
+                    case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.InvalidRequest:
+                    case RalreRen.AdminToolResponseCode.AdminToolError:
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -442,16 +442,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     int resultNumber = source.ReadInt32();
                     switch (resultNumber) {
                         case 1:
-                            valueResult = RalreRen.AdminToolResponseCode.Success;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolOk;
                             break;
                         case 2:
-                            valueResult = RalreRen.AdminToolResponseCode.Failure;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
                             break;
                         case 3:
-                            valueResult = RalreRen.AdminToolResponseCode.AccessDenied;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
                             break;
                         case 4:
-                            valueResult = RalreRen.AdminToolResponseCode.InvalidRequest;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolError;
                             break;
                         default:
                             source.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), resultNumber);
@@ -530,16 +530,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 RalreRen.AdminToolResponseCode valueResult = value.result;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (valueResult) {
-                    case RalreRen.AdminToolResponseCode.Success:
+                    case RalreRen.AdminToolResponseCode.AdminToolOk:
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.Failure:
+                    case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.AccessDenied:
+                    case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case RalreRen.AdminToolResponseCode.InvalidRequest:
+                    case RalreRen.AdminToolResponseCode.AdminToolError:
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -597,16 +597,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     int resultNumber = source.ReadInt32();
                     switch (resultNumber) {
                         case 1:
-                            valueResult = RalreRen.AdminToolResponseCode.Success;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolOk;
                             break;
                         case 2:
-                            valueResult = RalreRen.AdminToolResponseCode.Failure;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
                             break;
                         case 3:
-                            valueResult = RalreRen.AdminToolResponseCode.AccessDenied;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
                             break;
                         case 4:
-                            valueResult = RalreRen.AdminToolResponseCode.InvalidRequest;
+                            valueResult = RalreRen.AdminToolResponseCode.AdminToolError;
                             break;
                         default:
                             source.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), resultNumber);

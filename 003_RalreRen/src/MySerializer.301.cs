@@ -19,336 +19,336 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 			// output. The header for field 1 as a varint is a single byte: (1 << 3) | 0 = 0x08.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch(val) {
-				case global::RalreRen.ResponseCodes.SUCCESS:
+				case global::RalreRen.ResponseCodes.fail:
 					// Values are written as varints, so 0 to 127 take one byte and larger ones
 					// take more. For example, 150 is written as 0x96 0x01 and 268 as 0x8C 0x02.
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INPROGRESS:
+				case global::RalreRen.ResponseCodes.ok:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ERROR:
+				case global::RalreRen.ResponseCodes.add_operation_fail:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HAP_FILE_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.already_friend:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_ERROR:
+				case global::RalreRen.ResponseCodes.already_in_battle:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_ROLE:
+				case global::RalreRen.ResponseCodes.badge_already_selected:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
 					break;
-				case global::RalreRen.ResponseCodes.REQUEST_PENDING:
+				case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_ENOUGH_RESOURCES:
+				case global::RalreRen.ResponseCodes.cannot_find_commandnode:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ALLIANCE_NOT_REGISTERED:
+				case global::RalreRen.ResponseCodes.censored:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TOURNAMENT_NOT_BALANCED:
+				case global::RalreRen.ResponseCodes.channel_already_added:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PLAYER_NOT_IN_ALLIANCE:
+				case global::RalreRen.ResponseCodes.channel_creation_failed:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PlAYER_NOT_ALLIANCE_LEADER:
+				case global::RalreRen.ResponseCodes.channel_membership_failed:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ALREADY_REGISTERED:
+				case global::RalreRen.ResponseCodes.channel_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PLAYER_NOT_REGISTERED:
+				case global::RalreRen.ResponseCodes.character_locked:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_ENOUGH_HEROES:
+				case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HEROES_NOT_AVAILABLE:
+				case global::RalreRen.ResponseCodes.character_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
 					break;
-				case global::RalreRen.ResponseCodes.WRONG_SERVER:
+				case global::RalreRen.ResponseCodes.character_not_in_mission:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TOURNAMENT_ALREADY_STARTED:
+				case global::RalreRen.ResponseCodes.character_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ASSIGN_HEROES_FAILED:
+				case global::RalreRen.ResponseCodes.character_wrong_faction:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TOURNAMENT_ALREADY_CREATED:
+				case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MAX_ALLIANCE_COUNT_REACHED:
+				case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
 					break;
-				case global::RalreRen.ResponseCodes.REGISTRATION_TIME_PASSED:
+				case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MAX_TOURNAMENT_PLAYER_COUNT_REACHED:
+				case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PLAYER_NOT_ONLINE:
+				case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_ALLIANCE:
+				case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TOURNAMENT_INIT_FAILED:
+				case global::RalreRen.ResponseCodes.equipment_already_selected:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
 					break;
-				case global::RalreRen.ResponseCodes.CREATE_TEAM_FAILED:
+				case global::RalreRen.ResponseCodes.equipment_not_equipped:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SECTION_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.equipment_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
 					break;
-				case global::RalreRen.ResponseCodes.CONFIGURATION_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_AN_ALLOWED_TOURNAMENT:
+				case global::RalreRen.ResponseCodes.equipment_unequipped:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERO_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.faction_has_no_hq:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SQUAD_NOT_ENOUGH_HEROES:
+				case global::RalreRen.ResponseCodes.faction_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SQUAD_NOT_ENOUGH_HERO_PIECES:
+				case global::RalreRen.ResponseCodes.failure_already_in_transport:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SQUAD_ALL_SLOTS_LOCKED:
+				case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SQUAD_ALL_SLOTS_FILLED:
+				case global::RalreRen.ResponseCodes.info_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SQUAD_HERO_NOT_ALIVE:
+				case global::RalreRen.ResponseCodes.invalid_name:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SQUAD_HERO_ALREADY_ASSIGNED:
+				case global::RalreRen.ResponseCodes.invalid_path:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SQUAD_INVALID:
+				case global::RalreRen.ResponseCodes.invalid_slot:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SECTOR_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.last_remaining_character:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TOURNAMENT_NO_MORE_QUALIFIES:
+				case global::RalreRen.ResponseCodes.ldap_connection_error:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MAX_SQUAD_COUNT_REACHED:
+				case global::RalreRen.ResponseCodes.mission_already_running:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ADD_SQUAD_FAILED:
+				case global::RalreRen.ResponseCodes.mission_locked:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
 					break;
-				case global::RalreRen.ResponseCodes.REMOVE_SQUAD_FAILED:
+				case global::RalreRen.ResponseCodes.mission_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INDEX_OUT_OF_RANGE:
+				case global::RalreRen.ResponseCodes.mission_not_initiated:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_TOURNAMENT:
+				case global::RalreRen.ResponseCodes.mission_not_running:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
 					break;
-				case global::RalreRen.ResponseCodes.UPDATE_HP_OR_MANA_FIRST:
+				case global::RalreRen.ResponseCodes.modifier_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
 					break;
-				case global::RalreRen.ResponseCodes.UPDATE_HERO_FIRST:
+				case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERO_ICE_COFFINED:
+				case global::RalreRen.ResponseCodes.moving_to_same_war:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
 					break;
-				case global::RalreRen.ResponseCodes.WAIT_STAMINA_QUEUE:
+				case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SOMEONE_IN_STAMINA:
+				case global::RalreRen.ResponseCodes.no_free_game_server:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_ARGUMENTS:
+				case global::RalreRen.ResponseCodes.no_free_spawn_slot:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_ENOUGH_POTIONS:
+				case global::RalreRen.ResponseCodes.no_info_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
 					break;
-				case global::RalreRen.ResponseCodes.POTIONS_ALREADY_STARTED:
+				case global::RalreRen.ResponseCodes.no_name:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
 					break;
-				case global::RalreRen.ResponseCodes.POTION_REVIVE_NOT_ALLOWED:
+				case global::RalreRen.ResponseCodes.no_such_membership_type:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
 					break;
-				case global::RalreRen.ResponseCodes.POTION_ALREADY_IN_EFFECT:
+				case global::RalreRen.ResponseCodes.no_such_war_bond_type:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
 					break;
-				case global::RalreRen.ResponseCodes.POTIONS_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.not_enough_credits:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERO_HP_MANA_FULL:
+				case global::RalreRen.ResponseCodes.not_enough_gold:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERO_MISING_ITEM:
+				case global::RalreRen.ResponseCodes.not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
 					break;
-				case global::RalreRen.ResponseCodes.REGISTRATION_TIME_UPDATED_FIRST:
+				case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERO_ALREADY_ALIVE:
+				case global::RalreRen.ResponseCodes.player_already_in_match_making:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERO_QUEUED_IN_STAMINA:
+				case global::RalreRen.ResponseCodes.player_already_joined:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
 					break;
-				case global::RalreRen.ResponseCodes.QUEST_ACCEPTED_ALREADY:
+				case global::RalreRen.ResponseCodes.player_faction_invalid:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
 					break;
-				case global::RalreRen.ResponseCodes.QUEST_NOT_IN_CURRENT_SLOTS:
+				case global::RalreRen.ResponseCodes.player_in_match_making:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
 					break;
-				case global::RalreRen.ResponseCodes.CANT_TRANSFER_ACCEPTED_QUEST:
+				case global::RalreRen.ResponseCodes.player_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NO_NEED_TO_REFRESH:
+				case global::RalreRen.ResponseCodes.player_not_friend:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
 					break;
-				case global::RalreRen.ResponseCodes.QUEST_NOT_ACCEPTED:
+				case global::RalreRen.ResponseCodes.player_not_joined:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
 					break;
-				case global::RalreRen.ResponseCodes.QUEST_INVALID:
+				case global::RalreRen.ResponseCodes.players_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TOURNAMENT_ATTACK_COUNT_REACHED:
+				case global::RalreRen.ResponseCodes.players_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NPC_SILVER_LIMIT_REACHED:
+				case global::RalreRen.ResponseCodes.price_in_credits_negative:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_ENOUGH_SILVER:
+				case global::RalreRen.ResponseCodes.price_in_gold_negative:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NPC_GIVE_UP_LIMIT_REACHED:
+				case global::RalreRen.ResponseCodes.reconnect:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
 					break;
-				case global::RalreRen.ResponseCodes.AS_SILVER_LIMIT_REACHED:
+				case global::RalreRen.ResponseCodes.remove_operation_fail:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
 					break;
-				case global::RalreRen.ResponseCodes.AS_RESPAWN_EXPIRED:
+				case global::RalreRen.ResponseCodes.series_closed:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
 					break;
-				case global::RalreRen.ResponseCodes.AS_NO_SPAWN_BY_SELF:
+				case global::RalreRen.ResponseCodes.shop_item_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
 					break;
-				case global::RalreRen.ResponseCodes.AS_SPAWN_AGAIN:
+				case global::RalreRen.ResponseCodes.slot_index_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ROLE_INVALID:
+				case global::RalreRen.ResponseCodes.target_equals_source:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_NPC_LEADER:
+				case global::RalreRen.ResponseCodes.war_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_RAID_LEADER:
+				case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_ORIGIN_X:
+				case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_ORIGIN_Y:
+				case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SWAP_NOT_ALLOWED:
+				case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SCORE_VALIDATION_FAILED:
+				case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
 					break;
-				case global::RalreRen.ResponseCodes.POTION_ACTIVATED:
+				case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
 					break;
-				case global::RalreRen.ResponseCodes.POTION_DEACTIVATED:
+				case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NPC_GIVE_UP_DISABLED:
+				case global::RalreRen.ResponseCodes.weapon_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
 					break;
-				case global::RalreRen.ResponseCodes.COULD_NOT_SEND_MAIL:
+				case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
 					break;
-				case global::RalreRen.ResponseCodes.CONFIG_VALUE_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.server_error:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_ITEM_PERMITTED_ALREADY:
+				case global::RalreRen.ResponseCodes.too_many_players:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PLAYER_MOVED_TO_ANOTHER_KINGDOM:
+				case global::RalreRen.ResponseCodes.unknown_user:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ELEMENTAL_WEAPON_ALREADY_FIRED:
+				case global::RalreRen.ResponseCodes.no_access:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
 					break;
-				case global::RalreRen.ResponseCodes.RAID_DESPAWN_EXPIRED:
+				case global::RalreRen.ResponseCodes.user_ban_permanent:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_ITEM_MAX_USERS_REACHED:
+				case global::RalreRen.ResponseCodes.user_ban_temporary:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_ITEM_PERMITTED_TO_OTHER_PLAYERS:
+				case global::RalreRen.ResponseCodes.redirect:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_TELEPORT_REQUIRED:
+				case global::RalreRen.ResponseCodes.no_handlers_available:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ATOM_MAP_NOT_INITIALIZED:
+				case global::RalreRen.ResponseCodes.already_logged_on:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HLW_BOSS_DIED:
+				case global::RalreRen.ResponseCodes.challenge:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KDA_BOSS_DIED:
+				case global::RalreRen.ResponseCodes.login_success:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KDA_BOSS_ATTACK_BLOCKED:
+				case global::RalreRen.ResponseCodes.wrong_password:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
 					break;
-				case global::RalreRen.ResponseCodes.CANT_ATTACK_LEADER_DEAD:
+				case global::RalreRen.ResponseCodes.unknown_id:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ELEMENTAL_WEAPON_ALREADY_ACTIVATED:
+				case global::RalreRen.ResponseCodes.login_timeout:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ITEM_DISABLED_FOR_EC:
+				case global::RalreRen.ResponseCodes.no_resupply_in_battle:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
 					break;
-				case global::RalreRen.ResponseCodes.POTION_CREATION_FAILED:
+				case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
 					break;
-				case global::RalreRen.ResponseCodes.FLAG_ACTIVATION_FAILED:
+				case global::RalreRen.ResponseCodes.no_resupply_already_full:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
 					break;
-				case global::RalreRen.ResponseCodes.FLAG_INVALID:
+				case global::RalreRen.ResponseCodes.hq_move_not_allowed:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
 					break;
-				case global::RalreRen.ResponseCodes.LEADER_CANT_BE_ATTACKED:
+				case global::RalreRen.ResponseCodes.war_is_over:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MOVEMENT_NOT_ALLOWED_TO_MGE:
+				case global::RalreRen.ResponseCodes.commandnode_template_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KDA_LEADER_ATTACK_BLOCKED:
+				case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ELEMENTAL_WEAPON_ALREADY_PICKED:
+				case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ACTIVATION_FAILED:
+				case global::RalreRen.ResponseCodes.commandnode_in_battle:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
 					break;
 				// The wire numbers are written out case by case, not taken from the enum's own
@@ -357,400 +357,400 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 				// and from 126 to 150. To add a status, give it its own case with the number the
 				// reader expects. Never renumber an existing case, because a reader would then
 				// decode a different status.
-				case global::RalreRen.ResponseCodes.ITEM_EQUIPPED_FOR_EC:
+				case global::RalreRen.ResponseCodes.commandnode_already_reset:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TARGET_PLAYER_NOT_IN_KINGDOM:
+				case global::RalreRen.ResponseCodes.no_armyresource:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
 					break;
-				case global::RalreRen.ResponseCodes.EVENT_CALENDAR_RESET_FAILED:
+				case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
 					break;
-				case global::RalreRen.ResponseCodes.EVENT_RESET_DISABLED:
+				case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
 					break;
-				case global::RalreRen.ResponseCodes.BUNDLE_EXPIRED:
+				case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
 					break;
-				case global::RalreRen.ResponseCodes.EVENT_DISABLED_FOR_AC:
+				case global::RalreRen.ResponseCodes.commandnode_limit_reached:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TEST_PLAYER_INVALID:
+				case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
 					break;
-				case global::RalreRen.ResponseCodes.LABS_DISABLED:
+				case global::RalreRen.ResponseCodes.no_resupply_in_transport:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_HERANDGUNNS_KINGDOM:
+				case global::RalreRen.ResponseCodes.no_men:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ACHIEVEMENT_POINTS_CLAIMED:
+				case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MONSTER_CHEST_DEACTIVATED:
+				case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MONSTER_CHEST_ALREADY_ACTIVATED:
+				case global::RalreRen.ResponseCodes.war_faction_is_full:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_MOVE_SETTINGS_APPLIED:
+				case global::RalreRen.ResponseCodes.require_new_privacy_policy:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PLAYER_ELIMINATED:
+				case global::RalreRen.ResponseCodes.commandnode_already_deployed:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PLAYER_PROTECTED:
+				case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ITEM_LOCKED_IN_OA:
+				case global::RalreRen.ResponseCodes.commandnode_not_deployable:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ERROR_UNDER_MAINTENANCE:
+				case global::RalreRen.ResponseCodes.not_enough_warfunds:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ACCESS_DENIED_OA_PAUSED:
+				case global::RalreRen.ResponseCodes.equipment_points_exceeded:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ACCESS_DENIED_PLAYER_BLOCKED:
+				case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ACCESS_DENIED:
+				case global::RalreRen.ResponseCodes.character_template_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
 					break;
-				case global::RalreRen.ResponseCodes.OA_PAUSED:
+				case global::RalreRen.ResponseCodes.player_already_in_squad:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_CODE:
+				case global::RalreRen.ResponseCodes.squad_slot_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_SHARD_NOT_AVAILABLE:
+				case global::RalreRen.ResponseCodes.player_not_owner:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_CONFIG_OUTDATED:
+				case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_CLOSED:
+				case global::RalreRen.ResponseCodes.squad_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_CONNECTED:
+				case global::RalreRen.ResponseCodes.squad_size_too_small:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_DISCONNECTED:
+				case global::RalreRen.ResponseCodes.squad_slot_in_use:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_UNDER_MAINTENANCE:
+				case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_STATUS_UPDATED:
+				case global::RalreRen.ResponseCodes.voucher_invalid_key:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_SHUTDOWN_INIT:
+				case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_SHUTDOWN_IN_PROGRESS:
+				case global::RalreRen.ResponseCodes.voucher_already_used:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_IS_NULL:
+				case global::RalreRen.ResponseCodes.player_tier_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SERVER_LOCKED:
+				case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
 					break;
-				case global::RalreRen.ResponseCodes.EERLOOT_IN_PROGRESS:
+				case global::RalreRen.ResponseCodes.company_memberNotFound:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_RESET_IN_PROGRESS:
+				case global::RalreRen.ResponseCodes.company_playerNotFound:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_ALREADY_CLAIMED:
+				case global::RalreRen.ResponseCodes.company_cannotKickSelf:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_CATEGORY_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_DETAILS_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_NOT_UNLOCKED:
+				case global::RalreRen.ResponseCodes.company_companyIsFull:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_NOT_GOT_PROGRESS:
+				case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_TARGET_NOT_REACHED:
+				case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_RESOURCES_EXCEEDED:
+				case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
 					break;
-				case global::RalreRen.ResponseCodes.TOO_MANY_ITEMS:
+				case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
 					break;
-				case global::RalreRen.ResponseCodes.CAPACITY_EXCEEDED:
+				case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_INVALID_PROGRESS_TYPE:
+				case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_EVENT_STATE:
+				case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_DESCRIPTION:
+				case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERO_QUEUED_IN_EMC:
+				case global::RalreRen.ResponseCodes.company_invitationNotFound:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)185, dest);
 					break;
-				case global::RalreRen.ResponseCodes.EMC_QUEUE_DISABLED:
+				case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)186, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ITEM_DISABLED:
+				case global::RalreRen.ResponseCodes.notification_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)187, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_EVENT_PROTECTION:
+				case global::RalreRen.ResponseCodes.incorrect_notification_owner:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)188, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ITEM_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.invalid_owner:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)189, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_NOT_PROTECTED:
+				case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)190, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_FLAG_ACTION:
+				case global::RalreRen.ResponseCodes.no_flying_armyresource:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)191, dest);
 					break;
-				case global::RalreRen.ResponseCodes.FLAG_BLOCKED:
+				case global::RalreRen.ResponseCodes.not_for_sale:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)192, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_LOCATION:
+				case global::RalreRen.ResponseCodes.price_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)193, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_IN_YOUR_REALM:
+				case global::RalreRen.ResponseCodes.progression_locked:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)194, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_IN_ENEMY_REALM:
+				case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)195, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_IN_NEUTRAL_REALM:
+				case global::RalreRen.ResponseCodes.vehicle_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)196, dest);
 					break;
-				case global::RalreRen.ResponseCodes.KINGDOM_ITEM_EQUIPPED_ALREADY:
+				case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)197, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SKIN_ALREADY_EQUIPPED:
+				case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)198, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NATION_NOT_SET:
+				case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)199, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ALLIANCE_CHANGE_NOT_ALLOWED:
+				case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PAYMENT_VERIFICATION_IN_PROGRESS:
+				case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_ENOUGH_UPGRADE_TICKETS:
+				case global::RalreRen.ResponseCodes.ammo_template_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PLAYER_IS_IN_LEADER_SKIN:
+				case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
 					break;
-				case global::RalreRen.ResponseCodes.FREE_DESPAWN_NOT_ALLOWED:
+				case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ELEMENTAL_WEAPON_EXPIRED:
+				case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_AN_ALLOWED_ITEM:
+				case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)206, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ATTACK_NOT_ALLOWED:
+				case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)207, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_MISSION:
+				case global::RalreRen.ResponseCodes.booster_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)208, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM:
+				case global::RalreRen.ResponseCodes.booster_already_activated:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)209, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_ORBS:
+				case global::RalreRen.ResponseCodes.booster_empty:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)210, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_POTIONS:
+				case global::RalreRen.ResponseCodes.variant_incompatible:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)211, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_RESOURCES:
+				case global::RalreRen.ResponseCodes.variant_not_equipped:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)212, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_TROPHIES:
+				case global::RalreRen.ResponseCodes.variant_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)213, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_SPELL_SCROLLS:
+				case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)214, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_SILVER:
+				case global::RalreRen.ResponseCodes.variant_template_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)215, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_RETRIALS:
+				case global::RalreRen.ResponseCodes.steam_id_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)216, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_PARTIAL_RESOURCES:
+				case global::RalreRen.ResponseCodes.commandnode_already_equipped:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)217, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_CARDS:
+				case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)218, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_RUNES:
+				case global::RalreRen.ResponseCodes.equipment_not_allowed:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)219, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_ITEM_EXP:
+				case global::RalreRen.ResponseCodes.battlefield_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)220, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_HERO_ITEM_EXP:
+				case global::RalreRen.ResponseCodes.deploy_location_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)221, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_HERO_EXP:
+				case global::RalreRen.ResponseCodes.a_bridge_too_far:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)222, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_UNABLE_TO_CLAIM_SQUAD_EXP:
+				case global::RalreRen.ResponseCodes.message_invalid_recipient:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)223, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MISSION_DETAILS_INVALID:
+				case global::RalreRen.ResponseCodes.message_invalid_replyTo:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)224, dest);
 					break;
-				case global::RalreRen.ResponseCodes.CANT_BUY_TIME_OR_HP_TICKET:
+				case global::RalreRen.ResponseCodes.battle_report_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)225, dest);
 					break;
-				case global::RalreRen.ResponseCodes.USER_BLOCKED:
+				case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)226, dest);
 					break;
-				case global::RalreRen.ResponseCodes.UPGRADE_TICKET_DISABLED:
+				case global::RalreRen.ResponseCodes.mission_faction_full:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)227, dest);
 					break;
-				case global::RalreRen.ResponseCodes.STARRED_HERO_TO_STAR:
+				case global::RalreRen.ResponseCodes.offer_expired:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)228, dest);
 					break;
-				case global::RalreRen.ResponseCodes.STAR_UPGRADE_NOT_ALLOWED:
+				case global::RalreRen.ResponseCodes.player_not_premium:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)229, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERO_HAS_MAX_STARS:
+				case global::RalreRen.ResponseCodes.player_already_premium:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)230, dest);
 					break;
-				case global::RalreRen.ResponseCodes.USE_STAR_UPGRADE_ITEMS:
+				case global::RalreRen.ResponseCodes.equipment_broken:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)231, dest);
 					break;
-				case global::RalreRen.ResponseCodes.VERSION_CHECK_FAILED:
+				case global::RalreRen.ResponseCodes.equipment_depleted:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)232, dest);
 					break;
-				case global::RalreRen.ResponseCodes.VERSION_CHECK_IN_PROGRESS:
+				case global::RalreRen.ResponseCodes.vehicle_broken:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)233, dest);
 					break;
-				case global::RalreRen.ResponseCodes.VERSION_CHECK_SUCCESS:
+				case global::RalreRen.ResponseCodes.player_not_in_war:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)234, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PROFILE_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)235, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_MARCH:
+				case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)236, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_MARCH_STATE_UPDATE:
+				case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)237, dest);
 					break;
-				case global::RalreRen.ResponseCodes.MARCH_ALREADY_PROCESSED:
+				case global::RalreRen.ResponseCodes.character_already_added:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)238, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SET_SERVER_STATUS_OVERRIDDEN:
+				case global::RalreRen.ResponseCodes.operation_not_permitted:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)239, dest);
 					break;
-				case global::RalreRen.ResponseCodes.DELETE_SERVER_STATUS_OVERRIDE_REQUIRED:
+				case global::RalreRen.ResponseCodes.invalid_currency:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)240, dest);
 					break;
-				case global::RalreRen.ResponseCodes.FAKE_USER_CREATED:
+				case global::RalreRen.ResponseCodes.not_enough_morale:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)241, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ELIGIBLE_FOR_DAILY_INCENTIVE:
+				case global::RalreRen.ResponseCodes.membership_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)242, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ITEM_PERMITTED_FOR_OTHERS:
+				case global::RalreRen.ResponseCodes.steam_not_logged_on:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)243, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ALLIANCE_CHANGE_REQUIRES_REGISTRATION:
+				case global::RalreRen.ResponseCodes.progression_already_unlocked:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)244, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ITEMS_NOT_MIRROR_EQUIPABLE:
+				case global::RalreRen.ResponseCodes.account_locked:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)245, dest);
 					break;
-				case global::RalreRen.ResponseCodes.UNSEAL_COST_NOT_FOUND:
+				case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)246, dest);
 					break;
-				case global::RalreRen.ResponseCodes.DESTINATION_KINGDOM_DISABLED:
+				case global::RalreRen.ResponseCodes.store_bundle_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)247, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PLAYER_IN_BLOCKED_CATEGORY:
+				case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)248, dest);
 					break;
-				case global::RalreRen.ResponseCodes.STARTER_PACK_EXPIRED:
+				case global::RalreRen.ResponseCodes.store_discount_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)249, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PRODUCT_NOT_FOUND_OR_EXPIRED:
+				case global::RalreRen.ResponseCodes.store_discount_not_active:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)250, dest);
 					break;
-				case global::RalreRen.ResponseCodes.IN_ELIGIBLE_REWARD_CLAIM:
+				case global::RalreRen.ResponseCodes.store_discount_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)251, dest);
 					break;
-				case global::RalreRen.ResponseCodes.NOT_ELIGIBLE_FOR_UPGRADE:
+				case global::RalreRen.ResponseCodes.pricing_mismatch:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)252, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SENT_EPIC_GIFT_ALREADY:
+				case global::RalreRen.ResponseCodes.invite_pending:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)253, dest);
 					break;
-				case global::RalreRen.ResponseCodes.SHARD_LIMIT_REACHED:
+				case global::RalreRen.ResponseCodes.invite_accepted:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)254, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERAKIT_ALREADY_EVOLVED:
+				case global::RalreRen.ResponseCodes.player_ignored:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)255, dest);
 					break;
-				case global::RalreRen.ResponseCodes.HERAKIT_REQUIREMENTS_NOT_AVAILABLE:
+				case global::RalreRen.ResponseCodes.not_enough_squad_points:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)256, dest);
 					break;
-				case global::RalreRen.ResponseCodes.FOUNTAIN_ALREADY_CREATED:
+				case global::RalreRen.ResponseCodes.squad_leader_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)257, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_DEFENSE_HERO:
+				case global::RalreRen.ResponseCodes.squad_type_not_found:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)258, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PERFECT_PARRY_FAILED:
+				case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)259, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PERFECT_PARRY_LIMIT_REACHED:
+				case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)260, dest);
 					break;
-				case global::RalreRen.ResponseCodes.AUTO_PARRY_LIMIT_REACHED:
+				case global::RalreRen.ResponseCodes.squad_in_locked_state:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)261, dest);
 					break;
-				case global::RalreRen.ResponseCodes.CANT_CLAIM_PARRY_COIN:
+				case global::RalreRen.ResponseCodes.squad_members_not_ready:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)262, dest);
 					break;
-				case global::RalreRen.ResponseCodes.PERFECT_PARRY_ALREADY_IN_PROGRESS:
+				case global::RalreRen.ResponseCodes.squad_not_eligible:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)263, dest);
 					break;
-				case global::RalreRen.ResponseCodes.INVALID_MARCH_UUID:
+				case global::RalreRen.ResponseCodes.character_id_needed:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)264, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ADVANCED_PARRY_LIMIT_REACHED:
+				case global::RalreRen.ResponseCodes.invalid_steam_id:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)265, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ANARCHY_KINGDOM_LOCKED:
+				case global::RalreRen.ResponseCodes.steam_call_failed:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)266, dest);
 					break;
-				case global::RalreRen.ResponseCodes.ENROLLMENT_FAILED:
+				case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)267, dest);
 					break;
-				case global::RalreRen.ResponseCodes.USER_ALREADY_REQUESTED_FOR_AUTH_TOKEN_AFTER_LOGOUT:
+				case global::RalreRen.ResponseCodes.no_retreat_position_available:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)268, dest);
 					break;
 				// Any status without a case here, including an integer cast to the enum that names

@@ -39,730 +39,730 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 					switch (num3 = source.ReadInt32())
 					{
 					case 0:
-						response = global::RalreRen.ResponseCodes.None;
+						response = global::RalreRen.ResponseCodes.fail;
 						break;
 					case 1:
-						response = global::RalreRen.ResponseCodes.Ok;
+						response = global::RalreRen.ResponseCodes.ok;
 						break;
 					case 2:
-						response = global::RalreRen.ResponseCodes.Error;
+						response = global::RalreRen.ResponseCodes.add_operation_fail;
 						break;
 					case 3:
-						response = global::RalreRen.ResponseCodes.AuthenticationFailed;
+						response = global::RalreRen.ResponseCodes.already_friend;
 						break;
 					case 4:
-						response = global::RalreRen.ResponseCodes.InvalidSquad;
+						response = global::RalreRen.ResponseCodes.already_in_battle;
 						break;
 					case 5:
-						response = global::RalreRen.ResponseCodes.InvalidSquadMember;
+						response = global::RalreRen.ResponseCodes.badge_already_selected;
 						break;
 					case 6:
-						response = global::RalreRen.ResponseCodes.InsufficitentPermissions;
+						response = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 						break;
 					case 7:
-						response = global::RalreRen.ResponseCodes.ResultTooLarge;
+						response = global::RalreRen.ResponseCodes.cannot_find_commandnode;
 						break;
 					case 8:
-						response = global::RalreRen.ResponseCodes.MatchmakingDisabled;
+						response = global::RalreRen.ResponseCodes.censored;
 						break;
 					case 9:
-						response = global::RalreRen.ResponseCodes.InvalidMatchType;
+						response = global::RalreRen.ResponseCodes.channel_already_added;
 						break;
 					case 10:
-						response = global::RalreRen.ResponseCodes.AlreadySearching;
+						response = global::RalreRen.ResponseCodes.channel_creation_failed;
 						break;
 					case 11:
-						response = global::RalreRen.ResponseCodes.AlreadyWon;
+						response = global::RalreRen.ResponseCodes.channel_membership_failed;
 						break;
 					case 12:
-						response = global::RalreRen.ResponseCodes.InvalidMatchMaker;
+						response = global::RalreRen.ResponseCodes.channel_not_found;
 						break;
 					case 13:
-						response = global::RalreRen.ResponseCodes.FailedPreCheck;
+						response = global::RalreRen.ResponseCodes.character_locked;
 						break;
 					case 14:
-						response = global::RalreRen.ResponseCodes.AlreadyJoinedMatch;
+						response = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
 						break;
 					case 15:
-						response = global::RalreRen.ResponseCodes.MatchNotFound;
+						response = global::RalreRen.ResponseCodes.character_not_found;
 						break;
 					case 16:
-						response = global::RalreRen.ResponseCodes.MatchNotInProgress;
+						response = global::RalreRen.ResponseCodes.character_not_in_mission;
 						break;
 					case 17:
-						response = global::RalreRen.ResponseCodes.CustomGameDisabled;
+						response = global::RalreRen.ResponseCodes.character_not_owned_by_player;
 						break;
 					case 18:
-						response = global::RalreRen.ResponseCodes.CustomGameEditDisabled;
+						response = global::RalreRen.ResponseCodes.character_wrong_faction;
 						break;
 					case 19:
-						response = global::RalreRen.ResponseCodes.GameVersionMismatch;
+						response = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 						break;
 					case 20:
-						response = global::RalreRen.ResponseCodes.ItemCustomizationDisabled;
+						response = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
 						break;
 					case 21:
-						response = global::RalreRen.ResponseCodes.DuplicateClientMessageID;
+						response = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 						break;
 					case 22:
-						response = global::RalreRen.ResponseCodes.InvalidInvitationType;
+						response = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 						break;
 					case 23:
-						response = global::RalreRen.ResponseCodes.InvalidLogin;
+						response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 						break;
 					case 24:
-						response = global::RalreRen.ResponseCodes.UserNotInDatabase;
+						response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 						break;
 					case 25:
-						response = global::RalreRen.ResponseCodes.LoginCreationDisabled;
+						response = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 						break;
 					case 26:
-						response = global::RalreRen.ResponseCodes.AlreadyLoggedIn;
+						response = global::RalreRen.ResponseCodes.equipment_already_selected;
 						break;
 					case 27:
-						response = global::RalreRen.ResponseCodes.CreateSlotLimitReached;
+						response = global::RalreRen.ResponseCodes.equipment_not_equipped;
 						break;
 					case 28:
-						response = global::RalreRen.ResponseCodes.InstalledContentMismatch;
+						response = global::RalreRen.ResponseCodes.equipment_not_found;
 						break;
 					case 29:
-						response = global::RalreRen.ResponseCodes.PlayerSelectionCancelled;
+						response = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
 						break;
 					case 30:
-						response = global::RalreRen.ResponseCodes.ShutdownCancelled;
+						response = global::RalreRen.ResponseCodes.equipment_unequipped;
 						break;
 					case 31:
-						response = global::RalreRen.ResponseCodes.LoginExpired;
+						response = global::RalreRen.ResponseCodes.faction_has_no_hq;
 						break;
 					case 32:
-						response = global::RalreRen.ResponseCodes.SquadSearchNotFound;
+						response = global::RalreRen.ResponseCodes.faction_not_found;
 						break;
 					case 33:
-						response = global::RalreRen.ResponseCodes.NicknameSet;
+						response = global::RalreRen.ResponseCodes.failure_already_in_transport;
 						break;
 					case 34:
-						response = global::RalreRen.ResponseCodes.Banned;
+						response = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
 						break;
 					case 35:
-						response = global::RalreRen.ResponseCodes.SquadDebtLimitReached;
+						response = global::RalreRen.ResponseCodes.info_found;
 						break;
 					case 36:
-						response = global::RalreRen.ResponseCodes.InvalidUnitSlotCount;
+						response = global::RalreRen.ResponseCodes.invalid_name;
 						break;
 					case 37:
-						response = global::RalreRen.ResponseCodes.InvalidLoadout;
+						response = global::RalreRen.ResponseCodes.invalid_path;
 						break;
 					case 38:
-						response = global::RalreRen.ResponseCodes.InsufficientCredits;
+						response = global::RalreRen.ResponseCodes.invalid_slot;
 						break;
 					case 39:
-						response = global::RalreRen.ResponseCodes.TooManyPacks;
+						response = global::RalreRen.ResponseCodes.last_remaining_character;
 						break;
 					case 40:
-						response = global::RalreRen.ResponseCodes.LoadoutToLarge;
+						response = global::RalreRen.ResponseCodes.ldap_connection_error;
 						break;
 					case 41:
-						response = global::RalreRen.ResponseCodes.ReferralCodeAlreadyUsed;
+						response = global::RalreRen.ResponseCodes.mission_already_running;
 						break;
 					case 42:
-						response = global::RalreRen.ResponseCodes.InvalidUserRequest;
+						response = global::RalreRen.ResponseCodes.mission_locked;
 						break;
 					case 43:
-						response = global::RalreRen.ResponseCodes.MatchmakingOnlyLimitReached;
+						response = global::RalreRen.ResponseCodes.mission_not_found;
 						break;
 					case 44:
-						response = global::RalreRen.ResponseCodes.ServerBusy;
+						response = global::RalreRen.ResponseCodes.mission_not_initiated;
 						break;
 					case 45:
-						response = global::RalreRen.ResponseCodes.CustomGameLimitReached;
+						response = global::RalreRen.ResponseCodes.mission_not_running;
 						break;
 					case 46:
-						response = global::RalreRen.ResponseCodes.SeasonPassExpired;
+						response = global::RalreRen.ResponseCodes.modifier_not_found;
 						break;
 					case 47:
-						response = global::RalreRen.ResponseCodes.InvalidRaceChange;
+						response = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
 						break;
 					case 48:
-						response = global::RalreRen.ResponseCodes.InvalidUnitClassChange;
+						response = global::RalreRen.ResponseCodes.moving_to_same_war;
 						break;
 					case 49:
-						response = global::RalreRen.ResponseCodes.EmailVerificationRequired;
+						response = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
 						break;
 					case 50:
-						response = global::RalreRen.ResponseCodes.Version;
+						response = global::RalreRen.ResponseCodes.no_free_game_server;
 						break;
 					case 51:
-						response = global::RalreRen.ResponseCodes.LoginCreationRestricted;
+						response = global::RalreRen.ResponseCodes.no_free_spawn_slot;
 						break;
 					case 52:
-						response = global::RalreRen.ResponseCodes.InvalidPromoCode;
+						response = global::RalreRen.ResponseCodes.no_info_found;
 						break;
 					case 53:
-						response = global::RalreRen.ResponseCodes.PromoCodeAlreadyUsed;
+						response = global::RalreRen.ResponseCodes.no_name;
 						break;
 					case 54:
-						response = global::RalreRen.ResponseCodes.PromoCodeRateLimited;
+						response = global::RalreRen.ResponseCodes.no_such_membership_type;
 						break;
 					case 55:
-						response = global::RalreRen.ResponseCodes.PromoCodeGlobalLimitReached;
+						response = global::RalreRen.ResponseCodes.no_such_war_bond_type;
 						break;
 					case 56:
-						response = global::RalreRen.ResponseCodes.PromoCodeLoginLimitReached;
+						response = global::RalreRen.ResponseCodes.not_enough_credits;
 						break;
 					case 57:
-						response = global::RalreRen.ResponseCodes.SquadInvitePendingLimitReached;
+						response = global::RalreRen.ResponseCodes.not_enough_gold;
 						break;
 					case 58:
-						response = global::RalreRen.ResponseCodes.DebugMode;
+						response = global::RalreRen.ResponseCodes.not_owned_by_player;
 						break;
 					case 59:
-						response = global::RalreRen.ResponseCodes.DebugNameAlreadyTaken;
+						response = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
 						break;
 					case 60:
-						response = global::RalreRen.ResponseCodes.DebugNameMustBeAlphanumeric;
+						response = global::RalreRen.ResponseCodes.player_already_in_match_making;
 						break;
 					case 61:
-						response = global::RalreRen.ResponseCodes.DebugNameTooLong;
+						response = global::RalreRen.ResponseCodes.player_already_joined;
 						break;
 					case 62:
-						response = global::RalreRen.ResponseCodes.ClientError;
+						response = global::RalreRen.ResponseCodes.player_faction_invalid;
 						break;
 					case 63:
-						response = global::RalreRen.ResponseCodes.NotLinkedToFacebook;
+						response = global::RalreRen.ResponseCodes.player_in_match_making;
 						break;
 					case 64:
-						response = global::RalreRen.ResponseCodes.ServerMaintenance;
+						response = global::RalreRen.ResponseCodes.player_not_found;
 						break;
 					case 65:
-						response = global::RalreRen.ResponseCodes.SteamGuardCode;
+						response = global::RalreRen.ResponseCodes.player_not_friend;
 						break;
 					case 66:
-						response = global::RalreRen.ResponseCodes.SteamGuardCodeInvalid;
+						response = global::RalreRen.ResponseCodes.player_not_joined;
 						break;
 					case 67:
-						response = global::RalreRen.ResponseCodes.AccountLocked;
+						response = global::RalreRen.ResponseCodes.players_found;
 						break;
 					case 68:
-						response = global::RalreRen.ResponseCodes.UpdateAvailable;
+						response = global::RalreRen.ResponseCodes.players_not_found;
 						break;
 					case 69:
-						response = global::RalreRen.ResponseCodes.AccessDenied;
+						response = global::RalreRen.ResponseCodes.price_in_credits_negative;
 						break;
 					case 70:
-						response = global::RalreRen.ResponseCodes.CircumventionBan;
+						response = global::RalreRen.ResponseCodes.price_in_gold_negative;
 						break;
 					case 71:
-						response = global::RalreRen.ResponseCodes.UDIDNotUniqueError;
+						response = global::RalreRen.ResponseCodes.reconnect;
 						break;
 					case 72:
-						response = global::RalreRen.ResponseCodes.SteamLoginClosed;
+						response = global::RalreRen.ResponseCodes.remove_operation_fail;
 						break;
 					case 73:
-						response = global::RalreRen.ResponseCodes.AccountDisabled;
+						response = global::RalreRen.ResponseCodes.series_closed;
 						break;
 					case 74:
-						response = global::RalreRen.ResponseCodes.ChatGagged;
+						response = global::RalreRen.ResponseCodes.shop_item_not_found;
 						break;
 					case 75:
-						response = global::RalreRen.ResponseCodes.ConcurrentMatchLimit;
+						response = global::RalreRen.ResponseCodes.slot_index_mismatch;
 						break;
 					case 76:
-						response = global::RalreRen.ResponseCodes.ConcurrentCustomGameLimit;
+						response = global::RalreRen.ResponseCodes.target_equals_source;
 						break;
 					case 77:
-						response = global::RalreRen.ResponseCodes.NotEnoughPlayers;
+						response = global::RalreRen.ResponseCodes.war_not_found;
 						break;
 					case 78:
-						response = global::RalreRen.ResponseCodes.TooManyPlayers;
+						response = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
 						break;
 					case 79:
-						response = global::RalreRen.ResponseCodes.UnitClassLimitReached;
+						response = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
 						break;
 					case 80:
-						response = global::RalreRen.ResponseCodes.UniquePerkViolation;
+						response = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
 						break;
 					case 81:
-						response = global::RalreRen.ResponseCodes.InvalidLoginRequest;
+						response = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 						break;
 					case 82:
-						response = global::RalreRen.ResponseCodes.InvalidUserLoginRequest;
+						response = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
 						break;
 					case 83:
-						response = global::RalreRen.ResponseCodes.FriendLimitReached;
+						response = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
 						break;
 					case 84:
-						response = global::RalreRen.ResponseCodes.InviteFriendLimitReached;
+						response = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
 						break;
 					case 85:
-						response = global::RalreRen.ResponseCodes.InvalidFriendEmail;
+						response = global::RalreRen.ResponseCodes.weapon_not_found;
 						break;
 					case 86:
-						response = global::RalreRen.ResponseCodes.FriendAlreadyLinked;
+						response = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
 						break;
 					case 87:
-						response = global::RalreRen.ResponseCodes.EmailAlreadyUsed;
+						response = global::RalreRen.ResponseCodes.server_error;
 						break;
 					case 88:
-						response = global::RalreRen.ResponseCodes.ImageUploadLimitReached;
+						response = global::RalreRen.ResponseCodes.too_many_players;
 						break;
 					case 89:
-						response = global::RalreRen.ResponseCodes.ImageUploaded;
+						response = global::RalreRen.ResponseCodes.unknown_user;
 						break;
 					case 90:
-						response = global::RalreRen.ResponseCodes.ImageUploadRejected;
+						response = global::RalreRen.ResponseCodes.no_access;
 						break;
 					case 91:
-						response = global::RalreRen.ResponseCodes.ImageUploadFailed;
+						response = global::RalreRen.ResponseCodes.user_ban_permanent;
 						break;
 					case 92:
-						response = global::RalreRen.ResponseCodes.ImageNotUploaded;
+						response = global::RalreRen.ResponseCodes.user_ban_temporary;
 						break;
 					case 93:
-						response = global::RalreRen.ResponseCodes.ImageSwitched;
+						response = global::RalreRen.ResponseCodes.redirect;
 						break;
 					case 94:
-						response = global::RalreRen.ResponseCodes.ImageUploadInProgress;
+						response = global::RalreRen.ResponseCodes.no_handlers_available;
 						break;
 					case 95:
-						response = global::RalreRen.ResponseCodes.ChatBanned;
+						response = global::RalreRen.ResponseCodes.already_logged_on;
 						break;
 					case 96:
-						response = global::RalreRen.ResponseCodes.ImageFileToLarge;
+						response = global::RalreRen.ResponseCodes.challenge;
 						break;
 					case 97:
-						response = global::RalreRen.ResponseCodes.SquadHasTooManyMembers;
+						response = global::RalreRen.ResponseCodes.login_success;
 						break;
 					case 98:
-						response = global::RalreRen.ResponseCodes.SquadOverdebted;
+						response = global::RalreRen.ResponseCodes.wrong_password;
 						break;
 					case 99:
-						response = global::RalreRen.ResponseCodes.SquadHasNewUpdate;
+						response = global::RalreRen.ResponseCodes.unknown_id;
 						break;
 					case 100:
-						response = global::RalreRen.ResponseCodes.StateError;
+						response = global::RalreRen.ResponseCodes.login_timeout;
 						break;
 					case 101:
-						response = global::RalreRen.ResponseCodes.TooManyCharacterSlots;
+						response = global::RalreRen.ResponseCodes.no_resupply_in_battle;
 						break;
 					case 102:
-						response = global::RalreRen.ResponseCodes.AbilityNotOwned;
+						response = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 						break;
 					case 103:
-						response = global::RalreRen.ResponseCodes.GoldPrice;
+						response = global::RalreRen.ResponseCodes.no_resupply_already_full;
 						break;
 					case 104:
-						response = global::RalreRen.ResponseCodes.DuplicateAlbum;
+						response = global::RalreRen.ResponseCodes.hq_move_not_allowed;
 						break;
 					case 105:
-						response = global::RalreRen.ResponseCodes.SquadFull;
+						response = global::RalreRen.ResponseCodes.war_is_over;
 						break;
 					case 106:
-						response = global::RalreRen.ResponseCodes.AlreadyInSquad;
+						response = global::RalreRen.ResponseCodes.commandnode_template_not_found;
 						break;
 					case 107:
-						response = global::RalreRen.ResponseCodes.UnitAlreadyInSquad;
+						response = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 						break;
 					case 108:
-						response = global::RalreRen.ResponseCodes.UnitNotInSquad;
+						response = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
 						break;
 					case 109:
-						response = global::RalreRen.ResponseCodes.InviteNotFound;
+						response = global::RalreRen.ResponseCodes.commandnode_in_battle;
 						break;
 					case 123:
-						response = global::RalreRen.ResponseCodes.UniqueRoleViolation;
+						response = global::RalreRen.ResponseCodes.commandnode_already_reset;
 						break;
 					case 110:
-						response = global::RalreRen.ResponseCodes.InvalidSearchPattern;
+						response = global::RalreRen.ResponseCodes.no_armyresource;
 						break;
 					case 111:
-						response = global::RalreRen.ResponseCodes.LoginVerificationPersent;
+						response = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
 						break;
 					case 112:
-						response = global::RalreRen.ResponseCodes.LoginVerificationMaximumTriesReached;
+						response = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
 						break;
 					case 113:
-						response = global::RalreRen.ResponseCodes.IwaTimeOut;
+						response = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
 						break;
 					case 114:
-						response = global::RalreRen.ResponseCodes.BuildingInUse;
+						response = global::RalreRen.ResponseCodes.commandnode_limit_reached;
 						break;
 					case 115:
-						response = global::RalreRen.ResponseCodes.ResourcePoolInUse;
+						response = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
 						break;
 					case 116:
-						response = global::RalreRen.ResponseCodes.NonGoldTeambuildErrorBegin;
+						response = global::RalreRen.ResponseCodes.no_resupply_in_transport;
 						break;
 					case 121:
-						response = global::RalreRen.ResponseCodes.NonGoldTeambuildAccountTokenExchangeSuccess;
+						response = global::RalreRen.ResponseCodes.no_men;
 						break;
 					case 122:
-						response = global::RalreRen.ResponseCodes.NonGoldTeambuildAccountTokenExchangeFail;
+						response = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 						break;
 					case 268:
-						response = global::RalreRen.ResponseCodes.NonGoldTeambuildErrorEnd;
+						response = global::RalreRen.ResponseCodes.no_retreat_position_available;
 						break;
 					case 124:
-						response = global::RalreRen.ResponseCodes.ItemAlreadyOwned;
+						response = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
 						break;
 					case 125:
-						response = global::RalreRen.ResponseCodes.ItemNotOwned;
+						response = global::RalreRen.ResponseCodes.war_faction_is_full;
 						break;
 					case 126:
-						response = global::RalreRen.ResponseCodes.ItemNotPurchasable;
+						response = global::RalreRen.ResponseCodes.require_new_privacy_policy;
 						break;
 					case 150:
-						response = global::RalreRen.ResponseCodes.InvitationNotPending;
+						response = global::RalreRen.ResponseCodes.commandnode_already_deployed;
 						break;
 					case 151:
-						response = global::RalreRen.ResponseCodes.InviteRestricted;
+						response = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
 						break;
 					case 152:
-						response = global::RalreRen.ResponseCodes.AlreadyAccepted;
+						response = global::RalreRen.ResponseCodes.commandnode_not_deployable;
 						break;
 					case 153:
-						response = global::RalreRen.ResponseCodes.RequestNotFound;
+						response = global::RalreRen.ResponseCodes.not_enough_warfunds;
 						break;
 					case 154:
-						response = global::RalreRen.ResponseCodes.NotFriends;
+						response = global::RalreRen.ResponseCodes.equipment_points_exceeded;
 						break;
 					case 155:
-						response = global::RalreRen.ResponseCodes.SquadMembershipLimitReached;
+						response = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 						break;
 					case 156:
-						response = global::RalreRen.ResponseCodes.GiftPackLimitReached;
+						response = global::RalreRen.ResponseCodes.character_template_not_found;
 						break;
 					case 157:
-						response = global::RalreRen.ResponseCodes.GiftPackCannotOpen;
+						response = global::RalreRen.ResponseCodes.player_already_in_squad;
 						break;
 					case 158:
-						response = global::RalreRen.ResponseCodes.CreditPackEmpty;
+						response = global::RalreRen.ResponseCodes.squad_slot_not_found;
 						break;
 					case 159:
-						response = global::RalreRen.ResponseCodes.DailyRewardLimitReached;
+						response = global::RalreRen.ResponseCodes.player_not_owner;
 						break;
 					case 160:
-						response = global::RalreRen.ResponseCodes.ChallengeAlreadyAccepted;
+						response = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 						break;
 					case 161:
-						response = global::RalreRen.ResponseCodes.AlreadyClaimedDailyChallengeReward;
+						response = global::RalreRen.ResponseCodes.squad_not_found;
 						break;
 					case 162:
-						response = global::RalreRen.ResponseCodes.TrialFinished;
+						response = global::RalreRen.ResponseCodes.squad_size_too_small;
 						break;
 					case 163:
-						response = global::RalreRen.ResponseCodes.TrialBannerAlreadySeen;
+						response = global::RalreRen.ResponseCodes.squad_slot_in_use;
 						break;
 					case 164:
-						response = global::RalreRen.ResponseCodes.Expired;
+						response = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
 						break;
 					case 165:
-						response = global::RalreRen.ResponseCodes.InvalidLocation;
+						response = global::RalreRen.ResponseCodes.voucher_invalid_key;
 						break;
 					case 166:
-						response = global::RalreRen.ResponseCodes.InvalidScenario;
+						response = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 						break;
 					case 167:
-						response = global::RalreRen.ResponseCodes.InvalidDropPodType;
+						response = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
 						break;
 					case 168:
-						response = global::RalreRen.ResponseCodes.InvalidFormationType;
+						response = global::RalreRen.ResponseCodes.voucher_already_used;
 						break;
 					case 169:
-						response = global::RalreRen.ResponseCodes.InvalidScenarioGroup;
+						response = global::RalreRen.ResponseCodes.player_tier_mismatch;
 						break;
 					case 170:
-						response = global::RalreRen.ResponseCodes.InvalidFactionLicense;
+						response = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
 						break;
 					case 171:
-						response = global::RalreRen.ResponseCodes.EndTurnFailed;
+						response = global::RalreRen.ResponseCodes.company_memberNotFound;
 						break;
 					case 172:
-						response = global::RalreRen.ResponseCodes.InvalidActionAttempt;
+						response = global::RalreRen.ResponseCodes.company_playerNotFound;
 						break;
 					case 173:
-						response = global::RalreRen.ResponseCodes.InvalidUnitSlot;
+						response = global::RalreRen.ResponseCodes.company_cannotKickSelf;
 						break;
 					case 174:
-						response = global::RalreRen.ResponseCodes.InvalidNumberOfRewardBuildValues;
+						response = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
 						break;
 					case 175:
-						response = global::RalreRen.ResponseCodes.AuthenticationTicketMaybeTimedOut;
+						response = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
 						break;
 					case 176:
-						response = global::RalreRen.ResponseCodes.InvalidCheatMod;
+						response = global::RalreRen.ResponseCodes.company_companyIsFull;
 						break;
 					case 177:
-						response = global::RalreRen.ResponseCodes.InvalidPlayerType;
+						response = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
 						break;
 					case 178:
-						response = global::RalreRen.ResponseCodes.LicenseRequirementNotMet;
+						response = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
 						break;
 					case 179:
-						response = global::RalreRen.ResponseCodes.InvalidUnitClassGroup;
+						response = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
 						break;
 					case 180:
-						response = global::RalreRen.ResponseCodes.TacticsCardNotOwned;
+						response = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
 						break;
 					case 181:
-						response = global::RalreRen.ResponseCodes.InvalidAssetIndex;
+						response = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
 						break;
 					case 182:
-						response = global::RalreRen.ResponseCodes.InteractionCapReached;
+						response = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
 						break;
 					case 183:
-						response = global::RalreRen.ResponseCodes.NonPlayerCharacter;
+						response = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
 						break;
 					case 184:
-						response = global::RalreRen.ResponseCodes.InvalidFanCharacter;
+						response = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
 						break;
 					case 185:
-						response = global::RalreRen.ResponseCodes.MissionNotComplete;
+						response = global::RalreRen.ResponseCodes.company_invitationNotFound;
 						break;
 					case 186:
-						response = global::RalreRen.ResponseCodes.TutorialNotComplete;
+						response = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
 						break;
 					case 187:
-						response = global::RalreRen.ResponseCodes.LootBoxNotOwned;
+						response = global::RalreRen.ResponseCodes.notification_not_found;
 						break;
 					case 188:
-						response = global::RalreRen.ResponseCodes.TooManyQueuedLootBoxes;
+						response = global::RalreRen.ResponseCodes.incorrect_notification_owner;
 						break;
 					case 189:
-						response = global::RalreRen.ResponseCodes.NoValidItem;
+						response = global::RalreRen.ResponseCodes.invalid_owner;
 						break;
 					case 190:
-						response = global::RalreRen.ResponseCodes.NoData;
+						response = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
 						break;
 					case 191:
-						response = global::RalreRen.ResponseCodes.NoImpression;
+						response = global::RalreRen.ResponseCodes.no_flying_armyresource;
 						break;
 					case 192:
-						response = global::RalreRen.ResponseCodes.InvalidPropertyName;
+						response = global::RalreRen.ResponseCodes.not_for_sale;
 						break;
 					case 193:
-						response = global::RalreRen.ResponseCodes.InvalidBuildingType;
+						response = global::RalreRen.ResponseCodes.price_not_found;
 						break;
 					case 194:
-						response = global::RalreRen.ResponseCodes.ErrorAssertion;
+						response = global::RalreRen.ResponseCodes.progression_locked;
 						break;
 					case 195:
-						response = global::RalreRen.ResponseCodes.ErrorConfig;
+						response = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
 						break;
 					case 196:
-						response = global::RalreRen.ResponseCodes.ErrorDataValidationInput;
+						response = global::RalreRen.ResponseCodes.vehicle_not_found;
 						break;
 					case 197:
-						response = global::RalreRen.ResponseCodes.ErrorDataValidationOutput;
+						response = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
 						break;
 					case 198:
-						response = global::RalreRen.ResponseCodes.ErrorMessageValidationInvalidOutMessageId;
+						response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
 						break;
 					case 199:
-						response = global::RalreRen.ResponseCodes.ErrorFile;
+						response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
 						break;
 					case 200:
-						response = global::RalreRen.ResponseCodes.ErrorNetwork;
+						response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
 						break;
 					case 201:
-						response = global::RalreRen.ResponseCodes.ErrorSEH;
+						response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
 						break;
 					case 202:
-						response = global::RalreRen.ResponseCodes.ErrorSSL;
+						response = global::RalreRen.ResponseCodes.ammo_template_not_found;
 						break;
 					case 203:
-						response = global::RalreRen.ResponseCodes.SvaStorageUnitNotFound;
+						response = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
 						break;
 					case 204:
-						response = global::RalreRen.ResponseCodes.QuantityNotAvailable;
+						response = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
 						break;
 					case 205:
-						response = global::RalreRen.ResponseCodes.UserAlreadyExists;
+						response = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
 						break;
 					case 206:
-						response = global::RalreRen.ResponseCodes.InvalidAccessToken;
+						response = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
 						break;
 					case 207:
-						response = global::RalreRen.ResponseCodes.AccessTokenCancelled;
+						response = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
 						break;
 					case 208:
-						response = global::RalreRen.ResponseCodes.DlcPurchase;
+						response = global::RalreRen.ResponseCodes.booster_not_found;
 						break;
 					case 209:
-						response = global::RalreRen.ResponseCodes.CharacterLimitReached;
+						response = global::RalreRen.ResponseCodes.booster_already_activated;
 						break;
 					case 210:
-						response = global::RalreRen.ResponseCodes.EmailNotVerified;
+						response = global::RalreRen.ResponseCodes.booster_empty;
 						break;
 					case 211:
-						response = global::RalreRen.ResponseCodes.TrialTimeUp;
+						response = global::RalreRen.ResponseCodes.variant_incompatible;
 						break;
 					case 212:
-						response = global::RalreRen.ResponseCodes.TrialFullOptionsUnavailable;
+						response = global::RalreRen.ResponseCodes.variant_not_equipped;
 						break;
 					case 213:
-						response = global::RalreRen.ResponseCodes.MaintenanceModeOnlyFreeConversionAllowed;
+						response = global::RalreRen.ResponseCodes.variant_not_found;
 						break;
 					case 214:
-						response = global::RalreRen.ResponseCodes.MatchHasEnded;
+						response = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
 						break;
 					case 215:
-						response = global::RalreRen.ResponseCodes.CannotLeaveMatchEarly;
+						response = global::RalreRen.ResponseCodes.variant_template_not_found;
 						break;
 					case 216:
-						response = global::RalreRen.ResponseCodes.InvalidBetaKey;
+						response = global::RalreRen.ResponseCodes.steam_id_mismatch;
 						break;
 					case 217:
-						response = global::RalreRen.ResponseCodes.InvalidSteamKey;
+						response = global::RalreRen.ResponseCodes.commandnode_already_equipped;
 						break;
 					case 218:
-						response = global::RalreRen.ResponseCodes.SteamKeyExpired;
+						response = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
 						break;
 					case 219:
-						response = global::RalreRen.ResponseCodes.MaxCampaignMissionStock;
+						response = global::RalreRen.ResponseCodes.equipment_not_allowed;
 						break;
 					case 220:
-						response = global::RalreRen.ResponseCodes.DailyPurchaseLimit;
+						response = global::RalreRen.ResponseCodes.battlefield_not_found;
 						break;
 					case 221:
-						response = global::RalreRen.ResponseCodes.InvalidPacketTypeCredits;
+						response = global::RalreRen.ResponseCodes.deploy_location_not_found;
 						break;
 					case 222:
-						response = global::RalreRen.ResponseCodes.PlayerBlocked;
+						response = global::RalreRen.ResponseCodes.a_bridge_too_far;
 						break;
 					case 223:
-						response = global::RalreRen.ResponseCodes.CurrentSessionFound;
+						response = global::RalreRen.ResponseCodes.message_invalid_recipient;
 						break;
 					case 224:
-						response = global::RalreRen.ResponseCodes.InvalidDurability;
+						response = global::RalreRen.ResponseCodes.message_invalid_replyTo;
 						break;
 					case 225:
-						response = global::RalreRen.ResponseCodes.AlreadyRepaired;
+						response = global::RalreRen.ResponseCodes.battle_report_not_found;
 						break;
 					case 226:
-						response = global::RalreRen.ResponseCodes.AlreadyMaxDurability;
+						response = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
 						break;
 					case 227:
-						response = global::RalreRen.ResponseCodes.AlreadyInLoginQueue;
+						response = global::RalreRen.ResponseCodes.mission_faction_full;
 						break;
 					case 228:
-						response = global::RalreRen.ResponseCodes.NotInLoginQueue;
+						response = global::RalreRen.ResponseCodes.offer_expired;
 						break;
 					case 229:
-						response = global::RalreRen.ResponseCodes.LoginQueueFull;
+						response = global::RalreRen.ResponseCodes.player_not_premium;
 						break;
 					case 230:
-						response = global::RalreRen.ResponseCodes.InvalidDropPodWeaponType;
+						response = global::RalreRen.ResponseCodes.player_already_premium;
 						break;
 					case 231:
-						response = global::RalreRen.ResponseCodes.InvalidAlwaysAvailableFlag;
+						response = global::RalreRen.ResponseCodes.equipment_broken;
 						break;
 					case 232:
-						response = global::RalreRen.ResponseCodes.LoadoutCheatCodeNotValid;
+						response = global::RalreRen.ResponseCodes.equipment_depleted;
 						break;
 					case 233:
-						response = global::RalreRen.ResponseCodes.ServerDowntime;
+						response = global::RalreRen.ResponseCodes.vehicle_broken;
 						break;
 					case 234:
-						response = global::RalreRen.ResponseCodes.ReviveSupplyTokenError;
+						response = global::RalreRen.ResponseCodes.player_not_in_war;
 						break;
 					case 235:
-						response = global::RalreRen.ResponseCodes.GigPreorderInvalid;
+						response = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
 						break;
 					case 236:
-						response = global::RalreRen.ResponseCodes.GigPreorderInvalidFromPlayer;
+						response = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
 						break;
 					case 237:
-						response = global::RalreRen.ResponseCodes.GigPreorderTooQuickFromPlayer;
+						response = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
 						break;
 					case 238:
-						response = global::RalreRen.ResponseCodes.InvalidAction;
+						response = global::RalreRen.ResponseCodes.character_already_added;
 						break;
 					case 239:
-						response = global::RalreRen.ResponseCodes.TournamentParticipationSystemDisabled;
+						response = global::RalreRen.ResponseCodes.operation_not_permitted;
 						break;
 					case 240:
-						response = global::RalreRen.ResponseCodes.UsedTradeToken;
+						response = global::RalreRen.ResponseCodes.invalid_currency;
 						break;
 					case 241:
-						response = global::RalreRen.ResponseCodes.ResourcesWarPoints;
+						response = global::RalreRen.ResponseCodes.not_enough_morale;
 						break;
 					case 242:
-						response = global::RalreRen.ResponseCodes.ResourcesNotEnoughWarPoints;
+						response = global::RalreRen.ResponseCodes.membership_mismatch;
 						break;
 					case 243:
-						response = global::RalreRen.ResponseCodes.SteamStoreNotInitialize;
+						response = global::RalreRen.ResponseCodes.steam_not_logged_on;
 						break;
 					case 244:
-						response = global::RalreRen.ResponseCodes.SteamStoreNotFoundProductSku;
+						response = global::RalreRen.ResponseCodes.progression_already_unlocked;
 						break;
 					case 245:
-						response = global::RalreRen.ResponseCodes.SteamStoreConfigValidateFailed;
+						response = global::RalreRen.ResponseCodes.account_locked;
 						break;
 					case 246:
-						response = global::RalreRen.ResponseCodes.SteamStoreItemNotOwned;
+						response = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
 						break;
 					case 247:
-						response = global::RalreRen.ResponseCodes.SteamStoreNoSufficientFunds;
+						response = global::RalreRen.ResponseCodes.store_bundle_not_found;
 						break;
 					case 248:
-						response = global::RalreRen.ResponseCodes.SteamStoreNoPriceInformationAvailable;
+						response = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
 						break;
 					case 249:
-						response = global::RalreRen.ResponseCodes.SteamStorePaymentDeclinedByUser;
+						response = global::RalreRen.ResponseCodes.store_discount_not_found;
 						break;
 					case 250:
-						response = global::RalreRen.ResponseCodes.SteamStoreTransactionNotApproved;
+						response = global::RalreRen.ResponseCodes.store_discount_not_active;
 						break;
 					case 251:
-						response = global::RalreRen.ResponseCodes.SteamStoreUserNotInValidState;
+						response = global::RalreRen.ResponseCodes.store_discount_mismatch;
 						break;
 					case 252:
-						response = global::RalreRen.ResponseCodes.SteamStoreParentalControlRestrictions;
+						response = global::RalreRen.ResponseCodes.pricing_mismatch;
 						break;
 					case 253:
-						response = global::RalreRen.ResponseCodes.SteamStoreSubscriptionRequired;
+						response = global::RalreRen.ResponseCodes.invite_pending;
 						break;
 					case 254:
-						response = global::RalreRen.ResponseCodes.SteamStoreAppNotSubscribed;
+						response = global::RalreRen.ResponseCodes.invite_accepted;
 						break;
 					case 255:
-						response = global::RalreRen.ResponseCodes.SteamStoreTransctionNotConfirmed;
+						response = global::RalreRen.ResponseCodes.player_ignored;
 						break;
 					case 256:
-						response = global::RalreRen.ResponseCodes.SteamStoreSecurePurchaseCheckFailed;
+						response = global::RalreRen.ResponseCodes.not_enough_squad_points;
 						break;
 					case 257:
-						response = global::RalreRen.ResponseCodes.SteamStoreRequiredAgeCheckFailed;
+						response = global::RalreRen.ResponseCodes.squad_leader_not_found;
 						break;
 					case 258:
-						response = global::RalreRen.ResponseCodes.SteamStoreContentDeniedInRegion;
+						response = global::RalreRen.ResponseCodes.squad_type_not_found;
 						break;
 					case 259:
-						response = global::RalreRen.ResponseCodes.SteamStorePublisherBanned;
+						response = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
 						break;
 					case 260:
-						response = global::RalreRen.ResponseCodes.SteamStoreVacBanned;
+						response = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
 						break;
 					case 261:
-						response = global::RalreRen.ResponseCodes.SteamStoreUnableToContactSteamNetwork;
+						response = global::RalreRen.ResponseCodes.squad_in_locked_state;
 						break;
 					case 262:
-						response = global::RalreRen.ResponseCodes.SteamStoreCurrencyMustBeUsd;
+						response = global::RalreRen.ResponseCodes.squad_members_not_ready;
 						break;
 					case 263:
-						response = global::RalreRen.ResponseCodes.SteamStoreStoreCountryMismatch;
+						response = global::RalreRen.ResponseCodes.squad_not_eligible;
 						break;
 					case 264:
-						response = global::RalreRen.ResponseCodes.SteamStoreIncorrectTransactionOrderNoAction;
+						response = global::RalreRen.ResponseCodes.character_id_needed;
 						break;
 					case 265:
-						response = global::RalreRen.ResponseCodes.SteamStoreBillingAgreementRequired;
+						response = global::RalreRen.ResponseCodes.invalid_steam_id;
 						break;
 					case 266:
-						response = global::RalreRen.ResponseCodes.SteamStoreMissingLicenseKey;
+						response = global::RalreRen.ResponseCodes.steam_call_failed;
 						break;
 					case 267:
-						response = global::RalreRen.ResponseCodes.SteamStoreReceiptNotOwned;
+						response = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
 						break;
 					default:
 						// This throws, so an unrecognised code never reaches the assignment below.

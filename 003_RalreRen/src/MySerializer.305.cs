@@ -28,489 +28,489 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				// to TransactionCharacterNameTaken below.
 				int num = reader.ReadInt32();
 				if (num == 0) {
-					result = RalreRen.ResponseCodes.Success;
+					result = RalreRen.ResponseCodes.fail;
 				} else if (num == 1) {
-					result = RalreRen.ResponseCodes.MissingParameter;
+					result = RalreRen.ResponseCodes.ok;
 				} else if (num == 2) {
-					result = RalreRen.ResponseCodes.InvalidInstance;
+					result = RalreRen.ResponseCodes.add_operation_fail;
 				} else if (num == 3) {
-					result = RalreRen.ResponseCodes.DefaultContinue;
+					result = RalreRen.ResponseCodes.already_friend;
 				} else if (num == 4) {
-					result = RalreRen.ResponseCodes.DefaultEnd;
+					result = RalreRen.ResponseCodes.already_in_battle;
 				} else if (num == 5) {
-					result = RalreRen.ResponseCodes.DefaultError;
+					result = RalreRen.ResponseCodes.badge_already_selected;
 				} else if (num == 6) {
-					result = RalreRen.ResponseCodes.PersistenceUnavailable;
+					result = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 				} else if (num == 7) {
-					result = RalreRen.ResponseCodes.CannotSendPlayerToCharacterSelect;
+					result = RalreRen.ResponseCodes.cannot_find_commandnode;
 				} else if (num == 8) {
-					result = RalreRen.ResponseCodes.CannotSendPlayerToChangeLog;
+					result = RalreRen.ResponseCodes.censored;
 				} else if (num == 9) {
-					result = RalreRen.ResponseCodes.CannotSendPlayerToCharacterCreate;
+					result = RalreRen.ResponseCodes.channel_already_added;
 				} else if (num == 10) {
-					result = RalreRen.ResponseCodes.CharacterIllegalExternalNameCharacter;
+					result = RalreRen.ResponseCodes.channel_creation_failed;
 				} else if (num == 11) {
-					result = RalreRen.ResponseCodes.InvalidPacket;
+					result = RalreRen.ResponseCodes.channel_membership_failed;
 				} else if (num == 12) {
-					result = RalreRen.ResponseCodes.AccessDenied;
+					result = RalreRen.ResponseCodes.channel_not_found;
 				} else if (num == 13) {
-					result = RalreRen.ResponseCodes.TransactionNullSubscriptionId;
+					result = RalreRen.ResponseCodes.character_locked;
 				} else if (num == 14) {
-					result = RalreRen.ResponseCodes.TransactionInvalidCdata;
+					result = RalreRen.ResponseCodes.character_not_controlled_by_player;
 				} else if (num == 15) {
-					result = RalreRen.ResponseCodes.TransactionCddataParseFailure;
+					result = RalreRen.ResponseCodes.character_not_found;
 				} else if (num == 16) {
-					result = RalreRen.ResponseCodes.TransactionForInvalidCharacterId;
+					result = RalreRen.ResponseCodes.character_not_in_mission;
 				} else if (num == 17) {
-					result = RalreRen.ResponseCodes.TransactionDefaultContinue;
+					result = RalreRen.ResponseCodes.character_not_owned_by_player;
 				} else if (num == 18) {
-					result = RalreRen.ResponseCodes.TransactionDefaultEnd;
+					result = RalreRen.ResponseCodes.character_wrong_faction;
 				} else if (num == 19) {
-					result = RalreRen.ResponseCodes.TransactionDefaultError;
+					result = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 				} else if (num == 20) {
-					result = RalreRen.ResponseCodes.TransactionInvalidCdataCharacterId;
+					result = RalreRen.ResponseCodes.commandnode_not_flying_type;
 				} else if (num == 21) {
-					result = RalreRen.ResponseCodes.TransactionCharacterNameTaken;
+					result = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 				} else if (num == 22) {
-					result = RalreRen.ResponseCodes.SoulMissingParameter;
+					result = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 				} else if (num == 23) {
-					result = RalreRen.ResponseCodes.GeneralItemFailure;
+					result = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 				} else if (num == 24) {
-					result = RalreRen.ResponseCodes.ItemFailureAddStackable;
+					result = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 				} else if (num == 25) {
-					result = RalreRen.ResponseCodes.ItemFailureMissingParameter;
+					result = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 				} else if (num == 26) {
-					result = RalreRen.ResponseCodes.ItemDefaultEnd;
+					result = RalreRen.ResponseCodes.equipment_already_selected;
 				} else if (num == 27) {
-					result = RalreRen.ResponseCodes.ItemDefaultError;
+					result = RalreRen.ResponseCodes.equipment_not_equipped;
 				} else if (num == 28) {
-					result = RalreRen.ResponseCodes.ItemInvalidLoginId;
+					result = RalreRen.ResponseCodes.equipment_not_found;
 				} else if (num == 29) {
-					result = RalreRen.ResponseCodes.ItemInvalidPlayerId;
+					result = RalreRen.ResponseCodes.equipment_not_owned_by_player;
 				} else if (num == 30) {
-					result = RalreRen.ResponseCodes.ItemInvalidPrivilegedLoginId;
+					result = RalreRen.ResponseCodes.equipment_unequipped;
 				} else if (num == 31) {
-					result = RalreRen.ResponseCodes.ItemInvalidCharacterId;
+					result = RalreRen.ResponseCodes.faction_has_no_hq;
 				} else if (num == 32) {
-					result = RalreRen.ResponseCodes.ItemAlreadyExists;
+					result = RalreRen.ResponseCodes.faction_not_found;
 				} else if (num == 33) {
-					result = RalreRen.ResponseCodes.ItemNotInPossession;
+					result = RalreRen.ResponseCodes.failure_already_in_transport;
 				} else if (num == 34) {
-					result = RalreRen.ResponseCodes.ItemNotAttached;
+					result = RalreRen.ResponseCodes.hosting_center_info_invalid;
 				} else if (num == 35) {
-					result = RalreRen.ResponseCodes.ItemSourcePossessionInsufficientDest;
+					result = RalreRen.ResponseCodes.info_found;
 				} else if (num == 36) {
-					result = RalreRen.ResponseCodes.ItemSourcePossessionInsufficientSource;
+					result = RalreRen.ResponseCodes.invalid_name;
 				} else if (num == 37) {
-					result = RalreRen.ResponseCodes.ItemSourcePossessionInsufficientCombine;
+					result = RalreRen.ResponseCodes.invalid_path;
 				} else if (num == 38) {
-					result = RalreRen.ResponseCodes.ItemSourcePossessionFull;
+					result = RalreRen.ResponseCodes.invalid_slot;
 				} else if (num == 39) {
-					result = RalreRen.ResponseCodes.ItemEquippedInstanceError;
+					result = RalreRen.ResponseCodes.last_remaining_character;
 				} else if (num == 40) {
-					result = RalreRen.ResponseCodes.ItemContainerError;
+					result = RalreRen.ResponseCodes.ldap_connection_error;
 				} else if (num == 41) {
-					result = RalreRen.ResponseCodes.ItemCustomerServiceError;
+					result = RalreRen.ResponseCodes.mission_already_running;
 				} else if (num == 42) {
-					result = RalreRen.ResponseCodes.ItemWalletError;
+					result = RalreRen.ResponseCodes.mission_locked;
 				} else if (num == 43) {
-					result = RalreRen.ResponseCodes.ItemAccountTooYoung;
+					result = RalreRen.ResponseCodes.mission_not_found;
 				} else if (num == 44) {
-					result = RalreRen.ResponseCodes.ItemAccountInactive;
+					result = RalreRen.ResponseCodes.mission_not_initiated;
 				} else if (num == 45) {
-					result = RalreRen.ResponseCodes.ItemAccountAge;
+					result = RalreRen.ResponseCodes.mission_not_running;
 				} else if (num == 46) {
-					result = RalreRen.ResponseCodes.ItemUseValueTypeMismatch;
+					result = RalreRen.ResponseCodes.modifier_not_found;
 				} else if (num == 47) {
-					result = RalreRen.ResponseCodes.ItemUseOnCharacterOnly;
+					result = RalreRen.ResponseCodes.modifier_not_owned_by_player;
 				} else if (num == 48) {
-					result = RalreRen.ResponseCodes.ItemEquippedInstanceMismatch;
+					result = RalreRen.ResponseCodes.moving_to_same_war;
 				} else if (num == 49) {
-					result = RalreRen.ResponseCodes.ItemInvalidAccountId;
+					result = RalreRen.ResponseCodes.no_compatible_spawn_slot;
 				} else if (num == 50) {
-					result = RalreRen.ResponseCodes.BitemDefaultError;
+					result = RalreRen.ResponseCodes.no_free_game_server;
 				} else if (num == 51) {
-					result = RalreRen.ResponseCodes.BitemTemplateVersionInactive;
+					result = RalreRen.ResponseCodes.no_free_spawn_slot;
 				} else if (num == 52) {
-					result = RalreRen.ResponseCodes.BitemInvalidPlugins;
+					result = RalreRen.ResponseCodes.no_info_found;
 				} else if (num == 53) {
-					result = RalreRen.ResponseCodes.BitemCosIdInsufficient;
+					result = RalreRen.ResponseCodes.no_name;
 				} else if (num == 54) {
-					result = RalreRen.ResponseCodes.BitemPlayerCosIdInsufficient;
+					result = RalreRen.ResponseCodes.no_such_membership_type;
 				} else if (num == 55) {
-					result = RalreRen.ResponseCodes.BitemInvalidSlot;
+					result = RalreRen.ResponseCodes.no_such_war_bond_type;
 				} else if (num == 56) {
-					result = RalreRen.ResponseCodes.BitemInvalidInstance;
+					result = RalreRen.ResponseCodes.not_enough_credits;
 				} else if (num == 57) {
-					result = RalreRen.ResponseCodes.BitemInvalidCategory;
+					result = RalreRen.ResponseCodes.not_enough_gold;
 				} else if (num == 58) {
-					result = RalreRen.ResponseCodes.BitemDoesNotContainSoul;
+					result = RalreRen.ResponseCodes.not_owned_by_player;
 				} else if (num == 59) {
-					result = RalreRen.ResponseCodes.BitemDoesNotHaveDefaultPlugin;
+					result = RalreRen.ResponseCodes.not_subscribed_to_channel;
 				} else if (num == 60) {
-					result = RalreRen.ResponseCodes.BitemWeaponNotRepairable;
+					result = RalreRen.ResponseCodes.player_already_in_match_making;
 				} else if (num == 61) {
-					result = RalreRen.ResponseCodes.BitemInvalidPluginCategory;
+					result = RalreRen.ResponseCodes.player_already_joined;
 				} else if (num == 62) {
-					result = RalreRen.ResponseCodes.BitemInvalidPluginTemplate;
+					result = RalreRen.ResponseCodes.player_faction_invalid;
 				} else if (num == 63) {
-					result = RalreRen.ResponseCodes.BitemTemplateMaxDurabilityLessThanZero;
+					result = RalreRen.ResponseCodes.player_in_match_making;
 				} else if (num == 64) {
-					result = RalreRen.ResponseCodes.BitemDurabilityBetweenZeroAndTemplateMaxDurability;
+					result = RalreRen.ResponseCodes.player_not_found;
 				} else if (num == 65) {
-					result = RalreRen.ResponseCodes.DigService;
+					result = RalreRen.ResponseCodes.player_not_friend;
 				} else if (num == 66) {
-					result = RalreRen.ResponseCodes.WalletBalanceInsufficient;
+					result = RalreRen.ResponseCodes.player_not_joined;
 				} else if (num == 67) {
-					result = RalreRen.ResponseCodes.DigServicesDefaultContinue;
+					result = RalreRen.ResponseCodes.players_found;
 				} else if (num == 68) {
-					result = RalreRen.ResponseCodes.DigServicesDefaultEnd;
+					result = RalreRen.ResponseCodes.players_not_found;
 				} else if (num == 69) {
-					result = RalreRen.ResponseCodes.DigServicesDefaultError;
+					result = RalreRen.ResponseCodes.price_in_credits_negative;
 				} else if (num == 70) {
-					result = RalreRen.ResponseCodes.DigInsufficientFundsForFeeType;
+					result = RalreRen.ResponseCodes.price_in_gold_negative;
 				} else if (num == 71) {
-					result = RalreRen.ResponseCodes.DigAmountBelowMinimum;
+					result = RalreRen.ResponseCodes.reconnect;
 				} else if (num == 72) {
-					result = RalreRen.ResponseCodes.DigInvalidReceiverId;
+					result = RalreRen.ResponseCodes.remove_operation_fail;
 				} else if (num == 73) {
-					result = RalreRen.ResponseCodes.DigInvalidAssetType;
+					result = RalreRen.ResponseCodes.series_closed;
 				} else if (num == 74) {
-					result = RalreRen.ResponseCodes.DigInvalidAssetId;
+					result = RalreRen.ResponseCodes.shop_item_not_found;
 				} else if (num == 75) {
-					result = RalreRen.ResponseCodes.DigInvalidAssetInstanceId;
+					result = RalreRen.ResponseCodes.slot_index_mismatch;
 				} else if (num == 76) {
-					result = RalreRen.ResponseCodes.DigInvalidLootboxId;
+					result = RalreRen.ResponseCodes.target_equals_source;
 				} else if (num == 77) {
-					result = RalreRen.ResponseCodes.DigInvalidLootboxRewardNumber;
+					result = RalreRen.ResponseCodes.war_not_found;
 				} else if (num == 78) {
-					result = RalreRen.ResponseCodes.DigInvalidReceiptTransactionId;
+					result = RalreRen.ResponseCodes.war_not_running_strategy_side;
 				} else if (num == 79) {
-					result = RalreRen.ResponseCodes.DigInvalidReceipt;
+					result = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
 				} else if (num == 80) {
-					result = RalreRen.ResponseCodes.DigInvalidCurrencyAmount;
+					result = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
 				} else if (num == 81) {
-					result = RalreRen.ResponseCodes.DigInvalidUsdTransactionId;
+					result = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 				} else if (num == 82) {
-					result = RalreRen.ResponseCodes.DigInvalidActivityId;
+					result = RalreRen.ResponseCodes.weapon_modifier_not_found;
 				} else if (num == 83) {
-					result = RalreRen.ResponseCodes.DigInvalidActivityLevel;
+					result = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
 				} else if (num == 84) {
-					result = RalreRen.ResponseCodes.DigInvalidCurrencyType;
+					result = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
 				} else if (num == 85) {
-					result = RalreRen.ResponseCodes.DigInvalidCurrencyReason;
+					result = RalreRen.ResponseCodes.weapon_not_found;
 				} else if (num == 86) {
-					result = RalreRen.ResponseCodes.DigInvalidPhysicalCurrencyTransactionLevel;
+					result = RalreRen.ResponseCodes.weapon_not_owned_by_player;
 				} else if (num == 87) {
-					result = RalreRen.ResponseCodes.DigInvalidPhysicalCurrencyAmount;
+					result = RalreRen.ResponseCodes.server_error;
 				} else if (num == 88) {
-					result = RalreRen.ResponseCodes.DigInvalidAssetLevel;
+					result = RalreRen.ResponseCodes.too_many_players;
 				} else if (num == 89) {
-					result = RalreRen.ResponseCodes.DigInvalidTransactionType;
+					result = RalreRen.ResponseCodes.unknown_user;
 				} else if (num == 90) {
-					result = RalreRen.ResponseCodes.DigInvalidUsdJustification;
+					result = RalreRen.ResponseCodes.no_access;
 				} else if (num == 91) {
-					result = RalreRen.ResponseCodes.DigPhysicalCurrencyTransactionError;
+					result = RalreRen.ResponseCodes.user_ban_permanent;
 				} else if (num == 92) {
-					result = RalreRen.ResponseCodes.DigInvalidFeeType;
+					result = RalreRen.ResponseCodes.user_ban_temporary;
 				} else if (num == 93) {
-					result = RalreRen.ResponseCodes.DigInvalidAmount;
+					result = RalreRen.ResponseCodes.redirect;
 				} else if (num == 94) {
-					result = RalreRen.ResponseCodes.DigInvalidFitnessReceipt;
+					result = RalreRen.ResponseCodes.no_handlers_available;
 				} else if (num == 95) {
-					result = RalreRen.ResponseCodes.DigNoteAlreadyCreated;
+					result = RalreRen.ResponseCodes.already_logged_on;
 				} else if (num == 96) {
-					result = RalreRen.ResponseCodes.DigReceiptTransactionNotReserved;
+					result = RalreRen.ResponseCodes.challenge;
 				} else if (num == 97) {
-					result = RalreRen.ResponseCodes.FulfillShopCheckTransactionReservedFailed;
+					result = RalreRen.ResponseCodes.login_success;
 				} else if (num == 98) {
-					result = RalreRen.ResponseCodes.FulfillShopUnableToRollback;
+					result = RalreRen.ResponseCodes.wrong_password;
 				} else if (num == 99) {
-					result = RalreRen.ResponseCodes.DigDeckcardShopFailure;
+					result = RalreRen.ResponseCodes.unknown_id;
 				} else if (num == 100) {
-					result = RalreRen.ResponseCodes.DigInvalidLootboxAmount;
+					result = RalreRen.ResponseCodes.login_timeout;
 				} else if (num == 101) {
-					result = RalreRen.ResponseCodes.DigInvalidLootboxListId;
+					result = RalreRen.ResponseCodes.no_resupply_in_battle;
 				} else if (num == 102) {
-					result = RalreRen.ResponseCodes.DigTransactionLevelWalletBalanceInsufficient;
+					result = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 				} else if (num == 103) {
-					result = RalreRen.ResponseCodes.DigIapPurchaseFailed;
+					result = RalreRen.ResponseCodes.no_resupply_already_full;
 				} else if (num == 104) {
-					result = RalreRen.ResponseCodes.DigStepLevelWalletBalanceInsufficient;
+					result = RalreRen.ResponseCodes.hq_move_not_allowed;
 				} else if (num == 105) {
-					result = RalreRen.ResponseCodes.DigInvalidUsdCurrencyType;
+					result = RalreRen.ResponseCodes.war_is_over;
 				} else if (num == 106) {
-					result = RalreRen.ResponseCodes.DigInvalidFitnessCurrencyType;
+					result = RalreRen.ResponseCodes.commandnode_template_not_found;
 				} else if (num == 107) {
-					result = RalreRen.ResponseCodes.DigNegativeFitnessCurrencyAmount;
+					result = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 				} else if (num == 108) {
-					result = RalreRen.ResponseCodes.DigInvalidMinBalance;
+					result = RalreRen.ResponseCodes.commandnode_definition_not_found;
 				} else if (num == 109) {
-					result = RalreRen.ResponseCodes.CannotSendPlayerToAcceptanceOfCircumstanceScreen;
+					result = RalreRen.ResponseCodes.commandnode_in_battle;
 				} else if (num == 123) {
-					result = RalreRen.ResponseCodes.RConsumeUpgradeCurrencyMissingParameter;
+					result = RalreRen.ResponseCodes.commandnode_already_reset;
 				} else if (num == 110) {
-					result = RalreRen.ResponseCodes.RUnableToOpenRecipeInstance;
+					result = RalreRen.ResponseCodes.no_armyresource;
 				} else if (num == 111) {
-					result = RalreRen.ResponseCodes.RDefaultContinue;
+					result = RalreRen.ResponseCodes.commandnode_not_in_queue;
 				} else if (num == 112) {
-					result = RalreRen.ResponseCodes.RDefaultEnd;
+					result = RalreRen.ResponseCodes.commandnode_last_in_queue;
 				} else if (num == 113) {
-					result = RalreRen.ResponseCodes.RDefaultError;
+					result = RalreRen.ResponseCodes.commandnode_spawn_not_found;
 				} else if (num == 114) {
-					result = RalreRen.ResponseCodes.REquipAbilityNotPresent;
+					result = RalreRen.ResponseCodes.commandnode_limit_reached;
 				} else if (num == 115) {
-					result = RalreRen.ResponseCodes.REquipAbilityAlreadyAlteredAbility;
+					result = RalreRen.ResponseCodes.commandnode_parent_not_found;
 				} else if (num == 116) {
-					result = RalreRen.ResponseCodes.RUnlockCraftableAbilityAlreadyUnlocked;
+					result = RalreRen.ResponseCodes.no_resupply_in_transport;
 				} else if (num == 121) {
-					result = RalreRen.ResponseCodes.RUnlockCraftableAbilityNewInstanceNull;
+					result = RalreRen.ResponseCodes.no_men;
 				} else if (num == 122) {
-					result = RalreRen.ResponseCodes.RConsumeUpgradeCurrencyFailure;
+					result = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 				} else if (num == 268) {
-					result = RalreRen.ResponseCodes.MapDefaultContinue;
+					result = RalreRen.ResponseCodes.no_retreat_position_available;
 				} else if (num == 124) {
-					result = RalreRen.ResponseCodes.InventoryItemBookingFault;
+					result = RalreRen.ResponseCodes.no_player_commandnodes_found;
 				} else if (num == 125) {
-					result = RalreRen.ResponseCodes.InventoryPageApologize;
+					result = RalreRen.ResponseCodes.war_faction_is_full;
 				} else if (num == 126) {
-					result = RalreRen.ResponseCodes.InventoryUnableToMoveEcItem;
+					result = RalreRen.ResponseCodes.require_new_privacy_policy;
 				} else if (num == 150) {
-					result = RalreRen.ResponseCodes.CsrDefaultEnd;
+					result = RalreRen.ResponseCodes.commandnode_already_deployed;
 				} else if (num == 151) {
-					result = RalreRen.ResponseCodes.CsrPlayerIdMissing;
+					result = RalreRen.ResponseCodes.commandnode_deploy_limit;
 				} else if (num == 152) {
-					result = RalreRen.ResponseCodes.CsrConfirmationNumberMissing;
+					result = RalreRen.ResponseCodes.commandnode_not_deployable;
 				} else if (num == 153) {
-					result = RalreRen.ResponseCodes.CsrRefundCurrencyBooking;
+					result = RalreRen.ResponseCodes.not_enough_warfunds;
 				} else if (num == 154) {
-					result = RalreRen.ResponseCodes.CsrLootboxCurrencyRefund;
+					result = RalreRen.ResponseCodes.equipment_points_exceeded;
 				} else if (num == 155) {
-					result = RalreRen.ResponseCodes.CsrRefundAlreadyApplied;
+					result = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 				} else if (num == 156) {
-					result = RalreRen.ResponseCodes.CsrUpgradeRefund;
+					result = RalreRen.ResponseCodes.character_template_not_found;
 				} else if (num == 157) {
-					result = RalreRen.ResponseCodes.CsrReopenRecipe;
+					result = RalreRen.ResponseCodes.player_already_in_squad;
 				} else if (num == 158) {
-					result = RalreRen.ResponseCodes.CsrClearNodeProgress;
+					result = RalreRen.ResponseCodes.squad_slot_not_found;
 				} else if (num == 159) {
-					result = RalreRen.ResponseCodes.CsrChangeAbilityLevel;
+					result = RalreRen.ResponseCodes.player_not_owner;
 				} else if (num == 160) {
-					result = RalreRen.ResponseCodes.CsrEquippedRefund;
+					result = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 				} else if (num == 161) {
-					result = RalreRen.ResponseCodes.CsrCharacterIdMissing;
+					result = RalreRen.ResponseCodes.squad_not_found;
 				} else if (num == 162) {
-					result = RalreRen.ResponseCodes.CsrScriptIdMissing;
+					result = RalreRen.ResponseCodes.squad_size_too_small;
 				} else if (num == 163) {
-					result = RalreRen.ResponseCodes.CsrAssetIdMissing;
+					result = RalreRen.ResponseCodes.squad_slot_in_use;
 				} else if (num == 164) {
-					result = RalreRen.ResponseCodes.CsrNameMissing;
+					result = RalreRen.ResponseCodes.squad_not_owned_by_player;
 				} else if (num == 165) {
-					result = RalreRen.ResponseCodes.CsrMailNameMissing;
+					result = RalreRen.ResponseCodes.voucher_invalid_key;
 				} else if (num == 166) {
-					result = RalreRen.ResponseCodes.CsrItemIdMissing;
+					result = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 				} else if (num == 167) {
-					result = RalreRen.ResponseCodes.CsrCurrencyTypeMissing;
+					result = RalreRen.ResponseCodes.voucher_has_been_revoked;
 				} else if (num == 168) {
-					result = RalreRen.ResponseCodes.CsrAmountGoneBad;
+					result = RalreRen.ResponseCodes.voucher_already_used;
 				} else if (num == 169) {
-					result = RalreRen.ResponseCodes.CsrLockerThingMissing;
+					result = RalreRen.ResponseCodes.player_tier_mismatch;
 				} else if (num == 170) {
-					result = RalreRen.ResponseCodes.CsrCurrencyType;
+					result = RalreRen.ResponseCodes.company_insufficientPrivileges;
 				} else if (num == 171) {
-					result = RalreRen.ResponseCodes.CsrCurrencyReason;
+					result = RalreRen.ResponseCodes.company_memberNotFound;
 				} else if (num == 172) {
-					result = RalreRen.ResponseCodes.CsrAmountMissing;
+					result = RalreRen.ResponseCodes.company_playerNotFound;
 				} else if (num == 173) {
-					result = RalreRen.ResponseCodes.CsrAmountMismatch;
+					result = RalreRen.ResponseCodes.company_cannotKickSelf;
 				} else if (num == 174) {
-					result = RalreRen.ResponseCodes.CsrMaxBalanceMissing;
+					result = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
 				} else if (num == 175) {
-					result = RalreRen.ResponseCodes.CsrActivityIdMissing;
+					result = RalreRen.ResponseCodes.company_playerHasInvitationPending;
 				} else if (num == 176) {
-					result = RalreRen.ResponseCodes.CsrNoGrantableActivityLevel;
+					result = RalreRen.ResponseCodes.company_companyIsFull;
 				} else if (num == 177) {
-					result = RalreRen.ResponseCodes.CsrInconsistentActivityOutputs;
+					result = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
 				} else if (num == 178) {
-					result = RalreRen.ResponseCodes.CsrMailAlreadyMarkedDeleted;
+					result = RalreRen.ResponseCodes.company_companyLongNameTooLong;
 				} else if (num == 179) {
-					result = RalreRen.ResponseCodes.CsrMailUnmodifiable;
+					result = RalreRen.ResponseCodes.company_companyLongNameTooShort;
 				} else if (num == 180) {
-					result = RalreRen.ResponseCodes.CsrMailReceiverNull;
+					result = RalreRen.ResponseCodes.company_companyLongNameInvalid;
 				} else if (num == 181) {
-					result = RalreRen.ResponseCodes.CsrMailSenderNull;
+					result = RalreRen.ResponseCodes.company_companyShortNameTooLong;
 				} else if (num == 182) {
-					result = RalreRen.ResponseCodes.CsrLootboxOverflowBooking;
+					result = RalreRen.ResponseCodes.company_companyShortNameTooShort;
 				} else if (num == 183) {
-					result = RalreRen.ResponseCodes.CsrNoLootboxTableId;
+					result = RalreRen.ResponseCodes.company_companyShortNameInvalid;
 				} else if (num == 184) {
-					result = RalreRen.ResponseCodes.CsrInvalidItemGroupId;
+					result = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
 				} else if (num == 185) {
-					result = RalreRen.ResponseCodes.CsrInvalidItemGroupLevel;
+					result = RalreRen.ResponseCodes.company_invitationNotFound;
 				} else if (num == 186) {
-					result = RalreRen.ResponseCodes.CsrLootboxRewardOutOfRange;
+					result = RalreRen.ResponseCodes.company_companyNoLongerExists;
 				} else if (num == 187) {
-					result = RalreRen.ResponseCodes.CsrInvalidSeed;
+					result = RalreRen.ResponseCodes.notification_not_found;
 				} else if (num == 188) {
-					result = RalreRen.ResponseCodes.CsrInvalidChange;
+					result = RalreRen.ResponseCodes.incorrect_notification_owner;
 				} else if (num == 189) {
-					result = RalreRen.ResponseCodes.CsrQuantityNotAttached;
+					result = RalreRen.ResponseCodes.invalid_owner;
 				} else if (num == 190) {
-					result = RalreRen.ResponseCodes.CsrEnchantment;
+					result = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
 				} else if (num == 191) {
-					result = RalreRen.ResponseCodes.CsrCouldntFindNavNode;
+					result = RalreRen.ResponseCodes.no_flying_armyresource;
 				} else if (num == 192) {
-					result = RalreRen.ResponseCodes.CsrCouldntFindPoi;
+					result = RalreRen.ResponseCodes.not_for_sale;
 				} else if (num == 193) {
-					result = RalreRen.ResponseCodes.CsrNoAbilityToGrant;
+					result = RalreRen.ResponseCodes.price_not_found;
 				} else if (num == 194) {
-					result = RalreRen.ResponseCodes.CsrNoTitleToGrant;
+					result = RalreRen.ResponseCodes.progression_locked;
 				} else if (num == 195) {
-					result = RalreRen.ResponseCodes.CsrNoFavoriteToGrant;
+					result = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
 				} else if (num == 196) {
-					result = RalreRen.ResponseCodes.CsrInvalidStageId;
+					result = RalreRen.ResponseCodes.vehicle_not_found;
 				} else if (num == 197) {
-					result = RalreRen.ResponseCodes.CsrInvalidFormula;
+					result = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
 				} else if (num == 198) {
-					result = RalreRen.ResponseCodes.CsrInvalidCharmId;
+					result = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
 				} else if (num == 199) {
-					result = RalreRen.ResponseCodes.CsrAvatarMissing;
+					result = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
 				} else if (num == 200) {
-					result = RalreRen.ResponseCodes.CsrMessageMissing;
+					result = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
 				} else if (num == 201) {
-					result = RalreRen.ResponseCodes.CsrWaitNumberMissing;
+					result = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
 				} else if (num == 202) {
-					result = RalreRen.ResponseCodes.CsrGilDoesNotMatch;
+					result = RalreRen.ResponseCodes.ammo_template_not_found;
 				} else if (num == 203) {
-					result = RalreRen.ResponseCodes.CsrGilWasntEmpty;
+					result = RalreRen.ResponseCodes.vehicle_ammo_not_found;
 				} else if (num == 204) {
-					result = RalreRen.ResponseCodes.CsrGilWasntSent;
+					result = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
 				} else if (num == 205) {
-					result = RalreRen.ResponseCodes.CsrCurrencyNotInValidForAccount;
+					result = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
 				} else if (num == 206) {
-					result = RalreRen.ResponseCodes.CsrRevertUpgradeId;
+					result = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
 				} else if (num == 207) {
-					result = RalreRen.ResponseCodes.CsrRevertActuallyBadThings;
+					result = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
 				} else if (num == 208) {
-					result = RalreRen.ResponseCodes.CsrRevertUnableToRevert;
+					result = RalreRen.ResponseCodes.booster_not_found;
 				} else if (num == 209) {
-					result = RalreRen.ResponseCodes.CsrProgressionTreeDoesntExist;
+					result = RalreRen.ResponseCodes.booster_already_activated;
 				} else if (num == 210) {
-					result = RalreRen.ResponseCodes.CsrProgressionNodeDoesntExist;
+					result = RalreRen.ResponseCodes.booster_empty;
 				} else if (num == 211) {
-					result = RalreRen.ResponseCodes.CsrProgressionNodeAlreadyGraduated;
+					result = RalreRen.ResponseCodes.variant_incompatible;
 				} else if (num == 212) {
-					result = RalreRen.ResponseCodes.CsrProgressionMissingLevel;
+					result = RalreRen.ResponseCodes.variant_not_equipped;
 				} else if (num == 213) {
-					result = RalreRen.ResponseCodes.CsrProgressionMissingOperator;
+					result = RalreRen.ResponseCodes.variant_not_found;
 				} else if (num == 214) {
-					result = RalreRen.ResponseCodes.CsrMailWrongLockerThing;
+					result = RalreRen.ResponseCodes.variant_not_owned_by_player;
 				} else if (num == 215) {
-					result = RalreRen.ResponseCodes.CsrProgressionNodeInconsistentEnd;
+					result = RalreRen.ResponseCodes.variant_template_not_found;
 				} else if (num == 216) {
-					result = RalreRen.ResponseCodes.CsrFulfillShopUnvailable;
+					result = RalreRen.ResponseCodes.steam_id_mismatch;
 				} else if (num == 217) {
-					result = RalreRen.ResponseCodes.CsrFulfillShopMissingReceipt;
+					result = RalreRen.ResponseCodes.commandnode_already_equipped;
 				} else if (num == 218) {
-					result = RalreRen.ResponseCodes.CsrFulfillShopMissingJustification;
+					result = RalreRen.ResponseCodes.commandnode_already_unequipped;
 				} else if (num == 219) {
-					result = RalreRen.ResponseCodes.CsrMissingFilename;
+					result = RalreRen.ResponseCodes.equipment_not_allowed;
 				} else if (num == 220) {
-					result = RalreRen.ResponseCodes.CsrInvalidFilename;
+					result = RalreRen.ResponseCodes.battlefield_not_found;
 				} else if (num == 221) {
-					result = RalreRen.ResponseCodes.CsrEmptyFile;
+					result = RalreRen.ResponseCodes.deploy_location_not_found;
 				} else if (num == 222) {
-					result = RalreRen.ResponseCodes.CsrDifferingFilecounts;
+					result = RalreRen.ResponseCodes.a_bridge_too_far;
 				} else if (num == 223) {
-					result = RalreRen.ResponseCodes.CsrUnableToModifyMail;
+					result = RalreRen.ResponseCodes.message_invalid_recipient;
 				} else if (num == 224) {
-					result = RalreRen.ResponseCodes.CsrMustDeleteNew;
+					result = RalreRen.ResponseCodes.message_invalid_replyTo;
 				} else if (num == 225) {
-					result = RalreRen.ResponseCodes.CsrTooManyMessages;
+					result = RalreRen.ResponseCodes.battle_report_not_found;
 				} else if (num == 226) {
-					result = RalreRen.ResponseCodes.CsrToCharacterId;
+					result = RalreRen.ResponseCodes.commandnode_queued_for_resources;
 				} else if (num == 227) {
-					result = RalreRen.ResponseCodes.CsrNodeGuid;
+					result = RalreRen.ResponseCodes.mission_faction_full;
 				} else if (num == 228) {
-					result = RalreRen.ResponseCodes.CsrDifferentAbility;
+					result = RalreRen.ResponseCodes.offer_expired;
 				} else if (num == 229) {
-					result = RalreRen.ResponseCodes.CsrRecipeAlreadyOpen;
+					result = RalreRen.ResponseCodes.player_not_premium;
 				} else if (num == 230) {
-					result = RalreRen.ResponseCodes.CsrRecipeAlreadyCompleted;
+					result = RalreRen.ResponseCodes.player_already_premium;
 				} else if (num == 231) {
-					result = RalreRen.ResponseCodes.CsrRecipeNotPresent;
+					result = RalreRen.ResponseCodes.equipment_broken;
 				} else if (num == 232) {
-					result = RalreRen.ResponseCodes.CsrPresentRecipeHasProgress;
+					result = RalreRen.ResponseCodes.equipment_depleted;
 				} else if (num == 233) {
-					result = RalreRen.ResponseCodes.CsrRefundMissingCurrencyAccountCreate;
+					result = RalreRen.ResponseCodes.vehicle_broken;
 				} else if (num == 234) {
-					result = RalreRen.ResponseCodes.CsrRefundMissingCurrencyAccountTransaction;
+					result = RalreRen.ResponseCodes.player_not_in_war;
 				} else if (num == 235) {
-					result = RalreRen.ResponseCodes.CsrMailStillNotUpdated;
+					result = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
 				} else if (num == 236) {
-					result = RalreRen.ResponseCodes.CsrFulfillShopCouldntFind;
+					result = RalreRen.ResponseCodes.weapon_ammo_not_found;
 				} else if (num == 237) {
-					result = RalreRen.ResponseCodes.CsrInvalidGrantCarApmt;
+					result = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
 				} else if (num == 238) {
-					result = RalreRen.ResponseCodes.CsrInvalidISetCarApmt;
+					result = RalreRen.ResponseCodes.character_already_added;
 				} else if (num == 239) {
-					result = RalreRen.ResponseCodes.CsrInvalidGrantParts;
+					result = RalreRen.ResponseCodes.operation_not_permitted;
 				} else if (num == 240) {
-					result = RalreRen.ResponseCodes.CsrInvalidVehicleId;
+					result = RalreRen.ResponseCodes.invalid_currency;
 				} else if (num == 241) {
-					result = RalreRen.ResponseCodes.CsrInvalidDurability;
+					result = RalreRen.ResponseCodes.not_enough_morale;
 				} else if (num == 242) {
-					result = RalreRen.ResponseCodes.CsrInvalidColorSlot;
+					result = RalreRen.ResponseCodes.membership_mismatch;
 				} else if (num == 243) {
-					result = RalreRen.ResponseCodes.CsrInvalidModificationSlot;
+					result = RalreRen.ResponseCodes.steam_not_logged_on;
 				} else if (num == 244) {
-					result = RalreRen.ResponseCodes.CsrVariantNotOnCar;
+					result = RalreRen.ResponseCodes.progression_already_unlocked;
 				} else if (num == 245) {
-					result = RalreRen.ResponseCodes.CsrPartNotOnCar;
+					result = RalreRen.ResponseCodes.account_locked;
 				} else if (num == 246) {
-					result = RalreRen.ResponseCodes.CsrTransferVarsNotSet;
+					result = RalreRen.ResponseCodes.equipment_not_owned_by_character;
 				} else if (num == 247) {
-					result = RalreRen.ResponseCodes.CsrNoVehicleToTransfer;
+					result = RalreRen.ResponseCodes.store_bundle_not_found;
 				} else if (num == 248) {
-					result = RalreRen.ResponseCodes.CsrAccountExceededNumberOfPossibleCharacters;
+					result = RalreRen.ResponseCodes.store_bundle_not_for_sale;
 				} else if (num == 249) {
-					result = RalreRen.ResponseCodes.CsrBlankReceiptUrl;
+					result = RalreRen.ResponseCodes.store_discount_not_found;
 				} else if (num == 250) {
-					result = RalreRen.ResponseCodes.CsrWrongTrophyUrl;
+					result = RalreRen.ResponseCodes.store_discount_not_active;
 				} else if (num == 251) {
-					result = RalreRen.ResponseCodes.CsrTrophyGiven;
+					result = RalreRen.ResponseCodes.store_discount_mismatch;
 				} else if (num == 252) {
-					result = RalreRen.ResponseCodes.CsrTrophyNotGiven;
+					result = RalreRen.ResponseCodes.pricing_mismatch;
 				} else if (num == 253) {
-					result = RalreRen.ResponseCodes.CsrProgressionUnableToRetermineReplacementNodeReward;
+					result = RalreRen.ResponseCodes.invite_pending;
 				} else if (num == 254) {
-					result = RalreRen.ResponseCodes.CsrTransactionInCompatible;
+					result = RalreRen.ResponseCodes.invite_accepted;
 				} else if (num == 255) {
-					result = RalreRen.ResponseCodes.CsrStoryNotPresent;
+					result = RalreRen.ResponseCodes.player_ignored;
 				} else if (num == 256) {
-					result = RalreRen.ResponseCodes.CsrStoryCompleted;
+					result = RalreRen.ResponseCodes.not_enough_squad_points;
 				} else if (num == 257) {
-					result = RalreRen.ResponseCodes.CsrStoryAlreadyOpen;
+					result = RalreRen.ResponseCodes.squad_leader_not_found;
 				} else if (num == 258) {
-					result = RalreRen.ResponseCodes.MailSystemComponentNull;
+					result = RalreRen.ResponseCodes.squad_type_not_found;
 				} else if (num == 259) {
-					result = RalreRen.ResponseCodes.MailInventoryComponentNull;
+					result = RalreRen.ResponseCodes.squad_support_slot_not_removable;
 				} else if (num == 260) {
-					result = RalreRen.ResponseCodes.MailLogicalTemplateNull;
+					result = RalreRen.ResponseCodes.squad_does_not_support_resource;
 				} else if (num == 261) {
-					result = RalreRen.ResponseCodes.MailBibleTemplatenull;
+					result = RalreRen.ResponseCodes.squad_in_locked_state;
 				} else if (num == 262) {
-					result = RalreRen.ResponseCodes.CsrMailInvalidMessageId;
+					result = RalreRen.ResponseCodes.squad_members_not_ready;
 				} else if (num == 263) {
-					result = RalreRen.ResponseCodes.CsrMailFulfillmentSystemFailure;
+					result = RalreRen.ResponseCodes.squad_not_eligible;
 				} else if (num == 264) {
-					result = RalreRen.ResponseCodes.CsrMaxSpeedInvalidVersion;
+					result = RalreRen.ResponseCodes.character_id_needed;
 				} else if (num == 265) {
-					result = RalreRen.ResponseCodes.CsrMaxSpeedInvalidRace;
+					result = RalreRen.ResponseCodes.invalid_steam_id;
 				} else if (num == 266) {
-					result = RalreRen.ResponseCodes.CsrMaxSpeedInvalidPode;
+					result = RalreRen.ResponseCodes.steam_call_failed;
 				} else if (num == 267) {
-					result = RalreRen.ResponseCodes.BitemBookCarFailed;
+					result = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
 				} else reader.ThrowEnumException(typeof(RalreRen.ResponseCodes), num);
 				// Only runs after a known code was matched, since the branch before it throws; if
 				// field 1 repeats, the last value read wins.

@@ -52,13 +52,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     switch (obj)
     {
-      case RalreRen.VirtualCurrencyType.Old_CP:
+      case RalreRen.VirtualCurrencyType.Credits:
         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case RalreRen.VirtualCurrencyType.IW_Points:
+      case RalreRen.VirtualCurrencyType.Warfunds:
         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
-      case RalreRen.VirtualCurrencyType.IW_Supplies:
+      case RalreRen.VirtualCurrencyType.Gold:
         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         break;
       default:
@@ -76,11 +76,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     switch (enumValue)
     {
       case 1:
-        return RalreRen.VirtualCurrencyType.Old_CP;
+        return RalreRen.VirtualCurrencyType.Credits;
       case 2:
-        return RalreRen.VirtualCurrencyType.IW_Points;
+        return RalreRen.VirtualCurrencyType.Warfunds;
       case 3:
-        return RalreRen.VirtualCurrencyType.IW_Supplies;
+        return RalreRen.VirtualCurrencyType.Gold;
       default:
         global::System.Type enumType = typeof (RalreRen.VirtualCurrencyType);
         reader.ThrowEnumException(enumType, enumValue);
@@ -113,10 +113,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     // both readers in step.
     switch (status)
     {
-      case RalreRen.VoucherPackStatus.CommittedToServer:
+      case RalreRen.VoucherPackStatus.granted:
         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case RalreRen.VoucherPackStatus.UsedInGame:
+      case RalreRen.VoucherPackStatus.pending:
         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       default:
@@ -210,10 +210,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           switch (num2)
           {
             case 1:
-              voucherPackStatus = RalreRen.VoucherPackStatus.CommittedToServer;
+              voucherPackStatus = RalreRen.VoucherPackStatus.granted;
               break;
             case 2:
-              voucherPackStatus = RalreRen.VoucherPackStatus.UsedInGame;
+              voucherPackStatus = RalreRen.VoucherPackStatus.pending;
               break;
             default:
               System.Type enumType = typeof (RalreRen.VoucherPackStatus);
@@ -390,10 +390,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
     switch (obj)
     {
-      case RalreRen.VoucherPackStatus.CommittedToServer:
+      case RalreRen.VoucherPackStatus.granted:
         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
         break;
-      case RalreRen.VoucherPackStatus.UsedInGame:
+      case RalreRen.VoucherPackStatus.pending:
         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
         break;
       default:
@@ -408,9 +408,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     switch (enumValue)
     {
       case 1:
-        return RalreRen.VoucherPackStatus.CommittedToServer;
+        return RalreRen.VoucherPackStatus.granted;
       case 2:
-        return RalreRen.VoucherPackStatus.UsedInGame;
+        return RalreRen.VoucherPackStatus.pending;
       default:
         global::System.Type enumType = typeof (RalreRen.VoucherPackStatus);
         reader.ThrowEnumException(enumType, enumValue);

@@ -295,16 +295,16 @@ public sealed partial class MySerializer : TypeModel
 		// in every matching Read must stay in step.
 		switch (result)
 		{
-		case RalreRen.AdminToolResponseCode.rsp_RequestFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolOk:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryResult:
+		case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_Ok:
+		case RalreRen.AdminToolResponseCode.AdminToolError:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		// Any value outside the four named codes throws instead of being written. A new code needs
@@ -338,16 +338,16 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					result = RalreRen.AdminToolResponseCode.rsp_RequestFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolOk;
 					break;
 				case 2:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
 					break;
 				case 3:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryResult;
+					result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
 					break;
 				case 4:
-					result = RalreRen.AdminToolResponseCode.rsp_Ok;
+					result = RalreRen.AdminToolResponseCode.AdminToolError;
 					break;
 				default:
 					source.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), num);
@@ -451,16 +451,16 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
 		switch (result)
 		{
-		case RalreRen.AdminToolResponseCode.rsp_RequestFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolOk:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryResult:
+		case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_Ok:
+		case RalreRen.AdminToolResponseCode.AdminToolError:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:
@@ -497,16 +497,16 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					result = RalreRen.AdminToolResponseCode.rsp_RequestFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolOk;
 					break;
 				case 2:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
 					break;
 				case 3:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryResult;
+					result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
 					break;
 				case 4:
-					result = RalreRen.AdminToolResponseCode.rsp_Ok;
+					result = RalreRen.AdminToolResponseCode.AdminToolError;
 					break;
 				default:
 					source.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), num);
@@ -608,16 +608,16 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
 		switch (result)
 		{
-		case RalreRen.AdminToolResponseCode.rsp_RequestFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolOk:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryResult:
+		case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_Ok:
+		case RalreRen.AdminToolResponseCode.AdminToolError:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:
@@ -665,16 +665,16 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					result = RalreRen.AdminToolResponseCode.rsp_RequestFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolOk;
 					break;
 				case 2:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
 					break;
 				case 3:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryResult;
+					result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
 					break;
 				case 4:
-					result = RalreRen.AdminToolResponseCode.rsp_Ok;
+					result = RalreRen.AdminToolResponseCode.AdminToolError;
 					break;
 				default:
 					source.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), num);

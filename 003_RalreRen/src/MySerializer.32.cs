@@ -191,13 +191,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     RalreRen.AdminToolResponseCode result = obj.result;
     // result is always written. Example: Success becomes 0x08 0x02.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    if (result == RalreRen.AdminToolResponseCode.InvalidQuery) {
+    if (result == RalreRen.AdminToolResponseCode.AdminToolOk) {
       ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.Success) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn) {
       ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.ErrorNotFound) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges) {
       ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.BadRights) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolError) {
       ProtoBuf.ProtoWriter.WriteInt32(4, writer);
     } else {
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
@@ -235,13 +235,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse(), reader);
           int raw = reader.ReadInt32();
           if (raw == 1) {
-            obj.result = RalreRen.AdminToolResponseCode.InvalidQuery;
+            obj.result = RalreRen.AdminToolResponseCode.AdminToolOk;
           } else if (raw == 2) {
-            obj.result = RalreRen.AdminToolResponseCode.Success;
+            obj.result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
           } else if (raw == 3) {
-            obj.result = RalreRen.AdminToolResponseCode.ErrorNotFound;
+            obj.result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
           } else if (raw == 4) {
-            obj.result = RalreRen.AdminToolResponseCode.BadRights;
+            obj.result = RalreRen.AdminToolResponseCode.AdminToolError;
           } else {
             // An unmapped code throws and leaves result unchanged.
             reader.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), raw);
@@ -389,13 +389,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(RalreRen.AdminToolResponseCode value, ProtoBuf.ProtoWriter writer) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    if (value == RalreRen.AdminToolResponseCode.InvalidQuery) {
+    if (value == RalreRen.AdminToolResponseCode.AdminToolOk) {
       ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-    } else if (value == RalreRen.AdminToolResponseCode.Success) {
+    } else if (value == RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn) {
       ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-    } else if (value == RalreRen.AdminToolResponseCode.ErrorNotFound) {
+    } else if (value == RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges) {
       ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-    } else if (value == RalreRen.AdminToolResponseCode.BadRights) {
+    } else if (value == RalreRen.AdminToolResponseCode.AdminToolError) {
       ProtoBuf.ProtoWriter.WriteInt32(4, writer);
     } else {
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -409,13 +409,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     RalreRen.AdminToolResponseCode result;
     int raw = reader.ReadInt32();
     if (raw == 1) {
-      result = RalreRen.AdminToolResponseCode.InvalidQuery;
+      result = RalreRen.AdminToolResponseCode.AdminToolOk;
     } else if (raw == 2) {
-      result = RalreRen.AdminToolResponseCode.Success;
+      result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
     } else if (raw == 3) {
-      result = RalreRen.AdminToolResponseCode.ErrorNotFound;
+      result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
     } else if (raw == 4) {
-      result = RalreRen.AdminToolResponseCode.BadRights;
+      result = RalreRen.AdminToolResponseCode.AdminToolError;
     } else {
       reader.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), raw);
       result = default(RalreRen.AdminToolResponseCode);
@@ -504,13 +504,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     if ((obj.GetType() != typeof(RalreRen.AdminToolStatQueryResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolStatQueryResponse), obj.GetType());
     RalreRen.AdminToolResponseCode result = obj.result;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    if (result == RalreRen.AdminToolResponseCode.InvalidQuery) {
+    if (result == RalreRen.AdminToolResponseCode.AdminToolOk) {
       ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.Success) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn) {
       ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.ErrorNotFound) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges) {
       ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.BadRights) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolError) {
       ProtoBuf.ProtoWriter.WriteInt32(4, writer);
     } else {
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);

@@ -36,16 +36,16 @@ using ProtoBuf.Meta;
 						// so an unrecognised result code fails the whole read.
 						switch (value) {
 							case 1:
-								result = global::RalreRen.AdminToolResponseCode.AppInvalidVersion;
+								result = global::RalreRen.AdminToolResponseCode.AdminToolOk;
 								break;
 							case 2:
-								result = global::RalreRen.AdminToolResponseCode.AppInvalidGroup;
+								result = global::RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
 								break;
 							case 3:
-								result = global::RalreRen.AdminToolResponseCode.AccessDenied;
+								result = global::RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
 								break;
 							case 4:
-								result = global::RalreRen.AdminToolResponseCode.OK;
+								result = global::RalreRen.AdminToolResponseCode.AdminToolError;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::RalreRen.AdminToolResponseCode), value);
@@ -340,16 +340,16 @@ using ProtoBuf.Meta;
 			// outside the listed members throws instead of writing a number the reader would
 			// refuse.
 			switch (result) {
-				case global::RalreRen.AdminToolResponseCode.AppInvalidVersion:
+				case global::RalreRen.AdminToolResponseCode.AdminToolOk:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case global::RalreRen.AdminToolResponseCode.AppInvalidGroup:
+				case global::RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case global::RalreRen.AdminToolResponseCode.AccessDenied:
+				case global::RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case global::RalreRen.AdminToolResponseCode.OK:
+				case global::RalreRen.AdminToolResponseCode.AdminToolError:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
 				default:
@@ -405,16 +405,16 @@ using ProtoBuf.Meta;
 						value = reader.ReadInt32();
 						switch (value) {
 							case 1:
-								result = global::RalreRen.AdminToolResponseCode.AppInvalidVersion;
+								result = global::RalreRen.AdminToolResponseCode.AdminToolOk;
 								break;
 							case 2:
-								result = global::RalreRen.AdminToolResponseCode.AppInvalidGroup;
+								result = global::RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
 								break;
 							case 3:
-								result = global::RalreRen.AdminToolResponseCode.AccessDenied;
+								result = global::RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
 								break;
 							case 4:
-								result = global::RalreRen.AdminToolResponseCode.OK;
+								result = global::RalreRen.AdminToolResponseCode.AdminToolError;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::RalreRen.AdminToolResponseCode), value);

@@ -29,491 +29,491 @@ int raw=reader.ReadInt32();
 // sit out of sequence.
 switch(raw){
 case 0:
-code=RalreRen.ResponseCodes.RESPONSE_SUCCESS;break;
+code=RalreRen.ResponseCodes.fail;break;
 case 1:
-code=RalreRen.ResponseCodes.RESPONSE_FAIL;break;
+code=RalreRen.ResponseCodes.ok;break;
 case 2:
-code=RalreRen.ResponseCodes.RESPONSE_ERROR;break;
+code=RalreRen.ResponseCodes.add_operation_fail;break;
 case 3:
-code=RalreRen.ResponseCodes.ERR_NOT_ENUOGH_DIAMONDS;break;
+code=RalreRen.ResponseCodes.already_friend;break;
 case 4:
-code=RalreRen.ResponseCodes.ERR_MISSING_CHAR_ON_PS;break;
+code=RalreRen.ResponseCodes.already_in_battle;break;
 case 5:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_CHAR_NAME;break;
+code=RalreRen.ResponseCodes.badge_already_selected;break;
 case 6:
-code=RalreRen.ResponseCodes.ERR_INVALID_LOGIN_TOKEN;break;
+code=RalreRen.ResponseCodes.badge_slot_only_for_premium_members;break;
 case 7:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_USER_NAME;break;
+code=RalreRen.ResponseCodes.cannot_find_commandnode;break;
 case 8:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_EMAIL;break;
+code=RalreRen.ResponseCodes.censored;break;
 case 9:
-code=RalreRen.ResponseCodes.ERR_USERNAME_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.channel_already_added;break;
 case 10:
-code=RalreRen.ResponseCodes.ERR_EMAIL_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.channel_creation_failed;break;
 case 11:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_CHARACTER_NAME;break;
+code=RalreRen.ResponseCodes.channel_membership_failed;break;
 case 12:
-code=RalreRen.ResponseCodes.ERR_CHARACTERNAME_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.channel_not_found;break;
 case 13:
-code=RalreRen.ResponseCodes.ERR_SHOP_OUT_OF_CONTENT;break;
+code=RalreRen.ResponseCodes.character_locked;break;
 case 14:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_RUBIES;break;
+code=RalreRen.ResponseCodes.character_not_controlled_by_player;break;
 case 15:
-code=RalreRen.ResponseCodes.ERR_MAX_ITEM_AMOUNT;break;
+code=RalreRen.ResponseCodes.character_not_found;break;
 case 16:
-code=RalreRen.ResponseCodes.ERR_USER_ID_EXISTS;break;
+code=RalreRen.ResponseCodes.character_not_in_mission;break;
 case 17:
-code=RalreRen.ResponseCodes.ERR_FACEBOOK_ID_EXISTS;break;
+code=RalreRen.ResponseCodes.character_not_owned_by_player;break;
 case 18:
-code=RalreRen.ResponseCodes.ERR_CHARACTER_ID_EXISTS;break;
+code=RalreRen.ResponseCodes.character_wrong_faction;break;
 case 19:
-code=RalreRen.ResponseCodes.ERR_ABUSE_DETECTED;break;
+code=RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;break;
 case 20:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_CHARACTER_ID;break;
+code=RalreRen.ResponseCodes.commandnode_not_flying_type;break;
 case 21:
-code=RalreRen.ResponseCodes.ERR_FACEBOOK_NOT_LOGGEDIN;break;
+code=RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;break;
 case 22:
-code=RalreRen.ResponseCodes.ERR_UDID_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;break;
 case 23:
-code=RalreRen.ResponseCodes.ERR_USER_ID_AND_CHAR_ID_DONT_MATCH;break;
+code=RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;break;
 case 24:
-code=RalreRen.ResponseCodes.ERR_USER_ID_AND_FB_ID_DONT_MATCH;break;
+code=RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;break;
 case 25:
-code=RalreRen.ResponseCodes.ERR_IDENTITY_KEY_INVALID;break;
+code=RalreRen.ResponseCodes.condition_repair_to_less_than_condition;break;
 case 26:
-code=RalreRen.ResponseCodes.ERR_FACEBOOK_USER_ID_MISSING;break;
+code=RalreRen.ResponseCodes.equipment_already_selected;break;
 case 27:
-code=RalreRen.ResponseCodes.ERR_USERNAME_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.equipment_not_equipped;break;
 case 28:
-code=RalreRen.ResponseCodes.ERR_USER_ID_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.equipment_not_found;break;
 case 29:
-code=RalreRen.ResponseCodes.ERR_ABUSE_USER_BANNED;break;
+code=RalreRen.ResponseCodes.equipment_not_owned_by_player;break;
 case 30:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_PASSWORD;break;
+code=RalreRen.ResponseCodes.equipment_unequipped;break;
 case 31:
-code=RalreRen.ResponseCodes.ERR_AUTHENTICATION_NEEDED;break;
+code=RalreRen.ResponseCodes.faction_has_no_hq;break;
 case 32:
-code=RalreRen.ResponseCodes.ERR_AUTH_IN_PROGRESS;break;
+code=RalreRen.ResponseCodes.faction_not_found;break;
 case 33:
-code=RalreRen.ResponseCodes.ERR_AUTH_STORE_CONNECTION_FAILED;break;
+code=RalreRen.ResponseCodes.failure_already_in_transport;break;
 case 34:
-code=RalreRen.ResponseCodes.ERR_AUTH_NO_SUCH_USER;break;
+code=RalreRen.ResponseCodes.hosting_center_info_invalid;break;
 case 35:
-code=RalreRen.ResponseCodes.ERR_AUTH_WRONG_AUTHORIZATION_TOKEN;break;
+code=RalreRen.ResponseCodes.info_found;break;
 case 36:
-code=RalreRen.ResponseCodes.ERR_AUTH_WRONG_PASSWORD;break;
+code=RalreRen.ResponseCodes.invalid_name;break;
 case 37:
-code=RalreRen.ResponseCodes.ERR_AUTH_NO_LINKED_LOGIN;break;
+code=RalreRen.ResponseCodes.invalid_path;break;
 case 38:
-code=RalreRen.ResponseCodes.ERR_AUTH_USERNAME_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.invalid_slot;break;
 case 39:
-code=RalreRen.ResponseCodes.ERR_AUTH_EMAIL_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.last_remaining_character;break;
 case 40:
-code=RalreRen.ResponseCodes.ERR_AUTH_ALREADY_LINKED_LOGIN;break;
+code=RalreRen.ResponseCodes.ldap_connection_error;break;
 case 41:
-code=RalreRen.ResponseCodes.ERR_AUTH_TOKEN_EXPIRED;break;
+code=RalreRen.ResponseCodes.mission_already_running;break;
 case 42:
-code=RalreRen.ResponseCodes.ERR_AUTH_WRONG_LOGIN_TOKEN;break;
+code=RalreRen.ResponseCodes.mission_locked;break;
 case 43:
-code=RalreRen.ResponseCodes.ERR_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.mission_not_found;break;
 case 44:
-code=RalreRen.ResponseCodes.ERR_AUTH_TEMP_PASSWORD_NOT_EXISTS;break;
+code=RalreRen.ResponseCodes.mission_not_initiated;break;
 case 45:
-code=RalreRen.ResponseCodes.ERR_AUTH_WRONG_TEMP_PASSWORD;break;
+code=RalreRen.ResponseCodes.mission_not_running;break;
 case 46:
-code=RalreRen.ResponseCodes.ERR_AUTH_TEMP_PASSWORD_EXPIRED;break;
+code=RalreRen.ResponseCodes.modifier_not_found;break;
 case 47:
-code=RalreRen.ResponseCodes.ERR_AUTH_MAX_ATTEMPTS_EXCEEDED;break;
+code=RalreRen.ResponseCodes.modifier_not_owned_by_player;break;
 case 48:
-code=RalreRen.ResponseCodes.ERR_AUTH_IDENTITY_KEY_IS_MISSING;break;
+code=RalreRen.ResponseCodes.moving_to_same_war;break;
 case 49:
-code=RalreRen.ResponseCodes.ERR_AUTH_AUTHORIZATION_TOKEN_IS_MISSING;break;
+code=RalreRen.ResponseCodes.no_compatible_spawn_slot;break;
 case 50:
-code=RalreRen.ResponseCodes.ERR_USER_ALREADY_LOGGED_IN;break;
+code=RalreRen.ResponseCodes.no_free_game_server;break;
 case 51:
-code=RalreRen.ResponseCodes.ERR_PASSWORD_NOT_MATCH;break;
+code=RalreRen.ResponseCodes.no_free_spawn_slot;break;
 case 52:
-code=RalreRen.ResponseCodes.ERR_AUTH_INVALID_VERSION;break;
+code=RalreRen.ResponseCodes.no_info_found;break;
 case 53:
-code=RalreRen.ResponseCodes.ERR_AUTH_VERSION_MISSING_IN_REQUEST;break;
+code=RalreRen.ResponseCodes.no_name;break;
 case 54:
-code=RalreRen.ResponseCodes.ERR_AUTH_MAINTENANCE_ON;break;
+code=RalreRen.ResponseCodes.no_such_membership_type;break;
 case 55:
-code=RalreRen.ResponseCodes.ERR_AUTH_SECRET_KEY_IS_MISSING;break;
+code=RalreRen.ResponseCodes.no_such_war_bond_type;break;
 case 56:
-code=RalreRen.ResponseCodes.ERR_AUTH_STORE_ACCESS_FAILED;break;
+code=RalreRen.ResponseCodes.not_enough_credits;break;
 case 57:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_CHARACTERNAME;break;
+code=RalreRen.ResponseCodes.not_enough_gold;break;
 case 58:
-code=RalreRen.ResponseCodes.ERR_SHOP_OUT_OF_CONTENT_COPPER;break;
+code=RalreRen.ResponseCodes.not_owned_by_player;break;
 case 59:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_COPPER;break;
+code=RalreRen.ResponseCodes.not_subscribed_to_channel;break;
 case 60:
-code=RalreRen.ResponseCodes.ERR_STORECLIENT_CONNECTION;break;
+code=RalreRen.ResponseCodes.player_already_in_match_making;break;
 case 61:
-code=RalreRen.ResponseCodes.ERR_CONTENT_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.player_already_joined;break;
 case 62:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_TRANSACTION_ID;break;
+code=RalreRen.ResponseCodes.player_faction_invalid;break;
 case 63:
-code=RalreRen.ResponseCodes.ERR_TRANSACTION_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.player_in_match_making;break;
 case 64:
-code=RalreRen.ResponseCodes.ERR_INAPP_FAILED;break;
+code=RalreRen.ResponseCodes.player_not_found;break;
 case 65:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_RUBY_COUNT;break;
+code=RalreRen.ResponseCodes.player_not_friend;break;
 case 66:
-code=RalreRen.ResponseCodes.ERR_ITEM_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.player_not_joined;break;
 case 67:
-code=RalreRen.ResponseCodes.ERR_TRANSACTION_REWARD_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.players_found;break;
 case 68:
-code=RalreRen.ResponseCodes.ERR_INAPP_REWARD_FAILED;break;
+code=RalreRen.ResponseCodes.players_not_found;break;
 case 69:
-code=RalreRen.ResponseCodes.ERR_ITEM_COUNT_TOO_LOW;break;
+code=RalreRen.ResponseCodes.price_in_credits_negative;break;
 case 70:
-code=RalreRen.ResponseCodes.ERR_DUEL_HAS_PROCESSED_OR_WAITING;break;
+code=RalreRen.ResponseCodes.price_in_gold_negative;break;
 case 71:
-code=RalreRen.ResponseCodes.ERR_DUEL_FAILED_TO_CREATE;break;
+code=RalreRen.ResponseCodes.reconnect;break;
 case 72:
-code=RalreRen.ResponseCodes.ERR_DUEL_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.remove_operation_fail;break;
 case 73:
-code=RalreRen.ResponseCodes.ERR_DUEL_INVALID_NUMERIC_PARAMETER;break;
+code=RalreRen.ResponseCodes.series_closed;break;
 case 74:
-code=RalreRen.ResponseCodes.ERR_DUEL_FAILED_DURING_PROCESS;break;
+code=RalreRen.ResponseCodes.shop_item_not_found;break;
 case 75:
-code=RalreRen.ResponseCodes.ERR_DUEL_FAILED_TO_LOG;break;
+code=RalreRen.ResponseCodes.slot_index_mismatch;break;
 case 76:
-code=RalreRen.ResponseCodes.ERR_DUEL_ALREADY_EXPIRED;break;
+code=RalreRen.ResponseCodes.target_equals_source;break;
 case 77:
-code=RalreRen.ResponseCodes.ERR_DUEL_ALREADY_STARTED;break;
+code=RalreRen.ResponseCodes.war_not_found;break;
 case 78:
-code=RalreRen.ResponseCodes.ERR_DUEL_ALREADY_FINISHED;break;
+code=RalreRen.ResponseCodes.war_not_running_strategy_side;break;
 case 79:
-code=RalreRen.ResponseCodes.ERR_UPDATE;break;
+code=RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;break;
 case 80:
-code=RalreRen.ResponseCodes.ERR_EXP_CAP;break;
+code=RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;break;
 case 81:
-code=RalreRen.ResponseCodes.ERR_COIN_CAP;break;
+code=RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;break;
 case 82:
-code=RalreRen.ResponseCodes.ERR_TIMER;break;
+code=RalreRen.ResponseCodes.weapon_modifier_not_found;break;
 case 83:
-code=RalreRen.ResponseCodes.ERR_TIER_REWARD_ALREADY_CLAIMED;break;
+code=RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;break;
 case 84:
-code=RalreRen.ResponseCodes.ERR_TIER_INDEX;break;
+code=RalreRen.ResponseCodes.weapon_modifier_template_not_found;break;
 case 85:
-code=RalreRen.ResponseCodes.ERR_RANK_UP;break;
+code=RalreRen.ResponseCodes.weapon_not_found;break;
 case 86:
-code=RalreRen.ResponseCodes.ERR_LEVEL_UP;break;
+code=RalreRen.ResponseCodes.weapon_not_owned_by_player;break;
 case 87:
-code=RalreRen.ResponseCodes.ERR_NUM_HAMMER_CAP;break;
+code=RalreRen.ResponseCodes.server_error;break;
 case 88:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_REBORN_CONTENT;break;
+code=RalreRen.ResponseCodes.too_many_players;break;
 case 89:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_BATTLE_POWER;break;
+code=RalreRen.ResponseCodes.unknown_user;break;
 case 90:
-code=RalreRen.ResponseCodes.ERR_BP_CAP;break;
+code=RalreRen.ResponseCodes.no_access;break;
 case 91:
-code=RalreRen.ResponseCodes.ERR_BAG_FULL;break;
+code=RalreRen.ResponseCodes.user_ban_permanent;break;
 case 92:
-code=RalreRen.ResponseCodes.ERR_INTERNAL_PROCESS;break;
+code=RalreRen.ResponseCodes.user_ban_temporary;break;
 case 93:
-code=RalreRen.ResponseCodes.ERR_COUNT_NOT_MATCH;break;
+code=RalreRen.ResponseCodes.redirect;break;
 case 94:
-code=RalreRen.ResponseCodes.ERR_REFERRAL_CODE;break;
+code=RalreRen.ResponseCodes.no_handlers_available;break;
 case 95:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_COUPON;break;
+code=RalreRen.ResponseCodes.already_logged_on;break;
 case 96:
-code=RalreRen.ResponseCodes.ERR_CHARACTER_UPGRADE_RESTRICTED;break;
+code=RalreRen.ResponseCodes.challenge;break;
 case 97:
-code=RalreRen.ResponseCodes.ERR_ALREADY_DELETED_ITEM;break;
+code=RalreRen.ResponseCodes.login_success;break;
 case 98:
-code=RalreRen.ResponseCodes.ERR_INGREDIENTS_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.wrong_password;break;
 case 99:
-code=RalreRen.ResponseCodes.ERR_ITEM_NOT_UPGRADEABLE;break;
+code=RalreRen.ResponseCodes.unknown_id;break;
 case 100:
-code=RalreRen.ResponseCodes.ERR_NEW_PVP_CHARACTER;break;
+code=RalreRen.ResponseCodes.login_timeout;break;
 case 101:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_EVENT_CONTENT;break;
+code=RalreRen.ResponseCodes.no_resupply_in_battle;break;
 case 102:
-code=RalreRen.ResponseCodes.ERR_NOT_PATCHED_MATCH_VER;break;
+code=RalreRen.ResponseCodes.no_resupply_insufficient_resources;break;
 case 103:
-code=RalreRen.ResponseCodes.ERR_MATCH_ALREADY_START;break;
+code=RalreRen.ResponseCodes.no_resupply_already_full;break;
 case 104:
-code=RalreRen.ResponseCodes.ERR_MATCH_ALREADY_ENDED;break;
+code=RalreRen.ResponseCodes.hq_move_not_allowed;break;
 case 105:
-code=RalreRen.ResponseCodes.ERR_MATCH_ALREADY_EXPIRED;break;
+code=RalreRen.ResponseCodes.war_is_over;break;
 case 106:
-code=RalreRen.ResponseCodes.ERR_WRONG_FORMELESS_ID;break;
+code=RalreRen.ResponseCodes.commandnode_template_not_found;break;
 case 107:
-code=RalreRen.ResponseCodes.ERR_ALREADY_EQUIPPED_FORMELESS;break;
+code=RalreRen.ResponseCodes.commandnode_war_instance_not_found;break;
 case 108:
-code=RalreRen.ResponseCodes.ERR_TRANSACTION_EXPIRED;break;
+code=RalreRen.ResponseCodes.commandnode_definition_not_found;break;
 case 109:
-code=RalreRen.ResponseCodes.ERR_CHARACTER_ID_EMPTY;break;
+code=RalreRen.ResponseCodes.commandnode_in_battle;break;
 // 123 sits between 109 and 110 in the list, but as a switch label it matches only the value 123.
 case 123:
-code=RalreRen.ResponseCodes.ERR_REWARD_INVALID_VALUE;break;
+code=RalreRen.ResponseCodes.commandnode_already_reset;break;
 case 110:
-code=RalreRen.ResponseCodes.ERR_BP_NOT_ENOUGH_DIAMONDS;break;
+code=RalreRen.ResponseCodes.no_armyresource;break;
 case 111:
-code=RalreRen.ResponseCodes.ERR_BP_HAS_NO_REMAINING_GEMS;break;
+code=RalreRen.ResponseCodes.commandnode_not_in_queue;break;
 case 112:
-code=RalreRen.ResponseCodes.ERR_BP_NO_UPGRADE_RESTRICTION;break;
+code=RalreRen.ResponseCodes.commandnode_last_in_queue;break;
 case 113:
-code=RalreRen.ResponseCodes.ERR_BP_HAS_NO_AVAILABLE_UPGRADE;break;
+code=RalreRen.ResponseCodes.commandnode_spawn_not_found;break;
 case 114:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_QUEST_CONTENT;break;
+code=RalreRen.ResponseCodes.commandnode_limit_reached;break;
 case 115:
-code=RalreRen.ResponseCodes.ERR_ILLEGAL_AMOUNT;break;
+code=RalreRen.ResponseCodes.commandnode_parent_not_found;break;
 case 116:
-code=RalreRen.ResponseCodes.ERR_SHOP_OUT_OF_CONTENT_FACEBOOK_CREDIT;break;
+code=RalreRen.ResponseCodes.no_resupply_in_transport;break;
 case 121:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_ANCIENT_COIN;break;
+code=RalreRen.ResponseCodes.no_men;break;
 case 122:
-code=RalreRen.ResponseCodes.ERR_SHOP_OUT_OF_CONTENT_ANCIENT_COIN;break;
+code=RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;break;
 // 268 appears here, between 122 and 124, but it still matches only the value 268.
 case 268:
-code=RalreRen.ResponseCodes.ERR_COSTUME_NOT_ENOUGH_COINS;break;
+code=RalreRen.ResponseCodes.no_retreat_position_available;break;
 case 124:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_STAR_GEMS;break;
+code=RalreRen.ResponseCodes.no_player_commandnodes_found;break;
 case 125:
-code=RalreRen.ResponseCodes.ERR_SHOP_OUT_OF_CONTENT_STAR_GEM;break;
+code=RalreRen.ResponseCodes.war_faction_is_full;break;
 case 126:
-code=RalreRen.ResponseCodes.ERR_BP_HAS_EXCEEDED_MAX_BATTLE_POWER;break;
+code=RalreRen.ResponseCodes.require_new_privacy_policy;break;
 case 150:
-code=RalreRen.ResponseCodes.ERR_SKILL_RESET_NOT_ENOUGH_COINS;break;
+code=RalreRen.ResponseCodes.commandnode_already_deployed;break;
 case 151:
-code=RalreRen.ResponseCodes.ERR_SKILL_RESET_NOT_ENOUGH_MONEY;break;
+code=RalreRen.ResponseCodes.commandnode_deploy_limit;break;
 case 152:
-code=RalreRen.ResponseCodes.ERR_SKILL_ALREADY_LEARNED;break;
+code=RalreRen.ResponseCodes.commandnode_not_deployable;break;
 case 153:
-code=RalreRen.ResponseCodes.ERR_SKILL_POINT_UNAVAILABLE;break;
+code=RalreRen.ResponseCodes.not_enough_warfunds;break;
 case 154:
-code=RalreRen.ResponseCodes.ERR_SKILL_NOT_ENOUGH_COINS;break;
+code=RalreRen.ResponseCodes.equipment_points_exceeded;break;
 case 155:
-code=RalreRen.ResponseCodes.ERR_SKILL_RESET_NOT_ENOUGH_MONEY_COPPER;break;
+code=RalreRen.ResponseCodes.equipment_cant_remove_last_item;break;
 case 156:
-code=RalreRen.ResponseCodes.ERR_SKILL_NOT_INHERITABLE;break;
+code=RalreRen.ResponseCodes.character_template_not_found;break;
 case 157:
-code=RalreRen.ResponseCodes.ERR_SKILL_MAX_POINT;break;
+code=RalreRen.ResponseCodes.player_already_in_squad;break;
 case 158:
-code=RalreRen.ResponseCodes.ERR_SKILL_NOT_ENOUGH_COINS_COPPER;break;
+code=RalreRen.ResponseCodes.squad_slot_not_found;break;
 case 159:
-code=RalreRen.ResponseCodes.ERR_SKILL_UNSLOTTED;break;
+code=RalreRen.ResponseCodes.player_not_owner;break;
 case 160:
-code=RalreRen.ResponseCodes.ERR_SKILL_NOT_PURCHASED;break;
+code=RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;break;
 case 161:
-code=RalreRen.ResponseCodes.ERR_SKILL_RESET_NOT_ENOUGH_READINESS_FP;break;
+code=RalreRen.ResponseCodes.squad_not_found;break;
 case 162:
-code=RalreRen.ResponseCodes.ERR_SKILL_NOT_ENOUGH_READINESS_FP;break;
+code=RalreRen.ResponseCodes.squad_size_too_small;break;
 case 163:
-code=RalreRen.ResponseCodes.ERR_LONGINUS_NOT_ENOUGH_COPPER;break;
+code=RalreRen.ResponseCodes.squad_slot_in_use;break;
 case 164:
-code=RalreRen.ResponseCodes.ERR_LONGINUS_MAX_LEVEL;break;
+code=RalreRen.ResponseCodes.squad_not_owned_by_player;break;
 case 165:
-code=RalreRen.ResponseCodes.ERR_LONGINUS_NOT_ENOUGH_PROTOTYPE;break;
+code=RalreRen.ResponseCodes.voucher_invalid_key;break;
 case 166:
-code=RalreRen.ResponseCodes.ERR_LONGINUS_NOT_SUFFICIENT_LEVEL;break;
+code=RalreRen.ResponseCodes.voucher_only_valid_at_registration;break;
 case 167:
-code=RalreRen.ResponseCodes.ERR_LONGINUS_NOT_ENOUGH_MONEY;break;
+code=RalreRen.ResponseCodes.voucher_has_been_revoked;break;
 case 168:
-code=RalreRen.ResponseCodes.ERR_UPGRADE_LIMIT_BREAK_NOT_SUFFICIENT_LEVEL_REQUIRED;break;
+code=RalreRen.ResponseCodes.voucher_already_used;break;
 case 169:
-code=RalreRen.ResponseCodes.ERR_UPGRADE_LIMIT_BREAK_FAILURE_TODAY;break;
+code=RalreRen.ResponseCodes.player_tier_mismatch;break;
 case 170:
-code=RalreRen.ResponseCodes.ERR_UPGRADE_LIMIT_BREAK_FEED_IS_NOT_CONSUMABLE_RARITY_TOO_HIGH;break;
+code=RalreRen.ResponseCodes.company_insufficientPrivileges;break;
 case 171:
-code=RalreRen.ResponseCodes.ERR_IS_NOT_MATCH_STATUS;break;
+code=RalreRen.ResponseCodes.company_memberNotFound;break;
 case 172:
-code=RalreRen.ResponseCodes.ERR_IS_NOT_MATCH_TIME;break;
+code=RalreRen.ResponseCodes.company_playerNotFound;break;
 case 173:
-code=RalreRen.ResponseCodes.ERR_ALREADY_CLAIM;break;
+code=RalreRen.ResponseCodes.company_cannotKickSelf;break;
 case 174:
-code=RalreRen.ResponseCodes.ERR_SHOP_OUT_OF_CONTENT_HAMMER;break;
+code=RalreRen.ResponseCodes.company_playerAlreadyInCompany;break;
 case 175:
-code=RalreRen.ResponseCodes.ERR_LEGION_ALREADY_JOINED;break;
+code=RalreRen.ResponseCodes.company_playerHasInvitationPending;break;
 case 176:
-code=RalreRen.ResponseCodes.ERR_LEGION_CAPACITY_EXCEEDED;break;
+code=RalreRen.ResponseCodes.company_companyIsFull;break;
 case 177:
-code=RalreRen.ResponseCodes.ERR_LEGION_IS_NOT_DISMISSED;break;
+code=RalreRen.ResponseCodes.company_companyNameAlreadyExists;break;
 case 178:
-code=RalreRen.ResponseCodes.ERR_LEGION_INVITATION_LIMIT_EXCEEDED;break;
+code=RalreRen.ResponseCodes.company_companyLongNameTooLong;break;
 case 179:
-code=RalreRen.ResponseCodes.ERR_CHAOS_MEGADECK_IS_LOCKED;break;
+code=RalreRen.ResponseCodes.company_companyLongNameTooShort;break;
 case 180:
-code=RalreRen.ResponseCodes.ERR_CHAOS_DECKS_IS_FULL;break;
+code=RalreRen.ResponseCodes.company_companyLongNameInvalid;break;
 case 181:
-code=RalreRen.ResponseCodes.ERR_COSTUME_ALREADY_MAX_REFINED;break;
+code=RalreRen.ResponseCodes.company_companyShortNameTooLong;break;
 case 182:
-code=RalreRen.ResponseCodes.ERR_COSTUME_ALREADY_GOT;break;
+code=RalreRen.ResponseCodes.company_companyShortNameTooShort;break;
 case 183:
-code=RalreRen.ResponseCodes.ERR_LEGION_IS_NOT_JOINED;break;
+code=RalreRen.ResponseCodes.company_companyShortNameInvalid;break;
 case 184:
-code=RalreRen.ResponseCodes.ERR_LEGION_IS_NOT_LEADER;break;
+code=RalreRen.ResponseCodes.company_companyDescriptionTooLong;break;
 case 185:
-code=RalreRen.ResponseCodes.ERR_LEGION_CANNOT_KICK_OTHER_LEADER;break;
+code=RalreRen.ResponseCodes.company_invitationNotFound;break;
 case 186:
-code=RalreRen.ResponseCodes.ERR_LEGION_CANNOT_KICK_THEMSELF;break;
+code=RalreRen.ResponseCodes.company_companyNoLongerExists;break;
 case 187:
-code=RalreRen.ResponseCodes.ERR_LEGION_CANNOT_HAS_MORE_THAN_ONE_LEADER;break;
+code=RalreRen.ResponseCodes.notification_not_found;break;
 case 188:
-code=RalreRen.ResponseCodes.ERR_LEGION_CANNOT_PROMOTE_DEMOTE_SELF;break;
+code=RalreRen.ResponseCodes.incorrect_notification_owner;break;
 case 189:
-code=RalreRen.ResponseCodes.ERR_LEGION_CANNOT_ADD_EXCESSIVE_RUBIES;break;
+code=RalreRen.ResponseCodes.invalid_owner;break;
 case 190:
-code=RalreRen.ResponseCodes.ERR_LEGION_NOT_ENOUGH_RUBIES;break;
+code=RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;break;
 case 191:
-code=RalreRen.ResponseCodes.ERR_LEGION_ALREADY_INVITED;break;
+code=RalreRen.ResponseCodes.no_flying_armyresource;break;
 case 192:
-code=RalreRen.ResponseCodes.ERR_LEGION_INVALID_POSITION_TYPE;break;
+code=RalreRen.ResponseCodes.not_for_sale;break;
 case 193:
-code=RalreRen.ResponseCodes.ERR_LEGION_NOT_MEMBER;break;
+code=RalreRen.ResponseCodes.price_not_found;break;
 case 194:
-code=RalreRen.ResponseCodes.ERR_LEGION_PERSONAL_RUBIES_LIMIT;break;
+code=RalreRen.ResponseCodes.progression_locked;break;
 case 195:
-code=RalreRen.ResponseCodes.ERR_LEGION_OTHER_MEMBER_PERSONAL_RUBIES_LIMIT;break;
+code=RalreRen.ResponseCodes.squad_slot_not_owned_by_player;break;
 case 196:
-code=RalreRen.ResponseCodes.ERR_BP_ALREADY_UNLOCKED;break;
+code=RalreRen.ResponseCodes.vehicle_not_found;break;
 case 197:
-code=RalreRen.ResponseCodes.ERR_BP_LEAGUE_INVALID;break;
+code=RalreRen.ResponseCodes.vehicle_not_owned_by_player;break;
 case 198:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_CUSTOM_OBJECT;break;
+code=RalreRen.ResponseCodes.vehicle_upgrade_not_found;break;
 case 199:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_ENDED;break;
+code=RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;break;
 case 200:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_NOT_ENOUGH_SLOT;break;
+code=RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;break;
 case 201:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_BATTLE_ENDED;break;
+code=RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;break;
 case 202:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_OPPONENT_HP_INSUFFICIENT;break;
+code=RalreRen.ResponseCodes.ammo_template_not_found;break;
 case 203:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_INVALID_SLOT_INDEX;break;
+code=RalreRen.ResponseCodes.vehicle_ammo_not_found;break;
 case 204:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_SLOT_ALREADY_USED;break;
+code=RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;break;
 case 205:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_SLOT_ALREADY_LOCKED;break;
+code=RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;break;
 case 206:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_SLOT_HAS_NO_REMAINING_GEMS;break;
+code=RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;break;
 case 207:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_SLOT_NO_UPGRADE_RESTRICTION;break;
+code=RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;break;
 case 208:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_SLOT_HAS_NO_AVAILABLE_UPGRADE;break;
+code=RalreRen.ResponseCodes.booster_not_found;break;
 case 209:
-code=RalreRen.ResponseCodes.ERR_IN_GUILD_INVASION_TIME_ELAPSED;break;
+code=RalreRen.ResponseCodes.booster_already_activated;break;
 case 210:
-code=RalreRen.ResponseCodes.ERR_RELEASE_IS_PATCHED;break;
+code=RalreRen.ResponseCodes.booster_empty;break;
 case 211:
-code=RalreRen.ResponseCodes.ERR_STAMINA_TANK_IS_AVAILABLE;break;
+code=RalreRen.ResponseCodes.variant_incompatible;break;
 case 212:
-code=RalreRen.ResponseCodes.ERR_NOT_ENOUGH_PONIES;break;
+code=RalreRen.ResponseCodes.variant_not_equipped;break;
 case 213:
-code=RalreRen.ResponseCodes.ERR_LONGINUS_IS_DUPE;break;
+code=RalreRen.ResponseCodes.variant_not_found;break;
 case 214:
-code=RalreRen.ResponseCodes.ERR_LONGINUS_IS_INACTIVE;break;
+code=RalreRen.ResponseCodes.variant_not_owned_by_player;break;
 case 215:
-code=RalreRen.ResponseCodes.ERR_GUILD_NAME_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.variant_template_not_found;break;
 case 216:
-code=RalreRen.ResponseCodes.ERR_GUILD_CREATION_ALREADY_EXISTS;break;
+code=RalreRen.ResponseCodes.steam_id_mismatch;break;
 case 217:
-code=RalreRen.ResponseCodes.ERR_GUILD_CREATION_NOT_ENOUGH_COINS;break;
+code=RalreRen.ResponseCodes.commandnode_already_equipped;break;
 case 218:
-code=RalreRen.ResponseCodes.ERR_GUILD_CREATION_NOT_ENOUGH_RUBIES;break;
+code=RalreRen.ResponseCodes.commandnode_already_unequipped;break;
 case 219:
-code=RalreRen.ResponseCodes.ERR_GUILD_ALREADY_DISMISSED;break;
+code=RalreRen.ResponseCodes.equipment_not_allowed;break;
 case 220:
-code=RalreRen.ResponseCodes.ERR_GUILD_IS_NOT_DISMISSED;break;
+code=RalreRen.ResponseCodes.battlefield_not_found;break;
 case 221:
-code=RalreRen.ResponseCodes.ERR_GUILD_VERSION_MISMATCH;break;
+code=RalreRen.ResponseCodes.deploy_location_not_found;break;
 case 222:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_PROPOSAL_RECORD_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.a_bridge_too_far;break;
 case 223:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_ALREADY_VOTED;break;
+code=RalreRen.ResponseCodes.message_invalid_recipient;break;
 case 224:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_RECIPIENT_CANNOT_VOTE;break;
+code=RalreRen.ResponseCodes.message_invalid_replyTo;break;
 case 225:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_QUEST_ALREADY_COMPLETED;break;
+code=RalreRen.ResponseCodes.battle_report_not_found;break;
 case 226:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_QUEST_IS_LOCKED;break;
+code=RalreRen.ResponseCodes.commandnode_queued_for_resources;break;
 case 227:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_TEST_FORCE_ERROR;break;
+code=RalreRen.ResponseCodes.mission_faction_full;break;
 case 228:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_METRIC_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.offer_expired;break;
 case 229:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_QUEST_BOARD_NOT_FOUND;break;
+code=RalreRen.ResponseCodes.player_not_premium;break;
 case 230:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_LEGION_ALREADY_JOINED;break;
+code=RalreRen.ResponseCodes.player_already_premium;break;
 case 231:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_CLIENT_GUILD_VERSION_DOES_NOT_MATCH;break;
+code=RalreRen.ResponseCodes.equipment_broken;break;
 case 232:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_LEGION_NOT_ENOUGH_FEE;break;
+code=RalreRen.ResponseCodes.equipment_depleted;break;
 case 233:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_NO_LIBERTY_MONEY_ACCOUNT;break;
+code=RalreRen.ResponseCodes.vehicle_broken;break;
 case 234:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_TEAM_REPRESENTATIVE_REQUIRED;break;
+code=RalreRen.ResponseCodes.player_not_in_war;break;
 case 235:
-code=RalreRen.ResponseCodes.ERR_GUILD_ERROR_IS_NOT_MATCH_STATUS;break;
+code=RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;break;
 case 236:
-code=RalreRen.ResponseCodes.ERR_CUSTOM_OBJECT;break;
+code=RalreRen.ResponseCodes.weapon_ammo_not_found;break;
 case 237:
-code=RalreRen.ResponseCodes.ERR_ALREADY_ON_REDEEMING;break;
+code=RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;break;
 case 238:
-code=RalreRen.ResponseCodes.ERR_COIN_CASH_CHARACTER_OWNERSHIP_MISMATCH;break;
+code=RalreRen.ResponseCodes.character_already_added;break;
 case 239:
-code=RalreRen.ResponseCodes.ERR_COIN_CASH_LIMIT_ERROR;break;
+code=RalreRen.ResponseCodes.operation_not_permitted;break;
 case 240:
-code=RalreRen.ResponseCodes.ERR_COIN_CASH_NOT_ENABLE;break;
+code=RalreRen.ResponseCodes.invalid_currency;break;
 case 241:
-code=RalreRen.ResponseCodes.ERR_ENHANCE_RUBIES;break;
+code=RalreRen.ResponseCodes.not_enough_morale;break;
 case 242:
-code=RalreRen.ResponseCodes.ERR_ENHANCE_ALREADY_ENHANCING_MAX;break;
+code=RalreRen.ResponseCodes.membership_mismatch;break;
 case 243:
-code=RalreRen.ResponseCodes.ERR_ENHANCE_ALREADY_FINISH;break;
+code=RalreRen.ResponseCodes.steam_not_logged_on;break;
 case 244:
-code=RalreRen.ResponseCodes.ERR_ENHANCE_NOT_MATCH_TARGET_RARITY;break;
+code=RalreRen.ResponseCodes.progression_already_unlocked;break;
 case 245:
-code=RalreRen.ResponseCodes.ERR_NOT_ENABLE_IN_MELEE_ARENA;break;
+code=RalreRen.ResponseCodes.account_locked;break;
 case 246:
-code=RalreRen.ResponseCodes.ERR_CHARACTER_IS_AT_RAID_DAILY_COUNT_LIMIT;break;
+code=RalreRen.ResponseCodes.equipment_not_owned_by_character;break;
 case 247:
-code=RalreRen.ResponseCodes.ERR_STAR_RANK_UP;break;
+code=RalreRen.ResponseCodes.store_bundle_not_found;break;
 case 248:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_DECO_WRONG_SUB_TYPE;break;
+code=RalreRen.ResponseCodes.store_bundle_not_for_sale;break;
 case 249:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_DECO_EXPERIENCE_CAP;break;
+code=RalreRen.ResponseCodes.store_discount_not_found;break;
 case 250:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_DECO_ALREADY_USED;break;
+code=RalreRen.ResponseCodes.store_discount_not_active;break;
 case 251:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_DECO_ID_IS_DEFAULT;break;
+code=RalreRen.ResponseCodes.store_discount_mismatch;break;
 case 252:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_DECO_WRONG_CATEGORY;break;
+code=RalreRen.ResponseCodes.pricing_mismatch;break;
 case 253:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_DECO_COUPLE_SCREEN_REQUIRED;break;
+code=RalreRen.ResponseCodes.invite_pending;break;
 case 254:
-code=RalreRen.ResponseCodes.ERR_REMOVE_DECO_SKILL_SUBTYPE;break;
+code=RalreRen.ResponseCodes.invite_accepted;break;
 case 255:
-code=RalreRen.ResponseCodes.ERR_DECO_FORMELESS_SUBTYPE;break;
+code=RalreRen.ResponseCodes.player_ignored;break;
 case 256:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_COUPLE_HAS_SCREEN_ITEM;break;
+code=RalreRen.ResponseCodes.not_enough_squad_points;break;
 case 257:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_UNKNOWN_DECO_CATEGORY;break;
+code=RalreRen.ResponseCodes.squad_leader_not_found;break;
 case 258:
-code=RalreRen.ResponseCodes.ERR_PRINCESS_SINGLE_HAS_SCREEN_ITEM;break;
+code=RalreRen.ResponseCodes.squad_type_not_found;break;
 case 259:
-code=RalreRen.ResponseCodes.ERR_DECO_ILLEGAL_SLOT_INDEX;break;
+code=RalreRen.ResponseCodes.squad_support_slot_not_removable;break;
 case 260:
-code=RalreRen.ResponseCodes.ERR_DECO_ILLEGAL_ORDER_OPTION;break;
+code=RalreRen.ResponseCodes.squad_does_not_support_resource;break;
 case 261:
-code=RalreRen.ResponseCodes.ERR_DECO_ALREADY_MAX_EXP;break;
+code=RalreRen.ResponseCodes.squad_in_locked_state;break;
 case 262:
-code=RalreRen.ResponseCodes.ERR_DECO_TYPE_MISMATCH;break;
+code=RalreRen.ResponseCodes.squad_members_not_ready;break;
 case 263:
-code=RalreRen.ResponseCodes.ERR_MEGADECK_CANNOT_FIND;break;
+code=RalreRen.ResponseCodes.squad_not_eligible;break;
 case 264:
-code=RalreRen.ResponseCodes.ERR_MEGADECK_CANNOT_DRAW;break;
+code=RalreRen.ResponseCodes.character_id_needed;break;
 case 265:
-code=RalreRen.ResponseCodes.ERR_MEGADECK_CANNOT_HAVE_ZERO_COUNT;break;
+code=RalreRen.ResponseCodes.invalid_steam_id;break;
 case 266:
-code=RalreRen.ResponseCodes.ERR_MEGADECK_INVALID_DECK_ID;break;
+code=RalreRen.ResponseCodes.steam_call_failed;break;
 case 267:
-code=RalreRen.ResponseCodes.ERR_MEGADECK_INSUFFICIENT_ALPHA_SILKEN;break;
+code=RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;break;
 // Any number without a case, for example 117 or 300, throws here through protobuf-net instead of
 // being stored. So a result code added on the server needs a matching case before this decoder
 // will accept it.

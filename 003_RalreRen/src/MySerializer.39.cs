@@ -38,659 +38,659 @@ public sealed class MySerializer : TypeModel
 				int value = reader.ReadInt32();
 				if (value == 0)
 				{
-					responseCode = RalreRen.ResponseCodes.E_OK;
+					responseCode = RalreRen.ResponseCodes.fail;
 				}
 				else if (value == 1)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ERROR;
+					responseCode = RalreRen.ResponseCodes.ok;
 				}
 				else if (value == 2)
 				{
-					responseCode = RalreRen.ResponseCodes.E_AUTENTICATION_ERROR;
+					responseCode = RalreRen.ResponseCodes.add_operation_fail;
 				}
 				else if (value == 3)
 				{
-					responseCode = RalreRen.ResponseCodes.E_INTERNAL_ERROR;
+					responseCode = RalreRen.ResponseCodes.already_friend;
 				}
 				else if (value == 4)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NO_CONNECTION;
+					responseCode = RalreRen.ResponseCodes.already_in_battle;
 				}
 				else if (value == 5)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SESSION_CLOSED;
+					responseCode = RalreRen.ResponseCodes.badge_already_selected;
 				}
 				else if (value == 6)
 				{
-					responseCode = RalreRen.ResponseCodes.E_INVALID_SESSION;
+					responseCode = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 				}
 				else if (value == 7)
 				{
-					responseCode = RalreRen.ResponseCodes.E_INVALID_CONTROLLER;
+					responseCode = RalreRen.ResponseCodes.cannot_find_commandnode;
 				}
 				else if (value == 8)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FORBIDDEN;
+					responseCode = RalreRen.ResponseCodes.censored;
 				}
 				else if (value == 9)
 				{
-					responseCode = RalreRen.ResponseCodes.E_MISSING_PARAMETERS;
+					responseCode = RalreRen.ResponseCodes.channel_already_added;
 				}
 				else if (value == 10)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SERVICE_NOT_AVAILABLE;
+					responseCode = RalreRen.ResponseCodes.channel_creation_failed;
 				}
 				else if (value == 11)
 				{
-					responseCode = RalreRen.ResponseCodes.E_INVALID_PARAMETERS;
+					responseCode = RalreRen.ResponseCodes.channel_membership_failed;
 				}
 				else if (value == 12)
 				{
-					responseCode = RalreRen.ResponseCodes.E_INVALID_FORMAT;
+					responseCode = RalreRen.ResponseCodes.channel_not_found;
 				}
 				else if (value == 13)
 				{
-					responseCode = RalreRen.ResponseCodes.E_UNAUTHORIZED;
+					responseCode = RalreRen.ResponseCodes.character_locked;
 				}
 				else if (value == 14)
 				{
-					responseCode = RalreRen.ResponseCodes.E_DUPLICATE_ENTRY;
+					responseCode = RalreRen.ResponseCodes.character_not_controlled_by_player;
 				}
 				else if (value == 15)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ENTRY_DOES_NOT_EXIST;
+					responseCode = RalreRen.ResponseCodes.character_not_found;
 				}
 				else if (value == 16)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIENDLY_BATTLE_CANNOT_BE_UPDATED;
+					responseCode = RalreRen.ResponseCodes.character_not_in_mission;
 				}
 				else if (value == 17)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIENDLY_BATTLE_CANNOT_BE_JOIN;
+					responseCode = RalreRen.ResponseCodes.character_not_owned_by_player;
 				}
 				else if (value == 18)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIENDLY_BATTLE_MAX_PARTICIPANTS_REACHED;
+					responseCode = RalreRen.ResponseCodes.character_wrong_faction;
 				}
 				else if (value == 19)
 				{
-					responseCode = RalreRen.ResponseCodes.E_MUST_BE_PARTICIPANT;
+					responseCode = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 				}
 				else if (value == 20)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_ALREADY_APPLIED;
+					responseCode = RalreRen.ResponseCodes.commandnode_not_flying_type;
 				}
 				else if (value == 21)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_ALREADY_FRIEND;
+					responseCode = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 				}
 				else if (value == 22)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_NOT_IN_OWN_LIST;
+					responseCode = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 				}
 				else if (value == 23)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_IN_SENDER_BLOCKED_LIST;
+					responseCode = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 				}
 				else if (value == 24)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_IN_RECIPIENT_BLOCKED_LIST;
+					responseCode = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 				}
 				else if (value == 25)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_IN_RECIPIENT_BLACK_LIST;
+					responseCode = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 				}
 				else if (value == 26)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_OWN_ACCOUNT;
+					responseCode = RalreRen.ResponseCodes.equipment_already_selected;
 				}
 				else if (value == 27)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_OUT_OF_FRIEND_REQUEST_BUDGET;
+					responseCode = RalreRen.ResponseCodes.equipment_not_equipped;
 				}
 				else if (value == 28)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_GRP_PRESENT;
+					responseCode = RalreRen.ResponseCodes.equipment_not_found;
 				}
 				else if (value == 29)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_GRP_NOT_PRESENT;
+					responseCode = RalreRen.ResponseCodes.equipment_not_owned_by_player;
 				}
 				else if (value == 30)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_GRP_CANT_CREATE;
+					responseCode = RalreRen.ResponseCodes.equipment_unequipped;
 				}
 				else if (value == 31)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_GRP_MAX_GRP_COUNT_REACHED;
+					responseCode = RalreRen.ResponseCodes.faction_has_no_hq;
 				}
 				else if (value == 32)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_GRP_DEFAULT_GROUP_NOT_EDITABLE;
+					responseCode = RalreRen.ResponseCodes.faction_not_found;
 				}
 				else if (value == 33)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_IN_RECIPIENT_BLOCKED_LIST_AND_INACTIVE;
+					responseCode = RalreRen.ResponseCodes.failure_already_in_transport;
 				}
 				else if (value == 34)
 				{
-					responseCode = RalreRen.ResponseCodes.E_OUT_OF_FRIEND_RECOMMENDATION_BUDGET;
+					responseCode = RalreRen.ResponseCodes.hosting_center_info_invalid;
 				}
 				else if (value == 35)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FRIEND_LIST_FULL;
+					responseCode = RalreRen.ResponseCodes.info_found;
 				}
 				else if (value == 36)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ACCOUNT_ALREADY_LINKED;
+					responseCode = RalreRen.ResponseCodes.invalid_name;
 				}
 				else if (value == 37)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NICKNAME_UNVAILABLE;
+					responseCode = RalreRen.ResponseCodes.invalid_path;
 				}
 				else if (value == 38)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_GCM_ID_REGISTERED;
+					responseCode = RalreRen.ResponseCodes.invalid_slot;
 				}
 				else if (value == 39)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NICK_NAME_CONTAINS_BAD_WORDS;
+					responseCode = RalreRen.ResponseCodes.last_remaining_character;
 				}
 				else if (value == 40)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ZERO_PERCENT_RATE;
+					responseCode = RalreRen.ResponseCodes.ldap_connection_error;
 				}
 				else if (value == 41)
 				{
-					responseCode = RalreRen.ResponseCodes.E_OCP_TESTING;
+					responseCode = RalreRen.ResponseCodes.mission_already_running;
 				}
 				else if (value == 43)
 				{
-					responseCode = RalreRen.ResponseCodes.E_OCP_NOT_ACTIVE;
+					responseCode = RalreRen.ResponseCodes.mission_not_found;
 				}
 				else if (value == 44)
 				{
-					responseCode = RalreRen.ResponseCodes.E_OFFER_METHOD_TYPE_NOT_MATCHED;
+					responseCode = RalreRen.ResponseCodes.mission_not_initiated;
 				}
 				else if (value == 45)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_PRODUCTS_NOT_DEFINED;
+					responseCode = RalreRen.ResponseCodes.mission_not_running;
 				}
 				else if (value == 46)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_DATA_NOT_AVAILABLE;
+					responseCode = RalreRen.ResponseCodes.modifier_not_found;
 				}
 				else if (value == 47)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_NOT_ACTIVE;
+					responseCode = RalreRen.ResponseCodes.modifier_not_owned_by_player;
 				}
 				else if (value == 48)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_NOT_PARTICIPATABLE;
+					responseCode = RalreRen.ResponseCodes.moving_to_same_war;
 				}
 				else if (value == 49)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_MAX_JOIN_COUNT_REACHED;
+					responseCode = RalreRen.ResponseCodes.no_compatible_spawn_slot;
 				}
 				else if (value == 50)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_NOT_ENOUGH_FRIEND_FOR_RECRUIT;
+					responseCode = RalreRen.ResponseCodes.no_free_game_server;
 				}
 				else if (value == 51)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_CAN_NOT_PARTICIPATE;
+					responseCode = RalreRen.ResponseCodes.no_free_spawn_slot;
 				}
 				else if (value == 52)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_PARTICIPATION_NOT_FOUND;
+					responseCode = RalreRen.ResponseCodes.no_info_found;
 				}
 				else if (value == 53)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_STATUS_CHANGE_NOT_POSSIBLE;
+					responseCode = RalreRen.ResponseCodes.no_name;
 				}
 				else if (value == 54)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_CAN_NOT_UPDATE_OTHER_DATA;
+					responseCode = RalreRen.ResponseCodes.no_such_membership_type;
 				}
 				else if (value == 55)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EVENT_CLASS_INVALID;
+					responseCode = RalreRen.ResponseCodes.no_such_war_bond_type;
 				}
 				else if (value == 56)
 				{
-					responseCode = RalreRen.ResponseCodes.E_GOLDEN_SHIELD_NOT_ENOUGH;
+					responseCode = RalreRen.ResponseCodes.not_enough_credits;
 				}
 				else if (value == 57)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EXP_LIMIT_EXCEED;
+					responseCode = RalreRen.ResponseCodes.not_enough_gold;
 				}
 				else if (value == 58)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SHIELD_LIMIT_EXCEED;
+					responseCode = RalreRen.ResponseCodes.not_owned_by_player;
 				}
 				else if (value == 59)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SLOT_EXPANSION_LIMIT_EXCEED;
+					responseCode = RalreRen.ResponseCodes.not_subscribed_to_channel;
 				}
 				else if (value == 60)
 				{
-					responseCode = RalreRen.ResponseCodes.E_CHAO_LIMIT_EXCEED;
+					responseCode = RalreRen.ResponseCodes.player_already_in_match_making;
 				}
 				else if (value == 61)
 				{
-					responseCode = RalreRen.ResponseCodes.E_COSMO_CARD_LIMIT_EXCEED;
+					responseCode = RalreRen.ResponseCodes.player_already_joined;
 				}
 				else if (value == 62)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SHIELD_NUM_OVERFLOW;
+					responseCode = RalreRen.ResponseCodes.player_faction_invalid;
 				}
 				else if (value == 63)
 				{
-					responseCode = RalreRen.ResponseCodes.E_OVER_RESOURCE_NUM_LIMIT;
+					responseCode = RalreRen.ResponseCodes.player_in_match_making;
 				}
 				else if (value == 64)
 				{
-					responseCode = RalreRen.ResponseCodes.E_DEFICIENCY;
+					responseCode = RalreRen.ResponseCodes.player_not_found;
 				}
 				else if (value == 65)
 				{
-					responseCode = RalreRen.ResponseCodes.E_BEFOREHAND;
+					responseCode = RalreRen.ResponseCodes.player_not_friend;
 				}
 				else if (value == 66)
 				{
-					responseCode = RalreRen.ResponseCodes.E_CANT_CREATE_OBJECT;
+					responseCode = RalreRen.ResponseCodes.player_not_joined;
 				}
 				else if (value == 67)
 				{
-					responseCode = RalreRen.ResponseCodes.E_CONDITION_MISSING;
+					responseCode = RalreRen.ResponseCodes.players_found;
 				}
 				else if (value == 68)
 				{
-					responseCode = RalreRen.ResponseCodes.E_TIME_UP;
+					responseCode = RalreRen.ResponseCodes.players_not_found;
 				}
 				else if (value == 69)
 				{
-					responseCode = RalreRen.ResponseCodes.E_LIMIT_EXCEED;
+					responseCode = RalreRen.ResponseCodes.price_in_credits_negative;
 				}
 				else if (value == 100)
 				{
-					responseCode = RalreRen.ResponseCodes.E_REQUIRE_SINGLE_THROW;
+					responseCode = RalreRen.ResponseCodes.login_timeout;
 				}
 				else if (value == 101)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FILTER_TYPE_INVALID;
+					responseCode = RalreRen.ResponseCodes.no_resupply_in_battle;
 				}
 				else if (value == 102)
 				{
-					responseCode = RalreRen.ResponseCodes.E_UNITY_ID_INVALID;
+					responseCode = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 				}
 				else if (value == 103)
 				{
-					responseCode = RalreRen.ResponseCodes.E_CHARA_COLOR_INVALID;
+					responseCode = RalreRen.ResponseCodes.no_resupply_already_full;
 				}
 				else if (value == 104)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EYE_COLOR_INVALID;
+					responseCode = RalreRen.ResponseCodes.hq_move_not_allowed;
 				}
 				else if (value == 105)
 				{
-					responseCode = RalreRen.ResponseCodes.E_LEVEL_OUT_OF_RANGE;
+					responseCode = RalreRen.ResponseCodes.war_is_over;
 				}
 				else if (value == 106)
 				{
-					responseCode = RalreRen.ResponseCodes.E_DELETED_USER;
+					responseCode = RalreRen.ResponseCodes.commandnode_template_not_found;
 				}
 				else if (value == 107)
 				{
-					responseCode = RalreRen.ResponseCodes.E_PLAYERLOG_SEND_MAX_COUNT_OVER;
+					responseCode = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 				}
 				else if (value == 108)
 				{
-					responseCode = RalreRen.ResponseCodes.E_INVALID_VERSION;
+					responseCode = RalreRen.ResponseCodes.commandnode_definition_not_found;
 				}
 				else if (value == 109)
 				{
-					responseCode = RalreRen.ResponseCodes.E_MINIMUM_WORD_NUM;
+					responseCode = RalreRen.ResponseCodes.commandnode_in_battle;
 				}
 				else if (value == 123)
 				{
-					responseCode = RalreRen.ResponseCodes.SERVER_MAINTENANCE;
+					responseCode = RalreRen.ResponseCodes.commandnode_already_reset;
 				}
 				else if (value == 110)
 				{
-					responseCode = RalreRen.ResponseCodes.E_BUDDY_RECRUIT_NOT_ENOUGH;
+					responseCode = RalreRen.ResponseCodes.no_armyresource;
 				}
 				else if (value == 111)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SAME_BUDDY_EXIST;
+					responseCode = RalreRen.ResponseCodes.commandnode_not_in_queue;
 				}
 				else if (value == 112)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EXCEED_BUDDY_TEMP_LIMIT;
+					responseCode = RalreRen.ResponseCodes.commandnode_last_in_queue;
 				}
 				else if (value == 113)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EXCEED_BUDDY_OVERFLOW_LIMIT;
+					responseCode = RalreRen.ResponseCodes.commandnode_spawn_not_found;
 				}
 				else if (value == 114)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EXCEED_HAS_BUDDY_NUM;
+					responseCode = RalreRen.ResponseCodes.commandnode_limit_reached;
 				}
 				else if (value == 115)
 				{
-					responseCode = RalreRen.ResponseCodes.E_EXCEED_PARTY_LIMIT;
+					responseCode = RalreRen.ResponseCodes.commandnode_parent_not_found;
 				}
 				else if (value == 116)
 				{
-					responseCode = RalreRen.ResponseCodes.E_IMPOSSIBLE_SUBSCRIPTION_BUDDY;
+					responseCode = RalreRen.ResponseCodes.no_resupply_in_transport;
 				}
 				else if (value == 121)
 				{
-					responseCode = RalreRen.ResponseCodes.INTERNAL_ERROR;
+					responseCode = RalreRen.ResponseCodes.no_men;
 				}
 				else if (value == 122)
 				{
-					responseCode = RalreRen.ResponseCodes.INVALID_PARAMETER;
+					responseCode = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 				}
 				else if (value == 268)
 				{
-					responseCode = RalreRen.ResponseCodes.INVALID_REQUEST;
+					responseCode = RalreRen.ResponseCodes.no_retreat_position_available;
 				}
 				else if (value == 124)
 				{
-					responseCode = RalreRen.ResponseCodes.INSERT_DUPLICATE;
+					responseCode = RalreRen.ResponseCodes.no_player_commandnodes_found;
 				}
 				else if (value == 125)
 				{
-					responseCode = RalreRen.ResponseCodes.NOT_FOUND;
+					responseCode = RalreRen.ResponseCodes.war_faction_is_full;
 				}
 				else if (value == 126)
 				{
-					responseCode = RalreRen.ResponseCodes.NO_VALUE;
+					responseCode = RalreRen.ResponseCodes.require_new_privacy_policy;
 				}
 				else if (value == 150)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_OBJECT;
+					responseCode = RalreRen.ResponseCodes.commandnode_already_deployed;
 				}
 				else if (value == 151)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_EVENTVERSEOBJECT;
+					responseCode = RalreRen.ResponseCodes.commandnode_deploy_limit;
 				}
 				else if (value == 152)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_EVENTVERSEWELCOMELOGINTEXT;
+					responseCode = RalreRen.ResponseCodes.commandnode_not_deployable;
 				}
 				else if (value == 153)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_MATCHMAKING;
+					responseCode = RalreRen.ResponseCodes.not_enough_warfunds;
 				}
 				else if (value == 154)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_MISSION;
+					responseCode = RalreRen.ResponseCodes.equipment_points_exceeded;
 				}
 				else if (value == 155)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_RANKING;
+					responseCode = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 				}
 				else if (value == 156)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_ASSET;
+					responseCode = RalreRen.ResponseCodes.character_template_not_found;
 				}
 				else if (value == 157)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_REWARD;
+					responseCode = RalreRen.ResponseCodes.player_already_in_squad;
 				}
 				else if (value == 158)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_BATTLERESULT;
+					responseCode = RalreRen.ResponseCodes.squad_slot_not_found;
 				}
 				else if (value == 159)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_BATTLEPLAYERDATA;
+					responseCode = RalreRen.ResponseCodes.player_not_owner;
 				}
 				else if (value == 160)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_BATTLEEXP;
+					responseCode = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 				}
 				else if (value == 161)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_MAINTENANCE;
+					responseCode = RalreRen.ResponseCodes.squad_not_found;
 				}
 				else if (value == 162)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_EVENTVERSEWELCOMELOGINTEXT2;
+					responseCode = RalreRen.ResponseCodes.squad_size_too_small;
 				}
 				else if (value == 163)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_OCP;
+					responseCode = RalreRen.ResponseCodes.squad_slot_in_use;
 				}
 				else if (value == 164)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_LOGIN_BONUS;
+					responseCode = RalreRen.ResponseCodes.squad_not_owned_by_player;
 				}
 				else if (value == 165)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_UNITY_MEMBER;
+					responseCode = RalreRen.ResponseCodes.voucher_invalid_key;
 				}
 				else if (value == 166)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_BUDDY;
+					responseCode = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 				}
 				else if (value == 167)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_EVENT;
+					responseCode = RalreRen.ResponseCodes.voucher_has_been_revoked;
 				}
 				else if (value == 168)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_PORTAL;
+					responseCode = RalreRen.ResponseCodes.voucher_already_used;
 				}
 				else if (value == 169)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_MISSION_RANGE_RANKING_REWARD;
+					responseCode = RalreRen.ResponseCodes.player_tier_mismatch;
 				}
 				else if (value == 170)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_MAINTENANCE_NOTICE;
+					responseCode = RalreRen.ResponseCodes.company_insufficientPrivileges;
 				}
 				else if (value == 171)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_QUEST;
+					responseCode = RalreRen.ResponseCodes.company_memberNotFound;
 				}
 				else if (value == 172)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SCRATCH_PROMOTION_CODE_EXIST;
+					responseCode = RalreRen.ResponseCodes.company_playerNotFound;
 				}
 				else if (value == 173)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SCRATCH_PROMOTION_CODE_AMOUNT_INVALID;
+					responseCode = RalreRen.ResponseCodes.company_cannotKickSelf;
 				}
 				else if (value == 174)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SCRATCH_PROMOTION_CODE_ALLOCATION_FAILED;
+					responseCode = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
 				}
 				else if (value == 175)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SCRATCH_PROMOTION_CODE_CHECK_FAILED;
+					responseCode = RalreRen.ResponseCodes.company_playerHasInvitationPending;
 				}
 				else if (value == 176)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_SCRATCH;
+					responseCode = RalreRen.ResponseCodes.company_companyIsFull;
 				}
 				else if (value == 177)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_EVENT_ITEM_START;
+					responseCode = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
 				}
 				else if (value == 178)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_EVENT_ITEM_END;
+					responseCode = RalreRen.ResponseCodes.company_companyLongNameTooLong;
 				}
 				else if (value == 179)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_QUEST_TIMING;
+					responseCode = RalreRen.ResponseCodes.company_companyLongNameTooShort;
 				}
 				else if (value == 180)
 				{
-					responseCode = RalreRen.ResponseCodes.DEDUG_LOAD_QUEST_LIST_TIMING;
+					responseCode = RalreRen.ResponseCodes.company_companyLongNameInvalid;
 				}
 				else if (value == 181)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_QUEST_CLEAR;
+					responseCode = RalreRen.ResponseCodes.company_companyShortNameTooLong;
 				}
 				else if (value == 182)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_QUEST_GET_REWARD;
+					responseCode = RalreRen.ResponseCodes.company_companyShortNameTooShort;
 				}
 				else if (value == 183)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_UPDATE_MAIN_QUEST;
+					responseCode = RalreRen.ResponseCodes.company_companyShortNameInvalid;
 				}
 				else if (value == 184)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_UPDATE_TUTORIAL;
+					responseCode = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
 				}
 				else if (value == 185)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_LOAD_UPDATE_MAIN_QUEST_PERIOD;
+					responseCode = RalreRen.ResponseCodes.company_invitationNotFound;
 				}
 				else if (value == 186)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SCRATCH_SERIES_CLOSED;
+					responseCode = RalreRen.ResponseCodes.company_companyNoLongerExists;
 				}
 				else if (value == 187)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SCRATCH_PROMOTION_CODE_CONSUMED;
+					responseCode = RalreRen.ResponseCodes.notification_not_found;
 				}
 				else if (value == 188)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SCRATCH_COUNT_OVER;
+					responseCode = RalreRen.ResponseCodes.incorrect_notification_owner;
 				}
 				else if (value == 189)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ALREADY_CANCELED;
+					responseCode = RalreRen.ResponseCodes.invalid_owner;
 				}
 				else if (value == 190)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NO_PROMOTE_CODE;
+					responseCode = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
 				}
 				else if (value == 191)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_CLEAR_TUTORIAL;
+					responseCode = RalreRen.ResponseCodes.no_flying_armyresource;
 				}
 				else if (value == 192)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_FIRST_RELEASE_ANDROID;
+					responseCode = RalreRen.ResponseCodes.not_for_sale;
 				}
 				else if (value == 193)
 				{
-					responseCode = RalreRen.ResponseCodes.NOT_YET_MAINTENANCE_END;
+					responseCode = RalreRen.ResponseCodes.price_not_found;
 				}
 				else if (value == 194)
 				{
-					responseCode = RalreRen.ResponseCodes.E_CODE_USED;
+					responseCode = RalreRen.ResponseCodes.progression_locked;
 				}
 				else if (value == 195)
 				{
-					responseCode = RalreRen.ResponseCodes.E_CODE_OVER;
+					responseCode = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
 				}
 				else if (value == 196)
 				{
-					responseCode = RalreRen.ResponseCodes.E_UPDPATE_MOJOPASS_OBJECT;
+					responseCode = RalreRen.ResponseCodes.vehicle_not_found;
 				}
 				else if (value == 197)
 				{
-					responseCode = RalreRen.ResponseCodes.E_DELETE_MOJOPASS_OBJECT;
+					responseCode = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
 				}
 				else if (value == 198)
 				{
-					responseCode = RalreRen.ResponseCodes.E_TRANSLATE_MOJOPASS_EVENT_OBJECT_PAYMENT_METHOD;
+					responseCode = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
 				}
 				else if (value == 199)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_FOUND_ACTIVE_MAINTENANCE_LIST;
+					responseCode = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
 				}
 				else if (value == 200)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_MISSING_ADDRESSABLES_ASSET_JSONS;
+					responseCode = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
 				}
 				else if (value == 201)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_INVALID_JSONFILES;
+					responseCode = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
 				}
 				else if (value == 202)
 				{
-					responseCode = RalreRen.ResponseCodes.DEBUG_UNSUPPORTED_SERVER_ENTITY_SETUP;
+					responseCode = RalreRen.ResponseCodes.ammo_template_not_found;
 				}
 				else if (value == 203)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SHOP_LOG_LIMIT;
+					responseCode = RalreRen.ResponseCodes.vehicle_ammo_not_found;
 				}
 				else if (value == 204)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ALREADY_RECEIVED_FAVORITE_LINK_REWARD;
+					responseCode = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
 				}
 				else if (value == 205)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FORT_MEMBER_MAX_NUM_OVER;
+					responseCode = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
 				}
 				else if (value == 206)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FORT_MEMBER_REQUEST_CANCELED;
+					responseCode = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
 				}
 				else if (value == 207)
 				{
-					responseCode = RalreRen.ResponseCodes.E_FORT_LEADER_IS_PLAYER_SELF;
+					responseCode = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
 				}
 				else if (value == 208)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ALREADY_FORT_MEMBER;
+					responseCode = RalreRen.ResponseCodes.booster_not_found;
 				}
 				else if (value == 209)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_FOUND_TARGET_PLAYER;
+					responseCode = RalreRen.ResponseCodes.booster_already_activated;
 				}
 				else if (value == 210)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_FORT_MEMBER;
+					responseCode = RalreRen.ResponseCodes.booster_empty;
 				}
 				else if (value == 211)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ALREADY_FORT_JOINING;
+					responseCode = RalreRen.ResponseCodes.variant_incompatible;
 				}
 				else if (value == 212)
 				{
-					responseCode = RalreRen.ResponseCodes.E_USER_TIMEOUT;
+					responseCode = RalreRen.ResponseCodes.variant_not_equipped;
 				}
 				else if (value == 213)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_FOUND_OTHER_USER;
+					responseCode = RalreRen.ResponseCodes.variant_not_found;
 				}
 				else if (value == 214)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_OVERLAPPING_VERSION;
+					responseCode = RalreRen.ResponseCodes.variant_not_owned_by_player;
 				}
 				else if (value == 215)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_FOUND_LATEST_QUEST_LIST;
+					responseCode = RalreRen.ResponseCodes.variant_template_not_found;
 				}
 				else if (value == 216)
 				{
-					responseCode = RalreRen.ResponseCodes.E_DATA_FOR_UNKNOWN;
+					responseCode = RalreRen.ResponseCodes.steam_id_mismatch;
 				}
 				else if (value == 217)
 				{
-					responseCode = RalreRen.ResponseCodes.E_BREAK_OF_MEMBER;
+					responseCode = RalreRen.ResponseCodes.commandnode_already_equipped;
 				}
 				else if (value == 218)
 				{
-					responseCode = RalreRen.ResponseCodes.E_ALREADY_CANCEL_REQUEST;
+					responseCode = RalreRen.ResponseCodes.commandnode_already_unequipped;
 				}
 				else if (value == 219)
 				{
-					responseCode = RalreRen.ResponseCodes.E_NOT_FOUND_REQUEST;
+					responseCode = RalreRen.ResponseCodes.equipment_not_allowed;
 				}
 				else if (value == 220)
 				{
-					responseCode = RalreRen.ResponseCodes.E_SAME_FORT_NAME_EXIST;
+					responseCode = RalreRen.ResponseCodes.battlefield_not_found;
 				}
 				else if (value == 42 || (value >= 70 && value <= 99) || (value >= 221 && value <= 267))
 				{

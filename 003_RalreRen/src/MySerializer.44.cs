@@ -32,371 +32,371 @@ public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
         {
             // Success is wire value 0, which still costs two bytes on the wire: the header 08 and
             // the value 00.
-            case global::RalreRen.ResponseCodes.Success:
+            case global::RalreRen.ResponseCodes.fail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueStatus:
+            case global::RalreRen.ResponseCodes.ok:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueCancel:
+            case global::RalreRen.ResponseCodes.add_operation_fail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueCreateLobby:
+            case global::RalreRen.ResponseCodes.already_friend:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueJoinLobby:
+            case global::RalreRen.ResponseCodes.already_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueLeaveLobby:
+            case global::RalreRen.ResponseCodes.badge_already_selected:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueKickLobby:
+            case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueHelpWanted:
+            case global::RalreRen.ResponseCodes.cannot_find_commandnode:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueSendChat:
+            case global::RalreRen.ResponseCodes.censored:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueAddFriend:
+            case global::RalreRen.ResponseCodes.channel_already_added:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueRemoveFriend:
+            case global::RalreRen.ResponseCodes.channel_creation_failed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueInviteFriend:
+            case global::RalreRen.ResponseCodes.channel_membership_failed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueCreateTeam:
+            case global::RalreRen.ResponseCodes.channel_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueInviteTeam:
+            case global::RalreRen.ResponseCodes.character_locked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueJoinTeam:
+            case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueLeaveTeam:
+            case global::RalreRen.ResponseCodes.character_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueKickTeam:
+            case global::RalreRen.ResponseCodes.character_not_in_mission:
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueMuteChat:
+            case global::RalreRen.ResponseCodes.character_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueRedQueue:
+            case global::RalreRen.ResponseCodes.character_wrong_faction:
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueBlueQueue:
+            case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqPlayerQueueRemoveFromQue:
+            case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             // Wire numbers 0 through 109 run in the same order as the members are listed. Values
             // up to 127 fit in one varint byte.
-            case global::RalreRen.ResponseCodes.ReqRoundGameReturnToLobby:
+            case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqSettingsGameClassConfig:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqSettingsGameMapConfig:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqSettingsGameTeamConfig:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqSettingsGameSimpleConfig:
+            case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqSettingsGameCreateLobby:
+            case global::RalreRen.ResponseCodes.equipment_already_selected:
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqSettingsGameBackToQueue:
+            case global::RalreRen.ResponseCodes.equipment_not_equipped:
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameGameSimpleConfig:
+            case global::RalreRen.ResponseCodes.equipment_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameKickUser:
+            case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameSwitchUserTeam:
+            case global::RalreRen.ResponseCodes.equipment_unequipped:
                 global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameQueueBackRequest:
+            case global::RalreRen.ResponseCodes.faction_has_no_hq:
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameMakeTeamCaptain:
+            case global::RalreRen.ResponseCodes.faction_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameUpdateUser:
+            case global::RalreRen.ResponseCodes.failure_already_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameTeamSizeChanged:
+            case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameEnterSettingsChallenge:
+            case global::RalreRen.ResponseCodes.info_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameLeaveSettingsChallenge:
+            case global::RalreRen.ResponseCodes.invalid_name:
                 global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameEnterCharacterSelection:
+            case global::RalreRen.ResponseCodes.invalid_path:
                 global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameReadyUp:
+            case global::RalreRen.ResponseCodes.invalid_slot:
                 global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameUnready:
+            case global::RalreRen.ResponseCodes.last_remaining_character:
                 global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameStartMatch:
+            case global::RalreRen.ResponseCodes.ldap_connection_error:
                 global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGamePromoteToChat:
+            case global::RalreRen.ResponseCodes.mission_already_running:
                 global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameRequestYolo:
+            case global::RalreRen.ResponseCodes.mission_locked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameRespondToYoloRequest:
+            case global::RalreRen.ResponseCodes.mission_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameEnterRandomSelection:
+            case global::RalreRen.ResponseCodes.mission_not_initiated:
                 global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameRequestRandomSelection:
+            case global::RalreRen.ResponseCodes.mission_not_running:
                 global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameRespondRandomSelectionRequest:
+            case global::RalreRen.ResponseCodes.modifier_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameClassChangeRequest:
+            case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameClassChangeResponse:
+            case global::RalreRen.ResponseCodes.moving_to_same_war:
                 global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameRequestRematch:
+            case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameRespondRematchRequest:
+            case global::RalreRen.ResponseCodes.no_free_game_server:
                 global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameGameMapConfig:
+            case global::RalreRen.ResponseCodes.no_free_spawn_slot:
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameGameClassConfig:
+            case global::RalreRen.ResponseCodes.no_info_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTeamGameEnterPostGame:
+            case global::RalreRen.ResponseCodes.no_name:
                 global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGamePromoteToMatch:
+            case global::RalreRen.ResponseCodes.no_such_membership_type:
                 global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameLeaveChallenge:
+            case global::RalreRen.ResponseCodes.no_such_war_bond_type:
                 global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameYoloRequest:
+            case global::RalreRen.ResponseCodes.not_enough_credits:
                 global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameRespondToYoloRequest:
+            case global::RalreRen.ResponseCodes.not_enough_gold:
                 global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameRandomSelectionRequest:
+            case global::RalreRen.ResponseCodes.not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameRespondRandomSelectionRequest:
+            case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
                 global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameRematchRequest:
+            case global::RalreRen.ResponseCodes.player_already_in_match_making:
                 global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameRespondRematchRequest:
+            case global::RalreRen.ResponseCodes.player_already_joined:
                 global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameGameSimpleConfig:
+            case global::RalreRen.ResponseCodes.player_faction_invalid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameGameMapConfig:
+            case global::RalreRen.ResponseCodes.player_in_match_making:
                 global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameGameClassConfig:
+            case global::RalreRen.ResponseCodes.player_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameReturnToLobby:
+            case global::RalreRen.ResponseCodes.player_not_friend:
                 global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameMuteChat:
+            case global::RalreRen.ResponseCodes.player_not_joined:
                 global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameTeamSizeChanged:
+            case global::RalreRen.ResponseCodes.players_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameRedQueue:
+            case global::RalreRen.ResponseCodes.players_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameBlueQueue:
+            case global::RalreRen.ResponseCodes.price_in_credits_negative:
                 global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameStartMatch:
+            case global::RalreRen.ResponseCodes.price_in_gold_negative:
                 global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameReturnToLobbyHost:
+            case global::RalreRen.ResponseCodes.reconnect:
                 global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameClassChangeRequest:
+            case global::RalreRen.ResponseCodes.remove_operation_fail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqMatchGameClassChangeResponse:
+            case global::RalreRen.ResponseCodes.series_closed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGamePromoteToMatch:
+            case global::RalreRen.ResponseCodes.shop_item_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameBackToMatch:
+            case global::RalreRen.ResponseCodes.slot_index_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameLeaveChallenge:
+            case global::RalreRen.ResponseCodes.target_equals_source:
                 global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameYoloRequest:
+            case global::RalreRen.ResponseCodes.war_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameRespondToYoloRequest:
+            case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
                 global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameRandomSelectionRequest:
+            case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameRespondRandomSelectionRequest:
+            case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameRematchRequest:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameRespondRematchRequest:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameGameSimpleConfig:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameGameMapConfig:
+            case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameGameClassConfig:
+            case global::RalreRen.ResponseCodes.weapon_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameReturnToLobby:
+            case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameMuteChat:
+            case global::RalreRen.ResponseCodes.server_error:
                 global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameTeamSizeChanged:
+            case global::RalreRen.ResponseCodes.too_many_players:
                 global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameRedQueue:
+            case global::RalreRen.ResponseCodes.unknown_user:
                 global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameBlueQueue:
+            case global::RalreRen.ResponseCodes.no_access:
                 global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameStartMatch:
+            case global::RalreRen.ResponseCodes.user_ban_permanent:
                 global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameReturnToLobbyHost:
+            case global::RalreRen.ResponseCodes.user_ban_temporary:
                 global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameClassChangeRequest:
+            case global::RalreRen.ResponseCodes.redirect:
                 global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqChallengeGameClassChangeResponse:
+            case global::RalreRen.ResponseCodes.no_handlers_available:
                 global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameEnterSettingsChallenge:
+            case global::RalreRen.ResponseCodes.already_logged_on:
                 global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameGameSimpleConfig:
+            case global::RalreRen.ResponseCodes.challenge:
                 global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameGameMapConfig:
+            case global::RalreRen.ResponseCodes.login_success:
                 global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameGameClassConfig:
+            case global::RalreRen.ResponseCodes.wrong_password:
                 global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameReturnToLobby:
+            case global::RalreRen.ResponseCodes.unknown_id:
                 global::ProtoBuf.ProtoWriter.WriteInt32(99, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameMuteChat:
+            case global::RalreRen.ResponseCodes.login_timeout:
                 global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameTeamSizeChanged:
+            case global::RalreRen.ResponseCodes.no_resupply_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameGameClassConfigCharacterChallenge:
+            case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameBackToBracket:
+            case global::RalreRen.ResponseCodes.no_resupply_already_full:
                 global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameRedQueue:
+            case global::RalreRen.ResponseCodes.hq_move_not_allowed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameBlueQueue:
+            case global::RalreRen.ResponseCodes.war_is_over:
                 global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameStartMatch:
+            case global::RalreRen.ResponseCodes.commandnode_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameReturnToLobbyHost:
+            case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameClassChangeRequest:
+            case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqTournamentGameClassChangeResponse:
+            case global::RalreRen.ResponseCodes.commandnode_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                 break;
             // This member is written as 123, not 110, so the Bot codes that follow can begin at
             // 110. Renumbering it would change what existing readers decode.
-            case global::RalreRen.ResponseCodes.ReqTournamentGameLeaveSettingsChallenge:
+            case global::RalreRen.ResponseCodes.commandnode_already_reset:
                 global::ProtoBuf.ProtoWriter.WriteInt32(123, dest);
                 break;
             // Bot codes use 110–116, then jump to 121–122 and 124–126. The numbers 117–120 have no
             // case here and throw if they appear.
-            case global::RalreRen.ResponseCodes.ReqBotGameEnterSettingsChallenge:
+            case global::RalreRen.ResponseCodes.no_armyresource:
                 global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameGameSimpleConfig:
+            case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
                 global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameGameMapConfig:
+            case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
                 global::ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameGameClassConfig:
+            case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameReturnToLobby:
+            case global::RalreRen.ResponseCodes.commandnode_limit_reached:
                 global::ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameMuteChat:
+            case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameTeamSizeChanged:
+            case global::RalreRen.ResponseCodes.no_resupply_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                 break;
             // Wire numbers 121 and 122 come after the gap at 117–120.
-            case global::RalreRen.ResponseCodes.ReqBotGameStartMatch:
+            case global::RalreRen.ResponseCodes.no_men:
                 global::ProtoBuf.ProtoWriter.WriteInt32(121, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameReturnToLobbyHost:
+            case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteInt32(122, dest);
                 break;
             // A value with no named member, passed through unchanged as 268. Because it sits among
@@ -406,13 +406,13 @@ public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(268, dest);
                 break;
             // Wire numbers resume at 124, after the 123 already used above.
-            case global::RalreRen.ResponseCodes.ReqBotGameClassChangeRequest:
+            case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(124, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameClassChangeResponse:
+            case global::RalreRen.ResponseCodes.war_faction_is_full:
                 global::ProtoBuf.ProtoWriter.WriteInt32(125, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ReqBotGameGameClassConfigCharacterChallenge:
+            case global::RalreRen.ResponseCodes.require_new_privacy_policy:
                 global::ProtoBuf.ProtoWriter.WriteInt32(126, dest);
                 break;
             // From 150 through 267, every number is accepted even though it has no member name,

@@ -42,446 +42,446 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 				// default branch.
 				switch(responseValue)
 				{
-					case (int)global::RalreRen.ResponseCodes.NRC_Ok:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Ok;
+					case (int)global::RalreRen.ResponseCodes.fail:
+					responseCode = global::RalreRen.ResponseCodes.fail;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Exists:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Exists;
+					case (int)global::RalreRen.ResponseCodes.ok:
+					responseCode = global::RalreRen.ResponseCodes.ok;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Error:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Error;
+					case (int)global::RalreRen.ResponseCodes.add_operation_fail:
+					responseCode = global::RalreRen.ResponseCodes.add_operation_fail;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_NoItems:
-					responseCode = global::RalreRen.ResponseCodes.NRC_NoItems;
+					case (int)global::RalreRen.ResponseCodes.already_friend:
+					responseCode = global::RalreRen.ResponseCodes.already_friend;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Redirect:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Redirect;
+					case (int)global::RalreRen.ResponseCodes.already_in_battle:
+					responseCode = global::RalreRen.ResponseCodes.already_in_battle;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_NotFound:
-					responseCode = global::RalreRen.ResponseCodes.NRC_NotFound;
+					case (int)global::RalreRen.ResponseCodes.badge_already_selected:
+					responseCode = global::RalreRen.ResponseCodes.badge_already_selected;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AlreadyAccepted:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AlreadyAccepted;
+					case (int)global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
+					responseCode = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AlreadyRejected:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AlreadyRejected;
+					case (int)global::RalreRen.ResponseCodes.cannot_find_commandnode:
+					responseCode = global::RalreRen.ResponseCodes.cannot_find_commandnode;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AlreadyRequested:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AlreadyRequested;
+					case (int)global::RalreRen.ResponseCodes.censored:
+					responseCode = global::RalreRen.ResponseCodes.censored;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_NotEnoughEnergy:
-					responseCode = global::RalreRen.ResponseCodes.NRC_NotEnoughEnergy;
+					case (int)global::RalreRen.ResponseCodes.channel_already_added:
+					responseCode = global::RalreRen.ResponseCodes.channel_already_added;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AlreadyEquipped:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AlreadyEquipped;
+					case (int)global::RalreRen.ResponseCodes.channel_creation_failed:
+					responseCode = global::RalreRen.ResponseCodes.channel_creation_failed;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_NotEnoughTokens:
-					responseCode = global::RalreRen.ResponseCodes.NRC_NotEnoughTokens;
+					case (int)global::RalreRen.ResponseCodes.channel_membership_failed:
+					responseCode = global::RalreRen.ResponseCodes.channel_membership_failed;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_NotEquipped:
-					responseCode = global::RalreRen.ResponseCodes.NRC_NotEquipped;
+					case (int)global::RalreRen.ResponseCodes.channel_not_found:
+					responseCode = global::RalreRen.ResponseCodes.channel_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_BattlePackNotEnough:
-					responseCode = global::RalreRen.ResponseCodes.NRC_BattlePackNotEnough;
+					case (int)global::RalreRen.ResponseCodes.character_locked:
+					responseCode = global::RalreRen.ResponseCodes.character_locked;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_HeroItemNotEnough:
-					responseCode = global::RalreRen.ResponseCodes.NRC_HeroItemNotEnough;
+					case (int)global::RalreRen.ResponseCodes.character_not_controlled_by_player:
+					responseCode = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_RewardItemNotValid:
-					responseCode = global::RalreRen.ResponseCodes.NRC_RewardItemNotValid;
+					case (int)global::RalreRen.ResponseCodes.character_not_found:
+					responseCode = global::RalreRen.ResponseCodes.character_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_BattlePackNotValid:
-					responseCode = global::RalreRen.ResponseCodes.NRC_BattlePackNotValid;
+					case (int)global::RalreRen.ResponseCodes.character_not_in_mission:
+					responseCode = global::RalreRen.ResponseCodes.character_not_in_mission;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_TierNotValid:
-					responseCode = global::RalreRen.ResponseCodes.NRC_TierNotValid;
+					case (int)global::RalreRen.ResponseCodes.character_not_owned_by_player:
+					responseCode = global::RalreRen.ResponseCodes.character_not_owned_by_player;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_BadParameters:
-					responseCode = global::RalreRen.ResponseCodes.NRC_BadParameters;
+					case (int)global::RalreRen.ResponseCodes.character_wrong_faction:
+					responseCode = global::RalreRen.ResponseCodes.character_wrong_faction;
 					break;
 					// Members named as range markers are accepted here like any ordinary code.
 					// Nothing in this reader treats them differently.
-					case (int)global::RalreRen.ResponseCodes.__NRC_DisconnectErrors_Start:
-					responseCode = global::RalreRen.ResponseCodes.__NRC_DisconnectErrors_Start;
+					case (int)global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_Banned:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_Banned;
+					case (int)global::RalreRen.ResponseCodes.commandnode_not_flying_type:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_Blacklist:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_Blacklist;
+					case (int)global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_ServersFull:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_ServersFull;
+					case (int)global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_WrongAppVersion:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_WrongAppVersion;
+					case (int)global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Cheater:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Cheater;
+					case (int)global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_AnotherSession:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_AnotherSession;
+					case (int)global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
+					responseCode = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_DisconnectionError_MaintenanceBegins:
-					responseCode = global::RalreRen.ResponseCodes.NRC_DisconnectionError_MaintenanceBegins;
+					case (int)global::RalreRen.ResponseCodes.equipment_already_selected:
+					responseCode = global::RalreRen.ResponseCodes.equipment_already_selected;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_RoundInAnotherSession:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_RoundInAnotherSession;
+					case (int)global::RalreRen.ResponseCodes.equipment_not_equipped:
+					responseCode = global::RalreRen.ResponseCodes.equipment_not_equipped;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_ServerNotReachable:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_ServerNotReachable;
+					case (int)global::RalreRen.ResponseCodes.equipment_not_found:
+					responseCode = global::RalreRen.ResponseCodes.equipment_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_NoNetworkConn:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_NoNetworkConn;
+					case (int)global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
+					responseCode = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_ServerBillingNotReachable:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_ServerBillingNotReachable;
+					case (int)global::RalreRen.ResponseCodes.equipment_unequipped:
+					responseCode = global::RalreRen.ResponseCodes.equipment_unequipped;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_User_Exit:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_User_Exit;
+					case (int)global::RalreRen.ResponseCodes.faction_has_no_hq:
+					responseCode = global::RalreRen.ResponseCodes.faction_has_no_hq;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_SoftErrorDatabase:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_SoftErrorDatabase;
+					case (int)global::RalreRen.ResponseCodes.faction_not_found:
+					responseCode = global::RalreRen.ResponseCodes.faction_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_Goodbye:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_Goodbye;
+					case (int)global::RalreRen.ResponseCodes.failure_already_in_transport:
+					responseCode = global::RalreRen.ResponseCodes.failure_already_in_transport;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_FatalError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_FatalError;
+					case (int)global::RalreRen.ResponseCodes.hosting_center_info_invalid:
+					responseCode = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_ActionPlanningRetryLimit:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_ActionPlanningRetryLimit;
+					case (int)global::RalreRen.ResponseCodes.info_found:
+					responseCode = global::RalreRen.ResponseCodes.info_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_PlayerCountMaintenanceReached:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_PlayerCountMaintenanceReached;
+					case (int)global::RalreRen.ResponseCodes.invalid_name:
+					responseCode = global::RalreRen.ResponseCodes.invalid_name;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_InactiveUser:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_InactiveUser;
+					case (int)global::RalreRen.ResponseCodes.invalid_path:
+					responseCode = global::RalreRen.ResponseCodes.invalid_path;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_ServerBillingNotOnline:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_ServerBillingNotOnline;
+					case (int)global::RalreRen.ResponseCodes.invalid_slot:
+					responseCode = global::RalreRen.ResponseCodes.invalid_slot;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_GameAlreadyFinished:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_GameAlreadyFinished;
+					case (int)global::RalreRen.ResponseCodes.last_remaining_character:
+					responseCode = global::RalreRen.ResponseCodes.last_remaining_character;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_CorruptedClientDataRecoveredFromBackup:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_CorruptedClientDataRecoveredFromBackup;
+					case (int)global::RalreRen.ResponseCodes.ldap_connection_error:
+					responseCode = global::RalreRen.ResponseCodes.ldap_connection_error;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_MatchmakingServerError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_MatchmakingServerError;
+					case (int)global::RalreRen.ResponseCodes.mission_already_running:
+					responseCode = global::RalreRen.ResponseCodes.mission_already_running;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_CloudTokenRevoked:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_CloudTokenRevoked;
+					case (int)global::RalreRen.ResponseCodes.mission_locked:
+					responseCode = global::RalreRen.ResponseCodes.mission_locked;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_EmailAndPasswordForPlayerNotSet:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_EmailAndPasswordForPlayerNotSet;
+					case (int)global::RalreRen.ResponseCodes.mission_not_found:
+					responseCode = global::RalreRen.ResponseCodes.mission_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_CredentialsNotVerified:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_CredentialsNotVerified;
+					case (int)global::RalreRen.ResponseCodes.mission_not_initiated:
+					responseCode = global::RalreRen.ResponseCodes.mission_not_initiated;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_CredentialsInvalidPasswordReset:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_CredentialsInvalidPasswordReset;
+					case (int)global::RalreRen.ResponseCodes.mission_not_running:
+					responseCode = global::RalreRen.ResponseCodes.mission_not_running;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_TrustedFriendNotFoundOrNotValid:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_TrustedFriendNotFoundOrNotValid;
+					case (int)global::RalreRen.ResponseCodes.modifier_not_found:
+					responseCode = global::RalreRen.ResponseCodes.modifier_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_UserMergedAsTrustedFriend:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_UserMergedAsTrustedFriend;
+					case (int)global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
+					responseCode = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_InactiveSubscription:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_InactiveSubscription;
+					case (int)global::RalreRen.ResponseCodes.moving_to_same_war:
+					responseCode = global::RalreRen.ResponseCodes.moving_to_same_war;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_Termination:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_Termination;
+					case (int)global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
+					responseCode = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_CloudNoSaveData:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_CloudNoSaveData;
+					case (int)global::RalreRen.ResponseCodes.no_free_game_server:
+					responseCode = global::RalreRen.ResponseCodes.no_free_game_server;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_SessionError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_SessionError;
+					case (int)global::RalreRen.ResponseCodes.no_free_spawn_slot:
+					responseCode = global::RalreRen.ResponseCodes.no_free_spawn_slot;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_MultipleIpsDetected:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_MultipleIpsDetected;
+					case (int)global::RalreRen.ResponseCodes.no_info_found:
+					responseCode = global::RalreRen.ResponseCodes.no_info_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_MultipleDevicesDetected:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_MultipleDevicesDetected;
+					case (int)global::RalreRen.ResponseCodes.no_name:
+					responseCode = global::RalreRen.ResponseCodes.no_name;
 					break;
 					// This marker is also accepted and stored as an ordinary result value.
-					case (int)global::RalreRen.ResponseCodes.__NRC_DisconnectErrors_End_:
-					responseCode = global::RalreRen.ResponseCodes.__NRC_DisconnectErrors_End_;
+					case (int)global::RalreRen.ResponseCodes.no_such_membership_type:
+					responseCode = global::RalreRen.ResponseCodes.no_such_membership_type;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AccessDeniedForPointsCheat:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AccessDeniedForPointsCheat;
+					case (int)global::RalreRen.ResponseCodes.no_such_war_bond_type:
+					responseCode = global::RalreRen.ResponseCodes.no_such_war_bond_type;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_RequestInvalid:
-					responseCode = global::RalreRen.ResponseCodes.NRC_RequestInvalid;
+					case (int)global::RalreRen.ResponseCodes.not_enough_credits:
+					responseCode = global::RalreRen.ResponseCodes.not_enough_credits;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AccessDenied:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AccessDenied;
+					case (int)global::RalreRen.ResponseCodes.not_enough_gold:
+					responseCode = global::RalreRen.ResponseCodes.not_enough_gold;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ConnectionRefused:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ConnectionRefused;
+					case (int)global::RalreRen.ResponseCodes.not_owned_by_player:
+					responseCode = global::RalreRen.ResponseCodes.not_owned_by_player;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_OpenSocket:
-					responseCode = global::RalreRen.ResponseCodes.NRC_OpenSocket;
+					case (int)global::RalreRen.ResponseCodes.not_subscribed_to_channel:
+					responseCode = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ConnectionClosed:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ConnectionClosed;
+					case (int)global::RalreRen.ResponseCodes.player_already_in_match_making:
+					responseCode = global::RalreRen.ResponseCodes.player_already_in_match_making;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MessageIncomplete:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MessageIncomplete;
+					case (int)global::RalreRen.ResponseCodes.player_already_joined:
+					responseCode = global::RalreRen.ResponseCodes.player_already_joined;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_FunctionNotImplemented:
-					responseCode = global::RalreRen.ResponseCodes.NRC_FunctionNotImplemented;
+					case (int)global::RalreRen.ResponseCodes.player_faction_invalid:
+					responseCode = global::RalreRen.ResponseCodes.player_faction_invalid;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_EventFieldNotFound:
-					responseCode = global::RalreRen.ResponseCodes.NRC_EventFieldNotFound;
+					case (int)global::RalreRen.ResponseCodes.player_in_match_making:
+					responseCode = global::RalreRen.ResponseCodes.player_in_match_making;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_TimeOut:
-					responseCode = global::RalreRen.ResponseCodes.NRC_TimeOut;
+					case (int)global::RalreRen.ResponseCodes.player_not_found:
+					responseCode = global::RalreRen.ResponseCodes.player_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_EventMessageBodyIncomplete:
-					responseCode = global::RalreRen.ResponseCodes.NRC_EventMessageBodyIncomplete;
+					case (int)global::RalreRen.ResponseCodes.player_not_friend:
+					responseCode = global::RalreRen.ResponseCodes.player_not_friend;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_EventMessageHeaderInvalid:
-					responseCode = global::RalreRen.ResponseCodes.NRC_EventMessageHeaderInvalid;
+					case (int)global::RalreRen.ResponseCodes.player_not_joined:
+					responseCode = global::RalreRen.ResponseCodes.player_not_joined;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_EventMessageHeaderIncomplete:
-					responseCode = global::RalreRen.ResponseCodes.NRC_EventMessageHeaderIncomplete;
+					case (int)global::RalreRen.ResponseCodes.players_found:
+					responseCode = global::RalreRen.ResponseCodes.players_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MessageTooBig:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MessageTooBig;
+					case (int)global::RalreRen.ResponseCodes.players_not_found:
+					responseCode = global::RalreRen.ResponseCodes.players_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_NoNetworkConnection:
-					responseCode = global::RalreRen.ResponseCodes.NRC_NoNetworkConnection;
+					case (int)global::RalreRen.ResponseCodes.price_in_credits_negative:
+					responseCode = global::RalreRen.ResponseCodes.price_in_credits_negative;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_DB_NoResult:
-					responseCode = global::RalreRen.ResponseCodes.NRC_DB_NoResult;
+					case (int)global::RalreRen.ResponseCodes.price_in_gold_negative:
+					responseCode = global::RalreRen.ResponseCodes.price_in_gold_negative;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_DB_InvalidResults:
-					responseCode = global::RalreRen.ResponseCodes.NRC_DB_InvalidResults;
+					case (int)global::RalreRen.ResponseCodes.reconnect:
+					responseCode = global::RalreRen.ResponseCodes.reconnect;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_DB_Error:
-					responseCode = global::RalreRen.ResponseCodes.NRC_DB_Error;
+					case (int)global::RalreRen.ResponseCodes.remove_operation_fail:
+					responseCode = global::RalreRen.ResponseCodes.remove_operation_fail;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Redis_UserNotLogged:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Redis_UserNotLogged;
+					case (int)global::RalreRen.ResponseCodes.series_closed:
+					responseCode = global::RalreRen.ResponseCodes.series_closed;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Redis_Error:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Redis_Error;
+					case (int)global::RalreRen.ResponseCodes.shop_item_not_found:
+					responseCode = global::RalreRen.ResponseCodes.shop_item_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_RemoteError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_RemoteError;
+					case (int)global::RalreRen.ResponseCodes.slot_index_mismatch:
+					responseCode = global::RalreRen.ResponseCodes.slot_index_mismatch;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_RemoteFileNotFound:
-					responseCode = global::RalreRen.ResponseCodes.NRC_RemoteFileNotFound;
+					case (int)global::RalreRen.ResponseCodes.target_equals_source:
+					responseCode = global::RalreRen.ResponseCodes.target_equals_source;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_WriteInLocalAuthData:
-					responseCode = global::RalreRen.ResponseCodes.NRC_WriteInLocalAuthData;
+					case (int)global::RalreRen.ResponseCodes.war_not_found:
+					responseCode = global::RalreRen.ResponseCodes.war_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ReadingLocalAuthData:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ReadingLocalAuthData;
+					case (int)global::RalreRen.ResponseCodes.war_not_running_strategy_side:
+					responseCode = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AuthMessageNotReceived:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AuthMessageNotReceived;
+					case (int)global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
+					responseCode = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_PasswordChanged:
-					responseCode = global::RalreRen.ResponseCodes.NRC_PasswordChanged;
+					case (int)global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
+					responseCode = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MessageReceived:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MessageReceived;
+					case (int)global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
+					responseCode = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AlreadyRegisterd:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AlreadyRegisterd;
+					case (int)global::RalreRen.ResponseCodes.weapon_modifier_not_found:
+					responseCode = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_StatusOk:
-					responseCode = global::RalreRen.ResponseCodes.NRC_StatusOk;
+					case (int)global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
+					responseCode = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_NotInitialized:
-					responseCode = global::RalreRen.ResponseCodes.NRC_NotInitialized;
+					case (int)global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
+					responseCode = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ApplicationSessionError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ApplicationSessionError;
+					case (int)global::RalreRen.ResponseCodes.weapon_not_found:
+					responseCode = global::RalreRen.ResponseCodes.weapon_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MultipleIpsDetected:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MultipleIpsDetected;
+					case (int)global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
+					responseCode = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MultipleDevicesDetected:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MultipleDevicesDetected;
+					case (int)global::RalreRen.ResponseCodes.server_error:
+					responseCode = global::RalreRen.ResponseCodes.server_error;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ServerUnavailable:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ServerUnavailable;
+					case (int)global::RalreRen.ResponseCodes.too_many_players:
+					responseCode = global::RalreRen.ResponseCodes.too_many_players;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AlreadyLoggedIn:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AlreadyLoggedIn;
+					case (int)global::RalreRen.ResponseCodes.unknown_user:
+					responseCode = global::RalreRen.ResponseCodes.unknown_user;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_InvalidAppVersionNumber:
-					responseCode = global::RalreRen.ResponseCodes.NRC_InvalidAppVersionNumber;
+					case (int)global::RalreRen.ResponseCodes.no_access:
+					responseCode = global::RalreRen.ResponseCodes.no_access;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_NotEnoughStars:
-					responseCode = global::RalreRen.ResponseCodes.NRC_NotEnoughStars;
+					case (int)global::RalreRen.ResponseCodes.user_ban_permanent:
+					responseCode = global::RalreRen.ResponseCodes.user_ban_permanent;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_InvalidLocale:
-					responseCode = global::RalreRen.ResponseCodes.NRC_InvalidLocale;
+					case (int)global::RalreRen.ResponseCodes.user_ban_temporary:
+					responseCode = global::RalreRen.ResponseCodes.user_ban_temporary;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ShopError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ShopError;
+					case (int)global::RalreRen.ResponseCodes.redirect:
+					responseCode = global::RalreRen.ResponseCodes.redirect;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_InvalidApplicationToken:
-					responseCode = global::RalreRen.ResponseCodes.NRC_InvalidApplicationToken;
+					case (int)global::RalreRen.ResponseCodes.no_handlers_available:
+					responseCode = global::RalreRen.ResponseCodes.no_handlers_available;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AppReceiptConsumed:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AppReceiptConsumed;
+					case (int)global::RalreRen.ResponseCodes.already_logged_on:
+					responseCode = global::RalreRen.ResponseCodes.already_logged_on;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_InvalidIdentityToken:
-					responseCode = global::RalreRen.ResponseCodes.NRC_InvalidIdentityToken;
+					case (int)global::RalreRen.ResponseCodes.challenge:
+					responseCode = global::RalreRen.ResponseCodes.challenge;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_DatabaseError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_DatabaseError;
+					case (int)global::RalreRen.ResponseCodes.login_success:
+					responseCode = global::RalreRen.ResponseCodes.login_success;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_CorruptedClientData:
-					responseCode = global::RalreRen.ResponseCodes.NRC_CorruptedClientData;
+					case (int)global::RalreRen.ResponseCodes.wrong_password:
+					responseCode = global::RalreRen.ResponseCodes.wrong_password;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_InvalidLicense:
-					responseCode = global::RalreRen.ResponseCodes.NRC_InvalidLicense;
+					case (int)global::RalreRen.ResponseCodes.unknown_id:
+					responseCode = global::RalreRen.ResponseCodes.unknown_id;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MailAlreadyExistsError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MailAlreadyExistsError;
+					case (int)global::RalreRen.ResponseCodes.login_timeout:
+					responseCode = global::RalreRen.ResponseCodes.login_timeout;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_EmailNotValidated:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_EmailNotValidated;
+					case (int)global::RalreRen.ResponseCodes.no_resupply_in_battle:
+					responseCode = global::RalreRen.ResponseCodes.no_resupply_in_battle;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_ServerNotDeploy:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_ServerNotDeploy;
+					case (int)global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
+					responseCode = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Disconnect_ActionPlanner_EndMatchFails:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Disconnect_ActionPlanner_EndMatchFails;
+					case (int)global::RalreRen.ResponseCodes.no_resupply_already_full:
+					responseCode = global::RalreRen.ResponseCodes.no_resupply_already_full;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_OnlyNegativePoints:
-					responseCode = global::RalreRen.ResponseCodes.NRC_OnlyNegativePoints;
+					case (int)global::RalreRen.ResponseCodes.hq_move_not_allowed:
+					responseCode = global::RalreRen.ResponseCodes.hq_move_not_allowed;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ErrorInTableSpace:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ErrorInTableSpace;
+					case (int)global::RalreRen.ResponseCodes.war_is_over:
+					responseCode = global::RalreRen.ResponseCodes.war_is_over;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MatchmakingServerError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MatchmakingServerError;
+					case (int)global::RalreRen.ResponseCodes.commandnode_template_not_found:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_template_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ConnectionTerminated:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ConnectionTerminated;
+					case (int)global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MaintenancePeriod:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MaintenancePeriod;
+					case (int)global::RalreRen.ResponseCodes.commandnode_definition_not_found:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AuthMessageRetried:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AuthMessageRetried;
+					case (int)global::RalreRen.ResponseCodes.commandnode_in_battle:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_in_battle;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_AuthMessagePostError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_AuthMessagePostError;
+					case (int)global::RalreRen.ResponseCodes.commandnode_already_reset:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_already_reset;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_UnVerifiableAccountPeriodEnded:
-					responseCode = global::RalreRen.ResponseCodes.NRC_UnVerifiableAccountPeriodEnded;
+					case (int)global::RalreRen.ResponseCodes.no_armyresource:
+					responseCode = global::RalreRen.ResponseCodes.no_armyresource;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_PasswordNotChanged_OldPasswordNotMatch:
-					responseCode = global::RalreRen.ResponseCodes.NRC_PasswordNotChanged_OldPasswordNotMatch;
+					case (int)global::RalreRen.ResponseCodes.commandnode_not_in_queue:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_PasswordNotChanged_NewPasswordShouldNotBeOldPassword:
-					responseCode = global::RalreRen.ResponseCodes.NRC_PasswordNotChanged_NewPasswordShouldNotBeOldPassword;
+					case (int)global::RalreRen.ResponseCodes.commandnode_last_in_queue:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_PasswordNotChanged_Other:
-					responseCode = global::RalreRen.ResponseCodes.NRC_PasswordNotChanged_Other;
+					case (int)global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_ServerLocked_ActionPlanningNotRecovered:
-					responseCode = global::RalreRen.ResponseCodes.NRC_ServerLocked_ActionPlanningNotRecovered;
+					case (int)global::RalreRen.ResponseCodes.commandnode_limit_reached:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_limit_reached;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MatchLose_SuspectMultipleIpsDetected:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MatchLose_SuspectMultipleIpsDetected;
+					case (int)global::RalreRen.ResponseCodes.commandnode_parent_not_found:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_MatchLose_SuspectMultipleDevicesDetected:
-					responseCode = global::RalreRen.ResponseCodes.NRC_MatchLose_SuspectMultipleDevicesDetected;
+					case (int)global::RalreRen.ResponseCodes.no_resupply_in_transport:
+					responseCode = global::RalreRen.ResponseCodes.no_resupply_in_transport;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerZero:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerZero;
+					case (int)global::RalreRen.ResponseCodes.no_men:
+					responseCode = global::RalreRen.ResponseCodes.no_men;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_DB_Error:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_DB_Error;
+					case (int)global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
+					responseCode = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerFullError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerFullError;
+					case (int)global::RalreRen.ResponseCodes.no_retreat_position_available:
+					responseCode = global::RalreRen.ResponseCodes.no_retreat_position_available;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerNotFound:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerNotFound;
+					case (int)global::RalreRen.ResponseCodes.no_player_commandnodes_found:
+					responseCode = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerNotDeployed:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerNotDeployed;
+					case (int)global::RalreRen.ResponseCodes.war_faction_is_full:
+					responseCode = global::RalreRen.ResponseCodes.war_faction_is_full;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerFullMaintenance:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerFullMaintenance;
+					case (int)global::RalreRen.ResponseCodes.require_new_privacy_policy:
+					responseCode = global::RalreRen.ResponseCodes.require_new_privacy_policy;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_CorruptedUserData:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_CorruptedUserData;
+					case (int)global::RalreRen.ResponseCodes.commandnode_already_deployed:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_already_deployed;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ClientInWrongState:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ClientInWrongState;
+					case (int)global::RalreRen.ResponseCodes.commandnode_deploy_limit:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_LeaveCauseInvalidState:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_LeaveCauseInvalidState;
+					case (int)global::RalreRen.ResponseCodes.commandnode_not_deployable:
+					responseCode = global::RalreRen.ResponseCodes.commandnode_not_deployable;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_InvalidSearchGroupId:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_InvalidSearchGroupId;
+					case (int)global::RalreRen.ResponseCodes.not_enough_warfunds:
+					responseCode = global::RalreRen.ResponseCodes.not_enough_warfunds;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerNotReady:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerNotReady;
+					case (int)global::RalreRen.ResponseCodes.equipment_points_exceeded:
+					responseCode = global::RalreRen.ResponseCodes.equipment_points_exceeded;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ErrorRecovering:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ErrorRecovering;
+					case (int)global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
+					responseCode = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_NotEnoughGold:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_NotEnoughGold;
+					case (int)global::RalreRen.ResponseCodes.character_template_not_found:
+					responseCode = global::RalreRen.ResponseCodes.character_template_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerBillingNotOnline:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Matchmaking_ServerBillingNotOnline;
+					case (int)global::RalreRen.ResponseCodes.player_already_in_squad:
+					responseCode = global::RalreRen.ResponseCodes.player_already_in_squad;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_TrustedFriendCreationError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_TrustedFriendCreationError;
+					case (int)global::RalreRen.ResponseCodes.squad_slot_not_found:
+					responseCode = global::RalreRen.ResponseCodes.squad_slot_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_InvalidLink:
-					responseCode = global::RalreRen.ResponseCodes.NRC_InvalidLink;
+					case (int)global::RalreRen.ResponseCodes.player_not_owner:
+					responseCode = global::RalreRen.ResponseCodes.player_not_owner;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_TrustedFriendAlreadyMerged:
-					responseCode = global::RalreRen.ResponseCodes.NRC_TrustedFriendAlreadyMerged;
+					case (int)global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
+					responseCode = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Credentials_Error:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Credentials_Error;
+					case (int)global::RalreRen.ResponseCodes.squad_not_found:
+					responseCode = global::RalreRen.ResponseCodes.squad_not_found;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Credentials_Verifying:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Credentials_Verifying;
+					case (int)global::RalreRen.ResponseCodes.squad_size_too_small:
+					responseCode = global::RalreRen.ResponseCodes.squad_size_too_small;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Credentials_WrongEmail:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Credentials_WrongEmail;
+					case (int)global::RalreRen.ResponseCodes.squad_slot_in_use:
+					responseCode = global::RalreRen.ResponseCodes.squad_slot_in_use;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Credentials_WrongPassword:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Credentials_WrongPassword;
+					case (int)global::RalreRen.ResponseCodes.squad_not_owned_by_player:
+					responseCode = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Credentials_SetAfterPasswordReset:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Credentials_SetAfterPasswordReset;
+					case (int)global::RalreRen.ResponseCodes.voucher_invalid_key:
+					responseCode = global::RalreRen.ResponseCodes.voucher_invalid_key;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Credentials_OperationNotAllowedForEmailAndPasswordNotSet:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Credentials_OperationNotAllowedForEmailAndPasswordNotSet;
+					case (int)global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
+					responseCode = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_Credentials_OperationNotAllowedForEmailAndPasswordNotVerified:
-					responseCode = global::RalreRen.ResponseCodes.NRC_Credentials_OperationNotAllowedForEmailAndPasswordNotVerified;
+					case (int)global::RalreRen.ResponseCodes.voucher_has_been_revoked:
+					responseCode = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_DisableRecaptcha:
-					responseCode = global::RalreRen.ResponseCodes.NRC_DisableRecaptcha;
+					case (int)global::RalreRen.ResponseCodes.voucher_already_used:
+					responseCode = global::RalreRen.ResponseCodes.voucher_already_used;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_InvalidBillingError:
-					responseCode = global::RalreRen.ResponseCodes.NRC_InvalidBillingError;
+					case (int)global::RalreRen.ResponseCodes.player_tier_mismatch:
+					responseCode = global::RalreRen.ResponseCodes.player_tier_mismatch;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_CloudErrorWhileMerging:
-					responseCode = global::RalreRen.ResponseCodes.NRC_CloudErrorWhileMerging;
+					case (int)global::RalreRen.ResponseCodes.company_insufficientPrivileges:
+					responseCode = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
 					break;
-					case (int)global::RalreRen.ResponseCodes.NRC_DebugMessage:
-					responseCode = global::RalreRen.ResponseCodes.NRC_DebugMessage;
+					case (int)global::RalreRen.ResponseCodes.company_memberNotFound:
+					responseCode = global::RalreRen.ResponseCodes.company_memberNotFound;
 					break;
 					
 					// Reached for any number without an explicit case, including values the switch

@@ -33,756 +33,756 @@ public sealed partial class MySerializer : TypeModel
         // branch and serialization fails.
         switch (val)
         {
-            case RalreRen.ResponseCodes.OK:
+            case RalreRen.ResponseCodes.fail:
                 // WriteInt32 writes a varint. Every number in this switch is non-negative, so each
                 // one takes one byte if it is below 128 and two bytes from 128 up to 268. For
                 // example, 0 is encoded as the single byte 0x00.
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidProtobufMessage:
+            case RalreRen.ResponseCodes.ok:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case RalreRen.ResponseCodes.LoginCredentialsError:
+            case RalreRen.ResponseCodes.add_operation_fail:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterNewUser:
+            case RalreRen.ResponseCodes.already_friend:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case RalreRen.ResponseCodes.RequestPayload:
+            case RalreRen.ResponseCodes.already_in_battle:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case RalreRen.ResponseCodes.InvalidCharacter:
+            case RalreRen.ResponseCodes.badge_already_selected:
                 ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case RalreRen.ResponseCodes.UserAlreadyLoggedIn:
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterFailed:
+            case RalreRen.ResponseCodes.cannot_find_commandnode:
                 ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterNotLocal:
+            case RalreRen.ResponseCodes.censored:
                 ProtoWriter.WriteInt32((int)8, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterInvalid:
+            case RalreRen.ResponseCodes.channel_already_added:
                 ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterEmailInvalid:
+            case RalreRen.ResponseCodes.channel_creation_failed:
                 ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterUserExists:
+            case RalreRen.ResponseCodes.channel_membership_failed:
                 ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterEmailExists:
+            case RalreRen.ResponseCodes.channel_not_found:
                 ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterOK:
+            case RalreRen.ResponseCodes.character_locked:
                 ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case RalreRen.ResponseCodes.LoginBanned:
+            case RalreRen.ResponseCodes.character_not_controlled_by_player:
                 ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterMail:
+            case RalreRen.ResponseCodes.character_not_found:
                 ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterWarpTicket:
+            case RalreRen.ResponseCodes.character_not_in_mission:
                 ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterWarpTicket2:
+            case RalreRen.ResponseCodes.character_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case RalreRen.ResponseCodes.RegisterWarpTicket3:
+            case RalreRen.ResponseCodes.character_wrong_faction:
                 ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_DuplicateName:
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_DisallowedName:
+            case RalreRen.ResponseCodes.commandnode_not_flying_type:
                 ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoNameCostume:
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoEnoughMoney:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoInventorySpace:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoDexteritySpace:
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoISPLogicEquipSpace:
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoMoveDiskSpace:
+            case RalreRen.ResponseCodes.equipment_already_selected:
                 ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoFieldItemCostume:
+            case RalreRen.ResponseCodes.equipment_not_equipped:
                 ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoHairCostume:
+            case RalreRen.ResponseCodes.equipment_not_found:
                 ProtoWriter.WriteInt32((int)28, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoHairColorCostume:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)29, dest);
                 break;
-            case RalreRen.ResponseCodes.CreateCharacter_NoHairOptionCostume:
+            case RalreRen.ResponseCodes.equipment_unequipped:
                 ProtoWriter.WriteInt32((int)30, dest);
                 break;
-            case RalreRen.ResponseCodes.CharacterCreated:
+            case RalreRen.ResponseCodes.faction_has_no_hq:
                 ProtoWriter.WriteInt32((int)31, dest);
                 break;
-            case RalreRen.ResponseCodes.NameChangeOK:
+            case RalreRen.ResponseCodes.faction_not_found:
                 ProtoWriter.WriteInt32((int)32, dest);
                 break;
-            case RalreRen.ResponseCodes.NameChangeTooSoon:
+            case RalreRen.ResponseCodes.failure_already_in_transport:
                 ProtoWriter.WriteInt32((int)33, dest);
                 break;
-            case RalreRen.ResponseCodes.NameChangeDuplicateName:
+            case RalreRen.ResponseCodes.hosting_center_info_invalid:
                 ProtoWriter.WriteInt32((int)34, dest);
                 break;
-            case RalreRen.ResponseCodes.NameChangeDisallowedName:
+            case RalreRen.ResponseCodes.info_found:
                 ProtoWriter.WriteInt32((int)35, dest);
                 break;
-            case RalreRen.ResponseCodes.GenderChange:
+            case RalreRen.ResponseCodes.invalid_name:
                 ProtoWriter.WriteInt32((int)36, dest);
                 break;
-            case RalreRen.ResponseCodes.EquipTooHigh:
+            case RalreRen.ResponseCodes.invalid_path:
                 ProtoWriter.WriteInt32((int)37, dest);
                 break;
-            case RalreRen.ResponseCodes.Unallowed:
+            case RalreRen.ResponseCodes.invalid_slot:
                 ProtoWriter.WriteInt32((int)38, dest);
                 break;
             // The Undefined_N members still get real wire numbers, 39 to 43 in this group, and
             // they are written like any other code. Removing one of these cases would make that
             // value throw in the default branch instead of serializing.
-            case RalreRen.ResponseCodes.Undefined_13:
+            case RalreRen.ResponseCodes.last_remaining_character:
                 ProtoWriter.WriteInt32((int)39, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_14:
+            case RalreRen.ResponseCodes.ldap_connection_error:
                 ProtoWriter.WriteInt32((int)40, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_15:
+            case RalreRen.ResponseCodes.mission_already_running:
                 ProtoWriter.WriteInt32((int)41, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_16:
+            case RalreRen.ResponseCodes.mission_locked:
                 ProtoWriter.WriteInt32((int)42, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_17:
+            case RalreRen.ResponseCodes.mission_not_found:
                 ProtoWriter.WriteInt32((int)43, dest);
                 break;
-            case RalreRen.ResponseCodes.TransferOK:
+            case RalreRen.ResponseCodes.mission_not_initiated:
                 ProtoWriter.WriteInt32((int)44, dest);
                 break;
-            case RalreRen.ResponseCodes.TransferTooLow:
+            case RalreRen.ResponseCodes.mission_not_running:
                 ProtoWriter.WriteInt32((int)45, dest);
                 break;
-            case RalreRen.ResponseCodes.TransferTooHigh:
+            case RalreRen.ResponseCodes.modifier_not_found:
                 ProtoWriter.WriteInt32((int)46, dest);
                 break;
-            case RalreRen.ResponseCodes.TransferNotAllowed:
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)47, dest);
                 break;
-            case RalreRen.ResponseCodes.TransferNotAvailable:
+            case RalreRen.ResponseCodes.moving_to_same_war:
                 ProtoWriter.WriteInt32((int)48, dest);
                 break;
-            case RalreRen.ResponseCodes.TransferTargetError:
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 ProtoWriter.WriteInt32((int)49, dest);
                 break;
-            case RalreRen.ResponseCodes.TransferMigration:
+            case RalreRen.ResponseCodes.no_free_game_server:
                 ProtoWriter.WriteInt32((int)50, dest);
                 break;
-            case RalreRen.ResponseCodes.QSFileWriteError:
+            case RalreRen.ResponseCodes.no_free_spawn_slot:
                 ProtoWriter.WriteInt32((int)51, dest);
                 break;
-            case RalreRen.ResponseCodes.QSFileOK:
+            case RalreRen.ResponseCodes.no_info_found:
                 ProtoWriter.WriteInt32((int)52, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_19:
+            case RalreRen.ResponseCodes.no_name:
                 ProtoWriter.WriteInt32((int)53, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_20:
+            case RalreRen.ResponseCodes.no_such_membership_type:
                 ProtoWriter.WriteInt32((int)54, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_21:
+            case RalreRen.ResponseCodes.no_such_war_bond_type:
                 ProtoWriter.WriteInt32((int)55, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_22:
+            case RalreRen.ResponseCodes.not_enough_credits:
                 ProtoWriter.WriteInt32((int)56, dest);
                 break;
-            case RalreRen.ResponseCodes.SMError:
+            case RalreRen.ResponseCodes.not_enough_gold:
                 ProtoWriter.WriteInt32((int)57, dest);
                 break;
-            case RalreRen.ResponseCodes.SMTooLow:
+            case RalreRen.ResponseCodes.not_owned_by_player:
                 ProtoWriter.WriteInt32((int)58, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_23:
+            case RalreRen.ResponseCodes.not_subscribed_to_channel:
                 ProtoWriter.WriteInt32((int)59, dest);
                 break;
-            case RalreRen.ResponseCodes.SMIsActive:
+            case RalreRen.ResponseCodes.player_already_in_match_making:
                 ProtoWriter.WriteInt32((int)60, dest);
                 break;
-            case RalreRen.ResponseCodes.TrainingKeep:
+            case RalreRen.ResponseCodes.player_already_joined:
                 ProtoWriter.WriteInt32((int)61, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_24:
+            case RalreRen.ResponseCodes.player_faction_invalid:
                 ProtoWriter.WriteInt32((int)62, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_25:
+            case RalreRen.ResponseCodes.player_in_match_making:
                 ProtoWriter.WriteInt32((int)63, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_26:
+            case RalreRen.ResponseCodes.player_not_found:
                 ProtoWriter.WriteInt32((int)64, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_27:
+            case RalreRen.ResponseCodes.player_not_friend:
                 ProtoWriter.WriteInt32((int)65, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_28:
+            case RalreRen.ResponseCodes.player_not_joined:
                 ProtoWriter.WriteInt32((int)66, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_29:
+            case RalreRen.ResponseCodes.players_found:
                 ProtoWriter.WriteInt32((int)67, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_30:
+            case RalreRen.ResponseCodes.players_not_found:
                 ProtoWriter.WriteInt32((int)68, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_31:
+            case RalreRen.ResponseCodes.price_in_credits_negative:
                 ProtoWriter.WriteInt32((int)69, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_32:
+            case RalreRen.ResponseCodes.price_in_gold_negative:
                 ProtoWriter.WriteInt32((int)70, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_33:
+            case RalreRen.ResponseCodes.reconnect:
                 ProtoWriter.WriteInt32((int)71, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_34:
+            case RalreRen.ResponseCodes.remove_operation_fail:
                 ProtoWriter.WriteInt32((int)72, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_35:
+            case RalreRen.ResponseCodes.series_closed:
                 ProtoWriter.WriteInt32((int)73, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_36:
+            case RalreRen.ResponseCodes.shop_item_not_found:
                 ProtoWriter.WriteInt32((int)74, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_37:
+            case RalreRen.ResponseCodes.slot_index_mismatch:
                 ProtoWriter.WriteInt32((int)75, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_38:
+            case RalreRen.ResponseCodes.target_equals_source:
                 ProtoWriter.WriteInt32((int)76, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_39:
+            case RalreRen.ResponseCodes.war_not_found:
                 ProtoWriter.WriteInt32((int)77, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_40:
+            case RalreRen.ResponseCodes.war_not_running_strategy_side:
                 ProtoWriter.WriteInt32((int)78, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_41:
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoWriter.WriteInt32((int)79, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_42:
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoWriter.WriteInt32((int)80, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_43:
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoWriter.WriteInt32((int)81, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_44:
+            case RalreRen.ResponseCodes.weapon_modifier_not_found:
                 ProtoWriter.WriteInt32((int)82, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_45:
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)83, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_46:
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_47:
+            case RalreRen.ResponseCodes.weapon_not_found:
                 ProtoWriter.WriteInt32((int)85, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_48:
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)86, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_49:
+            case RalreRen.ResponseCodes.server_error:
                 ProtoWriter.WriteInt32((int)87, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_50:
+            case RalreRen.ResponseCodes.too_many_players:
                 ProtoWriter.WriteInt32((int)88, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_51:
+            case RalreRen.ResponseCodes.unknown_user:
                 ProtoWriter.WriteInt32((int)89, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_52:
+            case RalreRen.ResponseCodes.no_access:
                 ProtoWriter.WriteInt32((int)90, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_53:
+            case RalreRen.ResponseCodes.user_ban_permanent:
                 ProtoWriter.WriteInt32((int)91, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_54:
+            case RalreRen.ResponseCodes.user_ban_temporary:
                 ProtoWriter.WriteInt32((int)92, dest);
                 break;
-            case RalreRen.ResponseCodes.SMNotChanged:
+            case RalreRen.ResponseCodes.redirect:
                 ProtoWriter.WriteInt32((int)93, dest);
                 break;
-            case RalreRen.ResponseCodes.SMNotEnough:
+            case RalreRen.ResponseCodes.no_handlers_available:
                 ProtoWriter.WriteInt32((int)94, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_55:
+            case RalreRen.ResponseCodes.already_logged_on:
                 ProtoWriter.WriteInt32((int)95, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_56:
+            case RalreRen.ResponseCodes.challenge:
                 ProtoWriter.WriteInt32((int)96, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_57:
+            case RalreRen.ResponseCodes.login_success:
                 ProtoWriter.WriteInt32((int)97, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_58:
+            case RalreRen.ResponseCodes.wrong_password:
                 ProtoWriter.WriteInt32((int)98, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_59:
+            case RalreRen.ResponseCodes.unknown_id:
                 ProtoWriter.WriteInt32((int)99, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_60:
+            case RalreRen.ResponseCodes.login_timeout:
                 ProtoWriter.WriteInt32((int)100, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_61:
+            case RalreRen.ResponseCodes.no_resupply_in_battle:
                 ProtoWriter.WriteInt32((int)101, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_62:
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 ProtoWriter.WriteInt32((int)102, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_63:
+            case RalreRen.ResponseCodes.no_resupply_already_full:
                 ProtoWriter.WriteInt32((int)103, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_64:
+            case RalreRen.ResponseCodes.hq_move_not_allowed:
                 ProtoWriter.WriteInt32((int)104, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_65:
+            case RalreRen.ResponseCodes.war_is_over:
                 ProtoWriter.WriteInt32((int)105, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_66:
+            case RalreRen.ResponseCodes.commandnode_template_not_found:
                 ProtoWriter.WriteInt32((int)106, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_67:
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 ProtoWriter.WriteInt32((int)107, dest);
                 break;
-            case RalreRen.ResponseCodes.Undefined_68:
+            case RalreRen.ResponseCodes.commandnode_definition_not_found:
                 ProtoWriter.WriteInt32((int)108, dest);
                 break;
             // Undefined_69_2 writes 109. The suffix has no effect on the wire value, which comes
             // only from the literal.
-            case RalreRen.ResponseCodes.Undefined_69_2:
+            case RalreRen.ResponseCodes.commandnode_in_battle:
                 ProtoWriter.WriteInt32((int)109, dest);
                 break;
             // This member is written as 123, not the next number in sequence. The wire numbers in
             // this switch follow a fixed table, not the order of the cases, so a case's position
             // never tells you its number. 110 through 116 come after this case, and 121, 122 and
             // 124 onward come further down.
-            case RalreRen.ResponseCodes.UploadSSdataFail:
+            case RalreRen.ResponseCodes.commandnode_already_reset:
                 ProtoWriter.WriteInt32((int)123, dest);
                 break;
             // Undefined_70 takes 110, the number that comes next in sequence after 109, even
             // though it appears after the case that writes 123.
-            case RalreRen.ResponseCodes.Undefined_70:
+            case RalreRen.ResponseCodes.no_armyresource:
                 ProtoWriter.WriteInt32((int)110, dest);
                 break;
             // Undefined_1000 is written as 111. The 1000 in the name does not match the wire
             // value.
-            case RalreRen.ResponseCodes.Undefined_1000:
+            case RalreRen.ResponseCodes.commandnode_not_in_queue:
                 ProtoWriter.WriteInt32((int)111, dest);
                 break;
-            case RalreRen.ResponseCodes.SSDeleteSolidrauenchuOK:
+            case RalreRen.ResponseCodes.commandnode_last_in_queue:
                 ProtoWriter.WriteInt32((int)112, dest);
                 break;
-            case RalreRen.ResponseCodes.UploadSSDataFailStatus:
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 ProtoWriter.WriteInt32((int)113, dest);
                 break;
-            case RalreRen.ResponseCodes.SSDataUploadOK:
+            case RalreRen.ResponseCodes.commandnode_limit_reached:
                 ProtoWriter.WriteInt32((int)114, dest);
                 break;
-            case RalreRen.ResponseCodes.WWResotreNetworkError:
+            case RalreRen.ResponseCodes.commandnode_parent_not_found:
                 ProtoWriter.WriteInt32((int)115, dest);
                 break;
-            case RalreRen.ResponseCodes.WWResotreSucess:
+            case RalreRen.ResponseCodes.no_resupply_in_transport:
                 ProtoWriter.WriteInt32((int)116, dest);
                 break;
             // 121 and 122 are used here, and 117 through 120 are not used by any case in this
             // switch. A reader on the other end should treat those numbers as values this writer
             // never produces.
-            case RalreRen.ResponseCodes.PvpEventEndR3:
+            case RalreRen.ResponseCodes.no_men:
                 ProtoWriter.WriteInt32((int)121, dest);
                 break;
-            case RalreRen.ResponseCodes.PvpEventEndWinLose:
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoWriter.WriteInt32((int)122, dest);
                 break;
-            case RalreRen.ResponseCodes.INX_INVALID_CODE:
+            case RalreRen.ResponseCodes.no_retreat_position_available:
                 // This member is written as 268, which is past the end of the numbered run that
                 // ends at 267, even though the case sits among the 120s. A client decoding field 1
                 // has to know 268 as well as the rest.
                 ProtoWriter.WriteInt32((int)268, dest);
                 break;
-            case RalreRen.ResponseCodes.CheckUploadSSDataOK:
+            case RalreRen.ResponseCodes.no_player_commandnodes_found:
                 ProtoWriter.WriteInt32((int)124, dest);
                 break;
             // The member named Default is an ordinary code that writes 125. It is not the fallback
             // for unknown values; that is the default branch at the end of the switch.
-            case RalreRen.ResponseCodes.Default:
+            case RalreRen.ResponseCodes.war_faction_is_full:
                 ProtoWriter.WriteInt32((int)125, dest);
                 break;
-            case RalreRen.ResponseCodes.isCheckUploadSSDataBan:
+            case RalreRen.ResponseCodes.require_new_privacy_policy:
                 ProtoWriter.WriteInt32((int)126, dest);
                 break;
             // A gap follows, since no case writes 127 through 149, and the run starting at 150
             // then continues without a break up to 267.
-            case RalreRen.ResponseCodes.ERR_GSN:
+            case RalreRen.ResponseCodes.commandnode_already_deployed:
                 ProtoWriter.WriteInt32((int)150, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GENEALOGY_SYSTEM:
+            case RalreRen.ResponseCodes.commandnode_deploy_limit:
                 ProtoWriter.WriteInt32((int)151, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CHAT_LANGUAGE:
+            case RalreRen.ResponseCodes.commandnode_not_deployable:
                 ProtoWriter.WriteInt32((int)152, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CHAT_MAX:
+            case RalreRen.ResponseCodes.not_enough_warfunds:
                 ProtoWriter.WriteInt32((int)153, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_NICMODA:
+            case RalreRen.ResponseCodes.equipment_points_exceeded:
                 ProtoWriter.WriteInt32((int)154, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CAFE_POINT_NULL:
+            case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                 ProtoWriter.WriteInt32((int)155, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CAFE_RESTOREITEMCNT:
+            case RalreRen.ResponseCodes.character_template_not_found:
                 ProtoWriter.WriteInt32((int)156, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_AutoParty_18StartLevel:
+            case RalreRen.ResponseCodes.player_already_in_squad:
                 ProtoWriter.WriteInt32((int)157, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_CHUSEAUTHORITY:
+            case RalreRen.ResponseCodes.squad_slot_not_found:
                 ProtoWriter.WriteInt32((int)158, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_HALLOWEENEVENT_ERRORROOMMATCH:
+            case RalreRen.ResponseCodes.player_not_owner:
                 ProtoWriter.WriteInt32((int)159, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ITEM_UNABLE_TO_DECOMPOSE:
+            case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoWriter.WriteInt32((int)160, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ERROR_NOLISTTARGETTOWATTYOU:
+            case RalreRen.ResponseCodes.squad_not_found:
                 ProtoWriter.WriteInt32((int)161, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CASH_USERWITHINGONEMINUTES_YOUCANNOTUSE:
+            case RalreRen.ResponseCodes.squad_size_too_small:
                 ProtoWriter.WriteInt32((int)162, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_USER_REDUCTION_DISTANCE:
+            case RalreRen.ResponseCodes.squad_slot_in_use:
                 ProtoWriter.WriteInt32((int)163, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_MAX:
+            case RalreRen.ResponseCodes.squad_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)164, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_ONERETIMEed:
+            case RalreRen.ResponseCodes.voucher_invalid_key:
                 ProtoWriter.WriteInt32((int)165, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_EXPENSIVE:
+            case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                 ProtoWriter.WriteInt32((int)166, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ITEM_CURRENTLY_NOT_DISASSEMBLED:
+            case RalreRen.ResponseCodes.voucher_has_been_revoked:
                 ProtoWriter.WriteInt32((int)167, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_RAIDPARTY:
+            case RalreRen.ResponseCodes.voucher_already_used:
                 ProtoWriter.WriteInt32((int)168, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_MAXBUYCOUNT:
+            case RalreRen.ResponseCodes.player_tier_mismatch:
                 ProtoWriter.WriteInt32((int)169, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_MAXROLLING:
+            case RalreRen.ResponseCodes.company_insufficientPrivileges:
                 ProtoWriter.WriteInt32((int)170, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_WINGGIFT_FIRSTITEM:
+            case RalreRen.ResponseCodes.company_memberNotFound:
                 ProtoWriter.WriteInt32((int)171, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_WINGGIFT_SECONDITEM:
+            case RalreRen.ResponseCodes.company_playerNotFound:
                 ProtoWriter.WriteInt32((int)172, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_WINGGIFT_THIRDITEM:
+            case RalreRen.ResponseCodes.company_cannotKickSelf:
                 ProtoWriter.WriteInt32((int)173, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_KOREAVIPCOUPON_EVENTGIFT:
+            case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                 ProtoWriter.WriteInt32((int)174, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_LVUP_QUEST_COMPLETE_GIFT:
+            case RalreRen.ResponseCodes.company_playerHasInvitationPending:
                 ProtoWriter.WriteInt32((int)175, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_BINGO_SPECIAL_PRIZE_FREE_GIFT:
+            case RalreRen.ResponseCodes.company_companyIsFull:
                 ProtoWriter.WriteInt32((int)176, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_BINGO_ALL_PRIZE_FREE_GIFT:
+            case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                 ProtoWriter.WriteInt32((int)177, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_LOCKTIME:
+            case RalreRen.ResponseCodes.company_companyLongNameTooLong:
                 ProtoWriter.WriteInt32((int)178, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GPG_REJECT:
+            case RalreRen.ResponseCodes.company_companyLongNameTooShort:
                 ProtoWriter.WriteInt32((int)179, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_LIVETIMEEND:
+            case RalreRen.ResponseCodes.company_companyLongNameInvalid:
                 ProtoWriter.WriteInt32((int)180, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ERROR_NO_MONEY_KICK:
+            case RalreRen.ResponseCodes.company_companyShortNameTooLong:
                 ProtoWriter.WriteInt32((int)181, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_UPDATE_ITEM_INFO:
+            case RalreRen.ResponseCodes.company_companyShortNameTooShort:
                 ProtoWriter.WriteInt32((int)182, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ELF_BRAVE_FIRST:
+            case RalreRen.ResponseCodes.company_companyShortNameInvalid:
                 ProtoWriter.WriteInt32((int)183, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GRADE_UP_LV_FIRST:
+            case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                 ProtoWriter.WriteInt32((int)184, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_AUTHORITY:
+            case RalreRen.ResponseCodes.company_invitationNotFound:
                 ProtoWriter.WriteInt32((int)185, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_UNPLUG_CHAR_ITEM_INFO:
+            case RalreRen.ResponseCodes.company_companyNoLongerExists:
                 ProtoWriter.WriteInt32((int)186, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_NOT_USED_SIDEQUEST:
+            case RalreRen.ResponseCodes.notification_not_found:
                 ProtoWriter.WriteInt32((int)187, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_WEAPON_CUBE_FAIL:
+            case RalreRen.ResponseCodes.incorrect_notification_owner:
                 ProtoWriter.WriteInt32((int)188, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_BAN_AUTO_GAME:
+            case RalreRen.ResponseCodes.invalid_owner:
                 ProtoWriter.WriteInt32((int)189, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_REMOVE_QUEST_REWARD_FREE_GIFT:
+            case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoWriter.WriteInt32((int)190, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_NOT_EXIST_INVALID_QUEST:
+            case RalreRen.ResponseCodes.no_flying_armyresource:
                 ProtoWriter.WriteInt32((int)191, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ALREADY_USED_QUEST:
+            case RalreRen.ResponseCodes.not_for_sale:
                 ProtoWriter.WriteInt32((int)192, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_MANVSBOSSGAME_LOCK_QUEST:
+            case RalreRen.ResponseCodes.price_not_found:
                 ProtoWriter.WriteInt32((int)193, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_STOP_BUFFERID:
+            case RalreRen.ResponseCodes.progression_locked:
                 ProtoWriter.WriteInt32((int)194, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CLAN_MAX_PLAYER_COUNT:
+            case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)195, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CLAN_NEED_USE_EVENT_CARD_MARK:
+            case RalreRen.ResponseCodes.vehicle_not_found:
                 ProtoWriter.WriteInt32((int)196, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CLAN_INIT_POINT_REQUEST:
+            case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)197, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ZEALGAUGE_COUNT_FULL:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                 ProtoWriter.WriteInt32((int)198, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CHATTING_EMOTION:
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)199, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CHATTING_ILLMATER:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoWriter.WriteInt32((int)200, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GIFTSAVE_FULL:
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoWriter.WriteInt32((int)201, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GIFTSAVE_NO_ITEM:
+            case RalreRen.ResponseCodes.ammo_template_not_found:
                 ProtoWriter.WriteInt32((int)202, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GIFTSAVE_ERRINFO:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_found:
                 ProtoWriter.WriteInt32((int)203, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GIFTSAVE_PAYITEM:
+            case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)204, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GIFTSAVE_CASH_DBERR:
+            case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoWriter.WriteInt32((int)205, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_BOSS_TOWERDEFENCE_MAX_LEVEL_NO_CHANGE:
+            case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoWriter.WriteInt32((int)206, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CANNOT_CREATE_NEWROOM:
+            case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int)207, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CLAN_POINT_NOT_ENOUGH:
+            case RalreRen.ResponseCodes.booster_not_found:
                 ProtoWriter.WriteInt32((int)208, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_WANG_WANG:
+            case RalreRen.ResponseCodes.booster_already_activated:
                 ProtoWriter.WriteInt32((int)209, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GET_ITEM_FROM_MAILBOX:
+            case RalreRen.ResponseCodes.booster_empty:
                 ProtoWriter.WriteInt32((int)210, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_GET_CASHRELOAD_ITEM:
+            case RalreRen.ResponseCodes.variant_incompatible:
                 ProtoWriter.WriteInt32((int)211, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_DENY_NOATTACK:
+            case RalreRen.ResponseCodes.variant_not_equipped:
                 ProtoWriter.WriteInt32((int)212, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_DENY_NOVISIBLE:
+            case RalreRen.ResponseCodes.variant_not_found:
                 ProtoWriter.WriteInt32((int)213, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_UpdateMyPlayData:
+            case RalreRen.ResponseCodes.variant_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)214, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_UpdatePlayData:
+            case RalreRen.ResponseCodes.variant_template_not_found:
                 ProtoWriter.WriteInt32((int)215, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EntryNumberFull:
+            case RalreRen.ResponseCodes.steam_id_mismatch:
                 ProtoWriter.WriteInt32((int)216, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ProhibitBecauseComingSoon:
+            case RalreRen.ResponseCodes.commandnode_already_equipped:
                 ProtoWriter.WriteInt32((int)217, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_KickUserTooMachTime:
+            case RalreRen.ResponseCodes.commandnode_already_unequipped:
                 ProtoWriter.WriteInt32((int)218, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_RESTRICTED_CHARACTER_FROM_HENTAI:
+            case RalreRen.ResponseCodes.equipment_not_allowed:
                 ProtoWriter.WriteInt32((int)219, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_RESTRICTED_CHARACTER_FROM_NORMAL:
+            case RalreRen.ResponseCodes.battlefield_not_found:
                 ProtoWriter.WriteInt32((int)220, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_RESTRICTED_CHARACTER_FROM_HENTAI_MIXEDSS:
+            case RalreRen.ResponseCodes.deploy_location_not_found:
                 ProtoWriter.WriteInt32((int)221, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_RESTRICTED_CHARACTER_FROM_NORMAL_MIXEDSS:
+            case RalreRen.ResponseCodes.a_bridge_too_far:
                 ProtoWriter.WriteInt32((int)222, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_RESTRICTED_CHARACTER_FROM_LEVELZEROTO29:
+            case RalreRen.ResponseCodes.message_invalid_recipient:
                 ProtoWriter.WriteInt32((int)223, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_INDUN_PARTY_CONTINUE:
+            case RalreRen.ResponseCodes.message_invalid_replyTo:
                 ProtoWriter.WriteInt32((int)224, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_SKILLPOINT_CHANGED:
+            case RalreRen.ResponseCodes.battle_report_not_found:
                 ProtoWriter.WriteInt32((int)225, dest);
                 break;
-            case RalreRen.ResponseCodes.PC_BONUS_ITEM_BUY:
+            case RalreRen.ResponseCodes.commandnode_queued_for_resources:
                 ProtoWriter.WriteInt32((int)226, dest);
                 break;
-            case RalreRen.ResponseCodes.PC_BONUS_ITEM_GIVE_UP:
+            case RalreRen.ResponseCodes.mission_faction_full:
                 ProtoWriter.WriteInt32((int)227, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_PC_BONUS_ITEM_NO_INVENTORY_SPACE:
+            case RalreRen.ResponseCodes.offer_expired:
                 ProtoWriter.WriteInt32((int)228, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ITEM_BUY_EVENT:
+            case RalreRen.ResponseCodes.player_not_premium:
                 ProtoWriter.WriteInt32((int)229, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_HOT_TIME_CUBE_CHAT_CLOSED:
+            case RalreRen.ResponseCodes.player_already_premium:
                 ProtoWriter.WriteInt32((int)230, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_HOT_TIME_CUBE_GAIN_ITEM:
+            case RalreRen.ResponseCodes.equipment_broken:
                 ProtoWriter.WriteInt32((int)231, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_HOT_TIME_CUBE_GAIN_SURROGATEMASKSTICK:
+            case RalreRen.ResponseCodes.equipment_depleted:
                 ProtoWriter.WriteInt32((int)232, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_HOT_TIME_CUBE_NO_INVENTORY_SPACE:
+            case RalreRen.ResponseCodes.vehicle_broken:
                 ProtoWriter.WriteInt32((int)233, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ONE_TIME_HOT_TIME_CUBE:
+            case RalreRen.ResponseCodes.player_not_in_war:
                 ProtoWriter.WriteInt32((int)234, dest);
                 break;
-            case RalreRen.ResponseCodes.SAFESTATE_START_SOON:
+            case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int)235, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_USERCARD_MAX:
+            case RalreRen.ResponseCodes.weapon_ammo_not_found:
                 ProtoWriter.WriteInt32((int)236, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_CAPACITY:
+            case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)237, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_UPDATE_CYLETIX_ICON:
+            case RalreRen.ResponseCodes.character_already_added:
                 ProtoWriter.WriteInt32((int)238, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_DICE_EVENT_MATCH_FULL:
+            case RalreRen.ResponseCodes.operation_not_permitted:
                 ProtoWriter.WriteInt32((int)239, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CHNAGE_SSMODE:
+            case RalreRen.ResponseCodes.invalid_currency:
                 ProtoWriter.WriteInt32((int)240, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CAFE_ALREADY_AVAILABLE_ITEM:
+            case RalreRen.ResponseCodes.not_enough_morale:
                 ProtoWriter.WriteInt32((int)241, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_START_TIME:
+            case RalreRen.ResponseCodes.membership_mismatch:
                 ProtoWriter.WriteInt32((int)242, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_INVALID_IP:
+            case RalreRen.ResponseCodes.steam_not_logged_on:
                 ProtoWriter.WriteInt32((int)243, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_ITEM_BUY_EVENT_OVER:
+            case RalreRen.ResponseCodes.progression_already_unlocked:
                 ProtoWriter.WriteInt32((int)244, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_RETURN_RANDOMCUBE_ITEM:
+            case RalreRen.ResponseCodes.account_locked:
                 ProtoWriter.WriteInt32((int)245, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_REMOVE_SHOPZENNYCOST:
+            case RalreRen.ResponseCodes.equipment_not_owned_by_character:
                 ProtoWriter.WriteInt32((int)246, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_NOT_CASH_MODE:
+            case RalreRen.ResponseCodes.store_bundle_not_found:
                 ProtoWriter.WriteInt32((int)247, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_AV_DELETE_EVENT_CONTENTS:
+            case RalreRen.ResponseCodes.store_bundle_not_for_sale:
                 ProtoWriter.WriteInt32((int)248, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CAN_REMOVE_COUPLE:
+            case RalreRen.ResponseCodes.store_discount_not_found:
                 ProtoWriter.WriteInt32((int)249, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_OPEN_RARE_END:
+            case RalreRen.ResponseCodes.store_discount_not_active:
                 ProtoWriter.WriteInt32((int)250, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_CANNOT_ENTER_ROOM:
+            case RalreRen.ResponseCodes.store_discount_mismatch:
                 ProtoWriter.WriteInt32((int)251, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_RETURNSTICK_SELLITEM:
+            case RalreRen.ResponseCodes.pricing_mismatch:
                 ProtoWriter.WriteInt32((int)252, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_OPEN_RARE_ALREADY:
+            case RalreRen.ResponseCodes.invite_pending:
                 ProtoWriter.WriteInt32((int)253, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_OPEN_RARE_OVERCNT:
+            case RalreRen.ResponseCodes.invite_accepted:
                 ProtoWriter.WriteInt32((int)254, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_INVALIDTATOO_POS:
+            case RalreRen.ResponseCodes.player_ignored:
                 ProtoWriter.WriteInt32((int)255, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_JEWELRYBOXITEMSETTING:
+            case RalreRen.ResponseCodes.not_enough_squad_points:
                 ProtoWriter.WriteInt32((int)256, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_INVENTORY_MAX:
+            case RalreRen.ResponseCodes.squad_leader_not_found:
                 ProtoWriter.WriteInt32((int)257, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_CLOSED:
+            case RalreRen.ResponseCodes.squad_type_not_found:
                 ProtoWriter.WriteInt32((int)258, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_END_EVENT:
+            case RalreRen.ResponseCodes.squad_support_slot_not_removable:
                 ProtoWriter.WriteInt32((int)259, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_LIMITBANK_NOTCAPACITY:
+            case RalreRen.ResponseCodes.squad_does_not_support_resource:
                 ProtoWriter.WriteInt32((int)260, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_OPEN_RARE_NOT_TIME:
+            case RalreRen.ResponseCodes.squad_in_locked_state:
                 ProtoWriter.WriteInt32((int)261, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_OPEN_RARE_NOT_LEVEL:
+            case RalreRen.ResponseCodes.squad_members_not_ready:
                 ProtoWriter.WriteInt32((int)262, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_OPEN_RARE_NOT_KEEPLEVEL:
+            case RalreRen.ResponseCodes.squad_not_eligible:
                 ProtoWriter.WriteInt32((int)263, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_OPEN_RARE_NOT_JOB_HIGH_LEVEL:
+            case RalreRen.ResponseCodes.character_id_needed:
                 ProtoWriter.WriteInt32((int)264, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_OPEN_RARE_NOT_ITEM:
+            case RalreRen.ResponseCodes.invalid_steam_id:
                 ProtoWriter.WriteInt32((int)265, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_BUFFREMAIN_TIME:
+            case RalreRen.ResponseCodes.steam_call_failed:
                 ProtoWriter.WriteInt32((int)266, dest);
                 break;
-            case RalreRen.ResponseCodes.ERR_EVENT_DUPLICATED:
+            case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int)267, dest);
                 break;
             // Any value with no case here, such as an out-of-range integer cast to ResponseCodes

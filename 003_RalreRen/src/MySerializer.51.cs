@@ -57,740 +57,740 @@ public sealed class MySerializer : TypeModel
                     {
                         // Zero maps to SUCCESS. Zero is also the default of result, so a message
                         // that leaves out field 1 reads the same as one that sends 0 explicitly.
-                        case 0: // ResponseCodes.SUCCESS
-                            result = RalreRen.ResponseCodes.SUCCESS;
+                        case 0: // ResponseCodes.fail
+                            result = RalreRen.ResponseCodes.fail;
                             break;
-                        case 1: // ResponseCodes.SECRET_KEYS_MISMATCH
-                            result = RalreRen.ResponseCodes.SECRET_KEYS_MISMATCH;
+                        case 1: // ResponseCodes.ok
+                            result = RalreRen.ResponseCodes.ok;
                             break;
-                        case 2: // ResponseCodes.SECRET_KEYS_NOT_PRUNED
-                            result = RalreRen.ResponseCodes.SECRET_KEYS_NOT_PRUNED;
+                        case 2: // ResponseCodes.add_operation_fail
+                            result = RalreRen.ResponseCodes.add_operation_fail;
                             break;
-                        case 3: // ResponseCodes.ACCESS_TOKEN_MISMATCH
-                            result = RalreRen.ResponseCodes.ACCESS_TOKEN_MISMATCH;
+                        case 3: // ResponseCodes.already_friend
+                            result = RalreRen.ResponseCodes.already_friend;
                             break;
-                        case 4: // ResponseCodes.CRITICAL_SERVER_FAILURE
-                            result = RalreRen.ResponseCodes.CRITICAL_SERVER_FAILURE;
+                        case 4: // ResponseCodes.already_in_battle
+                            result = RalreRen.ResponseCodes.already_in_battle;
                             break;
-                        case 5: // ResponseCodes.INVALID_PARAM
-                            result = RalreRen.ResponseCodes.INVALID_PARAM;
+                        case 5: // ResponseCodes.badge_already_selected
+                            result = RalreRen.ResponseCodes.badge_already_selected;
                             break;
-                        case 6: // ResponseCodes.MISSING_PARAM
-                            result = RalreRen.ResponseCodes.MISSING_PARAM;
+                        case 6: // ResponseCodes.badge_slot_only_for_premium_members
+                            result = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
-                        case 7: // ResponseCodes.PLAYER_NOT_FOUND
-                            result = RalreRen.ResponseCodes.PLAYER_NOT_FOUND;
+                        case 7: // ResponseCodes.cannot_find_commandnode
+                            result = RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
-                        case 8: // ResponseCodes.ACCOUNT_DISABLED
-                            result = RalreRen.ResponseCodes.ACCOUNT_DISABLED;
+                        case 8: // ResponseCodes.censored
+                            result = RalreRen.ResponseCodes.censored;
                             break;
-                        case 9: // ResponseCodes.ADMIN_DISABLED
-                            result = RalreRen.ResponseCodes.ADMIN_DISABLED;
+                        case 9: // ResponseCodes.channel_already_added
+                            result = RalreRen.ResponseCodes.channel_already_added;
                             break;
-                        case 10: // ResponseCodes.OUT_OF_RESOURCES
-                            result = RalreRen.ResponseCodes.OUT_OF_RESOURCES;
+                        case 10: // ResponseCodes.channel_creation_failed
+                            result = RalreRen.ResponseCodes.channel_creation_failed;
                             break;
-                        case 11: // ResponseCodes.ENTITY_NOT_FOUND
-                            result = RalreRen.ResponseCodes.ENTITY_NOT_FOUND;
+                        case 11: // ResponseCodes.channel_membership_failed
+                            result = RalreRen.ResponseCodes.channel_membership_failed;
                             break;
-                        case 12: // ResponseCodes.INVALID_USER_NAME
-                            result = RalreRen.ResponseCodes.INVALID_USER_NAME;
+                        case 12: // ResponseCodes.channel_not_found
+                            result = RalreRen.ResponseCodes.channel_not_found;
                             break;
-                        case 13: // ResponseCodes.PASSWORD_STRENGTH_MISMATCH
-                            result = RalreRen.ResponseCodes.PASSWORD_STRENGTH_MISMATCH;
+                        case 13: // ResponseCodes.character_locked
+                            result = RalreRen.ResponseCodes.character_locked;
                             break;
-                        case 14: // ResponseCodes.SERVER_NOT_REACHABLE
-                            result = RalreRen.ResponseCodes.SERVER_NOT_REACHABLE;
+                        case 14: // ResponseCodes.character_not_controlled_by_player
+                            result = RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
-                        case 15: // ResponseCodes.FEATURE_SUPPORT_UNAVAILABLE
-                            result = RalreRen.ResponseCodes.FEATURE_SUPPORT_UNAVAILABLE;
+                        case 15: // ResponseCodes.character_not_found
+                            result = RalreRen.ResponseCodes.character_not_found;
                             break;
-                        case 16: // ResponseCodes.RESOURCES_ASSIGNMENT_FAIL_FOR_TASK
-                            result = RalreRen.ResponseCodes.RESOURCES_ASSIGNMENT_FAIL_FOR_TASK;
+                        case 16: // ResponseCodes.character_not_in_mission
+                            result = RalreRen.ResponseCodes.character_not_in_mission;
                             break;
-                        case 17: // ResponseCodes.ALLIANCE_DISABLED
-                            result = RalreRen.ResponseCodes.ALLIANCE_DISABLED;
+                        case 17: // ResponseCodes.character_not_owned_by_player
+                            result = RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
-                        case 18: // ResponseCodes.CROSS_LEVEL_ATTACK_DISALLOWED
-                            result = RalreRen.ResponseCodes.CROSS_LEVEL_ATTACK_DISALLOWED;
+                        case 18: // ResponseCodes.character_wrong_faction
+                            result = RalreRen.ResponseCodes.character_wrong_faction;
                             break;
-                        case 19: // ResponseCodes.INVALID_DEVICE_ID
-                            result = RalreRen.ResponseCodes.INVALID_DEVICE_ID;
+                        case 19: // ResponseCodes.commandnode_cannot_attack_stationary_supply
+                            result = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
-                        case 20: // ResponseCodes.INVALID_TIME
-                            result = RalreRen.ResponseCodes.INVALID_TIME;
+                        case 20: // ResponseCodes.commandnode_not_flying_type
+                            result = RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
-                        case 21: // ResponseCodes.LIKE_CHAIN_END
-                            result = RalreRen.ResponseCodes.LIKE_CHAIN_END;
+                        case 21: // ResponseCodes.commandnode_relocating_to_new_airbase
+                            result = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
-                        case 22: // ResponseCodes.SPECIALOPS_RANKPOINTS_NOT_AVAILABLE
-                            result = RalreRen.ResponseCodes.SPECIALOPS_RANKPOINTS_NOT_AVAILABLE;
+                        case 22: // ResponseCodes.commandnode_transporting_to_attack_supply
+                            result = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
-                        case 23: // ResponseCodes.SERVER_IS_UNDER_MAINTAINANCE
-                            result = RalreRen.ResponseCodes.SERVER_IS_UNDER_MAINTAINANCE;
+                        case 23: // ResponseCodes.commandnode_transporting_to_join_battle
+                            result = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
-                        case 24: // ResponseCodes.SERVER_IS_ABOUT_TO_BE_REBOOTED
-                            result = RalreRen.ResponseCodes.SERVER_IS_ABOUT_TO_BE_REBOOTED;
+                        case 24: // ResponseCodes.commandnode_transporting_to_join_ongoing_battle
+                            result = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
-                        case 25: // ResponseCodes.INSUFFICIENT_NODE_AVAILABLE_FOR_SHIELD
-                            result = RalreRen.ResponseCodes.INSUFFICIENT_NODE_AVAILABLE_FOR_SHIELD;
+                        case 25: // ResponseCodes.condition_repair_to_less_than_condition
+                            result = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
-                        case 26: // ResponseCodes.FEATURE_SUPPORT_UNAVAILABLE_FOR_GUEST_USERS
-                            result = RalreRen.ResponseCodes.FEATURE_SUPPORT_UNAVAILABLE_FOR_GUEST_USERS;
+                        case 26: // ResponseCodes.equipment_already_selected
+                            result = RalreRen.ResponseCodes.equipment_already_selected;
                             break;
-                        case 27: // ResponseCodes.DATA_REVERSION_FAILED
-                            result = RalreRen.ResponseCodes.DATA_REVERSION_FAILED;
+                        case 27: // ResponseCodes.equipment_not_equipped
+                            result = RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
-                        case 28: // ResponseCodes.SKIP_API_NOT_ALLOWED
-                            result = RalreRen.ResponseCodes.SKIP_API_NOT_ALLOWED;
+                        case 28: // ResponseCodes.equipment_not_found
+                            result = RalreRen.ResponseCodes.equipment_not_found;
                             break;
-                        case 29: // ResponseCodes.PLAYER_BANNED
-                            result = RalreRen.ResponseCodes.PLAYER_BANNED;
+                        case 29: // ResponseCodes.equipment_not_owned_by_player
+                            result = RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
-                        case 30: // ResponseCodes.INVENTORY_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.INVENTORY_LIMIT_EXCEEDED;
+                        case 30: // ResponseCodes.equipment_unequipped
+                            result = RalreRen.ResponseCodes.equipment_unequipped;
                             break;
-                        case 31: // ResponseCodes.CHEAT_DETECTION_ALERT_MAX_LIMIT_EXTENDED
-                            result = RalreRen.ResponseCodes.CHEAT_DETECTION_ALERT_MAX_LIMIT_EXTENDED;
+                        case 31: // ResponseCodes.faction_has_no_hq
+                            result = RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
-                        case 32: // ResponseCodes.CHEAT_DETECTION_EXIT_FINISH_TIME_REACHED
-                            result = RalreRen.ResponseCodes.CHEAT_DETECTION_EXIT_FINISH_TIME_REACHED;
+                        case 32: // ResponseCodes.faction_not_found
+                            result = RalreRen.ResponseCodes.faction_not_found;
                             break;
-                        case 33: // ResponseCodes.LANG_NOT_SET
-                            result = RalreRen.ResponseCodes.LANG_NOT_SET;
+                        case 33: // ResponseCodes.failure_already_in_transport
+                            result = RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
-                        case 34: // ResponseCodes.INVALID_OFFER_TYPE
-                            result = RalreRen.ResponseCodes.INVALID_OFFER_TYPE;
+                        case 34: // ResponseCodes.hosting_center_info_invalid
+                            result = RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
-                        case 35: // ResponseCodes.OFFER_ALREADY_CLAIMED
-                            result = RalreRen.ResponseCodes.OFFER_ALREADY_CLAIMED;
+                        case 35: // ResponseCodes.info_found
+                            result = RalreRen.ResponseCodes.info_found;
                             break;
-                        case 36: // ResponseCodes.NOT_ENOUGH_HCS_TO_BUY_OFFER
-                            result = RalreRen.ResponseCodes.NOT_ENOUGH_HCS_TO_BUY_OFFER;
+                        case 36: // ResponseCodes.invalid_name
+                            result = RalreRen.ResponseCodes.invalid_name;
                             break;
-                        case 37: // ResponseCodes.INVALID_CURRENCY_TYPE_TO_BUY_OFFER
-                            result = RalreRen.ResponseCodes.INVALID_CURRENCY_TYPE_TO_BUY_OFFER;
+                        case 37: // ResponseCodes.invalid_path
+                            result = RalreRen.ResponseCodes.invalid_path;
                             break;
-                        case 38: // ResponseCodes.INVALID_CURRENCY_AMOUNT_VALIDATION_FAIL
-                            result = RalreRen.ResponseCodes.INVALID_CURRENCY_AMOUNT_VALIDATION_FAIL;
+                        case 38: // ResponseCodes.invalid_slot
+                            result = RalreRen.ResponseCodes.invalid_slot;
                             break;
-                        case 39: // ResponseCodes.LEVEL_10_REQUIRED
-                            result = RalreRen.ResponseCodes.LEVEL_10_REQUIRED;
+                        case 39: // ResponseCodes.last_remaining_character
+                            result = RalreRen.ResponseCodes.last_remaining_character;
                             break;
-                        case 40: // ResponseCodes.GEM_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.GEM_LIMIT_EXCEEDED;
+                        case 40: // ResponseCodes.ldap_connection_error
+                            result = RalreRen.ResponseCodes.ldap_connection_error;
                             break;
-                        case 41: // ResponseCodes.SHELDON_VALIDATION_FAILED
-                            result = RalreRen.ResponseCodes.SHELDON_VALIDATION_FAILED;
+                        case 41: // ResponseCodes.mission_already_running
+                            result = RalreRen.ResponseCodes.mission_already_running;
                             break;
-                        case 42: // ResponseCodes.LOOT_DISTRIBUTION_SUCCESS
-                            result = RalreRen.ResponseCodes.LOOT_DISTRIBUTION_SUCCESS;
+                        case 42: // ResponseCodes.mission_locked
+                            result = RalreRen.ResponseCodes.mission_locked;
                             break;
-                        case 43: // ResponseCodes.CLAIM_OFFER_FAILURE
-                            result = RalreRen.ResponseCodes.CLAIM_OFFER_FAILURE;
+                        case 43: // ResponseCodes.mission_not_found
+                            result = RalreRen.ResponseCodes.mission_not_found;
                             break;
-                        case 44: // ResponseCodes.INVALID_START_INDEX
-                            result = RalreRen.ResponseCodes.INVALID_START_INDEX;
+                        case 44: // ResponseCodes.mission_not_initiated
+                            result = RalreRen.ResponseCodes.mission_not_initiated;
                             break;
-                        case 45: // ResponseCodes.NO_OFFERS_AVAILABLE
-                            result = RalreRen.ResponseCodes.NO_OFFERS_AVAILABLE;
+                        case 45: // ResponseCodes.mission_not_running
+                            result = RalreRen.ResponseCodes.mission_not_running;
                             break;
-                        case 46: // ResponseCodes.OPERATION_NOT_ALLOWED
-                            result = RalreRen.ResponseCodes.OPERATION_NOT_ALLOWED;
+                        case 46: // ResponseCodes.modifier_not_found
+                            result = RalreRen.ResponseCodes.modifier_not_found;
                             break;
-                        case 47: // ResponseCodes.INTERNAL_CRITICAL_ERROR
-                            result = RalreRen.ResponseCodes.INTERNAL_CRITICAL_ERROR;
+                        case 47: // ResponseCodes.modifier_not_owned_by_player
+                            result = RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
-                        case 48: // ResponseCodes.ALREADY_EXISTS
-                            result = RalreRen.ResponseCodes.ALREADY_EXISTS;
+                        case 48: // ResponseCodes.moving_to_same_war
+                            result = RalreRen.ResponseCodes.moving_to_same_war;
                             break;
-                        case 49: // ResponseCodes.MASS_BAN
-                            result = RalreRen.ResponseCodes.MASS_BAN;
+                        case 49: // ResponseCodes.no_compatible_spawn_slot
+                            result = RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
-                        case 50: // ResponseCodes.NOT_ALLOWED_DUE_TO_VALIDATION
-                            result = RalreRen.ResponseCodes.NOT_ALLOWED_DUE_TO_VALIDATION;
+                        case 50: // ResponseCodes.no_free_game_server
+                            result = RalreRen.ResponseCodes.no_free_game_server;
                             break;
-                        case 51: // ResponseCodes.INVALID_ENERGY_VALUE_TO_REFILL
-                            result = RalreRen.ResponseCodes.INVALID_ENERGY_VALUE_TO_REFILL;
+                        case 51: // ResponseCodes.no_free_spawn_slot
+                            result = RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
-                        case 52: // ResponseCodes.REWARD_CONVERSION_PROCESS_FAILED
-                            result = RalreRen.ResponseCodes.REWARD_CONVERSION_PROCESS_FAILED;
+                        case 52: // ResponseCodes.no_info_found
+                            result = RalreRen.ResponseCodes.no_info_found;
                             break;
-                        case 53: // ResponseCodes.ENERGY_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.ENERGY_LIMIT_EXCEEDED;
+                        case 53: // ResponseCodes.no_name
+                            result = RalreRen.ResponseCodes.no_name;
                             break;
-                        case 54: // ResponseCodes.EXCEEDED_MAX_CREDIT_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_MAX_CREDIT_LIMIT;
+                        case 54: // ResponseCodes.no_such_membership_type
+                            result = RalreRen.ResponseCodes.no_such_membership_type;
                             break;
-                        case 55: // ResponseCodes.EXCEEDED_MAX_GEM_TRANSACTIONS
-                            result = RalreRen.ResponseCodes.EXCEEDED_MAX_GEM_TRANSACTIONS;
+                        case 55: // ResponseCodes.no_such_war_bond_type
+                            result = RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
-                        case 56: // ResponseCodes.CHEAT_VALIDATION_FAILED
-                            result = RalreRen.ResponseCodes.CHEAT_VALIDATION_FAILED;
+                        case 56: // ResponseCodes.not_enough_credits
+                            result = RalreRen.ResponseCodes.not_enough_credits;
                             break;
-                        case 57: // ResponseCodes.ALERT_MAX_LIMIT1
-                            result = RalreRen.ResponseCodes.ALERT_MAX_LIMIT1;
+                        case 57: // ResponseCodes.not_enough_gold
+                            result = RalreRen.ResponseCodes.not_enough_gold;
                             break;
-                        case 58: // ResponseCodes.ALERT_MAX_LIMIT2
-                            result = RalreRen.ResponseCodes.ALERT_MAX_LIMIT2;
+                        case 58: // ResponseCodes.not_owned_by_player
+                            result = RalreRen.ResponseCodes.not_owned_by_player;
                             break;
-                        case 59: // ResponseCodes.ALERT_MAX_LIMIT3
-                            result = RalreRen.ResponseCodes.ALERT_MAX_LIMIT3;
+                        case 59: // ResponseCodes.not_subscribed_to_channel
+                            result = RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
-                        case 60: // ResponseCodes.CHEAT_ALERT_ACTION_REQUIRED
-                            result = RalreRen.ResponseCodes.CHEAT_ALERT_ACTION_REQUIRED;
+                        case 60: // ResponseCodes.player_already_in_match_making
+                            result = RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
-                        case 61: // ResponseCodes.ALERT_BAN_PERIOD_EXPIRED
-                            result = RalreRen.ResponseCodes.ALERT_BAN_PERIOD_EXPIRED;
+                        case 61: // ResponseCodes.player_already_joined
+                            result = RalreRen.ResponseCodes.player_already_joined;
                             break;
-                        case 62: // ResponseCodes.CHEAT_MAX_CONFIG_LIMIT_REACHED
-                            result = RalreRen.ResponseCodes.CHEAT_MAX_CONFIG_LIMIT_REACHED;
+                        case 62: // ResponseCodes.player_faction_invalid
+                            result = RalreRen.ResponseCodes.player_faction_invalid;
                             break;
-                        case 63: // ResponseCodes.CHEAT_BAN_PERIOD_EXHAUST_CONFIG
-                            result = RalreRen.ResponseCodes.CHEAT_BAN_PERIOD_EXHAUST_CONFIG;
+                        case 63: // ResponseCodes.player_in_match_making
+                            result = RalreRen.ResponseCodes.player_in_match_making;
                             break;
-                        case 64: // ResponseCodes.CHEAT_ALERT_INITIALIZED
-                            result = RalreRen.ResponseCodes.CHEAT_ALERT_INITIALIZED;
+                        case 64: // ResponseCodes.player_not_found
+                            result = RalreRen.ResponseCodes.player_not_found;
                             break;
-                        case 65: // ResponseCodes.ALERT_ALREADY_INITIALIZED
-                            result = RalreRen.ResponseCodes.ALERT_ALREADY_INITIALIZED;
+                        case 65: // ResponseCodes.player_not_friend
+                            result = RalreRen.ResponseCodes.player_not_friend;
                             break;
-                        case 66: // ResponseCodes.INVALID_BAN_TYPE
-                            result = RalreRen.ResponseCodes.INVALID_BAN_TYPE;
+                        case 66: // ResponseCodes.player_not_joined
+                            result = RalreRen.ResponseCodes.player_not_joined;
                             break;
-                        case 67: // ResponseCodes.NAME_IS_UNDEFINED
-                            result = RalreRen.ResponseCodes.NAME_IS_UNDEFINED;
+                        case 67: // ResponseCodes.players_found
+                            result = RalreRen.ResponseCodes.players_found;
                             break;
-                        case 68: // ResponseCodes.NAME_IS_RANDOM
-                            result = RalreRen.ResponseCodes.NAME_IS_RANDOM;
+                        case 68: // ResponseCodes.players_not_found
+                            result = RalreRen.ResponseCodes.players_not_found;
                             break;
-                        case 69: // ResponseCodes.PS_STALL_USER_NOT_FOUND
-                            result = RalreRen.ResponseCodes.PS_STALL_USER_NOT_FOUND;
+                        case 69: // ResponseCodes.price_in_credits_negative
+                            result = RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
-                        case 70: // ResponseCodes.ALLIANCE_NOT_FOUND
-                            result = RalreRen.ResponseCodes.ALLIANCE_NOT_FOUND;
+                        case 70: // ResponseCodes.price_in_gold_negative
+                            result = RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
-                        case 71: // ResponseCodes.NONEXISTENT_QUIZ
-                            result = RalreRen.ResponseCodes.NONEXISTENT_QUIZ;
+                        case 71: // ResponseCodes.reconnect
+                            result = RalreRen.ResponseCodes.reconnect;
                             break;
-                        case 72: // ResponseCodes.INVALID_FRIEND_LIST
-                            result = RalreRen.ResponseCodes.INVALID_FRIEND_LIST;
+                        case 72: // ResponseCodes.remove_operation_fail
+                            result = RalreRen.ResponseCodes.remove_operation_fail;
                             break;
-                        case 73: // ResponseCodes.LOCATE_OPPONENT_NOT_FOUND
-                            result = RalreRen.ResponseCodes.LOCATE_OPPONENT_NOT_FOUND;
+                        case 73: // ResponseCodes.series_closed
+                            result = RalreRen.ResponseCodes.series_closed;
                             break;
-                        case 74: // ResponseCodes.ACCOUNT_RESET
-                            result = RalreRen.ResponseCodes.ACCOUNT_RESET;
+                        case 74: // ResponseCodes.shop_item_not_found
+                            result = RalreRen.ResponseCodes.shop_item_not_found;
                             break;
-                        case 75: // ResponseCodes.CLAN_CLOSED
-                            result = RalreRen.ResponseCodes.CLAN_CLOSED;
+                        case 75: // ResponseCodes.slot_index_mismatch
+                            result = RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
-                        case 76: // ResponseCodes.ALLIANCE_CHAT_DISABLED
-                            result = RalreRen.ResponseCodes.ALLIANCE_CHAT_DISABLED;
+                        case 76: // ResponseCodes.target_equals_source
+                            result = RalreRen.ResponseCodes.target_equals_source;
                             break;
-                        case 77: // ResponseCodes.ACCOUNT_TEMPORARY_DISABLED_TO_REACTIVATE
-                            result = RalreRen.ResponseCodes.ACCOUNT_TEMPORARY_DISABLED_TO_REACTIVATE;
+                        case 77: // ResponseCodes.war_not_found
+                            result = RalreRen.ResponseCodes.war_not_found;
                             break;
-                        case 78: // ResponseCodes.ACCOUNT_PERMANENT_DISABLED
-                            result = RalreRen.ResponseCodes.ACCOUNT_PERMANENT_DISABLED;
+                        case 78: // ResponseCodes.war_not_running_strategy_side
+                            result = RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
-                        case 79: // ResponseCodes.INSUFFICIENT_RESOURCES
-                            result = RalreRen.ResponseCodes.INSUFFICIENT_RESOURCES;
+                        case 79: // ResponseCodes.warning_cannot_switch_while_current_war_running
+                            result = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
-                        case 80: // ResponseCodes.ACT_ALREADY_COMPLETED
-                            result = RalreRen.ResponseCodes.ACT_ALREADY_COMPLETED;
+                        case 80: // ResponseCodes.weapon_modifier_incompatible_with_weapon
+                            result = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
-                        case 81: // ResponseCodes.CHAPTER_ALREADY_COMPLETED
-                            result = RalreRen.ResponseCodes.CHAPTER_ALREADY_COMPLETED;
+                        case 81: // ResponseCodes.weapon_modifier_not_equipped_on_weapon
+                            result = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
-                        case 82: // ResponseCodes.ACT_NOT_COMPLETED
-                            result = RalreRen.ResponseCodes.ACT_NOT_COMPLETED;
+                        case 82: // ResponseCodes.weapon_modifier_not_found
+                            result = RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
-                        case 83: // ResponseCodes.CHAPTER_NOT_COMPLETED
-                            result = RalreRen.ResponseCodes.CHAPTER_NOT_COMPLETED;
+                        case 83: // ResponseCodes.weapon_modifier_not_owned_by_player
+                            result = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
-                        case 84: // ResponseCodes.PS_MEMBER_DID_NOT_INITIALIZED
-                            result = RalreRen.ResponseCodes.PS_MEMBER_DID_NOT_INITIALIZED;
+                        case 84: // ResponseCodes.weapon_modifier_template_not_found
+                            result = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
-                        case 85: // ResponseCodes.PS_MEMBER_ALREADY_INITIALIZED
-                            result = RalreRen.ResponseCodes.PS_MEMBER_ALREADY_INITIALIZED;
+                        case 85: // ResponseCodes.weapon_not_found
+                            result = RalreRen.ResponseCodes.weapon_not_found;
                             break;
-                        case 86: // ResponseCodes.PS_DISABLED_TO_UPDATE_MEMBER_INFO
-                            result = RalreRen.ResponseCodes.PS_DISABLED_TO_UPDATE_MEMBER_INFO;
+                        case 86: // ResponseCodes.weapon_not_owned_by_player
+                            result = RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
-                        case 87: // ResponseCodes.PS_NO_MATCH_TO_QUIT
-                            result = RalreRen.ResponseCodes.PS_NO_MATCH_TO_QUIT;
+                        case 87: // ResponseCodes.server_error
+                            result = RalreRen.ResponseCodes.server_error;
                             break;
-                        case 88: // ResponseCodes.OPPONENT_SEARCH_FAILED
-                            result = RalreRen.ResponseCodes.OPPONENT_SEARCH_FAILED;
+                        case 88: // ResponseCodes.too_many_players
+                            result = RalreRen.ResponseCodes.too_many_players;
                             break;
-                        case 89: // ResponseCodes.HEALTH_RESTORE_FAIL
-                            result = RalreRen.ResponseCodes.HEALTH_RESTORE_FAIL;
+                        case 89: // ResponseCodes.unknown_user
+                            result = RalreRen.ResponseCodes.unknown_user;
                             break;
-                        case 90: // ResponseCodes.NO_COMPONENT
-                            result = RalreRen.ResponseCodes.NO_COMPONENT;
+                        case 90: // ResponseCodes.no_access
+                            result = RalreRen.ResponseCodes.no_access;
                             break;
-                        case 91: // ResponseCodes.HQ_UPGRADE_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.HQ_UPGRADE_LIMIT_EXCEEDED;
+                        case 91: // ResponseCodes.user_ban_permanent
+                            result = RalreRen.ResponseCodes.user_ban_permanent;
                             break;
-                        case 92: // ResponseCodes.BUILD_ALREADY_EXISTES
-                            result = RalreRen.ResponseCodes.BUILD_ALREADY_EXISTES;
+                        case 92: // ResponseCodes.user_ban_temporary
+                            result = RalreRen.ResponseCodes.user_ban_temporary;
                             break;
-                        case 93: // ResponseCodes.RESOURCES_ALREADY_ASSIGNED
-                            result = RalreRen.ResponseCodes.RESOURCES_ALREADY_ASSIGNED;
+                        case 93: // ResponseCodes.redirect
+                            result = RalreRen.ResponseCodes.redirect;
                             break;
-                        case 94: // ResponseCodes.HQ_UNDER_UPGRADATION
-                            result = RalreRen.ResponseCodes.HQ_UNDER_UPGRADATION;
+                        case 94: // ResponseCodes.no_handlers_available
+                            result = RalreRen.ResponseCodes.no_handlers_available;
                             break;
-                        case 95: // ResponseCodes.DOES_NOT_EXIST
-                            result = RalreRen.ResponseCodes.DOES_NOT_EXIST;
+                        case 95: // ResponseCodes.already_logged_on
+                            result = RalreRen.ResponseCodes.already_logged_on;
                             break;
-                        case 96: // ResponseCodes.GEM_LIMIT_REACHED
-                            result = RalreRen.ResponseCodes.GEM_LIMIT_REACHED;
+                        case 96: // ResponseCodes.challenge
+                            result = RalreRen.ResponseCodes.challenge;
                             break;
-                        case 97: // ResponseCodes.INSUFFICIENT_CURRENCY
-                            result = RalreRen.ResponseCodes.INSUFFICIENT_CURRENCY;
+                        case 97: // ResponseCodes.login_success
+                            result = RalreRen.ResponseCodes.login_success;
                             break;
-                        case 98: // ResponseCodes.INVALID_CURRENCY
-                            result = RalreRen.ResponseCodes.INVALID_CURRENCY;
+                        case 98: // ResponseCodes.wrong_password
+                            result = RalreRen.ResponseCodes.wrong_password;
                             break;
-                        case 99: // ResponseCodes.GENERATE_RESOURCE_PROCESS_FAILED
-                            result = RalreRen.ResponseCodes.GENERATE_RESOURCE_PROCESS_FAILED;
+                        case 99: // ResponseCodes.unknown_id
+                            result = RalreRen.ResponseCodes.unknown_id;
                             break;
-                        case 100: // ResponseCodes.EXCEEDED_MAX_STAT_LIMT
-                            result = RalreRen.ResponseCodes.EXCEEDED_MAX_STAT_LIMT;
+                        case 100: // ResponseCodes.login_timeout
+                            result = RalreRen.ResponseCodes.login_timeout;
                             break;
-                        case 101: // ResponseCodes.NEED_MORE_TIME_TO_CALCULATE_GAINS
-                            result = RalreRen.ResponseCodes.NEED_MORE_TIME_TO_CALCULATE_GAINS;
+                        case 101: // ResponseCodes.no_resupply_in_battle
+                            result = RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
-                        case 102: // ResponseCodes.EXCEEDED_MAX_COLLECTION_LIMT
-                            result = RalreRen.ResponseCodes.EXCEEDED_MAX_COLLECTION_LIMT;
+                        case 102: // ResponseCodes.no_resupply_insufficient_resources
+                            result = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
-                        case 103: // ResponseCodes.INVALID_ACCOUNT_SWITCH_PARAM
-                            result = RalreRen.ResponseCodes.INVALID_ACCOUNT_SWITCH_PARAM;
+                        case 103: // ResponseCodes.no_resupply_already_full
+                            result = RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
-                        case 104: // ResponseCodes.SYSTEMID_MISMATCH
-                            result = RalreRen.ResponseCodes.SYSTEMID_MISMATCH;
+                        case 104: // ResponseCodes.hq_move_not_allowed
+                            result = RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
-                        case 105: // ResponseCodes.INVALID_EMAIL_ID
-                            result = RalreRen.ResponseCodes.INVALID_EMAIL_ID;
+                        case 105: // ResponseCodes.war_is_over
+                            result = RalreRen.ResponseCodes.war_is_over;
                             break;
-                        case 106: // ResponseCodes.INVALID_PASSWORD
-                            result = RalreRen.ResponseCodes.INVALID_PASSWORD;
+                        case 106: // ResponseCodes.commandnode_template_not_found
+                            result = RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
-                        case 107: // ResponseCodes.FORGOT_PASSWORD_MISMATCH
-                            result = RalreRen.ResponseCodes.FORGOT_PASSWORD_MISMATCH;
+                        case 107: // ResponseCodes.commandnode_war_instance_not_found
+                            result = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
-                        case 108: // ResponseCodes.SERVER_IS_GETTING_UPDATED
-                            result = RalreRen.ResponseCodes.SERVER_IS_GETTING_UPDATED;
+                        case 108: // ResponseCodes.commandnode_definition_not_found
+                            result = RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
-                        case 109: // ResponseCodes.INVALID_OS_VERSION
-                            result = RalreRen.ResponseCodes.INVALID_OS_VERSION;
+                        case 109: // ResponseCodes.commandnode_in_battle
+                            result = RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         // The case labels do not run in numeric order. 123 appears before 110, and
                         // 268 appears between 122 and 124. A switch on an int does not depend on
                         // label order, so each code can be found by its number rather than by its
                         // position in the list.
-                        case 123: // ResponseCodes.SIGNING_SECRET_NOT_FOUND
-                            result = RalreRen.ResponseCodes.SIGNING_SECRET_NOT_FOUND;
+                        case 123: // ResponseCodes.commandnode_already_reset
+                            result = RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
-                        case 110: // ResponseCodes.PS_TIME_ERROR
-                            result = RalreRen.ResponseCodes.PS_TIME_ERROR;
+                        case 110: // ResponseCodes.no_armyresource
+                            result = RalreRen.ResponseCodes.no_armyresource;
                             break;
-                        case 111: // ResponseCodes.CUSTOM_BASE_OUT_OF_RESOURCES
-                            result = RalreRen.ResponseCodes.CUSTOM_BASE_OUT_OF_RESOURCES;
+                        case 111: // ResponseCodes.commandnode_not_in_queue
+                            result = RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
-                        case 112: // ResponseCodes.INVALID_PROFILE_ID
-                            result = RalreRen.ResponseCodes.INVALID_PROFILE_ID;
+                        case 112: // ResponseCodes.commandnode_last_in_queue
+                            result = RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
-                        case 113: // ResponseCodes.INVALID_PROFILE_NAME
-                            result = RalreRen.ResponseCodes.INVALID_PROFILE_NAME;
+                        case 113: // ResponseCodes.commandnode_spawn_not_found
+                            result = RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
-                        case 114: // ResponseCodes.ENTITY_ALREADY_EXIST
-                            result = RalreRen.ResponseCodes.ENTITY_ALREADY_EXIST;
+                        case 114: // ResponseCodes.commandnode_limit_reached
+                            result = RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
-                        case 115: // ResponseCodes.INVALID_PS_TEAM_INDEX
-                            result = RalreRen.ResponseCodes.INVALID_PS_TEAM_INDEX;
+                        case 115: // ResponseCodes.commandnode_parent_not_found
+                            result = RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
-                        case 116: // ResponseCodes.EXCEEDED_GEM_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_GEM_LIMIT;
+                        case 116: // ResponseCodes.no_resupply_in_transport
+                            result = RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         // The numbers 117 to 120 have no case here, and neither do 127 to 149. A
                         // wire value in either gap goes to the default branch and throws, just
                         // like a value above 268.
-                        case 121: // ResponseCodes.LOADOUT_VALIDATION_FAILED
-                            result = RalreRen.ResponseCodes.LOADOUT_VALIDATION_FAILED;
+                        case 121: // ResponseCodes.no_men
+                            result = RalreRen.ResponseCodes.no_men;
                             break;
-                        case 122: // ResponseCodes.PERCENTAGE_SPLIT_DOES_NOT_SUM_HUNDRED_PERCENT
-                            result = RalreRen.ResponseCodes.PERCENTAGE_SPLIT_DOES_NOT_SUM_HUNDRED_PERCENT;
+                        case 122: // ResponseCodes.no_resupply_commandnode_in_transport
+                            result = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         // 268 is the largest code accepted. Any larger value, for example 269,
                         // throws.
-                        case 268: // ResponseCodes.GACHA_GEM_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.GACHA_GEM_LIMIT_EXCEEDED;
+                        case 268: // ResponseCodes.no_retreat_position_available
+                            result = RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
-                        case 124: // ResponseCodes.APPLE_AUTHENTICATION_FAILURE
-                            result = RalreRen.ResponseCodes.APPLE_AUTHENTICATION_FAILURE;
+                        case 124: // ResponseCodes.no_player_commandnodes_found
+                            result = RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
-                        case 125: // ResponseCodes.DEVICE_PROOFING_FAILED
-                            result = RalreRen.ResponseCodes.DEVICE_PROOFING_FAILED;
+                        case 125: // ResponseCodes.war_faction_is_full
+                            result = RalreRen.ResponseCodes.war_faction_is_full;
                             break;
-                        case 126: // ResponseCodes.GOOGLE_AUTHENTICATION_FAILED
-                            result = RalreRen.ResponseCodes.GOOGLE_AUTHENTICATION_FAILED;
+                        case 126: // ResponseCodes.require_new_privacy_policy
+                            result = RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
-                        case 150: // ResponseCodes.FRIEND_LIST_FULL
-                            result = RalreRen.ResponseCodes.FRIEND_LIST_FULL;
+                        case 150: // ResponseCodes.commandnode_already_deployed
+                            result = RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
-                        case 151: // ResponseCodes.ALREADY_IN_FRIEND_LIST
-                            result = RalreRen.ResponseCodes.ALREADY_IN_FRIEND_LIST;
+                        case 151: // ResponseCodes.commandnode_deploy_limit
+                            result = RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
-                        case 152: // ResponseCodes.NOT_IN_FRIEND_LIST
-                            result = RalreRen.ResponseCodes.NOT_IN_FRIEND_LIST;
+                        case 152: // ResponseCodes.commandnode_not_deployable
+                            result = RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
-                        case 153: // ResponseCodes.FRIEND_ALREADY_EXISTS
-                            result = RalreRen.ResponseCodes.FRIEND_ALREADY_EXISTS;
+                        case 153: // ResponseCodes.not_enough_warfunds
+                            result = RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
-                        case 154: // ResponseCodes.MAX_CHALLENGE_TIME_REACHED
-                            result = RalreRen.ResponseCodes.MAX_CHALLENGE_TIME_REACHED;
+                        case 154: // ResponseCodes.equipment_points_exceeded
+                            result = RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
-                        case 155: // ResponseCodes.ALERT_DISABLED_MOD_APK
-                            result = RalreRen.ResponseCodes.ALERT_DISABLED_MOD_APK;
+                        case 155: // ResponseCodes.equipment_cant_remove_last_item
+                            result = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
-                        case 156: // ResponseCodes.ALLIANCE_TROOP_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.ALLIANCE_TROOP_LIMIT_EXCEEDED;
+                        case 156: // ResponseCodes.character_template_not_found
+                            result = RalreRen.ResponseCodes.character_template_not_found;
                             break;
-                        case 157: // ResponseCodes.INSUFFICIENT_ALLIANCE_HELP
-                            result = RalreRen.ResponseCodes.INSUFFICIENT_ALLIANCE_HELP;
+                        case 157: // ResponseCodes.player_already_in_squad
+                            result = RalreRen.ResponseCodes.player_already_in_squad;
                             break;
-                        case 158: // ResponseCodes.LOOT_DISTRIBUTION_PENDING
-                            result = RalreRen.ResponseCodes.LOOT_DISTRIBUTION_PENDING;
+                        case 158: // ResponseCodes.squad_slot_not_found
+                            result = RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
-                        case 159: // ResponseCodes.ALLIANCE_LOOT_DISTRIBUTION_PENDING
-                            result = RalreRen.ResponseCodes.ALLIANCE_LOOT_DISTRIBUTION_PENDING;
+                        case 159: // ResponseCodes.player_not_owner
+                            result = RalreRen.ResponseCodes.player_not_owner;
                             break;
-                        case 160: // ResponseCodes.ALLIANCE_ASSIST_TROOPS_COUNT_EXCEEDED
-                            result = RalreRen.ResponseCodes.ALLIANCE_ASSIST_TROOPS_COUNT_EXCEEDED;
+                        case 160: // ResponseCodes.weapon_clip_count_not_adjustable
+                            result = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
-                        case 161: // ResponseCodes.ALLIANCE_HERO_CAPACITY_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.ALLIANCE_HERO_CAPACITY_LIMIT_EXCEEDED;
+                        case 161: // ResponseCodes.squad_not_found
+                            result = RalreRen.ResponseCodes.squad_not_found;
                             break;
-                        case 162: // ResponseCodes.ALLIANCE_NOT_ENOUGH_HERO_CAPACITY
-                            result = RalreRen.ResponseCodes.ALLIANCE_NOT_ENOUGH_HERO_CAPACITY;
+                        case 162: // ResponseCodes.squad_size_too_small
+                            result = RalreRen.ResponseCodes.squad_size_too_small;
                             break;
-                        case 163: // ResponseCodes.ALLIANCE_REQUESTED_RESOURCE_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.ALLIANCE_REQUESTED_RESOURCE_LIMIT_EXCEEDED;
+                        case 163: // ResponseCodes.squad_slot_in_use
+                            result = RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
-                        case 164: // ResponseCodes.ALLIANCE_PVP_HELP_REQUEST_LIMIT_EXCEEDED
-                            result = RalreRen.ResponseCodes.ALLIANCE_PVP_HELP_REQUEST_LIMIT_EXCEEDED;
+                        case 164: // ResponseCodes.squad_not_owned_by_player
+                            result = RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
-                        case 165: // ResponseCodes.COMPONENT_NOT_PURCHASED
-                            result = RalreRen.ResponseCodes.COMPONENT_NOT_PURCHASED;
+                        case 165: // ResponseCodes.voucher_invalid_key
+                            result = RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
-                        case 166: // ResponseCodes.NOT_ENOUGH_ENTRY
-                            result = RalreRen.ResponseCodes.NOT_ENOUGH_ENTRY;
+                        case 166: // ResponseCodes.voucher_only_valid_at_registration
+                            result = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
-                        case 167: // ResponseCodes.EXCEEDED_SETTLEMENT_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_SETTLEMENT_LIMIT;
+                        case 167: // ResponseCodes.voucher_has_been_revoked
+                            result = RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
-                        case 168: // ResponseCodes.LOOTSURVEY_RESPONSE_FAIL
-                            result = RalreRen.ResponseCodes.LOOTSURVEY_RESPONSE_FAIL;
+                        case 168: // ResponseCodes.voucher_already_used
+                            result = RalreRen.ResponseCodes.voucher_already_used;
                             break;
-                        case 169: // ResponseCodes.EXCEEDED_MAX_HELP_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_MAX_HELP_LIMIT;
+                        case 169: // ResponseCodes.player_tier_mismatch
+                            result = RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
-                        case 170: // ResponseCodes.EXCEEDED_MAX_VK_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_MAX_VK_LIMIT;
+                        case 170: // ResponseCodes.company_insufficientPrivileges
+                            result = RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
-                        case 171: // ResponseCodes.INSUFFICIENT_CLAN_RESOURCE
-                            result = RalreRen.ResponseCodes.INSUFFICIENT_CLAN_RESOURCE;
+                        case 171: // ResponseCodes.company_memberNotFound
+                            result = RalreRen.ResponseCodes.company_memberNotFound;
                             break;
-                        case 172: // ResponseCodes.INSUFFICIENT_BATTLE_REPORT
-                            result = RalreRen.ResponseCodes.INSUFFICIENT_BATTLE_REPORT;
+                        case 172: // ResponseCodes.company_playerNotFound
+                            result = RalreRen.ResponseCodes.company_playerNotFound;
                             break;
-                        case 173: // ResponseCodes.NO_BATTLEREPORT_AVAILABLE
-                            result = RalreRen.ResponseCodes.NO_BATTLEREPORT_AVAILABLE;
+                        case 173: // ResponseCodes.company_cannotKickSelf
+                            result = RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
-                        case 174: // ResponseCodes.BATTLEREPORT_UNAVAILABLE
-                            result = RalreRen.ResponseCodes.BATTLEREPORT_UNAVAILABLE;
+                        case 174: // ResponseCodes.company_playerAlreadyInCompany
+                            result = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
-                        case 175: // ResponseCodes.NO_REPORTS_FOUND
-                            result = RalreRen.ResponseCodes.NO_REPORTS_FOUND;
+                        case 175: // ResponseCodes.company_playerHasInvitationPending
+                            result = RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
-                        case 176: // ResponseCodes.EXCEEDED_FRIEND_INVITE_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_FRIEND_INVITE_LIMIT;
+                        case 176: // ResponseCodes.company_companyIsFull
+                            result = RalreRen.ResponseCodes.company_companyIsFull;
                             break;
-                        case 177: // ResponseCodes.NO_MAINTENANCE_ALERT_AVAILABLE
-                            result = RalreRen.ResponseCodes.NO_MAINTENANCE_ALERT_AVAILABLE;
+                        case 177: // ResponseCodes.company_companyNameAlreadyExists
+                            result = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
-                        case 178: // ResponseCodes.NO_APPROVAL_ALERT_AVAILABLE
-                            result = RalreRen.ResponseCodes.NO_APPROVAL_ALERT_AVAILABLE;
+                        case 178: // ResponseCodes.company_companyLongNameTooLong
+                            result = RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
-                        case 179: // ResponseCodes.MAINTENANCE_ACCESS_DENIALED
-                            result = RalreRen.ResponseCodes.MAINTENANCE_ACCESS_DENIALED;
+                        case 179: // ResponseCodes.company_companyLongNameTooShort
+                            result = RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
-                        case 180: // ResponseCodes.INVALID_BATTLE_EXPIRY_TIME
-                            result = RalreRen.ResponseCodes.INVALID_BATTLE_EXPIRY_TIME;
+                        case 180: // ResponseCodes.company_companyLongNameInvalid
+                            result = RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
-                        case 181: // ResponseCodes.INVALID_DEFAULT_MEMORY_UPGRADE
-                            result = RalreRen.ResponseCodes.INVALID_DEFAULT_MEMORY_UPGRADE;
+                        case 181: // ResponseCodes.company_companyShortNameTooLong
+                            result = RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
-                        case 182: // ResponseCodes.NOT_ENOUGH_GEMS_FOR_CREDIT
-                            result = RalreRen.ResponseCodes.NOT_ENOUGH_GEMS_FOR_CREDIT;
+                        case 182: // ResponseCodes.company_companyShortNameTooShort
+                            result = RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
-                        case 183: // ResponseCodes.EXCEEDED_ENERGY_REFILL_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_ENERGY_REFILL_LIMIT;
+                        case 183: // ResponseCodes.company_companyShortNameInvalid
+                            result = RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
-                        case 184: // ResponseCodes.GET_GEMS_LIST_FAILED
-                            result = RalreRen.ResponseCodes.GET_GEMS_LIST_FAILED;
+                        case 184: // ResponseCodes.company_companyDescriptionTooLong
+                            result = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
-                        case 185: // ResponseCodes.CHECK_FOR_NEW_QUIZ_FAILED
-                            result = RalreRen.ResponseCodes.CHECK_FOR_NEW_QUIZ_FAILED;
+                        case 185: // ResponseCodes.company_invitationNotFound
+                            result = RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
-                        case 186: // ResponseCodes.CLAIM_FAILED
-                            result = RalreRen.ResponseCodes.CLAIM_FAILED;
+                        case 186: // ResponseCodes.company_companyNoLongerExists
+                            result = RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
-                        case 187: // ResponseCodes.AVAILABLE_CLAN_GIFT_CLAIM_FAILED
-                            result = RalreRen.ResponseCodes.AVAILABLE_CLAN_GIFT_CLAIM_FAILED;
+                        case 187: // ResponseCodes.notification_not_found
+                            result = RalreRen.ResponseCodes.notification_not_found;
                             break;
-                        case 188: // ResponseCodes.CLOSED_GIFT_CLAIM_FAILED
-                            result = RalreRen.ResponseCodes.CLOSED_GIFT_CLAIM_FAILED;
+                        case 188: // ResponseCodes.incorrect_notification_owner
+                            result = RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
-                        case 189: // ResponseCodes.UPDATE_PLAYER_PREFERENCES_FAILED
-                            result = RalreRen.ResponseCodes.UPDATE_PLAYER_PREFERENCES_FAILED;
+                        case 189: // ResponseCodes.invalid_owner
+                            result = RalreRen.ResponseCodes.invalid_owner;
                             break;
-                        case 190: // ResponseCodes.RECORD_BATTLE_STATUS_CALCULATION_FAILED
-                            result = RalreRen.ResponseCodes.RECORD_BATTLE_STATUS_CALCULATION_FAILED;
+                        case 190: // ResponseCodes.weapon_clip_count_out_of_bounds
+                            result = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
-                        case 191: // ResponseCodes.RECORD_BATTLE_REPORT_CALCULATION_FAILED
-                            result = RalreRen.ResponseCodes.RECORD_BATTLE_REPORT_CALCULATION_FAILED;
+                        case 191: // ResponseCodes.no_flying_armyresource
+                            result = RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
-                        case 192: // ResponseCodes.UPDATE_LOCALE_FAILED
-                            result = RalreRen.ResponseCodes.UPDATE_LOCALE_FAILED;
+                        case 192: // ResponseCodes.not_for_sale
+                            result = RalreRen.ResponseCodes.not_for_sale;
                             break;
-                        case 193: // ResponseCodes.TRANSFER_PROFILE_OTP_EXPIRED
-                            result = RalreRen.ResponseCodes.TRANSFER_PROFILE_OTP_EXPIRED;
+                        case 193: // ResponseCodes.price_not_found
+                            result = RalreRen.ResponseCodes.price_not_found;
                             break;
-                        case 194: // ResponseCodes.TRANSFER_PROFILE_INVALID_OTP
-                            result = RalreRen.ResponseCodes.TRANSFER_PROFILE_INVALID_OTP;
+                        case 194: // ResponseCodes.progression_locked
+                            result = RalreRen.ResponseCodes.progression_locked;
                             break;
-                        case 195: // ResponseCodes.EXCEEDED_MAX_OTP_VERIFICATION_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_MAX_OTP_VERIFICATION_LIMIT;
+                        case 195: // ResponseCodes.squad_slot_not_owned_by_player
+                            result = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
-                        case 196: // ResponseCodes.EXCEEDED_MAX_OTP_REQUEST_LIMIT
-                            result = RalreRen.ResponseCodes.EXCEEDED_MAX_OTP_REQUEST_LIMIT;
+                        case 196: // ResponseCodes.vehicle_not_found
+                            result = RalreRen.ResponseCodes.vehicle_not_found;
                             break;
-                        case 197: // ResponseCodes.TRANSFER_PROFILE_FAILED
-                            result = RalreRen.ResponseCodes.TRANSFER_PROFILE_FAILED;
+                        case 197: // ResponseCodes.vehicle_not_owned_by_player
+                            result = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
-                        case 198: // ResponseCodes.REMOVE_LINKED_ACCOUNT_FAILED
-                            result = RalreRen.ResponseCodes.REMOVE_LINKED_ACCOUNT_FAILED;
+                        case 198: // ResponseCodes.vehicle_upgrade_not_found
+                            result = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
-                        case 199: // ResponseCodes.ALLIANCE_MESSAGE_POST_FAILED
-                            result = RalreRen.ResponseCodes.ALLIANCE_MESSAGE_POST_FAILED;
+                        case 199: // ResponseCodes.vehicle_upgrade_not_owned_by_player
+                            result = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
-                        case 200: // ResponseCodes.NONEXISTENT_TR_NODE
-                            result = RalreRen.ResponseCodes.NONEXISTENT_TR_NODE;
+                        case 200: // ResponseCodes.vehicle_upgrade_slot_not_found
+                            result = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
-                        case 201: // ResponseCodes.NONEXISTENT_BANNER
-                            result = RalreRen.ResponseCodes.NONEXISTENT_BANNER;
+                        case 201: // ResponseCodes.vehicle_upgrade_slot_mismatch
+                            result = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
-                        case 202: // ResponseCodes.BANNER_SHELF_FULL
-                            result = RalreRen.ResponseCodes.BANNER_SHELF_FULL;
+                        case 202: // ResponseCodes.ammo_template_not_found
+                            result = RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
-                        case 203: // ResponseCodes.NODE_NOT_ACQUIRED_YET
-                            result = RalreRen.ResponseCodes.NODE_NOT_ACQUIRED_YET;
+                        case 203: // ResponseCodes.vehicle_ammo_not_found
+                            result = RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
-                        case 204: // ResponseCodes.BANNER_ALREADY_EQUIPPED
-                            result = RalreRen.ResponseCodes.BANNER_ALREADY_EQUIPPED;
+                        case 204: // ResponseCodes.vehicle_ammo_not_owned_by_player
+                            result = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
-                        case 205: // ResponseCodes.WRONG_BATTLE_ID
-                            result = RalreRen.ResponseCodes.WRONG_BATTLE_ID;
+                        case 205: // ResponseCodes.vehicle_ammo_storage_not_found
+                            result = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
-                        case 206: // ResponseCodes.NO_MAINTENANCE_ALERT_AVAILABLE_FOR_USER
-                            result = RalreRen.ResponseCodes.NO_MAINTENANCE_ALERT_AVAILABLE_FOR_USER;
+                        case 206: // ResponseCodes.vehicle_ammo_slot_mismatch
+                            result = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
-                        case 207: // ResponseCodes.PLAYER_NAME_NOT_ALLOWED
-                            result = RalreRen.ResponseCodes.PLAYER_NAME_NOT_ALLOWED;
+                        case 207: // ResponseCodes.vehicle_ammo_mapping_mismatch
+                            result = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
-                        case 208: // ResponseCodes.ITEM_REMOVING_FAILED
-                            result = RalreRen.ResponseCodes.ITEM_REMOVING_FAILED;
+                        case 208: // ResponseCodes.booster_not_found
+                            result = RalreRen.ResponseCodes.booster_not_found;
                             break;
-                        case 209: // ResponseCodes.MISSING_ITEM_TO_REMOVE
-                            result = RalreRen.ResponseCodes.MISSING_ITEM_TO_REMOVE;
+                        case 209: // ResponseCodes.booster_already_activated
+                            result = RalreRen.ResponseCodes.booster_already_activated;
                             break;
-                        case 210: // ResponseCodes.UPDATE_SOCIAL_API_FAILED
-                            result = RalreRen.ResponseCodes.UPDATE_SOCIAL_API_FAILED;
+                        case 210: // ResponseCodes.booster_empty
+                            result = RalreRen.ResponseCodes.booster_empty;
                             break;
-                        case 211: // ResponseCodes.FETCH_FRIEND_API_FAILED
-                            result = RalreRen.ResponseCodes.FETCH_FRIEND_API_FAILED;
+                        case 211: // ResponseCodes.variant_incompatible
+                            result = RalreRen.ResponseCodes.variant_incompatible;
                             break;
-                        case 212: // ResponseCodes.CLAIM_REWARDS_FAILED
-                            result = RalreRen.ResponseCodes.CLAIM_REWARDS_FAILED;
+                        case 212: // ResponseCodes.variant_not_equipped
+                            result = RalreRen.ResponseCodes.variant_not_equipped;
                             break;
-                        case 213: // ResponseCodes.UPDATE_CHALLENGE_API_FAILED
-                            result = RalreRen.ResponseCodes.UPDATE_CHALLENGE_API_FAILED;
+                        case 213: // ResponseCodes.variant_not_found
+                            result = RalreRen.ResponseCodes.variant_not_found;
                             break;
-                        case 214: // ResponseCodes.UPDATE_NOTIFICATION_API_FAILED
-                            result = RalreRen.ResponseCodes.UPDATE_NOTIFICATION_API_FAILED;
+                        case 214: // ResponseCodes.variant_not_owned_by_player
+                            result = RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
-                        case 215: // ResponseCodes.UPDATE_TRIGGER_ANSWER_API_FAILED
-                            result = RalreRen.ResponseCodes.UPDATE_TRIGGER_ANSWER_API_FAILED;
+                        case 215: // ResponseCodes.variant_template_not_found
+                            result = RalreRen.ResponseCodes.variant_template_not_found;
                             break;
-                        case 216: // ResponseCodes.CHECK_MAINTENANCE_ALERT_API_FAILED
-                            result = RalreRen.ResponseCodes.CHECK_MAINTENANCE_ALERT_API_FAILED;
+                        case 216: // ResponseCodes.steam_id_mismatch
+                            result = RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
-                        case 217: // ResponseCodes.NOTIFICATION_INIT_API_FAILED
-                            result = RalreRen.ResponseCodes.NOTIFICATION_INIT_API_FAILED;
+                        case 217: // ResponseCodes.commandnode_already_equipped
+                            result = RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
-                        case 218: // ResponseCodes.FETCH_NOTIFICATION_API_FAILED
-                            result = RalreRen.ResponseCodes.FETCH_NOTIFICATION_API_FAILED;
+                        case 218: // ResponseCodes.commandnode_already_unequipped
+                            result = RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
-                        case 219: // ResponseCodes.TRIGGER_API_FAILED
-                            result = RalreRen.ResponseCodes.TRIGGER_API_FAILED;
+                        case 219: // ResponseCodes.equipment_not_allowed
+                            result = RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
-                        case 220: // ResponseCodes.LOOT_DISTRIBUTION_API_FAILED
-                            result = RalreRen.ResponseCodes.LOOT_DISTRIBUTION_API_FAILED;
+                        case 220: // ResponseCodes.battlefield_not_found
+                            result = RalreRen.ResponseCodes.battlefield_not_found;
                             break;
-                        case 221: // ResponseCodes.UPDATE_TRIGGER_API_IN_PROGRESS
-                            result = RalreRen.ResponseCodes.UPDATE_TRIGGER_API_IN_PROGRESS;
+                        case 221: // ResponseCodes.deploy_location_not_found
+                            result = RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
-                        case 222: // ResponseCodes.ONGOING_CHALLENGE_NOT_FOUND
-                            result = RalreRen.ResponseCodes.ONGOING_CHALLENGE_NOT_FOUND;
+                        case 222: // ResponseCodes.a_bridge_too_far
+                            result = RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
-                        case 223: // ResponseCodes.ONGOING_TRIGGER_NOT_FOUND
-                            result = RalreRen.ResponseCodes.ONGOING_TRIGGER_NOT_FOUND;
+                        case 223: // ResponseCodes.message_invalid_recipient
+                            result = RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
-                        case 224: // ResponseCodes.SOCIAL_UPDATE_NOT_AVAILABLE
-                            result = RalreRen.ResponseCodes.SOCIAL_UPDATE_NOT_AVAILABLE;
+                        case 224: // ResponseCodes.message_invalid_replyTo
+                            result = RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
-                        case 225: // ResponseCodes.LOGIN_PLAYER_SEARCH_FAILED
-                            result = RalreRen.ResponseCodes.LOGIN_PLAYER_SEARCH_FAILED;
+                        case 225: // ResponseCodes.battle_report_not_found
+                            result = RalreRen.ResponseCodes.battle_report_not_found;
                             break;
-                        case 226: // ResponseCodes.FETCH_ALLIANCE_LIST_FAILED
-                            result = RalreRen.ResponseCodes.FETCH_ALLIANCE_LIST_FAILED;
+                        case 226: // ResponseCodes.commandnode_queued_for_resources
+                            result = RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
-                        case 227: // ResponseCodes.ALLIANCE_ASSIST_REQUEST_FAILED
-                            result = RalreRen.ResponseCodes.ALLIANCE_ASSIST_REQUEST_FAILED;
+                        case 227: // ResponseCodes.mission_faction_full
+                            result = RalreRen.ResponseCodes.mission_faction_full;
                             break;
-                        case 228: // ResponseCodes.ALLIANCE_ASSIST_GIFT_FAILED
-                            result = RalreRen.ResponseCodes.ALLIANCE_ASSIST_GIFT_FAILED;
+                        case 228: // ResponseCodes.offer_expired
+                            result = RalreRen.ResponseCodes.offer_expired;
                             break;
-                        case 229: // ResponseCodes.ALLIANCE_LOOT_DISTRIBUTION_FAILED
-                            result = RalreRen.ResponseCodes.ALLIANCE_LOOT_DISTRIBUTION_FAILED;
+                        case 229: // ResponseCodes.player_not_premium
+                            result = RalreRen.ResponseCodes.player_not_premium;
                             break;
-                        case 230: // ResponseCodes.FIRST_TIME_OFFER
-                            result = RalreRen.ResponseCodes.FIRST_TIME_OFFER;
+                        case 230: // ResponseCodes.player_already_premium
+                            result = RalreRen.ResponseCodes.player_already_premium;
                             break;
-                        case 231: // ResponseCodes.SECOND_TIME_OFFER
-                            result = RalreRen.ResponseCodes.SECOND_TIME_OFFER;
+                        case 231: // ResponseCodes.equipment_broken
+                            result = RalreRen.ResponseCodes.equipment_broken;
                             break;
-                        case 232: // ResponseCodes.RARE_OFFER
-                            result = RalreRen.ResponseCodes.RARE_OFFER;
+                        case 232: // ResponseCodes.equipment_depleted
+                            result = RalreRen.ResponseCodes.equipment_depleted;
                             break;
-                        case 233: // ResponseCodes.RESOURCE_DIVERSION_API_FAILED
-                            result = RalreRen.ResponseCodes.RESOURCE_DIVERSION_API_FAILED;
+                        case 233: // ResponseCodes.vehicle_broken
+                            result = RalreRen.ResponseCodes.vehicle_broken;
                             break;
-                        case 234: // ResponseCodes.LOOT_CLAIM_FAILED
-                            result = RalreRen.ResponseCodes.LOOT_CLAIM_FAILED;
+                        case 234: // ResponseCodes.player_not_in_war
+                            result = RalreRen.ResponseCodes.player_not_in_war;
                             break;
-                        case 235: // ResponseCodes.HERO_PROGRESS_RESET_API_FAILED
-                            result = RalreRen.ResponseCodes.HERO_PROGRESS_RESET_API_FAILED;
+                        case 235: // ResponseCodes.weapon_ammo_mapping_mismatch
+                            result = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
-                        case 236: // ResponseCodes.POWERSPIKE_ALL_ACTS_NOT_COMPLETED
-                            result = RalreRen.ResponseCodes.POWERSPIKE_ALL_ACTS_NOT_COMPLETED;
+                        case 236: // ResponseCodes.weapon_ammo_not_found
+                            result = RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
-                        case 237: // ResponseCodes.CONVERT_ACCOUNT_FAILED
-                            result = RalreRen.ResponseCodes.CONVERT_ACCOUNT_FAILED;
+                        case 237: // ResponseCodes.weapon_ammo_not_owned_by_player
+                            result = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
-                        case 238: // ResponseCodes.PAYMENT_GATEWAY_API_INVALID_RESPONSE
-                            result = RalreRen.ResponseCodes.PAYMENT_GATEWAY_API_INVALID_RESPONSE;
+                        case 238: // ResponseCodes.character_already_added
+                            result = RalreRen.ResponseCodes.character_already_added;
                             break;
-                        case 239: // ResponseCodes.CHEAT_ALERT_COMPLETED
-                            result = RalreRen.ResponseCodes.CHEAT_ALERT_COMPLETED;
+                        case 239: // ResponseCodes.operation_not_permitted
+                            result = RalreRen.ResponseCodes.operation_not_permitted;
                             break;
-                        case 240: // ResponseCodes.LOC_API_NETWORK_TIME_INVALID
-                            result = RalreRen.ResponseCodes.LOC_API_NETWORK_TIME_INVALID;
+                        case 240: // ResponseCodes.invalid_currency
+                            result = RalreRen.ResponseCodes.invalid_currency;
                             break;
-                        case 241: // ResponseCodes.CLANREWARD_CHEST_API_FAILED
-                            result = RalreRen.ResponseCodes.CLANREWARD_CHEST_API_FAILED;
+                        case 241: // ResponseCodes.not_enough_morale
+                            result = RalreRen.ResponseCodes.not_enough_morale;
                             break;
-                        case 242: // ResponseCodes.CLANREWARD_RANK_API_FAILED
-                            result = RalreRen.ResponseCodes.CLANREWARD_RANK_API_FAILED;
+                        case 242: // ResponseCodes.membership_mismatch
+                            result = RalreRen.ResponseCodes.membership_mismatch;
                             break;
-                        case 243: // ResponseCodes.CLANREWARD_LDB_API_FAILED
-                            result = RalreRen.ResponseCodes.CLANREWARD_LDB_API_FAILED;
+                        case 243: // ResponseCodes.steam_not_logged_on
+                            result = RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
-                        case 244: // ResponseCodes.CLANREWARD_REACHED_WEEKLY_CHEST_LIMIT
-                            result = RalreRen.ResponseCodes.CLANREWARD_REACHED_WEEKLY_CHEST_LIMIT;
+                        case 244: // ResponseCodes.progression_already_unlocked
+                            result = RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
-                        case 245: // ResponseCodes.CLANREWARD_INSUFFICIENT_GEMS_TO_UPGRADE
-                            result = RalreRen.ResponseCodes.CLANREWARD_INSUFFICIENT_GEMS_TO_UPGRADE;
+                        case 245: // ResponseCodes.account_locked
+                            result = RalreRen.ResponseCodes.account_locked;
                             break;
-                        case 246: // ResponseCodes.CLANREWARD_NOT_ENOUGH_LOOT_CHEST_AVAILABLE
-                            result = RalreRen.ResponseCodes.CLANREWARD_NOT_ENOUGH_LOOT_CHEST_AVAILABLE;
+                        case 246: // ResponseCodes.equipment_not_owned_by_character
+                            result = RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
-                        case 247: // ResponseCodes.CLANREWARD_CHEST_CLAIM_STATUS_FAILED_TO_UPDATE
-                            result = RalreRen.ResponseCodes.CLANREWARD_CHEST_CLAIM_STATUS_FAILED_TO_UPDATE;
+                        case 247: // ResponseCodes.store_bundle_not_found
+                            result = RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
-                        case 248: // ResponseCodes.SPECIALOPS_GAME_START_LIMIT_REACHED
-                            result = RalreRen.ResponseCodes.SPECIALOPS_GAME_START_LIMIT_REACHED;
+                        case 248: // ResponseCodes.store_bundle_not_for_sale
+                            result = RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
-                        case 249: // ResponseCodes.SPECIALOPS_INSUFFICIENT_RANKPOINTS
-                            result = RalreRen.ResponseCodes.SPECIALOPS_INSUFFICIENT_RANKPOINTS;
+                        case 249: // ResponseCodes.store_discount_not_found
+                            result = RalreRen.ResponseCodes.store_discount_not_found;
                             break;
-                        case 250: // ResponseCodes.SPECIALOPS_INSUFFICIENT_LIVES
-                            result = RalreRen.ResponseCodes.SPECIALOPS_INSUFFICIENT_LIVES;
+                        case 250: // ResponseCodes.store_discount_not_active
+                            result = RalreRen.ResponseCodes.store_discount_not_active;
                             break;
-                        case 251: // ResponseCodes.SPECIALOPS_INVALID_PACK_SELECTED
-                            result = RalreRen.ResponseCodes.SPECIALOPS_INVALID_PACK_SELECTED;
+                        case 251: // ResponseCodes.store_discount_mismatch
+                            result = RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
-                        case 252: // ResponseCodes.SPECIALOPS_PACK_IN_PROGRESS
-                            result = RalreRen.ResponseCodes.SPECIALOPS_PACK_IN_PROGRESS;
+                        case 252: // ResponseCodes.pricing_mismatch
+                            result = RalreRen.ResponseCodes.pricing_mismatch;
                             break;
-                        case 253: // ResponseCodes.SPECIALOPS_PACK_LOCKED
-                            result = RalreRen.ResponseCodes.SPECIALOPS_PACK_LOCKED;
+                        case 253: // ResponseCodes.invite_pending
+                            result = RalreRen.ResponseCodes.invite_pending;
                             break;
-                        case 254: // ResponseCodes.SPECIALOPS_PACK_TIME_NOT_ELAPSED
-                            result = RalreRen.ResponseCodes.SPECIALOPS_PACK_TIME_NOT_ELAPSED;
+                        case 254: // ResponseCodes.invite_accepted
+                            result = RalreRen.ResponseCodes.invite_accepted;
                             break;
-                        case 255: // ResponseCodes.ASSET_BUNDLE_NOT_FOUND
-                            result = RalreRen.ResponseCodes.ASSET_BUNDLE_NOT_FOUND;
+                        case 255: // ResponseCodes.player_ignored
+                            result = RalreRen.ResponseCodes.player_ignored;
                             break;
-                        case 256: // ResponseCodes.SPECIALOPS_INSUFFICIENT_HEALTH
-                            result = RalreRen.ResponseCodes.SPECIALOPS_INSUFFICIENT_HEALTH;
+                        case 256: // ResponseCodes.not_enough_squad_points
+                            result = RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
-                        case 257: // ResponseCodes.LOADOUT_TIME_NOT_ELAPSED
-                            result = RalreRen.ResponseCodes.LOADOUT_TIME_NOT_ELAPSED;
+                        case 257: // ResponseCodes.squad_leader_not_found
+                            result = RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
-                        case 258: // ResponseCodes.MEMORY_UPGRADE_ALREADY_UP_TO_DATE
-                            result = RalreRen.ResponseCodes.MEMORY_UPGRADE_ALREADY_UP_TO_DATE;
+                        case 258: // ResponseCodes.squad_type_not_found
+                            result = RalreRen.ResponseCodes.squad_type_not_found;
                             break;
-                        case 259: // ResponseCodes.PVP_LOOTSURVEY_FAILED
-                            result = RalreRen.ResponseCodes.PVP_LOOTSURVEY_FAILED;
+                        case 259: // ResponseCodes.squad_support_slot_not_removable
+                            result = RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
-                        case 260: // ResponseCodes.SPECIALOPS_LIVES_ALREADY_COMPLETED
-                            result = RalreRen.ResponseCodes.SPECIALOPS_LIVES_ALREADY_COMPLETED;
+                        case 260: // ResponseCodes.squad_does_not_support_resource
+                            result = RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
-                        case 261: // ResponseCodes.CLAN_WAR_ALREADY_ANONOUNCED
-                            result = RalreRen.ResponseCodes.CLAN_WAR_ALREADY_ANONOUNCED;
+                        case 261: // ResponseCodes.squad_in_locked_state
+                            result = RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
-                        case 262: // ResponseCodes.CLAN_WAR_INSUFFICIENT_COOLDOWN_TIME
-                            result = RalreRen.ResponseCodes.CLAN_WAR_INSUFFICIENT_COOLDOWN_TIME;
+                        case 262: // ResponseCodes.squad_members_not_ready
+                            result = RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
-                        case 263: // ResponseCodes.CLAN_WAR_INVALID_ATTACK_COUNT
-                            result = RalreRen.ResponseCodes.CLAN_WAR_INVALID_ATTACK_COUNT;
+                        case 263: // ResponseCodes.squad_not_eligible
+                            result = RalreRen.ResponseCodes.squad_not_eligible;
                             break;
-                        case 264: // ResponseCodes.ALLIANCE_CHEST_NOT_CLAIMABLE
-                            result = RalreRen.ResponseCodes.ALLIANCE_CHEST_NOT_CLAIMABLE;
+                        case 264: // ResponseCodes.character_id_needed
+                            result = RalreRen.ResponseCodes.character_id_needed;
                             break;
-                        case 265: // ResponseCodes.ALLIANCE_CHEST_ALREADY_CLAIMED
-                            result = RalreRen.ResponseCodes.ALLIANCE_CHEST_ALREADY_CLAIMED;
+                        case 265: // ResponseCodes.invalid_steam_id
+                            result = RalreRen.ResponseCodes.invalid_steam_id;
                             break;
-                        case 266: // ResponseCodes.ALLIANCE_CHEST_ASSIST_EXCEEDED
-                            result = RalreRen.ResponseCodes.ALLIANCE_CHEST_ASSIST_EXCEEDED;
+                        case 266: // ResponseCodes.steam_call_failed
+                            result = RalreRen.ResponseCodes.steam_call_failed;
                             break;
-                        case 267: // ResponseCodes.INSUFFICIENT_GEMS_TO_ADVANCE_CHEST
-                            result = RalreRen.ResponseCodes.INSUFFICIENT_GEMS_TO_ADVANCE_CHEST;
+                        case 267: // ResponseCodes.equipment_slot_only_for_premium_members
+                            result = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         // Any number not listed above ends deserialization with an exception
                         // naming ResponseCodes and the value that failed. Unknown codes are

@@ -28,52 +28,52 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     // writing a number the reader would reject.
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, type);
                     break;
-                case RalreRen.logmessagetype.ERROR:
+                case RalreRen.logmessagetype.Unknown:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case RalreRen.logmessagetype.WARNING:
+                case RalreRen.logmessagetype.Info:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case RalreRen.logmessagetype.DEBUG:
+                case RalreRen.logmessagetype.Warning:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case RalreRen.logmessagetype.INFORMATION:
+                case RalreRen.logmessagetype.Error:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case RalreRen.logmessagetype.VERBOSE:
+                case RalreRen.logmessagetype.Exception:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case RalreRen.logmessagetype.TRACE:
+                case RalreRen.logmessagetype.Graph:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case RalreRen.logmessagetype.FATAL:
+                case RalreRen.logmessagetype.Connections:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case RalreRen.logmessagetype.CRITICAL:
+                case RalreRen.logmessagetype.Debug:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
-                case RalreRen.logmessagetype.ASSERT:
+                case RalreRen.logmessagetype.AlertMail:
                     ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
-                case RalreRen.logmessagetype.NOTICE:
+                case RalreRen.logmessagetype.ClientLoginFail:
                     ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                     break;
-                case RalreRen.logmessagetype.LOG:
+                case RalreRen.logmessagetype.BeginEvent:
                     ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                     break;
-                case RalreRen.logmessagetype.ALERT:
+                case RalreRen.logmessagetype.EndEvent:
                     ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                     break;
-                case RalreRen.logmessagetype.CONFIG:
+                case RalreRen.logmessagetype.AdminTool:
                     ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                     break;
-                case RalreRen.logmessagetype.EMERGENCY:
+                case RalreRen.logmessagetype.Transaction:
                     ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                     break;
-                case RalreRen.logmessagetype.FINE:
+                case RalreRen.logmessagetype.EventAnalysis:
                     ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                     break;
-                case RalreRen.logmessagetype.FINER:
+                case RalreRen.logmessagetype.ClientException:
                     ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                     break;
             }
@@ -130,52 +130,52 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                             reader.ThrowEnumException(typeof(RalreRen.logmessagetype), enumValue);
                             break;
                         case 0:
-                            val = RalreRen.logmessagetype.ERROR;
+                            val = RalreRen.logmessagetype.Unknown;
                             break;
                         case 1:
-                            val = RalreRen.logmessagetype.WARNING;
+                            val = RalreRen.logmessagetype.Info;
                             break;
                         case 2:
-                            val = RalreRen.logmessagetype.DEBUG;
+                            val = RalreRen.logmessagetype.Warning;
                             break;
                         case 3:
-                            val = RalreRen.logmessagetype.INFORMATION;
+                            val = RalreRen.logmessagetype.Error;
                             break;
                         case 4:
-                            val = RalreRen.logmessagetype.VERBOSE;
+                            val = RalreRen.logmessagetype.Exception;
                             break;
                         case 5:
-                            val = RalreRen.logmessagetype.TRACE;
+                            val = RalreRen.logmessagetype.Graph;
                             break;
                         case 6:
-                            val = RalreRen.logmessagetype.FATAL;
+                            val = RalreRen.logmessagetype.Connections;
                             break;
                         case 7:
-                            val = RalreRen.logmessagetype.CRITICAL;
+                            val = RalreRen.logmessagetype.Debug;
                             break;
                         case 8:
-                            val = RalreRen.logmessagetype.ASSERT;
+                            val = RalreRen.logmessagetype.AlertMail;
                             break;
                         case 9:
-                            val = RalreRen.logmessagetype.NOTICE;
+                            val = RalreRen.logmessagetype.ClientLoginFail;
                             break;
                         case 10:
-                            val = RalreRen.logmessagetype.LOG;
+                            val = RalreRen.logmessagetype.BeginEvent;
                             break;
                         case 11:
-                            val = RalreRen.logmessagetype.ALERT;
+                            val = RalreRen.logmessagetype.EndEvent;
                             break;
                         case 12:
-                            val = RalreRen.logmessagetype.CONFIG;
+                            val = RalreRen.logmessagetype.AdminTool;
                             break;
                         case 13:
-                            val = RalreRen.logmessagetype.EMERGENCY;
+                            val = RalreRen.logmessagetype.Transaction;
                             break;
                         case 14:
-                            val = RalreRen.logmessagetype.FINE;
+                            val = RalreRen.logmessagetype.EventAnalysis;
                             break;
                         case 15:
-                            val = RalreRen.logmessagetype.FINER;
+                            val = RalreRen.logmessagetype.ClientException;
                             break;
                     }
                     var typedVal = (RalreRen.logmessagetype)val;

@@ -37,758 +37,758 @@ public sealed partial class MySerializer : TypeModel
             // From Status400 through Status509, the wire number is the status number minus 400.
             // For example, Status404 is written as 4 and Status509 as 109. All of these fit in a
             // single varint byte.
-            case ResponseCodes.Status400:
+            case ResponseCodes.fail:
                 // Values 0 to 127 encode as one byte on the wire. From 128 up, including 150 to
                 // 268 further down, they take two bytes. Any message size estimate must allow for
                 // the longer encoding.
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case ResponseCodes.Status401:
+            case ResponseCodes.ok:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case ResponseCodes.Status402:
+            case ResponseCodes.add_operation_fail:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case ResponseCodes.Status403:
+            case ResponseCodes.already_friend:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case ResponseCodes.Status404:
+            case ResponseCodes.already_in_battle:
                 ProtoWriter.WriteInt32(4, b);
                 break;
-            case ResponseCodes.Status405:
+            case ResponseCodes.badge_already_selected:
                 ProtoWriter.WriteInt32(5, b);
                 break;
-            case ResponseCodes.Status406:
+            case ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32(6, b);
                 break;
-            case ResponseCodes.Status407:
+            case ResponseCodes.cannot_find_commandnode:
                 ProtoWriter.WriteInt32(7, b);
                 break;
-            case ResponseCodes.Status408:
+            case ResponseCodes.censored:
                 ProtoWriter.WriteInt32(8, b);
                 break;
-            case ResponseCodes.Status409:
+            case ResponseCodes.channel_already_added:
                 ProtoWriter.WriteInt32(9, b);
                 break;
-            case ResponseCodes.Status410:
+            case ResponseCodes.channel_creation_failed:
                 ProtoWriter.WriteInt32(10, b);
                 break;
-            case ResponseCodes.Status411:
+            case ResponseCodes.channel_membership_failed:
                 ProtoWriter.WriteInt32(11, b);
                 break;
-            case ResponseCodes.Status412:
+            case ResponseCodes.channel_not_found:
                 ProtoWriter.WriteInt32(12, b);
                 break;
-            case ResponseCodes.Status413:
+            case ResponseCodes.character_locked:
                 ProtoWriter.WriteInt32(13, b);
                 break;
-            case ResponseCodes.Status414:
+            case ResponseCodes.character_not_controlled_by_player:
                 ProtoWriter.WriteInt32(14, b);
                 break;
-            case ResponseCodes.Status415:
+            case ResponseCodes.character_not_found:
                 ProtoWriter.WriteInt32(15, b);
                 break;
-            case ResponseCodes.Status416:
+            case ResponseCodes.character_not_in_mission:
                 ProtoWriter.WriteInt32(16, b);
                 break;
-            case ResponseCodes.Status417:
+            case ResponseCodes.character_not_owned_by_player:
                 ProtoWriter.WriteInt32(17, b);
                 break;
-            case ResponseCodes.Status418:
+            case ResponseCodes.character_wrong_faction:
                 ProtoWriter.WriteInt32(18, b);
                 break;
-            case ResponseCodes.Status419:
+            case ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoWriter.WriteInt32(19, b);
                 break;
-            case ResponseCodes.Status420:
+            case ResponseCodes.commandnode_not_flying_type:
                 ProtoWriter.WriteInt32(20, b);
                 break;
-            case ResponseCodes.Status421:
+            case ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoWriter.WriteInt32(21, b);
                 break;
-            case ResponseCodes.Status422:
+            case ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoWriter.WriteInt32(22, b);
                 break;
-            case ResponseCodes.Status423:
+            case ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoWriter.WriteInt32(23, b);
                 break;
-            case ResponseCodes.Status424:
+            case ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoWriter.WriteInt32(24, b);
                 break;
-            case ResponseCodes.Status425:
+            case ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoWriter.WriteInt32(25, b);
                 break;
-            case ResponseCodes.Status426:
+            case ResponseCodes.equipment_already_selected:
                 ProtoWriter.WriteInt32(26, b);
                 break;
-            case ResponseCodes.Status427:
+            case ResponseCodes.equipment_not_equipped:
                 ProtoWriter.WriteInt32(27, b);
                 break;
-            case ResponseCodes.Status428:
+            case ResponseCodes.equipment_not_found:
                 ProtoWriter.WriteInt32(28, b);
                 break;
-            case ResponseCodes.Status429:
+            case ResponseCodes.equipment_not_owned_by_player:
                 ProtoWriter.WriteInt32(29, b);
                 break;
-            case ResponseCodes.Status430:
+            case ResponseCodes.equipment_unequipped:
                 ProtoWriter.WriteInt32(30, b);
                 break;
-            case ResponseCodes.Status431:
+            case ResponseCodes.faction_has_no_hq:
                 ProtoWriter.WriteInt32(31, b);
                 break;
-            case ResponseCodes.Status432:
+            case ResponseCodes.faction_not_found:
                 ProtoWriter.WriteInt32(32, b);
                 break;
-            case ResponseCodes.Status433:
+            case ResponseCodes.failure_already_in_transport:
                 ProtoWriter.WriteInt32(33, b);
                 break;
-            case ResponseCodes.Status434:
+            case ResponseCodes.hosting_center_info_invalid:
                 ProtoWriter.WriteInt32(34, b);
                 break;
-            case ResponseCodes.Status435:
+            case ResponseCodes.info_found:
                 ProtoWriter.WriteInt32(35, b);
                 break;
-            case ResponseCodes.Status436:
+            case ResponseCodes.invalid_name:
                 ProtoWriter.WriteInt32(36, b);
                 break;
-            case ResponseCodes.Status437:
+            case ResponseCodes.invalid_path:
                 ProtoWriter.WriteInt32(37, b);
                 break;
-            case ResponseCodes.Status438:
+            case ResponseCodes.invalid_slot:
                 ProtoWriter.WriteInt32(38, b);
                 break;
-            case ResponseCodes.Status439:
+            case ResponseCodes.last_remaining_character:
                 ProtoWriter.WriteInt32(39, b);
                 break;
-            case ResponseCodes.Status440:
+            case ResponseCodes.ldap_connection_error:
                 ProtoWriter.WriteInt32(40, b);
                 break;
-            case ResponseCodes.Status441:
+            case ResponseCodes.mission_already_running:
                 ProtoWriter.WriteInt32(41, b);
                 break;
-            case ResponseCodes.Status442:
+            case ResponseCodes.mission_locked:
                 ProtoWriter.WriteInt32(42, b);
                 break;
-            case ResponseCodes.Status443:
+            case ResponseCodes.mission_not_found:
                 ProtoWriter.WriteInt32(43, b);
                 break;
-            case ResponseCodes.Status444:
+            case ResponseCodes.mission_not_initiated:
                 ProtoWriter.WriteInt32(44, b);
                 break;
-            case ResponseCodes.Status445:
+            case ResponseCodes.mission_not_running:
                 ProtoWriter.WriteInt32(45, b);
                 break;
-            case ResponseCodes.Status446:
+            case ResponseCodes.modifier_not_found:
                 ProtoWriter.WriteInt32(46, b);
                 break;
-            case ResponseCodes.Status447:
+            case ResponseCodes.modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32(47, b);
                 break;
-            case ResponseCodes.Status448:
+            case ResponseCodes.moving_to_same_war:
                 ProtoWriter.WriteInt32(48, b);
                 break;
-            case ResponseCodes.Status449:
+            case ResponseCodes.no_compatible_spawn_slot:
                 ProtoWriter.WriteInt32(49, b);
                 break;
-            case ResponseCodes.Status450:
+            case ResponseCodes.no_free_game_server:
                 ProtoWriter.WriteInt32(50, b);
                 break;
-            case ResponseCodes.Status451:
+            case ResponseCodes.no_free_spawn_slot:
                 ProtoWriter.WriteInt32(51, b);
                 break;
-            case ResponseCodes.Status452:
+            case ResponseCodes.no_info_found:
                 ProtoWriter.WriteInt32(52, b);
                 break;
-            case ResponseCodes.Status453:
+            case ResponseCodes.no_name:
                 ProtoWriter.WriteInt32(53, b);
                 break;
-            case ResponseCodes.Status454:
+            case ResponseCodes.no_such_membership_type:
                 ProtoWriter.WriteInt32(54, b);
                 break;
-            case ResponseCodes.Status455:
+            case ResponseCodes.no_such_war_bond_type:
                 ProtoWriter.WriteInt32(55, b);
                 break;
-            case ResponseCodes.Status456:
+            case ResponseCodes.not_enough_credits:
                 ProtoWriter.WriteInt32(56, b);
                 break;
-            case ResponseCodes.Status457:
+            case ResponseCodes.not_enough_gold:
                 ProtoWriter.WriteInt32(57, b);
                 break;
-            case ResponseCodes.Status458:
+            case ResponseCodes.not_owned_by_player:
                 ProtoWriter.WriteInt32(58, b);
                 break;
-            case ResponseCodes.Status459:
+            case ResponseCodes.not_subscribed_to_channel:
                 ProtoWriter.WriteInt32(59, b);
                 break;
-            case ResponseCodes.Status460:
+            case ResponseCodes.player_already_in_match_making:
                 ProtoWriter.WriteInt32(60, b);
                 break;
-            case ResponseCodes.Status461:
+            case ResponseCodes.player_already_joined:
                 ProtoWriter.WriteInt32(61, b);
                 break;
-            case ResponseCodes.Status462:
+            case ResponseCodes.player_faction_invalid:
                 ProtoWriter.WriteInt32(62, b);
                 break;
-            case ResponseCodes.Status463:
+            case ResponseCodes.player_in_match_making:
                 ProtoWriter.WriteInt32(63, b);
                 break;
-            case ResponseCodes.Status464:
+            case ResponseCodes.player_not_found:
                 ProtoWriter.WriteInt32(64, b);
                 break;
-            case ResponseCodes.Status465:
+            case ResponseCodes.player_not_friend:
                 ProtoWriter.WriteInt32(65, b);
                 break;
-            case ResponseCodes.Status466:
+            case ResponseCodes.player_not_joined:
                 ProtoWriter.WriteInt32(66, b);
                 break;
-            case ResponseCodes.Status467:
+            case ResponseCodes.players_found:
                 ProtoWriter.WriteInt32(67, b);
                 break;
-            case ResponseCodes.Status468:
+            case ResponseCodes.players_not_found:
                 ProtoWriter.WriteInt32(68, b);
                 break;
-            case ResponseCodes.Status469:
+            case ResponseCodes.price_in_credits_negative:
                 ProtoWriter.WriteInt32(69, b);
                 break;
-            case ResponseCodes.Status470:
+            case ResponseCodes.price_in_gold_negative:
                 ProtoWriter.WriteInt32(70, b);
                 break;
-            case ResponseCodes.Status471:
+            case ResponseCodes.reconnect:
                 ProtoWriter.WriteInt32(71, b);
                 break;
-            case ResponseCodes.Status472:
+            case ResponseCodes.remove_operation_fail:
                 ProtoWriter.WriteInt32(72, b);
                 break;
-            case ResponseCodes.Status473:
+            case ResponseCodes.series_closed:
                 ProtoWriter.WriteInt32(73, b);
                 break;
-            case ResponseCodes.Status474:
+            case ResponseCodes.shop_item_not_found:
                 ProtoWriter.WriteInt32(74, b);
                 break;
-            case ResponseCodes.Status475:
+            case ResponseCodes.slot_index_mismatch:
                 ProtoWriter.WriteInt32(75, b);
                 break;
-            case ResponseCodes.Status476:
+            case ResponseCodes.target_equals_source:
                 ProtoWriter.WriteInt32(76, b);
                 break;
-            case ResponseCodes.Status477:
+            case ResponseCodes.war_not_found:
                 ProtoWriter.WriteInt32(77, b);
                 break;
-            case ResponseCodes.Status478:
+            case ResponseCodes.war_not_running_strategy_side:
                 ProtoWriter.WriteInt32(78, b);
                 break;
-            case ResponseCodes.Status479:
+            case ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoWriter.WriteInt32(79, b);
                 break;
-            case ResponseCodes.Status480:
+            case ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoWriter.WriteInt32(80, b);
                 break;
-            case ResponseCodes.Status481:
+            case ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoWriter.WriteInt32(81, b);
                 break;
-            case ResponseCodes.Status482:
+            case ResponseCodes.weapon_modifier_not_found:
                 ProtoWriter.WriteInt32(82, b);
                 break;
-            case ResponseCodes.Status483:
+            case ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32(83, b);
                 break;
-            case ResponseCodes.Status484:
+            case ResponseCodes.weapon_modifier_template_not_found:
                 ProtoWriter.WriteInt32(84, b);
                 break;
-            case ResponseCodes.Status485:
+            case ResponseCodes.weapon_not_found:
                 ProtoWriter.WriteInt32(85, b);
                 break;
-            case ResponseCodes.Status486:
+            case ResponseCodes.weapon_not_owned_by_player:
                 ProtoWriter.WriteInt32(86, b);
                 break;
-            case ResponseCodes.Status487:
+            case ResponseCodes.server_error:
                 ProtoWriter.WriteInt32(87, b);
                 break;
-            case ResponseCodes.Status488:
+            case ResponseCodes.too_many_players:
                 ProtoWriter.WriteInt32(88, b);
                 break;
-            case ResponseCodes.Status489:
+            case ResponseCodes.unknown_user:
                 ProtoWriter.WriteInt32(89, b);
                 break;
-            case ResponseCodes.Status490:
+            case ResponseCodes.no_access:
                 ProtoWriter.WriteInt32(90, b);
                 break;
-            case ResponseCodes.Status491:
+            case ResponseCodes.user_ban_permanent:
                 ProtoWriter.WriteInt32(91, b);
                 break;
-            case ResponseCodes.Status492:
+            case ResponseCodes.user_ban_temporary:
                 ProtoWriter.WriteInt32(92, b);
                 break;
-            case ResponseCodes.Status493:
+            case ResponseCodes.redirect:
                 ProtoWriter.WriteInt32(93, b);
                 break;
-            case ResponseCodes.Status494:
+            case ResponseCodes.no_handlers_available:
                 ProtoWriter.WriteInt32(94, b);
                 break;
-            case ResponseCodes.Status495:
+            case ResponseCodes.already_logged_on:
                 ProtoWriter.WriteInt32(95, b);
                 break;
-            case ResponseCodes.Status496:
+            case ResponseCodes.challenge:
                 ProtoWriter.WriteInt32(96, b);
                 break;
-            case ResponseCodes.Status497:
+            case ResponseCodes.login_success:
                 ProtoWriter.WriteInt32(97, b);
                 break;
-            case ResponseCodes.Status498:
+            case ResponseCodes.wrong_password:
                 ProtoWriter.WriteInt32(98, b);
                 break;
-            case ResponseCodes.Status499:
+            case ResponseCodes.unknown_id:
                 ProtoWriter.WriteInt32(99, b);
                 break;
-            case ResponseCodes.Status500:
+            case ResponseCodes.login_timeout:
                 ProtoWriter.WriteInt32(100, b);
                 break;
-            case ResponseCodes.Status501:
+            case ResponseCodes.no_resupply_in_battle:
                 ProtoWriter.WriteInt32(101, b);
                 break;
-            case ResponseCodes.Status502:
+            case ResponseCodes.no_resupply_insufficient_resources:
                 ProtoWriter.WriteInt32(102, b);
                 break;
-            case ResponseCodes.Status503:
+            case ResponseCodes.no_resupply_already_full:
                 ProtoWriter.WriteInt32(103, b);
                 break;
-            case ResponseCodes.Status504:
+            case ResponseCodes.hq_move_not_allowed:
                 ProtoWriter.WriteInt32(104, b);
                 break;
-            case ResponseCodes.Status505:
+            case ResponseCodes.war_is_over:
                 ProtoWriter.WriteInt32(105, b);
                 break;
-            case ResponseCodes.Status506:
+            case ResponseCodes.commandnode_template_not_found:
                 ProtoWriter.WriteInt32(106, b);
                 break;
-            case ResponseCodes.Status507:
+            case ResponseCodes.commandnode_war_instance_not_found:
                 ProtoWriter.WriteInt32(107, b);
                 break;
-            case ResponseCodes.Status508:
+            case ResponseCodes.commandnode_definition_not_found:
                 ProtoWriter.WriteInt32(108, b);
                 break;
-            case ResponseCodes.Status509:
+            case ResponseCodes.commandnode_in_battle:
                 ProtoWriter.WriteInt32(109, b);
                 break;
             // Status550 is written as 123 even though it sits between Status509 (109) and
             // Status510 (110) in this list. Its number is not derived from its name or its
             // position, so it must not be "corrected" to follow the surrounding run.
-            case ResponseCodes.Status550:
+            case ResponseCodes.commandnode_already_reset:
                 ProtoWriter.WriteInt32(123, b);
                 break;
-            case ResponseCodes.Status510:
+            case ResponseCodes.no_armyresource:
                 ProtoWriter.WriteInt32(110, b);
                 break;
-            case ResponseCodes.Status511:
+            case ResponseCodes.commandnode_not_in_queue:
                 ProtoWriter.WriteInt32(111, b);
                 break;
-            case ResponseCodes.Status512:
+            case ResponseCodes.commandnode_last_in_queue:
                 ProtoWriter.WriteInt32(112, b);
                 break;
-            case ResponseCodes.Status513:
+            case ResponseCodes.commandnode_spawn_not_found:
                 ProtoWriter.WriteInt32(113, b);
                 break;
-            case ResponseCodes.Status514:
+            case ResponseCodes.commandnode_limit_reached:
                 ProtoWriter.WriteInt32(114, b);
                 break;
-            case ResponseCodes.Status515:
+            case ResponseCodes.commandnode_parent_not_found:
                 ProtoWriter.WriteInt32(115, b);
                 break;
-            case ResponseCodes.Status516:
+            case ResponseCodes.no_resupply_in_transport:
                 ProtoWriter.WriteInt32(116, b);
                 break;
             // The run breaks here. Status517 is written as 121 and Status519 as 122, so this
             // writer never produces 117 through 120. Status510 to Status516 keep the rule of name
             // minus 400, giving 110 to 116.
-            case ResponseCodes.Status517:
+            case ResponseCodes.no_men:
                 ProtoWriter.WriteInt32(121, b);
                 break;
-            case ResponseCodes.Status519:
+            case ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoWriter.WriteInt32(122, b);
                 break;
             // Status449bis is written as 268, the largest number this method produces. It is
             // unrelated to Status449, which is written as 49.
-            case ResponseCodes.Status449bis:
+            case ResponseCodes.no_retreat_position_available:
                 ProtoWriter.WriteInt32(268, b);
                 break;
             // yeh is written as 124, directly after Status550's 123.
-            case ResponseCodes.yeh:
+            case ResponseCodes.no_player_commandnodes_found:
                 ProtoWriter.WriteInt32(124, b);
                 break;
             // Status351 and Status352 are written as 125 and 126, right after yeh at 124.
             // Status353 and above do not continue this run. They resume at 157.
-            case ResponseCodes.Status351:
+            case ResponseCodes.war_faction_is_full:
                 ProtoWriter.WriteInt32(125, b);
                 break;
-            case ResponseCodes.Status352:
+            case ResponseCodes.require_new_privacy_policy:
                 ProtoWriter.WriteInt32(126, b);
                 break;
             // Status150 through Status156 are the only members written with the same number their
             // names carry, 150 to 156. Because these numbers are above 127, each takes two varint
             // bytes. For example, 150 is written as 0x96 0x01: the low seven bits, 22, plus the
             // continuation bit give 0x96, and the remaining 1 follows.
-            case ResponseCodes.Status150:
+            case ResponseCodes.commandnode_already_deployed:
                 ProtoWriter.WriteInt32(150, b);
                 break;
-            case ResponseCodes.Status151:
+            case ResponseCodes.commandnode_deploy_limit:
                 ProtoWriter.WriteInt32(151, b);
                 break;
-            case ResponseCodes.Status152:
+            case ResponseCodes.commandnode_not_deployable:
                 ProtoWriter.WriteInt32(152, b);
                 break;
-            case ResponseCodes.Status153:
+            case ResponseCodes.not_enough_warfunds:
                 ProtoWriter.WriteInt32(153, b);
                 break;
-            case ResponseCodes.Status154:
+            case ResponseCodes.equipment_points_exceeded:
                 ProtoWriter.WriteInt32(154, b);
                 break;
-            case ResponseCodes.Status155:
+            case ResponseCodes.equipment_cant_remove_last_item:
                 ProtoWriter.WriteInt32(155, b);
                 break;
-            case ResponseCodes.Status156:
+            case ResponseCodes.character_template_not_found:
                 ProtoWriter.WriteInt32(156, b);
                 break;
             // Status353 through Status359 fill the gap left after Status156, taking 157 to 163.
             // This is the name minus 196: Status353 is written as 157.
-            case ResponseCodes.Status353:
+            case ResponseCodes.player_already_in_squad:
                 ProtoWriter.WriteInt32(157, b);
                 break;
-            case ResponseCodes.Status354:
+            case ResponseCodes.squad_slot_not_found:
                 ProtoWriter.WriteInt32(158, b);
                 break;
-            case ResponseCodes.Status355:
+            case ResponseCodes.player_not_owner:
                 ProtoWriter.WriteInt32(159, b);
                 break;
-            case ResponseCodes.Status356:
+            case ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoWriter.WriteInt32(160, b);
                 break;
-            case ResponseCodes.Status357:
+            case ResponseCodes.squad_not_found:
                 ProtoWriter.WriteInt32(161, b);
                 break;
-            case ResponseCodes.Status358:
+            case ResponseCodes.squad_size_too_small:
                 ProtoWriter.WriteInt32(162, b);
                 break;
-            case ResponseCodes.Status359:
+            case ResponseCodes.squad_slot_in_use:
                 ProtoWriter.WriteInt32(163, b);
                 break;
             // Status157 through Status169 are written as their name plus 7, giving 164 to 176. For
             // example, Status160 is written as 167. They do not reuse 157 to 163, because those
             // numbers already belong to Status353 through Status359.
-            case ResponseCodes.Status157:
+            case ResponseCodes.squad_not_owned_by_player:
                 ProtoWriter.WriteInt32(164, b);
                 break;
-            case ResponseCodes.Status158:
+            case ResponseCodes.voucher_invalid_key:
                 ProtoWriter.WriteInt32(165, b);
                 break;
-            case ResponseCodes.Status159:
+            case ResponseCodes.voucher_only_valid_at_registration:
                 ProtoWriter.WriteInt32(166, b);
                 break;
-            case ResponseCodes.Status160:
+            case ResponseCodes.voucher_has_been_revoked:
                 ProtoWriter.WriteInt32(167, b);
                 break;
-            case ResponseCodes.Status161:
+            case ResponseCodes.voucher_already_used:
                 ProtoWriter.WriteInt32(168, b);
                 break;
-            case ResponseCodes.Status162:
+            case ResponseCodes.player_tier_mismatch:
                 ProtoWriter.WriteInt32(169, b);
                 break;
-            case ResponseCodes.Status163:
+            case ResponseCodes.company_insufficientPrivileges:
                 ProtoWriter.WriteInt32(170, b);
                 break;
-            case ResponseCodes.Status164:
+            case ResponseCodes.company_memberNotFound:
                 ProtoWriter.WriteInt32(171, b);
                 break;
-            case ResponseCodes.Status165:
+            case ResponseCodes.company_playerNotFound:
                 ProtoWriter.WriteInt32(172, b);
                 break;
-            case ResponseCodes.Status166:
+            case ResponseCodes.company_cannotKickSelf:
                 ProtoWriter.WriteInt32(173, b);
                 break;
-            case ResponseCodes.Status167:
+            case ResponseCodes.company_playerAlreadyInCompany:
                 ProtoWriter.WriteInt32(174, b);
                 break;
-            case ResponseCodes.Status168:
+            case ResponseCodes.company_playerHasInvitationPending:
                 ProtoWriter.WriteInt32(175, b);
                 break;
-            case ResponseCodes.Status169:
+            case ResponseCodes.company_companyIsFull:
                 ProtoWriter.WriteInt32(176, b);
                 break;
             // Status360 through Status369 are written as their name minus 183, giving 177 to 186.
             // For example, Status365 is written as 182.
-            case ResponseCodes.Status360:
+            case ResponseCodes.company_companyNameAlreadyExists:
                 ProtoWriter.WriteInt32(177, b);
                 break;
-            case ResponseCodes.Status361:
+            case ResponseCodes.company_companyLongNameTooLong:
                 ProtoWriter.WriteInt32(178, b);
                 break;
-            case ResponseCodes.Status362:
+            case ResponseCodes.company_companyLongNameTooShort:
                 ProtoWriter.WriteInt32(179, b);
                 break;
-            case ResponseCodes.Status363:
+            case ResponseCodes.company_companyLongNameInvalid:
                 ProtoWriter.WriteInt32(180, b);
                 break;
-            case ResponseCodes.Status364:
+            case ResponseCodes.company_companyShortNameTooLong:
                 ProtoWriter.WriteInt32(181, b);
                 break;
-            case ResponseCodes.Status365:
+            case ResponseCodes.company_companyShortNameTooShort:
                 ProtoWriter.WriteInt32(182, b);
                 break;
-            case ResponseCodes.Status366:
+            case ResponseCodes.company_companyShortNameInvalid:
                 ProtoWriter.WriteInt32(183, b);
                 break;
-            case ResponseCodes.Status367:
+            case ResponseCodes.company_companyDescriptionTooLong:
                 ProtoWriter.WriteInt32(184, b);
                 break;
-            case ResponseCodes.Status368:
+            case ResponseCodes.company_invitationNotFound:
                 ProtoWriter.WriteInt32(185, b);
                 break;
-            case ResponseCodes.Status369:
+            case ResponseCodes.company_companyNoLongerExists:
                 ProtoWriter.WriteInt32(186, b);
                 break;
             // From here to the last case, each member takes the next number in case order, from
             // 187 up to 267 with no gaps. The names carry no usable numbering, so a member's wire
             // number can only be found by reading its case.
-            case ResponseCodes.Status251s:
+            case ResponseCodes.notification_not_found:
                 ProtoWriter.WriteInt32(187, b);
                 break;
-            case ResponseCodes.S20tatus25s21:
+            case ResponseCodes.incorrect_notification_owner:
                 ProtoWriter.WriteInt32(188, b);
                 break;
-            case ResponseCodes.Stba2atus25s2:
+            case ResponseCodes.invalid_owner:
                 ProtoWriter.WriteInt32(189, b);
                 break;
-            case ResponseCodes.Stba2atluws25s3:
+            case ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoWriter.WriteInt32(190, b);
                 break;
-            case ResponseCodes.Stba2atluws25s52:
+            case ResponseCodes.no_flying_armyresource:
                 ProtoWriter.WriteInt32(191, b);
                 break;
-            case ResponseCodes.Sta54tus25s354:
+            case ResponseCodes.not_for_sale:
                 ProtoWriter.WriteInt32(192, b);
                 break;
-            case ResponseCodes.Sta654tus25s354figh:
+            case ResponseCodes.price_not_found:
                 ProtoWriter.WriteInt32(193, b);
                 break;
-            case ResponseCodes.Statu343s25s441f4hyr:
+            case ResponseCodes.progression_locked:
                 ProtoWriter.WriteInt32(194, b);
                 break;
-            case ResponseCodes.Sta434tuz5s41colour:
+            case ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoWriter.WriteInt32(195, b);
                 break;
-            case ResponseCodes.Statuslopa:
+            case ResponseCodes.vehicle_not_found:
                 ProtoWriter.WriteInt32(196, b);
                 break;
-            case ResponseCodes.Statasfgdopus:
+            case ResponseCodes.vehicle_not_owned_by_player:
                 ProtoWriter.WriteInt32(197, b);
                 break;
-            case ResponseCodes.Statpsdfus:
+            case ResponseCodes.vehicle_upgrade_not_found:
                 ProtoWriter.WriteInt32(198, b);
                 break;
-            case ResponseCodes.Statdfgrfus:
+            case ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoWriter.WriteInt32(199, b);
                 break;
-            case ResponseCodes.stdfatus:
+            case ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoWriter.WriteInt32(200, b);
                 break;
-            case ResponseCodes.Statdfus:
+            case ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoWriter.WriteInt32(201, b);
                 break;
-            case ResponseCodes.Stasfdfdtus:
+            case ResponseCodes.ammo_template_not_found:
                 ProtoWriter.WriteInt32(202, b);
                 break;
-            case ResponseCodes.zdsdsdsay:
+            case ResponseCodes.vehicle_ammo_not_found:
                 ProtoWriter.WriteInt32(203, b);
                 break;
-            case ResponseCodes.fghjfhj:
+            case ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32(204, b);
                 break;
-            case ResponseCodes.Stasdfdsdsdus:
+            case ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoWriter.WriteInt32(205, b);
                 break;
-            case ResponseCodes.Statdsdfus:
+            case ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoWriter.WriteInt32(206, b);
                 break;
-            case ResponseCodes.Statgdfdus:
+            case ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32(207, b);
                 break;
-            case ResponseCodes.Statdfgus:
+            case ResponseCodes.booster_not_found:
                 ProtoWriter.WriteInt32(208, b);
                 break;
-            case ResponseCodes.dfgdfg:
+            case ResponseCodes.booster_already_activated:
                 ProtoWriter.WriteInt32(209, b);
                 break;
-            case ResponseCodes.Satertus:
+            case ResponseCodes.booster_empty:
                 ProtoWriter.WriteInt32(210, b);
                 break;
-            case ResponseCodes.Statullllus:
+            case ResponseCodes.variant_incompatible:
                 ProtoWriter.WriteInt32(211, b);
                 break;
-            case ResponseCodes.Stadfgdfgdfg:
+            case ResponseCodes.variant_not_equipped:
                 ProtoWriter.WriteInt32(212, b);
                 break;
-            case ResponseCodes.StaggggggDDDus43:
+            case ResponseCodes.variant_not_found:
                 ProtoWriter.WriteInt32(213, b);
                 break;
-            case ResponseCodes.Statdfgdfgt433:
+            case ResponseCodes.variant_not_owned_by_player:
                 ProtoWriter.WriteInt32(214, b);
                 break;
-            case ResponseCodes.St2atu222s:
+            case ResponseCodes.variant_template_not_found:
                 ProtoWriter.WriteInt32(215, b);
                 break;
-            case ResponseCodes.Status2e34:
+            case ResponseCodes.steam_id_mismatch:
                 ProtoWriter.WriteInt32(216, b);
                 break;
-            case ResponseCodes.Stdf0atus:
+            case ResponseCodes.commandnode_already_equipped:
                 ProtoWriter.WriteInt32(217, b);
                 break;
-            case ResponseCodes.StastatusBus:
+            case ResponseCodes.commandnode_already_unequipped:
                 ProtoWriter.WriteInt32(218, b);
                 break;
-            case ResponseCodes.Stdf1atus:
+            case ResponseCodes.equipment_not_allowed:
                 ProtoWriter.WriteInt32(219, b);
                 break;
-            case ResponseCodes.Stdf2atus:
+            case ResponseCodes.battlefield_not_found:
                 ProtoWriter.WriteInt32(220, b);
                 break;
-            case ResponseCodes.Statdasdfus:
+            case ResponseCodes.deploy_location_not_found:
                 ProtoWriter.WriteInt32(221, b);
                 break;
-            case ResponseCodes.Stadsfasfus:
+            case ResponseCodes.a_bridge_too_far:
                 ProtoWriter.WriteInt32(222, b);
                 break;
-            case ResponseCodes.Status4322:
+            case ResponseCodes.message_invalid_recipient:
                 ProtoWriter.WriteInt32(223, b);
                 break;
-            case ResponseCodes.Statu3s500:
+            case ResponseCodes.message_invalid_replyTo:
                 ProtoWriter.WriteInt32(224, b);
                 break;
-            case ResponseCodes.Statxus4555:
+            case ResponseCodes.battle_report_not_found:
                 ProtoWriter.WriteInt32(225, b);
                 break;
-            case ResponseCodes.St345tus4444:
+            case ResponseCodes.commandnode_queued_for_resources:
                 ProtoWriter.WriteInt32(226, b);
                 break;
-            case ResponseCodes.Statu33434s999:
+            case ResponseCodes.mission_faction_full:
                 ProtoWriter.WriteInt32(227, b);
                 break;
-            case ResponseCodes.Stat333us232:
+            case ResponseCodes.offer_expired:
                 ProtoWriter.WriteInt32(228, b);
                 break;
-            case ResponseCodes.Statuaaas233:
+            case ResponseCodes.player_not_premium:
                 ProtoWriter.WriteInt32(229, b);
                 break;
-            case ResponseCodes.Stau232tus233:
+            case ResponseCodes.player_already_premium:
                 ProtoWriter.WriteInt32(230, b);
                 break;
-            case ResponseCodes.Stat456us954:
+            case ResponseCodes.equipment_broken:
                 ProtoWriter.WriteInt32(231, b);
                 break;
-            case ResponseCodes.Stat454us954:
+            case ResponseCodes.equipment_depleted:
                 ProtoWriter.WriteInt32(232, b);
                 break;
-            case ResponseCodes.Status954:
+            case ResponseCodes.vehicle_broken:
                 ProtoWriter.WriteInt32(233, b);
                 break;
-            case ResponseCodes.Statu111s954:
+            case ResponseCodes.player_not_in_war:
                 ProtoWriter.WriteInt32(234, b);
                 break;
-            case ResponseCodes.Statu222s954:
+            case ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32(235, b);
                 break;
-            case ResponseCodes.Stat333us954:
+            case ResponseCodes.weapon_ammo_not_found:
                 ProtoWriter.WriteInt32(236, b);
                 break;
-            case ResponseCodes.Stat455us954:
+            case ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32(237, b);
                 break;
-            case ResponseCodes.Stat4554us954:
+            case ResponseCodes.character_already_added:
                 ProtoWriter.WriteInt32(238, b);
                 break;
-            case ResponseCodes.Statu5555s954:
+            case ResponseCodes.operation_not_permitted:
                 ProtoWriter.WriteInt32(239, b);
                 break;
-            case ResponseCodes.Stat6666us954:
+            case ResponseCodes.invalid_currency:
                 ProtoWriter.WriteInt32(240, b);
                 break;
-            case ResponseCodes.Stat7777us954:
+            case ResponseCodes.not_enough_morale:
                 ProtoWriter.WriteInt32(241, b);
                 break;
-            case ResponseCodes.Statu8888s954:
+            case ResponseCodes.membership_mismatch:
                 ProtoWriter.WriteInt32(242, b);
                 break;
-            case ResponseCodes.Stat9999us954:
+            case ResponseCodes.steam_not_logged_on:
                 ProtoWriter.WriteInt32(243, b);
                 break;
-            case ResponseCodes.Statu1010s954:
+            case ResponseCodes.progression_already_unlocked:
                 ProtoWriter.WriteInt32(244, b);
                 break;
-            case ResponseCodes.Statu1212s954:
+            case ResponseCodes.account_locked:
                 ProtoWriter.WriteInt32(245, b);
                 break;
-            case ResponseCodes.Statu1313s954:
+            case ResponseCodes.equipment_not_owned_by_character:
                 ProtoWriter.WriteInt32(246, b);
                 break;
-            case ResponseCodes.Sta1414tus954:
+            case ResponseCodes.store_bundle_not_found:
                 ProtoWriter.WriteInt32(247, b);
                 break;
-            case ResponseCodes.Sta1515tus954:
+            case ResponseCodes.store_bundle_not_for_sale:
                 ProtoWriter.WriteInt32(248, b);
                 break;
-            case ResponseCodes.Sta1616tus954:
+            case ResponseCodes.store_discount_not_found:
                 ProtoWriter.WriteInt32(249, b);
                 break;
-            case ResponseCodes.Sta1717tus954:
+            case ResponseCodes.store_discount_not_active:
                 ProtoWriter.WriteInt32(250, b);
                 break;
-            case ResponseCodes.Sta1818tus954:
+            case ResponseCodes.store_discount_mismatch:
                 ProtoWriter.WriteInt32(251, b);
                 break;
-            case ResponseCodes.Sta1919tus954:
+            case ResponseCodes.pricing_mismatch:
                 ProtoWriter.WriteInt32(252, b);
                 break;
-            case ResponseCodes.Sta2020tus954:
+            case ResponseCodes.invite_pending:
                 ProtoWriter.WriteInt32(253, b);
                 break;
-            case ResponseCodes.Sta2121tus954:
+            case ResponseCodes.invite_accepted:
                 ProtoWriter.WriteInt32(254, b);
                 break;
-            case ResponseCodes.Sta2222tus954:
+            case ResponseCodes.player_ignored:
                 ProtoWriter.WriteInt32(255, b);
                 break;
-            case ResponseCodes.Sta2323tus954:
+            case ResponseCodes.not_enough_squad_points:
                 ProtoWriter.WriteInt32(256, b);
                 break;
-            case ResponseCodes.Sta2424tus954:
+            case ResponseCodes.squad_leader_not_found:
                 ProtoWriter.WriteInt32(257, b);
                 break;
-            case ResponseCodes.Sta2525tus954:
+            case ResponseCodes.squad_type_not_found:
                 ProtoWriter.WriteInt32(258, b);
                 break;
-            case ResponseCodes.Sta2626tus954:
+            case ResponseCodes.squad_support_slot_not_removable:
                 ProtoWriter.WriteInt32(259, b);
                 break;
-            case ResponseCodes.Sta2727tus954:
+            case ResponseCodes.squad_does_not_support_resource:
                 ProtoWriter.WriteInt32(260, b);
                 break;
-            case ResponseCodes.Sta2828tus954:
+            case ResponseCodes.squad_in_locked_state:
                 ProtoWriter.WriteInt32(261, b);
                 break;
-            case ResponseCodes.Sta2929tus954:
+            case ResponseCodes.squad_members_not_ready:
                 ProtoWriter.WriteInt32(262, b);
                 break;
-            case ResponseCodes.Sta3030tus954:
+            case ResponseCodes.squad_not_eligible:
                 ProtoWriter.WriteInt32(263, b);
                 break;
-            case ResponseCodes.Sta3131tus954:
+            case ResponseCodes.character_id_needed:
                 ProtoWriter.WriteInt32(264, b);
                 break;
-            case ResponseCodes.Sta3232tus954:
+            case ResponseCodes.invalid_steam_id:
                 ProtoWriter.WriteInt32(265, b);
                 break;
-            case ResponseCodes.Sta3333tus954:
+            case ResponseCodes.steam_call_failed:
                 ProtoWriter.WriteInt32(266, b);
                 break;
-            case ResponseCodes.Sta3434tus954:
+            case ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32(267, b);
                 break;
             // Any response value without a case above ends up here, for example an integer cast to

@@ -50,754 +50,754 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                         // field default instead, because nothing checks that the required field
                         // was present.
                         case 0:
-                            request = global::RalreRen.ResponseCodes.Success;
+                            request = global::RalreRen.ResponseCodes.fail;
                             break;
                         case 1:
-                            request = global::RalreRen.ResponseCodes.OperationNotAllowedInCurrentState;
+                            request = global::RalreRen.ResponseCodes.ok;
                             break;
                         case 2:
-                            request = global::RalreRen.ResponseCodes.OperationNotAllowedInMissionState;
+                            request = global::RalreRen.ResponseCodes.add_operation_fail;
                             break;
                         case 3:
-                            request = global::RalreRen.ResponseCodes.OperationNotAllowedByCurrentWorldState;
+                            request = global::RalreRen.ResponseCodes.already_friend;
                             break;
                         case 4:
-                            request = global::RalreRen.ResponseCodes.ValidationError;
+                            request = global::RalreRen.ResponseCodes.already_in_battle;
                             break;
                         case 5:
-                            request = global::RalreRen.ResponseCodes.NotEnoughStrength;
+                            request = global::RalreRen.ResponseCodes.badge_already_selected;
                             break;
                         case 6:
-                            request = global::RalreRen.ResponseCodes.NotEnoughAgility;
+                            request = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         case 7:
-                            request = global::RalreRen.ResponseCodes.NotEnoughIntellect;
+                            request = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
                         case 8:
-                            request = global::RalreRen.ResponseCodes.NotEnoughStamina;
+                            request = global::RalreRen.ResponseCodes.censored;
                             break;
                         // Codes from 5 up to 16 report a missing stat or resource, one member per
                         // wire value.
                         case 9:
-                            request = global::RalreRen.ResponseCodes.NotEnoughToughness;
+                            request = global::RalreRen.ResponseCodes.channel_already_added;
                             break;
                         case 10:
-                            request = global::RalreRen.ResponseCodes.NotEnoughCharisma;
+                            request = global::RalreRen.ResponseCodes.channel_creation_failed;
                             break;
                         case 11:
-                            request = global::RalreRen.ResponseCodes.NotEnoughAbilityPoints;
+                            request = global::RalreRen.ResponseCodes.channel_membership_failed;
                             break;
                         case 12:
-                            request = global::RalreRen.ResponseCodes.NotEnoughMissionActions;
+                            request = global::RalreRen.ResponseCodes.channel_not_found;
                             break;
                         case 13:
-                            request = global::RalreRen.ResponseCodes.NotEnoughGold;
+                            request = global::RalreRen.ResponseCodes.character_locked;
                             break;
                         case 14:
-                            request = global::RalreRen.ResponseCodes.NotEnoughMorale;
+                            request = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
                         case 15:
-                            request = global::RalreRen.ResponseCodes.NotEnoughHonour;
+                            request = global::RalreRen.ResponseCodes.character_not_found;
                             break;
                         case 16:
-                            request = global::RalreRen.ResponseCodes.NotEnoughSocialActions;
+                            request = global::RalreRen.ResponseCodes.character_not_in_mission;
                             break;
                         case 17:
-                            request = global::RalreRen.ResponseCodes.ItemTemplateIsNotUsable;
+                            request = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
                         case 18:
-                            request = global::RalreRen.ResponseCodes.ItemTemplateIsNotEquippable;
+                            request = global::RalreRen.ResponseCodes.character_wrong_faction;
                             break;
                         case 19:
-                            request = global::RalreRen.ResponseCodes.NotAllowedToEquipThatComparableItemType;
+                            request = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         case 20:
-                            request = global::RalreRen.ResponseCodes.CharacterTemplateNotFound;
+                            request = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
                         case 21:
-                            request = global::RalreRen.ResponseCodes.MissionTaskTemplateNotFound;
+                            request = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         case 22:
-                            request = global::RalreRen.ResponseCodes.MissionTaskTemplateMissionTemplateIsNotExpected;
+                            request = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         case 23:
-                            request = global::RalreRen.ResponseCodes.MissionTemplateNotFound;
+                            request = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         case 24:
-                            request = global::RalreRen.ResponseCodes.ItemTemplateNotFound;
+                            request = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         // Codes from 20 up to 28 are lookup and usability failures for the various
                         // templates and inventory ids.
                         case 25:
-                            request = global::RalreRen.ResponseCodes.ItemInventoryIdNotFound;
+                            request = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         case 26:
-                            request = global::RalreRen.ResponseCodes.CharacterTemplateNotUsableByPlayer;
+                            request = global::RalreRen.ResponseCodes.equipment_already_selected;
                             break;
                         case 27:
-                            request = global::RalreRen.ResponseCodes.MissionTaskTemplateNotUsableByCharacterTemplate;
+                            request = global::RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
                         case 28:
-                            request = global::RalreRen.ResponseCodes.ItemTemplateNotUsableByPlayer;
+                            request = global::RalreRen.ResponseCodes.equipment_not_found;
                             break;
                         case 29:
-                            request = global::RalreRen.ResponseCodes.NotEnoughCharacterTemplatesAvailableForPartyGeneration;
+                            request = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
                         case 30:
-                            request = global::RalreRen.ResponseCodes.TooManyCharacterTemplatesChosenForPartyGeneration;
+                            request = global::RalreRen.ResponseCodes.equipment_unequipped;
                             break;
                         case 31:
-                            request = global::RalreRen.ResponseCodes.CharacterTemplateCountForPartyGenerationMissing;
+                            request = global::RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
                         case 32:
-                            request = global::RalreRen.ResponseCodes.GuestPartyCannotBePersisted;
+                            request = global::RalreRen.ResponseCodes.faction_not_found;
                             break;
                         // Codes from 33 up to 36 cover bans, failed authentication and duplicate
                         // logins. The clients see them through this same field.
                         case 33:
-                            request = global::RalreRen.ResponseCodes.PlayerIsBanned;
+                            request = global::RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
                         case 34:
-                            request = global::RalreRen.ResponseCodes.AuthenticationFailed;
+                            request = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
                         case 35:
-                            request = global::RalreRen.ResponseCodes.PlayerNameIsInBlacklist;
+                            request = global::RalreRen.ResponseCodes.info_found;
                             break;
                         case 36:
-                            request = global::RalreRen.ResponseCodes.PlayerAlreadyLoggedInToTheGame;
+                            request = global::RalreRen.ResponseCodes.invalid_name;
                             break;
                         case 37:
-                            request = global::RalreRen.ResponseCodes.PlayerPartyAlreadyExistsInPlayerContext;
+                            request = global::RalreRen.ResponseCodes.invalid_path;
                             break;
                         case 38:
-                            request = global::RalreRen.ResponseCodes.AtLeastOneCharacterTemplateMustBeKept;
+                            request = global::RalreRen.ResponseCodes.invalid_slot;
                             break;
                         case 39:
-                            request = global::RalreRen.ResponseCodes.PlayerAlreadyHasTooManyParties;
+                            request = global::RalreRen.ResponseCodes.last_remaining_character;
                             break;
                         case 40:
-                            request = global::RalreRen.ResponseCodes.PlayerCannotFindParty;
+                            request = global::RalreRen.ResponseCodes.ldap_connection_error;
                             break;
                         case 41:
-                            request = global::RalreRen.ResponseCodes.PlayerPartyInformationHasNoInventory;
+                            request = global::RalreRen.ResponseCodes.mission_already_running;
                             break;
                         case 42:
-                            request = global::RalreRen.ResponseCodes.NotAllGivenCharacterTemplatesAreInPlayerInventory;
+                            request = global::RalreRen.ResponseCodes.mission_locked;
                             break;
                         case 43:
-                            request = global::RalreRen.ResponseCodes.NotAllGivenItemTemplatesAreInPlayerInventory;
+                            request = global::RalreRen.ResponseCodes.mission_not_found;
                             break;
                         case 44:
-                            request = global::RalreRen.ResponseCodes.CannotCommitAttributeTrainingBecauseAlreadyCommitted;
+                            request = global::RalreRen.ResponseCodes.mission_not_initiated;
                             break;
                         case 45:
-                            request = global::RalreRen.ResponseCodes.CannotCommitAttributeTrainingBecausePartyNotInSettlementState;
+                            request = global::RalreRen.ResponseCodes.mission_not_running;
                             break;
                         case 46:
-                            request = global::RalreRen.ResponseCodes.AtLeastOneCharacterForMissionParticipationMustBepresent;
+                            request = global::RalreRen.ResponseCodes.modifier_not_found;
                             break;
                         case 47:
-                            request = global::RalreRen.ResponseCodes.AtMostOneCharacterForMissionParticipationIsAllowed;
+                            request = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
                         case 48:
-                            request = global::RalreRen.ResponseCodes.CharactersForMissionParticipationAndLiveMissionTasksProposalsCountMissmatch;
+                            request = global::RalreRen.ResponseCodes.moving_to_same_war;
                             break;
                         case 49:
-                            request = global::RalreRen.ResponseCodes.ProposedTaskTemplatesNotAllUsable;
+                            request = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
                         case 50:
-                            request = global::RalreRen.ResponseCodes.ProposedTaskTemplatesMismatchWithMissionTemplate;
+                            request = global::RalreRen.ResponseCodes.no_free_game_server;
                             break;
                         case 51:
-                            request = global::RalreRen.ResponseCodes.MissionCannotHaveLessTasksThanCharacters;
+                            request = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
                         case 52:
-                            request = global::RalreRen.ResponseCodes.CharactersDoNotBelongToOneMission;
+                            request = global::RalreRen.ResponseCodes.no_info_found;
                             break;
                         case 53:
-                            request = global::RalreRen.ResponseCodes.PlayerHasTooFewCharactersForMissionParticipation;
+                            request = global::RalreRen.ResponseCodes.no_name;
                             break;
                         // Wire 54 onward are mission and party setup failures. The mapping stays
                         // strictly one to one, so no two wire numbers share a member.
                         case 54:
-                            request = global::RalreRen.ResponseCodes.SelectedMapIsNotInCurrentWorld;
+                            request = global::RalreRen.ResponseCodes.no_such_membership_type;
                             break;
                         case 55:
-                            request = global::RalreRen.ResponseCodes.MissionTaskBudgetLoweringAttemptsExhausted;
+                            request = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
                         case 56:
-                            request = global::RalreRen.ResponseCodes.ItemInventoryIdsDoesNotDescribeDistinctWeapons;
+                            request = global::RalreRen.ResponseCodes.not_enough_credits;
                             break;
                         case 57:
-                            request = global::RalreRen.ResponseCodes.AtMostThreeItemIdsAreAllowedToBePickedForMissionParticipation;
+                            request = global::RalreRen.ResponseCodes.not_enough_gold;
                             break;
                         case 58:
-                            request = global::RalreRen.ResponseCodes.ActiveMissionExistsButCustomTasksHaveNotBeenSelected;
+                            request = global::RalreRen.ResponseCodes.not_owned_by_player;
                             break;
                         case 59:
-                            request = global::RalreRen.ResponseCodes.SocialActionIsUnknown;
+                            request = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
                         case 60:
-                            request = global::RalreRen.ResponseCodes.NotEnoughTaskMembersSelected;
+                            request = global::RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
                         case 61:
-                            request = global::RalreRen.ResponseCodes.TooManyTaskMembersSelected;
+                            request = global::RalreRen.ResponseCodes.player_already_joined;
                             break;
                         case 62:
-                            request = global::RalreRen.ResponseCodes.NoMissionTasksInCurrentMission;
+                            request = global::RalreRen.ResponseCodes.player_faction_invalid;
                             break;
                         case 63:
-                            request = global::RalreRen.ResponseCodes.TaskMembersDoNotMatchCharactersForMisisonParticipation;
+                            request = global::RalreRen.ResponseCodes.player_in_match_making;
                             break;
                         case 64:
-                            request = global::RalreRen.ResponseCodes.TooManyMissionActionsForSocialActionUsageSelected;
+                            request = global::RalreRen.ResponseCodes.player_not_found;
                             break;
                         case 65:
-                            request = global::RalreRen.ResponseCodes.NotEnoughMissionActionsForSocialActionUsageSelected;
+                            request = global::RalreRen.ResponseCodes.player_not_friend;
                             break;
                         case 66:
-                            request = global::RalreRen.ResponseCodes.MissionTaskTemplatesDoNotMatchProposalsForCurrentMission;
+                            request = global::RalreRen.ResponseCodes.player_not_joined;
                             break;
                         case 67:
-                            request = global::RalreRen.ResponseCodes.NotEnoughSocialActionsLeftInCurrentMission;
+                            request = global::RalreRen.ResponseCodes.players_found;
                             break;
                         case 68:
-                            request = global::RalreRen.ResponseCodes.WorldsAreNotAvailable;
+                            request = global::RalreRen.ResponseCodes.players_not_found;
                             break;
                         case 69:
-                            request = global::RalreRen.ResponseCodes.CharacterTemplatesDoesNotFollowSameLeaderInPlayerInventory;
+                            request = global::RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
                         case 70:
-                            request = global::RalreRen.ResponseCodes.WorldTemplateIsNotUsableByPlayer;
+                            request = global::RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
                         case 71:
-                            request = global::RalreRen.ResponseCodes.NotAllGivenItemTemplatesAreEquippableByCharacterTemplate;
+                            request = global::RalreRen.ResponseCodes.reconnect;
                             break;
                         case 72:
-                            request = global::RalreRen.ResponseCodes.CharacterTemplateIsKilled;
+                            request = global::RalreRen.ResponseCodes.remove_operation_fail;
                             break;
                         case 73:
-                            request = global::RalreRen.ResponseCodes.CharacterTemplateIsNotKilled;
+                            request = global::RalreRen.ResponseCodes.series_closed;
                             break;
                         case 74:
-                            request = global::RalreRen.ResponseCodes.MissionSimulationRanWithMissionStepCompile;
+                            request = global::RalreRen.ResponseCodes.shop_item_not_found;
                             break;
                         case 75:
-                            request = global::RalreRen.ResponseCodes.MissionSimulationRanWithoutMissionStepCompile;
+                            request = global::RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
                         case 76:
-                            request = global::RalreRen.ResponseCodes.NoActiveMission;
+                            request = global::RalreRen.ResponseCodes.target_equals_source;
                             break;
                         case 77:
-                            request = global::RalreRen.ResponseCodes.MissionIsInactive;
+                            request = global::RalreRen.ResponseCodes.war_not_found;
                             break;
                         case 78:
-                            request = global::RalreRen.ResponseCodes.MissionIsActive;
+                            request = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
                         case 79:
-                            request = global::RalreRen.ResponseCodes.MissionIsPreparingOutcome;
+                            request = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         case 80:
-                            request = global::RalreRen.ResponseCodes.MissionIsCompleted;
+                            request = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         case 81:
-                            request = global::RalreRen.ResponseCodes.NoMatchingNumberOfOutObj;
+                            request = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         case 82:
-                            request = global::RalreRen.ResponseCodes.NoTasksToSimulate;
+                            request = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
                         case 83:
-                            request = global::RalreRen.ResponseCodes.ClassifiersNotLoaded;
+                            request = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         case 84:
-                            request = global::RalreRen.ResponseCodes.MissionInitializationFailure;
+                            request = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         case 85:
-                            request = global::RalreRen.ResponseCodes.MissionTaskSimulationFailure;
+                            request = global::RalreRen.ResponseCodes.weapon_not_found;
                             break;
                         case 86:
-                            request = global::RalreRen.ResponseCodes.UserDoesntHaveDMPermission;
+                            request = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
                         case 87:
-                            request = global::RalreRen.ResponseCodes.ActiveMissionInactive_CustomTasksHaveNotBeenSelected;
+                            request = global::RalreRen.ResponseCodes.server_error;
                             break;
                         case 88:
-                            request = global::RalreRen.ResponseCodes.CouldNotFindObjectInCache;
+                            request = global::RalreRen.ResponseCodes.too_many_players;
                             break;
                         case 89:
-                            request = global::RalreRen.ResponseCodes.CouldNotFindLiveMissionInstance;
+                            request = global::RalreRen.ResponseCodes.unknown_user;
                             break;
                         case 90:
-                            request = global::RalreRen.ResponseCodes.AlreadyJoinedToParty;
+                            request = global::RalreRen.ResponseCodes.no_access;
                             break;
                         case 91:
-                            request = global::RalreRen.ResponseCodes.FriendIsAlreadyAccepted;
+                            request = global::RalreRen.ResponseCodes.user_ban_permanent;
                             break;
                         case 92:
-                            request = global::RalreRen.ResponseCodes.FriendIsAlreadyPending;
+                            request = global::RalreRen.ResponseCodes.user_ban_temporary;
                             break;
                         case 93:
-                            request = global::RalreRen.ResponseCodes.NoPartyExists;
+                            request = global::RalreRen.ResponseCodes.redirect;
                             break;
                         case 94:
-                            request = global::RalreRen.ResponseCodes.PartyInvitationNotYetSent;
+                            request = global::RalreRen.ResponseCodes.no_handlers_available;
                             break;
                         case 95:
-                            request = global::RalreRen.ResponseCodes.ReachedMaxNumberInvitesForParty;
+                            request = global::RalreRen.ResponseCodes.already_logged_on;
                             break;
                         case 96:
-                            request = global::RalreRen.ResponseCodes.JoinedServerIsNull;
+                            request = global::RalreRen.ResponseCodes.challenge;
                             break;
                         case 97:
-                            request = global::RalreRen.ResponseCodes.UnableToTryAndCatchupAllPartyInvites;
+                            request = global::RalreRen.ResponseCodes.login_success;
                             break;
                         case 98:
-                            request = global::RalreRen.ResponseCodes.ContactIsAlreadyRemoved;
+                            request = global::RalreRen.ResponseCodes.wrong_password;
                             break;
                         case 99:
-                            request = global::RalreRen.ResponseCodes.ContactIsAlreadyBlocked;
+                            request = global::RalreRen.ResponseCodes.unknown_id;
                             break;
                         case 100:
-                            request = global::RalreRen.ResponseCodes.ContactIsAlreadyExists;
+                            request = global::RalreRen.ResponseCodes.login_timeout;
                             break;
                         case 101:
-                            request = global::RalreRen.ResponseCodes.CharacterTemplateIsAlreadyInParty;
+                            request = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
                         case 102:
-                            request = global::RalreRen.ResponseCodes.PartyHasTooManyPartyInvites;
+                            request = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         case 103:
-                            request = global::RalreRen.ResponseCodes.PartyHasTooManyChracterTemplates;
+                            request = global::RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
                         case 104:
-                            request = global::RalreRen.ResponseCodes.PartyInviteIsNotPending;
+                            request = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
                         case 105:
-                            request = global::RalreRen.ResponseCodes.PartyIsDisbanded;
+                            request = global::RalreRen.ResponseCodes.war_is_over;
                             break;
                         case 106:
-                            request = global::RalreRen.ResponseCodes.PartyIsAlreadyStarted;
+                            request = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
                         case 107:
-                            request = global::RalreRen.ResponseCodes.AlreadyPromotedGuestsAtThisCombatLevel;
+                            request = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         case 108:
-                            request = global::RalreRen.ResponseCodes.AlreadyDemotedGuestsAtThisCombatLevel;
+                            request = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
                         case 109:
-                            request = global::RalreRen.ResponseCodes.AlreadyInRallyForParty;
+                            request = global::RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         case 110:
-                            request = global::RalreRen.ResponseCodes.AlreadyDiffusingCommands;
+                            request = global::RalreRen.ResponseCodes.no_armyresource;
                             break;
                         case 111:
-                            request = global::RalreRen.ResponseCodes.UserIdNotFound;
+                            request = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
                         case 112:
-                            request = global::RalreRen.ResponseCodes.UserIsOffline;
+                            request = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
                         case 113:
-                            request = global::RalreRen.ResponseCodes.NoPartyInRallyOrDiffusion;
+                            request = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
                         case 114:
-                            request = global::RalreRen.ResponseCodes.AlreadyLoggedIn;
+                            request = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
                         case 115:
-                            request = global::RalreRen.ResponseCodes.ChannelUserRoleIncompatible;
+                            request = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
                         // 116 is the last value of the first block. Wire values 117 through 120
                         // have no case and fall to the default branch, which throws.
                         case 116:
-                            request = global::RalreRen.ResponseCodes.UnableToLoadMusic;
+                            request = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         // The block restarts at 121 and runs to 126.
                         case 121:
-                            request = global::RalreRen.ResponseCodes.FailedToUpdateVoipChatSession;
+                            request = global::RalreRen.ResponseCodes.no_men;
                             break;
                         case 122:
-                            request = global::RalreRen.ResponseCodes.FailedToStartVoipChatSession;
+                            request = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         case 123:
-                            request = global::RalreRen.ResponseCodes.FailedTryingToConnectToMultiplexer;
+                            request = global::RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
                         case 124:
-                            request = global::RalreRen.ResponseCodes.AbilityTemplateNotFound;
+                            request = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
                         case 125:
-                            request = global::RalreRen.ResponseCodes.NotEnoughSilver;
+                            request = global::RalreRen.ResponseCodes.war_faction_is_full;
                             break;
                         // After 126 comes another gap. Wire values 127 through 149 are not
                         // accepted and throw like any other unlisted number.
                         case 126:
-                            request = global::RalreRen.ResponseCodes.WorldIsFull;
+                            request = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
                         // From 150 onward the codes cover party following, then directory-login
                         // and account outcomes.
                         case 150:
-                            request = global::RalreRen.ResponseCodes.CannotFollowLeadParty;
+                            request = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
                         case 151:
-                            request = global::RalreRen.ResponseCodes.CannotRemoveFollowingPartyMembers;
+                            request = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
                         // Codes from 152 up to 176 are the first set of directory-server results.
                         // The similar names at 222 and later are separate members with their own
                         // wire numbers. Do not merge them.
                         case 152:
-                            request = global::RalreRen.ResponseCodes.LdapServerDisallowedLogin;
+                            request = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
                         case 153:
-                            request = global::RalreRen.ResponseCodes.LdapServerNotReachable;
+                            request = global::RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
                         case 154:
-                            request = global::RalreRen.ResponseCodes.InvalidUserName;
+                            request = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
                         case 155:
-                            request = global::RalreRen.ResponseCodes.InvalidPassword;
+                            request = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         case 156:
-                            request = global::RalreRen.ResponseCodes.ProtocolError;
+                            request = global::RalreRen.ResponseCodes.character_template_not_found;
                             break;
                         case 157:
-                            request = global::RalreRen.ResponseCodes.AccessDenied;
+                            request = global::RalreRen.ResponseCodes.player_already_in_squad;
                             break;
                         case 158:
-                            request = global::RalreRen.ResponseCodes.LdapError;
+                            request = global::RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
                         case 159:
-                            request = global::RalreRen.ResponseCodes.OperationAborted;
+                            request = global::RalreRen.ResponseCodes.player_not_owner;
                             break;
                         case 160:
-                            request = global::RalreRen.ResponseCodes.LdapOperationsError;
+                            request = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         case 161:
-                            request = global::RalreRen.ResponseCodes.InvalidPasswordChange;
+                            request = global::RalreRen.ResponseCodes.squad_not_found;
                             break;
                         case 162:
-                            request = global::RalreRen.ResponseCodes.PasswordToShort;
+                            request = global::RalreRen.ResponseCodes.squad_size_too_small;
                             break;
                         case 163:
-                            request = global::RalreRen.ResponseCodes.PasswordToYoung;
+                            request = global::RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
                         case 164:
-                            request = global::RalreRen.ResponseCodes.PasswordInHistory;
+                            request = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
                         case 165:
-                            request = global::RalreRen.ResponseCodes.PasswordNoComplexity;
+                            request = global::RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
                         case 166:
-                            request = global::RalreRen.ResponseCodes.SecurityModelError;
+                            request = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         case 167:
-                            request = global::RalreRen.ResponseCodes.RedirectComparisonFailed;
+                            request = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
                         case 168:
-                            request = global::RalreRen.ResponseCodes.RedirectFileNotFound;
+                            request = global::RalreRen.ResponseCodes.voucher_already_used;
                             break;
                         case 169:
-                            request = global::RalreRen.ResponseCodes.NamingContextReadOnly;
+                            request = global::RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
                         case 170:
-                            request = global::RalreRen.ResponseCodes.ConnectionTerminated;
+                            request = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
                         case 171:
-                            request = global::RalreRen.ResponseCodes.Referral;
+                            request = global::RalreRen.ResponseCodes.company_memberNotFound;
                             break;
                         case 172:
-                            request = global::RalreRen.ResponseCodes.LdapConstraintViolation;
+                            request = global::RalreRen.ResponseCodes.company_playerNotFound;
                             break;
                         case 173:
-                            request = global::RalreRen.ResponseCodes.AttributeOrValueExists;
+                            request = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
                         case 174:
-                            request = global::RalreRen.ResponseCodes.LdapNoSuchObject;
+                            request = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         case 175:
-                            request = global::RalreRen.ResponseCodes.LdapEntryAlreadyExists;
+                            request = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
                         case 176:
-                            request = global::RalreRen.ResponseCodes.LdapUnwillingToPerform;
+                            request = global::RalreRen.ResponseCodes.company_companyIsFull;
                             break;
                         // Codes from 177 up to 219 cover account state and the rules for
                         // usernames, emails, passwords and confirmation codes.
                         case 177:
-                            request = global::RalreRen.ResponseCodes.Account_Already_Exists;
+                            request = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         case 178:
-                            request = global::RalreRen.ResponseCodes.Client_Not_Responding;
+                            request = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
                         case 179:
-                            request = global::RalreRen.ResponseCodes.Account_Deleted;
+                            request = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
                         case 180:
-                            request = global::RalreRen.ResponseCodes.LDAP_Security_Model_Error;
+                            request = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
                         case 181:
-                            request = global::RalreRen.ResponseCodes.Account_Disabled;
+                            request = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
                         case 182:
-                            request = global::RalreRen.ResponseCodes.Password_expired;
+                            request = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
                         case 183:
-                            request = global::RalreRen.ResponseCodes.AccountBanned;
+                            request = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
                         case 184:
-                            request = global::RalreRen.ResponseCodes.AdminAccountDisabled;
+                            request = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         // Three separate wire numbers, 185, 186 and 187, decode to three distinct
                         // username-too-short members. Keep each one paired with its own number.
                         case 185:
-                            request = global::RalreRen.ResponseCodes.UsernameTooShort_4;
+                            request = global::RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
                         case 186:
-                            request = global::RalreRen.ResponseCodes.UsernameTooShort_5;
+                            request = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
                         case 187:
-                            request = global::RalreRen.ResponseCodes.UsernameTooShort;
+                            request = global::RalreRen.ResponseCodes.notification_not_found;
                             break;
                         case 188:
-                            request = global::RalreRen.ResponseCodes.UsernameTooLong;
+                            request = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
                         case 189:
-                            request = global::RalreRen.ResponseCodes.UsernameBadCharacters;
+                            request = global::RalreRen.ResponseCodes.invalid_owner;
                             break;
                         case 190:
-                            request = global::RalreRen.ResponseCodes.UsernameExists;
+                            request = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         case 191:
-                            request = global::RalreRen.ResponseCodes.EmailTooShort;
+                            request = global::RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
                         case 192:
-                            request = global::RalreRen.ResponseCodes.EmailTooLong;
+                            request = global::RalreRen.ResponseCodes.not_for_sale;
                             break;
                         case 193:
-                            request = global::RalreRen.ResponseCodes.EmailInvalid;
+                            request = global::RalreRen.ResponseCodes.price_not_found;
                             break;
                         case 194:
-                            request = global::RalreRen.ResponseCodes.EmailExists;
+                            request = global::RalreRen.ResponseCodes.progression_locked;
                             break;
                         case 195:
-                            request = global::RalreRen.ResponseCodes.PasswordTooShort;
+                            request = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         case 196:
-                            request = global::RalreRen.ResponseCodes.PasswordTooLong;
+                            request = global::RalreRen.ResponseCodes.vehicle_not_found;
                             break;
                         case 197:
-                            request = global::RalreRen.ResponseCodes.PasswordBadCharacters;
+                            request = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         case 198:
-                            request = global::RalreRen.ResponseCodes.PasswordHasSpaces;
+                            request = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         case 199:
-                            request = global::RalreRen.ResponseCodes.UsernameHasSpaces;
+                            request = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         case 200:
-                            request = global::RalreRen.ResponseCodes.UndefinedActionOccured;
+                            request = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         case 201:
-                            request = global::RalreRen.ResponseCodes.EmailBlackListed;
+                            request = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         case 202:
-                            request = global::RalreRen.ResponseCodes.UsernameBlackListed;
+                            request = global::RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
                         case 203:
-                            request = global::RalreRen.ResponseCodes.NewPasswordBadCharacters;
+                            request = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
                         case 204:
-                            request = global::RalreRen.ResponseCodes.NewPasswordBlackListed;
+                            request = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         case 205:
-                            request = global::RalreRen.ResponseCodes.NewPasswordHasSpaces;
+                            request = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         case 206:
-                            request = global::RalreRen.ResponseCodes.NewPasswordTooLong;
+                            request = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         case 207:
-                            request = global::RalreRen.ResponseCodes.NewPasswordTooShort;
+                            request = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         case 208:
-                            request = global::RalreRen.ResponseCodes.OldPasswordWrongFormatting;
+                            request = global::RalreRen.ResponseCodes.booster_not_found;
                             break;
                         case 209:
-                            request = global::RalreRen.ResponseCodes.OldPasswordMismatch;
+                            request = global::RalreRen.ResponseCodes.booster_already_activated;
                             break;
                         case 210:
-                            request = global::RalreRen.ResponseCodes.PasswordRecoverActionMismatch;
+                            request = global::RalreRen.ResponseCodes.booster_empty;
                             break;
                         case 211:
-                            request = global::RalreRen.ResponseCodes.PasswordRecoverIsOldPasswordCorrect;
+                            request = global::RalreRen.ResponseCodes.variant_incompatible;
                             break;
                         case 212:
-                            request = global::RalreRen.ResponseCodes.ConformationCodeEmpty;
+                            request = global::RalreRen.ResponseCodes.variant_not_equipped;
                             break;
                         case 213:
-                            request = global::RalreRen.ResponseCodes.ConformationActionMismatch;
+                            request = global::RalreRen.ResponseCodes.variant_not_found;
                             break;
                         case 214:
-                            request = global::RalreRen.ResponseCodes.ConformationCodeMismatch;
+                            request = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
                         case 215:
-                            request = global::RalreRen.ResponseCodes.ConformationCodeExpired;
+                            request = global::RalreRen.ResponseCodes.variant_template_not_found;
                             break;
                         case 216:
-                            request = global::RalreRen.ResponseCodes.ConformationAccountDisabled;
+                            request = global::RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
                         case 217:
-                            request = global::RalreRen.ResponseCodes.ConformationAccountBanned;
+                            request = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
                         case 218:
-                            request = global::RalreRen.ResponseCodes.ConformationNewPasswordProblem;
+                            request = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
                         case 219:
-                            request = global::RalreRen.ResponseCodes.ConformationPasswordFormatError;
+                            request = global::RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
                         case 220:
-                            request = global::RalreRen.ResponseCodes.ResponseSysExpection;
+                            request = global::RalreRen.ResponseCodes.battlefield_not_found;
                             break;
                         case 221:
-                            request = global::RalreRen.ResponseCodes.ResponseEmptyXml;
+                            request = global::RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
                         // Codes from 222 up to 268 form the second run of directory-server
                         // results. 268 is the highest wire value accepted.
                         case 222:
-                            request = global::RalreRen.ResponseCodes.LDAPOperationError;
+                            request = global::RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
                         case 223:
-                            request = global::RalreRen.ResponseCodes.LDAPProtocolError;
+                            request = global::RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
                         case 224:
-                            request = global::RalreRen.ResponseCodes.LDAPTimeLimitExceeded;
+                            request = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
                         case 225:
-                            request = global::RalreRen.ResponseCodes.LDAPSizeLimitExceeded;
+                            request = global::RalreRen.ResponseCodes.battle_report_not_found;
                             break;
                         case 226:
-                            request = global::RalreRen.ResponseCodes.LDAPCompareFalse;
+                            request = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
                         case 227:
-                            request = global::RalreRen.ResponseCodes.LDAPCompareTrue;
+                            request = global::RalreRen.ResponseCodes.mission_faction_full;
                             break;
                         case 228:
-                            request = global::RalreRen.ResponseCodes.LDAPAuthMethodNotSupported;
+                            request = global::RalreRen.ResponseCodes.offer_expired;
                             break;
                         case 229:
-                            request = global::RalreRen.ResponseCodes.LDAPStrongAuthRequired;
+                            request = global::RalreRen.ResponseCodes.player_not_premium;
                             break;
                         case 230:
-                            request = global::RalreRen.ResponseCodes.LDAPReferral;
+                            request = global::RalreRen.ResponseCodes.player_already_premium;
                             break;
                         case 231:
-                            request = global::RalreRen.ResponseCodes.LDAPAdminLimitExceeded;
+                            request = global::RalreRen.ResponseCodes.equipment_broken;
                             break;
                         case 232:
-                            request = global::RalreRen.ResponseCodes.LDAPUnavailableCriticalExtension;
+                            request = global::RalreRen.ResponseCodes.equipment_depleted;
                             break;
                         case 233:
-                            request = global::RalreRen.ResponseCodes.LDAPConfidentialityRequired;
+                            request = global::RalreRen.ResponseCodes.vehicle_broken;
                             break;
                         case 234:
-                            request = global::RalreRen.ResponseCodes.LDAPSaslBindInProgress;
+                            request = global::RalreRen.ResponseCodes.player_not_in_war;
                             break;
                         case 235:
-                            request = global::RalreRen.ResponseCodes.LDAPNoSuchAttribute;
+                            request = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         case 236:
-                            request = global::RalreRen.ResponseCodes.LDAPUndefinedAttributeType;
+                            request = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
                         case 237:
-                            request = global::RalreRen.ResponseCodes.LDAPInappropriateMatching;
+                            request = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         case 238:
-                            request = global::RalreRen.ResponseCodes.LDAPConstraintViolation;
+                            request = global::RalreRen.ResponseCodes.character_already_added;
                             break;
                         case 239:
-                            request = global::RalreRen.ResponseCodes.LDAPAttributeOrValueExists;
+                            request = global::RalreRen.ResponseCodes.operation_not_permitted;
                             break;
                         case 240:
-                            request = global::RalreRen.ResponseCodes.LDAPInvalidAttributeSyntax;
+                            request = global::RalreRen.ResponseCodes.invalid_currency;
                             break;
                         case 241:
-                            request = global::RalreRen.ResponseCodes.LDAPNoSuchObject;
+                            request = global::RalreRen.ResponseCodes.not_enough_morale;
                             break;
                         case 242:
-                            request = global::RalreRen.ResponseCodes.LDAPAliasProblem;
+                            request = global::RalreRen.ResponseCodes.membership_mismatch;
                             break;
                         case 243:
-                            request = global::RalreRen.ResponseCodes.LDAPInvalidDNSyntax;
+                            request = global::RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
                         case 244:
-                            request = global::RalreRen.ResponseCodes.LDAPIsLeaf;
+                            request = global::RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
                         case 245:
-                            request = global::RalreRen.ResponseCodes.LDAPAliasDereferencingProblem;
+                            request = global::RalreRen.ResponseCodes.account_locked;
                             break;
                         case 246:
-                            request = global::RalreRen.ResponseCodes.LDAPInappropriateAuthentication;
+                            request = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
                         case 247:
-                            request = global::RalreRen.ResponseCodes.LDAPInvalidCredentials;
+                            request = global::RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
                         case 248:
-                            request = global::RalreRen.ResponseCodes.LDAPInsufficientAccessRights;
+                            request = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
                         case 249:
-                            request = global::RalreRen.ResponseCodes.LDAPBusy;
+                            request = global::RalreRen.ResponseCodes.store_discount_not_found;
                             break;
                         case 250:
-                            request = global::RalreRen.ResponseCodes.LDAPUnavailable;
+                            request = global::RalreRen.ResponseCodes.store_discount_not_active;
                             break;
                         case 251:
-                            request = global::RalreRen.ResponseCodes.LDAPUnwillingToPerform;
+                            request = global::RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
                         case 252:
-                            request = global::RalreRen.ResponseCodes.LDAPLoopDetect;
+                            request = global::RalreRen.ResponseCodes.pricing_mismatch;
                             break;
                         case 253:
-                            request = global::RalreRen.ResponseCodes.LDAPNamingViolation;
+                            request = global::RalreRen.ResponseCodes.invite_pending;
                             break;
                         case 254:
-                            request = global::RalreRen.ResponseCodes.LDAPObjectClassViolation;
+                            request = global::RalreRen.ResponseCodes.invite_accepted;
                             break;
                         case 255:
-                            request = global::RalreRen.ResponseCodes.LDAPNotAllowedOnNonLeaf;
+                            request = global::RalreRen.ResponseCodes.player_ignored;
                             break;
                         case 256:
-                            request = global::RalreRen.ResponseCodes.LDAPNotAllowedOnRDN;
+                            request = global::RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
                         case 257:
-                            request = global::RalreRen.ResponseCodes.LDAPEntryAlreadyExists;
+                            request = global::RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
                         case 258:
-                            request = global::RalreRen.ResponseCodes.LDAPObjectClassModsProhibited;
+                            request = global::RalreRen.ResponseCodes.squad_type_not_found;
                             break;
                         case 259:
-                            request = global::RalreRen.ResponseCodes.LDAPAffectsMultipleDSAs;
+                            request = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
                         case 260:
-                            request = global::RalreRen.ResponseCodes.LDAPOther;
+                            request = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
                         case 261:
-                            request = global::RalreRen.ResponseCodes.LDAPServerDown;
+                            request = global::RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
                         case 262:
-                            request = global::RalreRen.ResponseCodes.LDAPLocalError;
+                            request = global::RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
                         case 263:
-                            request = global::RalreRen.ResponseCodes.LDAPEncodingError;
+                            request = global::RalreRen.ResponseCodes.squad_not_eligible;
                             break;
                         case 264:
-                            request = global::RalreRen.ResponseCodes.LDAPDecodingError;
+                            request = global::RalreRen.ResponseCodes.character_id_needed;
                             break;
                         case 265:
-                            request = global::RalreRen.ResponseCodes.LDAPTimeout;
+                            request = global::RalreRen.ResponseCodes.invalid_steam_id;
                             break;
                         case 266:
-                            request = global::RalreRen.ResponseCodes.LDAPAuthUnknown;
+                            request = global::RalreRen.ResponseCodes.steam_call_failed;
                             break;
                         case 267:
-                            request = global::RalreRen.ResponseCodes.LDAPFilterError;
+                            request = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         case 268:
-                            request = global::RalreRen.ResponseCodes.LDAPUserCanceled;
+                            request = global::RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
                         // Any unlisted value throws and stops the read. This covers negatives, the
                         // two gaps, and everything above 268. The object keeps whatever it held

@@ -30,7 +30,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
         {
             // Wire value 0 is the protobuf default for an enum field. It is still written
             // explicitly because the header has already been emitted.
-            case global::RalreRen.ResponseCodes.Succeeded:
+            case global::RalreRen.ResponseCodes.fail:
                 {
                     // Encodes as the single byte 0x00 after the 0x08 header, so this message's
                     // body is the two bytes 0x08 0x00.
@@ -40,349 +40,349 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // Wire values 1 through 109 follow declaration order one step at a time. A new member
             // inserted among these cases needs its own unused number, not the next one in line.
-            case global::RalreRen.ResponseCodes.FailedAuthenticationIsNotAdub:
+            case global::RalreRen.ResponseCodes.ok:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedMalformedPacket:
+            case global::RalreRen.ResponseCodes.add_operation_fail:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedPacketNotSent:
+            case global::RalreRen.ResponseCodes.already_friend:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedPacketRecievedFromUnknownIp:
+            case global::RalreRen.ResponseCodes.already_in_battle:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedSendingPacketAsReturnMessage:
+            case global::RalreRen.ResponseCodes.badge_already_selected:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedUpdateCurrentAuth:
+            case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ErrorQueryingDataStore:
+            case global::RalreRen.ResponseCodes.cannot_find_commandnode:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(7, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedCreateUserSessionEntry:
+            case global::RalreRen.ResponseCodes.censored:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(8, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ClientAlreadyhasUserSessionOpen:
+            case global::RalreRen.ResponseCodes.channel_already_added:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(9, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AlreadyClaimedALane:
+            case global::RalreRen.ResponseCodes.channel_creation_failed:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(10, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.InvalidRequest:
+            case global::RalreRen.ResponseCodes.channel_membership_failed:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(11, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.RequestDidNotContainValidUnicodeLatin1Data:
+            case global::RalreRen.ResponseCodes.channel_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(12, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.RequestFormattedBadly:
+            case global::RalreRen.ResponseCodes.character_locked:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(13, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.NoActiveLouds:
+            case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(14, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ConsoleIsOpenPleaseCloseLocalConsole:
+            case global::RalreRen.ResponseCodes.character_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(15, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ConsoleIsSetupBySendingLaneNumber:
+            case global::RalreRen.ResponseCodes.character_not_in_mission:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(16, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ConsoleIsSetupShortRangeTerminalNode:
+            case global::RalreRen.ResponseCodes.character_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(17, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.InvalidLoudcomEncode:
+            case global::RalreRen.ResponseCodes.character_wrong_faction:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(18, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedSendingCreateLaneToSuperNode:
+            case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(19, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedRetrievingChildListFromDataStore:
+            case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(20, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToGenerateCommandID:
+            case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(21, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToSendCommandToLane:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(22, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedConstructingChildPacket:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(23, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedInSearchingListOfLanes:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(24, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.PacketNotSentAsLaneNotFoundLocally:
+            case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(25, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ParentChildCommandHandlerCreationFailure:
+            case global::RalreRen.ResponseCodes.equipment_already_selected:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(26, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UnknownLaneNumberFormatMustBeInt32:
+            case global::RalreRen.ResponseCodes.equipment_not_equipped:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(27, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToSendLaneMessageBackToClient:
+            case global::RalreRen.ResponseCodes.equipment_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(28, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.LoudComIDGeneratedSendInfoIsSetup:
+            case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(29, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UnknownNodeCannotGenerateLnKID:
+            case global::RalreRen.ResponseCodes.equipment_unequipped:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(30, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationReAuthenticationSuccessful:
+            case global::RalreRen.ResponseCodes.faction_has_no_hq:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(31, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationReAuthenticationFailed:
+            case global::RalreRen.ResponseCodes.faction_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(32, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationNotFound:
+            case global::RalreRen.ResponseCodes.failure_already_in_transport:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(33, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.OperationSucceeded:
+            case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(34, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.OperationFailed:
+            case global::RalreRen.ResponseCodes.info_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(35, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ChildWithNameAlreadyExitsInRegion:
+            case global::RalreRen.ResponseCodes.invalid_name:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(36, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ChildWithIPAlreadyExits:
+            case global::RalreRen.ResponseCodes.invalid_path:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(37, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToAddApprovedChild:
+            case global::RalreRen.ResponseCodes.invalid_slot:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(38, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UnknownCommandInCommandTable:
+            case global::RalreRen.ResponseCodes.last_remaining_character:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(39, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToAddChildCreatedFromUnApprovedChildConfig:
+            case global::RalreRen.ResponseCodes.ldap_connection_error:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(40, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UnknownCommandFromChildChildMightHaveOldApprovalList:
+            case global::RalreRen.ResponseCodes.mission_already_running:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(41, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToGenerateResponsePacket:
+            case global::RalreRen.ResponseCodes.mission_locked:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(42, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToSendResponseMessageBackToClient:
+            case global::RalreRen.ResponseCodes.mission_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(43, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedRemovingChildAtThisLevel:
+            case global::RalreRen.ResponseCodes.mission_not_initiated:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(44, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToRemoveChildFromLocalIpTable:
+            case global::RalreRen.ResponseCodes.mission_not_running:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(45, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ConfigIsInValid:
+            case global::RalreRen.ResponseCodes.modifier_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(46, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToRemoveApprovedChild:
+            case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(47, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToRemoveUnapprovedChild:
+            case global::RalreRen.ResponseCodes.moving_to_same_war:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(48, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ChildRemovedSucceefullyFromAllTables_ApprovedUnApprovedAndIpTable:
+            case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(49, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToRemoveChildFromAllTables:
+            case global::RalreRen.ResponseCodes.no_free_game_server:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(50, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UnknownRequestFromRemChildIfRemChildRemovedFromSchemaChildNeedsToTryAuthAgain:
+            case global::RalreRen.ResponseCodes.no_free_spawn_slot:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(51, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToExtractLOUD:
+            case global::RalreRen.ResponseCodes.no_info_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(52, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToAddLaneToDataBaseAtClientConnect:
+            case global::RalreRen.ResponseCodes.no_name:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(53, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToDeleteLaneFromDataBaseAtClientDisconnect:
+            case global::RalreRen.ResponseCodes.no_such_membership_type:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(54, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToDeleteLaneFromDataBaseProbablyLaneWasClosedByClient:
+            case global::RalreRen.ResponseCodes.no_such_war_bond_type:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(55, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToAddApprovalRequest:
+            case global::RalreRen.ResponseCodes.not_enough_credits:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(56, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.SuccessfullyRemovedApprovedChildConfigFromSchema:
+            case global::RalreRen.ResponseCodes.not_enough_gold:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(57, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToDeleteApprovedChildConfigFromSchema:
+            case global::RalreRen.ResponseCodes.not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(58, b);
                     break;
@@ -390,289 +390,289 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // Wire values in this part of the list still run consecutively. 59 is written here as
             // the byte 0x3B.
-            case global::RalreRen.ResponseCodes.NewParentInfo:
+            case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(59, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.InvalidParentInfo:
+            case global::RalreRen.ResponseCodes.player_already_in_match_making:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(60, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.SaveDataBaseFailed:
+            case global::RalreRen.ResponseCodes.player_already_joined:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(61, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.SaveCacheFailed:
+            case global::RalreRen.ResponseCodes.player_faction_invalid:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(62, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.LoudComIDGeneratedConnectInfoIsSetup:
+            case global::RalreRen.ResponseCodes.player_in_match_making:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(63, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UnknownCommandNode:
+            case global::RalreRen.ResponseCodes.player_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(64, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.EmptyProduct:
+            case global::RalreRen.ResponseCodes.player_not_friend:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(65, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.IncorrectNumberOfAruguments:
+            case global::RalreRen.ResponseCodes.player_not_joined:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(66, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInputThread:
+            case global::RalreRen.ResponseCodes.players_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(67, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInChildListener:
+            case global::RalreRen.ResponseCodes.players_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(68, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInServerThread:
+            case global::RalreRen.ResponseCodes.price_in_credits_negative:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(69, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInConsoleInputThread:
+            case global::RalreRen.ResponseCodes.price_in_gold_negative:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(70, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInRequestListenerThread:
+            case global::RalreRen.ResponseCodes.reconnect:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(71, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInResponseListenerThread:
+            case global::RalreRen.ResponseCodes.remove_operation_fail:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(72, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInServerThreadOperationFailed:
+            case global::RalreRen.ResponseCodes.series_closed:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(73, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInThreadStart:
+            case global::RalreRen.ResponseCodes.shop_item_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(74, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInThreadJoin:
+            case global::RalreRen.ResponseCodes.slot_index_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(75, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInThreadAbort:
+            case global::RalreRen.ResponseCodes.target_equals_source:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(76, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedInvalidLoudCom:
+            case global::RalreRen.ResponseCodes.war_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(77, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedLaneCreatedWithNoLocalIdentifier:
+            case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(78, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToAddChildConnectionInformation:
+            case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(79, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UnknownFormatInServerChildData:
+            case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(80, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToSendServerChildDataToChild:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(81, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedGettingChildInfoFromDataBase:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(82, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedSendingCommandToSuperNode:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(83, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ChildAlreadyExists:
+            case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(84, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToAddNewChildToCache:
+            case global::RalreRen.ResponseCodes.weapon_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(85, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToLocalHost:
+            case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(86, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ParentChildCommandHandlerAlreadyExists:
+            case global::RalreRen.ResponseCodes.server_error:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(87, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToSendLaneNumberMismatch:
+            case global::RalreRen.ResponseCodes.too_many_players:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(88, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInRemoveLaneConnectionsTableEntryHandler:
+            case global::RalreRen.ResponseCodes.unknown_user:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(89, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToSendDisconnectConLaneNotFoundInDb:
+            case global::RalreRen.ResponseCodes.no_access:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(90, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedToSendMalformedLoudCom:
+            case global::RalreRen.ResponseCodes.user_ban_permanent:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(91, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.RegNumberMustBeNonZeroIntegerValue:
+            case global::RalreRen.ResponseCodes.user_ban_temporary:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(92, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ChildSelfRegistered:
+            case global::RalreRen.ResponseCodes.redirect:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(93, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.TransitioniningSpreadSheetData:
+            case global::RalreRen.ResponseCodes.no_handlers_available:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(94, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.TransitioniningNativeSqlData:
+            case global::RalreRen.ResponseCodes.already_logged_on:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(95, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.DataTransitionRebootSysHesitantly:
+            case global::RalreRen.ResponseCodes.challenge:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(96, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.DataTransitionFailedNoFuchFile:
+            case global::RalreRen.ResponseCodes.login_success:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(97, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.TransitioningSuffeciencyTestFailed:
+            case global::RalreRen.ResponseCodes.wrong_password:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(98, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ParentchildPropmcRequestInitializedTransitToSleep:
+            case global::RalreRen.ResponseCodes.unknown_id:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(99, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.TransitToSleepSucceeded:
+            case global::RalreRen.ResponseCodes.login_timeout:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.TransitToSleepFailed:
+            case global::RalreRen.ResponseCodes.no_resupply_in_battle:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(101, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInSendTransitionRequestToState:
+            case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(102, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInTransitionAttempt:
+            case global::RalreRen.ResponseCodes.no_resupply_already_full:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(103, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInRequestListenerThreadAttemptRestart:
+            case global::RalreRen.ResponseCodes.hq_move_not_allowed:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(104, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInChildPacketListenerThread:
+            case global::RalreRen.ResponseCodes.war_is_over:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(105, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ExceptionInChildPacketListenerThreadAttemptReStart:
+            case global::RalreRen.ResponseCodes.commandnode_template_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(106, b);
                     break;
@@ -680,19 +680,19 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // 107 to 109 are the last values before the sequence stops following declaration
             // order.
-            case global::RalreRen.ResponseCodes.HttpCommandRecieved:
+            case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(107, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.HttpConnectionRequestAccpeted:
+            case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(108, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.InvalidHttpCommand:
+            case global::RalreRen.ResponseCodes.commandnode_in_battle:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(109, b);
                     break;
@@ -700,7 +700,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // This member is written as 123, out of declaration order. The values 110 to 116
             // assigned below are therefore not a continuation of this one.
-            case global::RalreRen.ResponseCodes.NotImplementedInDataPacketProcessorForNativeDatabase:
+            case global::RalreRen.ResponseCodes.commandnode_already_reset:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(123, b);
                     break;
@@ -708,37 +708,37 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // Numbering resumes at 110 after the 123 above. Values 110 through 116 are
             // consecutive.
-            case global::RalreRen.ResponseCodes.AuthenticationConfigIsValid:
+            case global::RalreRen.ResponseCodes.no_armyresource:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(110, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationDataIntegrityCheckActive:
+            case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(111, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationDataIntegrityCheckFailedPleaseUseCorrectConfig:
+            case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(112, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.RegNumberAlreadyInUse:
+            case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(113, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.TryingChangeRegNumber:
+            case global::RalreRen.ResponseCodes.commandnode_limit_reached:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(114, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.HandshakeSucceeded:
+            case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(115, b);
                     break;
@@ -746,20 +746,20 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // 116 is the last of this run. No member shown here is written as 117, 118, 119 or
             // 120.
-            case global::RalreRen.ResponseCodes.HandshakeFailedNeedParentRetransmitConfig:
+            case global::RalreRen.ResponseCodes.no_resupply_in_transport:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(116, b);
                     break;
                 }
 
             // This run starts at 121 and 122, which sit just before the 123 already used above.
-            case global::RalreRen.ResponseCodes.ApiResponse_InvalidDate:
+            case global::RalreRen.ResponseCodes.no_men:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(121, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ApiResponse_InvalidInput:
+            case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(122, b);
                     break;
@@ -767,130 +767,130 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // Written as 268, well above its neighbours. It is the largest wire value this method
             // emits and encodes in two bytes as 0x8C 0x02.
-            case global::RalreRen.ResponseCodes.ExceptionForFileReadOrWrite:
+            case global::RalreRen.ResponseCodes.no_retreat_position_available:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(268, b);
                     break;
                 }
 
             // 124 through 126 fill the gap left between 123 and the 150 block.
-            case global::RalreRen.ResponseCodes.FakeFileResponse:
+            case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(124, b);
                     break;
                 }
 
             // 125 is still at most 127, so it fits in one varint byte (0x7D).
-            case global::RalreRen.ResponseCodes.EmailVerificationSucceeded:
+            case global::RalreRen.ResponseCodes.war_faction_is_full:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(125, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.EmailVerificationFailed:
+            case global::RalreRen.ResponseCodes.require_new_privacy_policy:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(126, b);
                     break;
                 }
 
             // A new block starts at 150. No member shown here uses 127 through 149.
-            case global::RalreRen.ResponseCodes.NoAuthServerConfigured:
+            case global::RalreRen.ResponseCodes.commandnode_already_deployed:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(150, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationRegistrationNotAllowed:
+            case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(151, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientRegistered:
+            case global::RalreRen.ResponseCodes.commandnode_not_deployable:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(152, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationBadAuthMsgFormat:
+            case global::RalreRen.ResponseCodes.not_enough_warfunds:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(153, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientNotFound:
+            case global::RalreRen.ResponseCodes.equipment_points_exceeded:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(154, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationSucceeded:
+            case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(155, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedBadPassword:
+            case global::RalreRen.ResponseCodes.character_template_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(156, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedClientAccountStateNotActive:
+            case global::RalreRen.ResponseCodes.player_already_in_squad:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(157, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedClientSessionStateNotActive:
+            case global::RalreRen.ResponseCodes.squad_slot_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(158, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedClientServiceSessionStateNotActive:
+            case global::RalreRen.ResponseCodes.player_not_owner:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(159, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedSessionIdIncorrect:
+            case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(160, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedPasswordResetExpectedLoginExpected:
+            case global::RalreRen.ResponseCodes.squad_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(161, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedAttempPasswordDoesNotMatchNewPassSuggestReset:
+            case global::RalreRen.ResponseCodes.squad_size_too_small:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(162, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedOldPasswordDoesNotMatch:
+            case global::RalreRen.ResponseCodes.squad_slot_in_use:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(163, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedNewPasswordsDoNotMatch:
+            case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(164, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedEmailVerificationCodeDoNotMatch:
+            case global::RalreRen.ResponseCodes.voucher_invalid_key:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(165, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientReauthenciationFailedPasswordResetNeedsToBeInitedFirst:
+            case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(166, b);
                     break;
@@ -898,190 +898,190 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // The three lock codes take 167 to 169, one per lock scope: account, user session and
             // service session.
-            case global::RalreRen.ResponseCodes.AuthenticationClientLock_UserAccountLocked:
+            case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(167, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientLock_UserSessionLocked:
+            case global::RalreRen.ResponseCodes.voucher_already_used:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(168, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthenticationClientLock_ServiceSessionLocked:
+            case global::RalreRen.ResponseCodes.player_tier_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(169, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ReauthAttemptFailed_ServiceSessionInvalid:
+            case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(170, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ReauthAttemptFailed_OutOfSequence:
+            case global::RalreRen.ResponseCodes.company_memberNotFound:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(171, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.ReauthAttemptFailed_AccountStatus:
+            case global::RalreRen.ResponseCodes.company_playerNotFound:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(172, b);
                     break;
                 }
 
             // Password-reset state codes occupy 173 through 178.
-            case global::RalreRen.ResponseCodes.StatePwsCommandPasswordResetUpdatedOrCreatedSuccessfully:
+            case global::RalreRen.ResponseCodes.company_cannotKickSelf:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(173, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StatePwscmmCommandPasswordResetInitialized:
+            case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(174, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StatePwscmmCommandPasswordResetAboutFirstAttemptExpiredReinitInProgress:
+            case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(175, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StatePwscmmFailedToInitiatePasswordReset:
+            case global::RalreRen.ResponseCodes.company_companyIsFull:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(176, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StatePwscmmFailedToSendVerificationCodeByEmail:
+            case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(177, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.Dbet_PasswordResetTableIsEmpty:
+            case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(178, b);
                     break;
                 }
 
             // Account-creation results occupy 179 through 188 as one contiguous block.
-            case global::RalreRen.ResponseCodes.AccountCreation_EmailIsNotValid:
+            case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(179, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_PasswordDoesNotMeedMinRequirements:
+            case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(180, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_EmailAlreadyExistsWithIncompleteProcess:
+            case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(181, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_EmailAlreadyExistsWithCompleteProcess:
+            case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(182, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_FailedToSendWelcomeEmail:
+            case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(183, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_FailedToCreateNewAccount:
+            case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(184, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_CompletionTimeLimitEnded:
+            case global::RalreRen.ResponseCodes.company_invitationNotFound:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(185, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_IncompleteAccountToCompleteProcessing:
+            case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(186, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_StatusIsNotReady:
+            case global::RalreRen.ResponseCodes.notification_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(187, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountCreation_FailedToSaveAccount:
+            case global::RalreRen.ResponseCodes.incorrect_notification_owner:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(188, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateLogout_ClientForceLogoutAccomplishedIfAnythingGone:
+            case global::RalreRen.ResponseCodes.invalid_owner:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(189, b);
                     break;
                 }
 
             // Account access-change results occupy 190 through 197.
-            case global::RalreRen.ResponseCodes.AccountAccessChange_CannotChangeAccountRoleOnTestAccount:
+            case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(190, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountAccessChange_CouldNotFindAccountDbEntryToUpdate:
+            case global::RalreRen.ResponseCodes.no_flying_armyresource:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(191, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountAccessChange_CouldNotAssertNewAccessCode:
+            case global::RalreRen.ResponseCodes.not_for_sale:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(192, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountAccessChange_AttemptAlreadyCompleted:
+            case global::RalreRen.ResponseCodes.price_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(193, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountAccessChange_AttemptIsExpired:
+            case global::RalreRen.ResponseCodes.progression_locked:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(194, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountAccessChange_VerificationCodeMatches:
+            case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(195, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountAccessChange_FailedToChangeAccountRole:
+            case global::RalreRen.ResponseCodes.vehicle_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(196, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountAccessChange_FailedToDeleteStateEntry:
+            case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(197, b);
                     break;
@@ -1089,347 +1089,347 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // State-management codes continue the same consecutive numbering, from 198 through
             // 221.
-            case global::RalreRen.ResponseCodes.StateManage_ReauthServiceSessionID_FromClient_ChangeAccountRole:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(198, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ReauthServiceSessionID_FromClient_ChangeAccountLock:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(199, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_HelpRequest_TransferToNextStep_RequestCode:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(200, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_HelpRequest_ClientRepliedInvalidVerificationCode:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(201, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_GetMyServicesRequestVoucher_RequestSucceeded:
+            case global::RalreRen.ResponseCodes.ammo_template_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(202, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_GetMyServicesRequestVoucher_FailedToReadStateTable:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(203, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_GetMyServicesRequestVoucher_FailedDueToUpdateStillInProgress:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(204, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_GetMyServicesRequestVoucher_FailedDueToBadClientSession:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(205, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_GetMyServicesRequestVoucher_FailedDueToClientSessionExpired:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(206, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_GetMyServicesRequestVoucher_MyServcesReturnJsonIsTooBig:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(207, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_GetMyServices_RequestDidNotExecute_ReauthiCodeDidNotMatched:
+            case global::RalreRen.ResponseCodes.booster_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(208, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_RequestCodeDidNotMatched:
+            case global::RalreRen.ResponseCodes.booster_already_activated:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(209, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_FailedToSaveRequest:
+            case global::RalreRen.ResponseCodes.booster_empty:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(210, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_CancelledChangeRequest:
+            case global::RalreRen.ResponseCodes.variant_incompatible:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(211, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_FailedToResetState:
+            case global::RalreRen.ResponseCodes.variant_not_equipped:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(212, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_CouldNotFindServiceToBeRemoved:
+            case global::RalreRen.ResponseCodes.variant_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(213, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_FailedToCancelServiceSessionAtTarget:
+            case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(214, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_FailedToRetrieveSessionInformation:
+            case global::RalreRen.ResponseCodes.variant_template_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(215, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_FailedToRetrieveUpdatedSessionInformation:
+            case global::RalreRen.ResponseCodes.steam_id_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(216, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_CouldNotFindServiceToFindParentOfMatchingService:
+            case global::RalreRen.ResponseCodes.commandnode_already_equipped:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(217, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_ChangeAccountRole_FailedToDeleteChildRegistrationReferenceAtParent:
+            case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(218, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_HelpRequest_RequestCodeDidNotMatched:
+            case global::RalreRen.ResponseCodes.equipment_not_allowed:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(219, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_PasswordResetRequest_RequestCodeDidNotMatched:
+            case global::RalreRen.ResponseCodes.battlefield_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(220, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateManage_CommandSearch_RequestCodeDidNotMatched:
+            case global::RalreRen.ResponseCodes.deploy_location_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(221, b);
                     break;
                 }
 
             // Account-lock outcomes occupy 222 through 227.
-            case global::RalreRen.ResponseCodes.AccountLock_FailedToExtractSessionInformation:
+            case global::RalreRen.ResponseCodes.a_bridge_too_far:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(222, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountLock_FailedToExtractStateInformation:
+            case global::RalreRen.ResponseCodes.message_invalid_recipient:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(223, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountLock_OperationNotApplicableGivenCurrentLockValue:
+            case global::RalreRen.ResponseCodes.message_invalid_replyTo:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(224, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountLock_FailedToChangeLock:
+            case global::RalreRen.ResponseCodes.battle_report_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(225, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountLock_FailedToCancelServiceSessionsLinkedToAccountSession:
+            case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(226, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountLock_FailedToCancelLogin:
+            case global::RalreRen.ResponseCodes.mission_faction_full:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(227, b);
                     break;
                 }
 
             // State-entry outcomes occupy 228 through 237.
-            case global::RalreRen.ResponseCodes.StateEntry_AccountSessionWithIdAlreadyConfigured:
+            case global::RalreRen.ResponseCodes.offer_expired:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(228, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_FieldOrValueSetFailedFormatCheck:
+            case global::RalreRen.ResponseCodes.player_not_premium:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(229, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_MyContactsClientSessionIdSetMismatch:
+            case global::RalreRen.ResponseCodes.player_already_premium:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(230, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_MyContactsServiceSessionIdSetMismatch:
+            case global::RalreRen.ResponseCodes.equipment_broken:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(231, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_MyServicesClientSessionIdSetMismatch:
+            case global::RalreRen.ResponseCodes.equipment_depleted:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(232, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_MyServicesServiceSessionIdSetMismatch:
+            case global::RalreRen.ResponseCodes.vehicle_broken:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(233, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_MyContactsFailedToCreate:
+            case global::RalreRen.ResponseCodes.player_not_in_war:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(234, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_MyContactsFailedToUpdate:
+            case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(235, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_MyServicesFailedToCreate:
+            case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(236, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.StateEntry_MyServicesFailedToUpdate:
+            case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(237, b);
                     break;
                 }
 
             // Data-extraction failures occupy 238 through 241.
-            case global::RalreRen.ResponseCodes.DataExtraction_FailedToGetMyContactsServicesRequestIdMatch:
+            case global::RalreRen.ResponseCodes.character_already_added:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(238, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.DataExtraction_FailedToGetMyContactsServicesGetJson:
+            case global::RalreRen.ResponseCodes.operation_not_permitted:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(239, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.DataExtraction_FailedToGetMyServicesRequestIdMatch:
+            case global::RalreRen.ResponseCodes.invalid_currency:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(240, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.DataExtraction_FailedToGetMyServicesGetJson:
+            case global::RalreRen.ResponseCodes.not_enough_morale:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(241, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UncommonGetMyServicesPinPair:
+            case global::RalreRen.ResponseCodes.membership_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(242, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UncommonGetMyServicesPropmc:
+            case global::RalreRen.ResponseCodes.steam_not_logged_on:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(243, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UncommonGetMyServicesMixedParentChild:
+            case global::RalreRen.ResponseCodes.progression_already_unlocked:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(244, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.UnCommonGetMyServicesResponseIsTooBig:
+            case global::RalreRen.ResponseCodes.account_locked:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(245, b);
                     break;
                 }
 
             // Auth-token outcomes occupy 246 through 248.
-            case global::RalreRen.ResponseCodes.AuthToken_RequestIdDidNotMatched:
+            case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(246, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthToken_Stateful_FailedUpdateState:
+            case global::RalreRen.ResponseCodes.store_bundle_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(247, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthToken_Stateless_FailedInsertUpdateStaticState:
+            case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(248, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.MyServices_RequestIdDidNotMatched:
+            case global::RalreRen.ResponseCodes.store_discount_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(249, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.MyServices_FailedToQueryStorageForServices:
+            case global::RalreRen.ResponseCodes.store_discount_not_active:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(250, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.MyContacts_RequestNoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.store_discount_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(251, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.MyContacts_FailedToQueryStorageForContacts:
+            case global::RalreRen.ResponseCodes.pricing_mismatch:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(252, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountLock_RequestNoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.invite_pending:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(253, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AccountRoleChange_RequestNoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.invite_accepted:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(254, b);
                     break;
@@ -1437,7 +1437,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // 255 is the last value whose low seven bits are all ones before 256. It encodes as
             // 0xFF 0x01.
-            case global::RalreRen.ResponseCodes.AccountRoleChange_EntryExits:
+            case global::RalreRen.ResponseCodes.player_ignored:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(255, b);
                     break;
@@ -1445,67 +1445,67 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // 256 encodes as 0x80 0x02. Crossing the one-byte unsigned range has no special
             // meaning in varint encoding, since the length change already happened at 128.
-            case global::RalreRen.ResponseCodes.AccountRoleChange_ProcedureProceeding:
+            case global::RalreRen.ResponseCodes.not_enough_squad_points:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(256, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.CommandSearch_NoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.squad_leader_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(257, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.HelpRequest_NoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.squad_type_not_found:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(258, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.PasswordResetRequest_NoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(259, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.PasswordAndAccountChange_InitReq_RequestNoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(260, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.PasswordAndAccountChange_VerReq_RequestNoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.squad_in_locked_state:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(261, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthCreation_RequestNoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.squad_members_not_ready:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(262, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthCreation_NoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.squad_not_eligible:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(263, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthReauthentication_RequestNoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.character_id_needed:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(264, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.AuthSelfLogout_RequestNoteDidNotMatched:
+            case global::RalreRen.ResponseCodes.invalid_steam_id:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(265, b);
                     break;
                 }
 
-            case global::RalreRen.ResponseCodes.FailedUpdateStateFieldMismatchOrTypeMismatch:
+            case global::RalreRen.ResponseCodes.steam_call_failed:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(266, b);
                     break;
@@ -1513,7 +1513,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 
             // 267 is the highest consecutive value. The single larger value, 268, is assigned out
             // of order above.
-            case global::RalreRen.ResponseCodes.FailedToUpdatePasswordRequestTable:
+            case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(267, b);
                     break;

@@ -23,986 +23,986 @@ public sealed partial class MySerializer : TypeModel {
 		// compatibility with data already written. Most follow declaration order, but several are
 		// out of sequence, and 117-120 and 127-149 are never written.
 		switch(c) {
-			case RalreRen.ResponseCodes.SUCCESS: {
+			case RalreRen.ResponseCodes.fail: {
 				// SUCCESS is written as 0 rather than omitted, so the message bytes are 0x08 0x00.
 				ProtoWriter.WriteInt32((int)0, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.DATABASE_ERROR: {
+			case RalreRen.ResponseCodes.ok: {
 				ProtoWriter.WriteInt32((int)1, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.SERVER_ERROR: {
+			case RalreRen.ResponseCodes.add_operation_fail: {
 				ProtoWriter.WriteInt32((int)2, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_REQUEST: {
+			case RalreRen.ResponseCodes.already_friend: {
 				ProtoWriter.WriteInt32((int)3, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.UNKNOWN_USER: {
+			case RalreRen.ResponseCodes.already_in_battle: {
 				ProtoWriter.WriteInt32((int)4, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.FAILURE: {
+			case RalreRen.ResponseCodes.badge_already_selected: {
 				ProtoWriter.WriteInt32((int)5, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.UNKNOWN_SERVICE: {
+			case RalreRen.ResponseCodes.badge_slot_only_for_premium_members: {
 				ProtoWriter.WriteInt32((int)6, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.UNKNOWN_OPCODE: {
+			case RalreRen.ResponseCodes.cannot_find_commandnode: {
 				ProtoWriter.WriteInt32((int)7, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.SERVICE_UNAVAILABLE: {
+			case RalreRen.ResponseCodes.censored: {
 				ProtoWriter.WriteInt32((int)8, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.NULL_OPERAND: {
+			case RalreRen.ResponseCodes.channel_already_added: {
 				ProtoWriter.WriteInt32((int)9, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.LOGIN_FAILURE: {
+			case RalreRen.ResponseCodes.channel_creation_failed: {
 				ProtoWriter.WriteInt32((int)10, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.ALREADY_EXISTS: {
+			case RalreRen.ResponseCodes.channel_membership_failed: {
 				ProtoWriter.WriteInt32((int)11, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.DOES_NOT_EXIST: {
+			case RalreRen.ResponseCodes.channel_not_found: {
 				ProtoWriter.WriteInt32((int)12, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.KEY_EXISTS: {
+			case RalreRen.ResponseCodes.character_locked: {
 				ProtoWriter.WriteInt32((int)13, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.KEY_DOES_NOT_EXIST: {
+			case RalreRen.ResponseCodes.character_not_controlled_by_player: {
 				ProtoWriter.WriteInt32((int)14, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.ACCESS_DENIED: {
+			case RalreRen.ResponseCodes.character_not_found: {
 				ProtoWriter.WriteInt32((int)15, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.QUOTA_REACHED: {
+			case RalreRen.ResponseCodes.character_not_in_mission: {
 				ProtoWriter.WriteInt32((int)16, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_STRUCTURE: {
+			case RalreRen.ResponseCodes.character_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)17, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.NULL_KEY: {
+			case RalreRen.ResponseCodes.character_wrong_faction: {
 				ProtoWriter.WriteInt32((int)18, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.NULL_VALUE: {
+			case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply: {
 				ProtoWriter.WriteInt32((int)19, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.BROKER_ERROR: {
+			case RalreRen.ResponseCodes.commandnode_not_flying_type: {
 				ProtoWriter.WriteInt32((int)20, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.ZONE_INACTIVE: {
+			case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase: {
 				ProtoWriter.WriteInt32((int)21, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.SERVICE_NOT_REGISTERED: {
+			case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply: {
 				ProtoWriter.WriteInt32((int)22, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.SERVICE_OVERLOADED: {
+			case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle: {
 				ProtoWriter.WriteInt32((int)23, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.LOGIN_UPDATE: {
+			case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle: {
 				ProtoWriter.WriteInt32((int)24, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.LOGIN_ERROR: {
+			case RalreRen.ResponseCodes.condition_repair_to_less_than_condition: {
 				ProtoWriter.WriteInt32((int)25, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_RESPONSE: {
+			case RalreRen.ResponseCodes.equipment_already_selected: {
 				ProtoWriter.WriteInt32((int)26, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.REQUEST_TIMEOUT: {
+			case RalreRen.ResponseCodes.equipment_not_equipped: {
 				ProtoWriter.WriteInt32((int)27, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.UNHANDLED_REQUEST: {
+			case RalreRen.ResponseCodes.equipment_not_found: {
 				ProtoWriter.WriteInt32((int)28, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.NO_ZONE_EXTENSION: {
+			case RalreRen.ResponseCodes.equipment_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)29, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.ZONE_EXTENSION_ERROR: {
+			case RalreRen.ResponseCodes.equipment_unequipped: {
 				ProtoWriter.WriteInt32((int)30, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.ROOM_EXTENSION_NOT_FOUND: {
+			case RalreRen.ResponseCodes.faction_has_no_hq: {
 				ProtoWriter.WriteInt32((int)31, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.ROOM_EXTENSION_ERROR: {
+			case RalreRen.ResponseCodes.faction_not_found: {
 				ProtoWriter.WriteInt32((int)32, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.JOIN_ROOM_ERROR: {
+			case RalreRen.ResponseCodes.failure_already_in_transport: {
 				ProtoWriter.WriteInt32((int)33, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.ROOM_CREATION_ERROR: {
+			case RalreRen.ResponseCodes.hosting_center_info_invalid: {
 				ProtoWriter.WriteInt32((int)34, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.ROOM_JOIN_VALIDATION_FAILED: {
+			case RalreRen.ResponseCodes.info_found: {
 				ProtoWriter.WriteInt32((int)35, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.PUBLIC_MESSAGE_ERROR: {
+			case RalreRen.ResponseCodes.invalid_name: {
 				ProtoWriter.WriteInt32((int)36, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.PRIVATE_MESSAGE_ERROR: {
+			case RalreRen.ResponseCodes.invalid_path: {
 				ProtoWriter.WriteInt32((int)37, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_STORE_ERROR: {
+			case RalreRen.ResponseCodes.invalid_slot: {
 				ProtoWriter.WriteInt32((int)38, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_VALIDATION_ERROR: {
+			case RalreRen.ResponseCodes.last_remaining_character: {
 				ProtoWriter.WriteInt32((int)39, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_VALIDATION_FAILED: {
+			case RalreRen.ResponseCodes.ldap_connection_error: {
 				ProtoWriter.WriteInt32((int)40, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_VALIDATION_FAILURE: {
+			case RalreRen.ResponseCodes.mission_already_running: {
 				ProtoWriter.WriteInt32((int)41, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_JOIN_ERROR: {
+			case RalreRen.ResponseCodes.mission_locked: {
 				ProtoWriter.WriteInt32((int)42, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_LOGIN_ERROR: {
+			case RalreRen.ResponseCodes.mission_not_found: {
 				ProtoWriter.WriteInt32((int)43, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_LOGIN_FAILURE: {
+			case RalreRen.ResponseCodes.mission_not_initiated: {
 				ProtoWriter.WriteInt32((int)44, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_LOGIN_VALIDATION_FAILURE: {
+			case RalreRen.ResponseCodes.mission_not_running: {
 				ProtoWriter.WriteInt32((int)45, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_LOGIN_VALIDATION_FAILED: {
+			case RalreRen.ResponseCodes.modifier_not_found: {
 				ProtoWriter.WriteInt32((int)46, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_LOGIN_VALIDATION_ERROR: {
+			case RalreRen.ResponseCodes.modifier_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)47, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_DOES_NOT_EXIST: {
+			case RalreRen.ResponseCodes.moving_to_same_war: {
 				ProtoWriter.WriteInt32((int)48, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_ALREADY_EXISTS: {
+			case RalreRen.ResponseCodes.no_compatible_spawn_slot: {
 				ProtoWriter.WriteInt32((int)49, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_ALREADY_JOINED: {
+			case RalreRen.ResponseCodes.no_free_game_server: {
 				ProtoWriter.WriteInt32((int)50, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_NOT_JOINED: {
+			case RalreRen.ResponseCodes.no_free_spawn_slot: {
 				ProtoWriter.WriteInt32((int)51, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_WRITE_ERROR: {
+			case RalreRen.ResponseCodes.no_info_found: {
 				ProtoWriter.WriteInt32((int)52, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_READ_ERROR: {
+			case RalreRen.ResponseCodes.no_name: {
 				ProtoWriter.WriteInt32((int)53, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_ACCESS_DENIED: {
+			case RalreRen.ResponseCodes.no_such_membership_type: {
 				ProtoWriter.WriteInt32((int)54, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_QUOTA_REACHED: {
+			case RalreRen.ResponseCodes.no_such_war_bond_type: {
 				ProtoWriter.WriteInt32((int)55, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_STRUCTURE: {
+			case RalreRen.ResponseCodes.not_enough_credits: {
 				ProtoWriter.WriteInt32((int)56, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_REQUEST: {
+			case RalreRen.ResponseCodes.not_enough_gold: {
 				ProtoWriter.WriteInt32((int)57, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_RESPONSE: {
+			case RalreRen.ResponseCodes.not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)58, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_REQUEST_TIMEOUT: {
+			case RalreRen.ResponseCodes.not_subscribed_to_channel: {
 				ProtoWriter.WriteInt32((int)59, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_RESPONSE_TIMEOUT: {
+			case RalreRen.ResponseCodes.player_already_in_match_making: {
 				ProtoWriter.WriteInt32((int)60, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_OPERAND: {
+			case RalreRen.ResponseCodes.player_already_joined: {
 				ProtoWriter.WriteInt32((int)61, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_RESPONSE_CODE: {
+			case RalreRen.ResponseCodes.player_faction_invalid: {
 				ProtoWriter.WriteInt32((int)62, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_REQUEST_CODE: {
+			case RalreRen.ResponseCodes.player_in_match_making: {
 				ProtoWriter.WriteInt32((int)63, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_ROOM_ID: {
+			case RalreRen.ResponseCodes.player_not_found: {
 				ProtoWriter.WriteInt32((int)64, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_USER_ID: {
+			case RalreRen.ResponseCodes.player_not_friend: {
 				ProtoWriter.WriteInt32((int)65, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_EMAIL: {
+			case RalreRen.ResponseCodes.player_not_joined: {
 				ProtoWriter.WriteInt32((int)66, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_PASSWORD: {
+			case RalreRen.ResponseCodes.players_found: {
 				ProtoWriter.WriteInt32((int)67, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_NICKNAME: {
+			case RalreRen.ResponseCodes.players_not_found: {
 				ProtoWriter.WriteInt32((int)68, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_NICKNAME_LENGTH: {
+			case RalreRen.ResponseCodes.price_in_credits_negative: {
 				ProtoWriter.WriteInt32((int)69, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_NICKNAME_FORMAT: {
+			case RalreRen.ResponseCodes.price_in_gold_negative: {
 				ProtoWriter.WriteInt32((int)70, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_NICKNAME_CHARACTERS: {
+			case RalreRen.ResponseCodes.reconnect: {
 				ProtoWriter.WriteInt32((int)71, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_NICKNAME_REPEATED_CHARACTERS: {
+			case RalreRen.ResponseCodes.remove_operation_fail: {
 				ProtoWriter.WriteInt32((int)72, b);
 				break;
 			}
 			// OBJECT_INVALID_TESTn is written as 72 + n, so OBJECT_INVALID_TEST1 is 73 and
 			// OBJECT_INVALID_TEST37 is 109.
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST1: {
+			case RalreRen.ResponseCodes.series_closed: {
 				ProtoWriter.WriteInt32((int)73, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST2: {
+			case RalreRen.ResponseCodes.shop_item_not_found: {
 				ProtoWriter.WriteInt32((int)74, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST3: {
+			case RalreRen.ResponseCodes.slot_index_mismatch: {
 				ProtoWriter.WriteInt32((int)75, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST4: {
+			case RalreRen.ResponseCodes.target_equals_source: {
 				ProtoWriter.WriteInt32((int)76, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST5: {
+			case RalreRen.ResponseCodes.war_not_found: {
 				ProtoWriter.WriteInt32((int)77, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST6: {
+			case RalreRen.ResponseCodes.war_not_running_strategy_side: {
 				ProtoWriter.WriteInt32((int)78, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST7: {
+			case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running: {
 				ProtoWriter.WriteInt32((int)79, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST8: {
+			case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon: {
 				ProtoWriter.WriteInt32((int)80, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST9: {
+			case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon: {
 				ProtoWriter.WriteInt32((int)81, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST10: {
+			case RalreRen.ResponseCodes.weapon_modifier_not_found: {
 				ProtoWriter.WriteInt32((int)82, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST11: {
+			case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)83, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST12: {
+			case RalreRen.ResponseCodes.weapon_modifier_template_not_found: {
 				ProtoWriter.WriteInt32((int)84, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST13: {
+			case RalreRen.ResponseCodes.weapon_not_found: {
 				ProtoWriter.WriteInt32((int)85, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST14: {
+			case RalreRen.ResponseCodes.weapon_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)86, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST15: {
+			case RalreRen.ResponseCodes.server_error: {
 				ProtoWriter.WriteInt32((int)87, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST16: {
+			case RalreRen.ResponseCodes.too_many_players: {
 				ProtoWriter.WriteInt32((int)88, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST17: {
+			case RalreRen.ResponseCodes.unknown_user: {
 				ProtoWriter.WriteInt32((int)89, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST18: {
+			case RalreRen.ResponseCodes.no_access: {
 				ProtoWriter.WriteInt32((int)90, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST19: {
+			case RalreRen.ResponseCodes.user_ban_permanent: {
 				ProtoWriter.WriteInt32((int)91, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST20: {
+			case RalreRen.ResponseCodes.user_ban_temporary: {
 				ProtoWriter.WriteInt32((int)92, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST21: {
+			case RalreRen.ResponseCodes.redirect: {
 				ProtoWriter.WriteInt32((int)93, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST22: {
+			case RalreRen.ResponseCodes.no_handlers_available: {
 				ProtoWriter.WriteInt32((int)94, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST23: {
+			case RalreRen.ResponseCodes.already_logged_on: {
 				ProtoWriter.WriteInt32((int)95, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST24: {
+			case RalreRen.ResponseCodes.challenge: {
 				ProtoWriter.WriteInt32((int)96, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST25: {
+			case RalreRen.ResponseCodes.login_success: {
 				ProtoWriter.WriteInt32((int)97, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST26: {
+			case RalreRen.ResponseCodes.wrong_password: {
 				ProtoWriter.WriteInt32((int)98, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST27: {
+			case RalreRen.ResponseCodes.unknown_id: {
 				ProtoWriter.WriteInt32((int)99, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST28: {
+			case RalreRen.ResponseCodes.login_timeout: {
 				ProtoWriter.WriteInt32((int)100, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST29: {
+			case RalreRen.ResponseCodes.no_resupply_in_battle: {
 				ProtoWriter.WriteInt32((int)101, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST30: {
+			case RalreRen.ResponseCodes.no_resupply_insufficient_resources: {
 				ProtoWriter.WriteInt32((int)102, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST31: {
+			case RalreRen.ResponseCodes.no_resupply_already_full: {
 				ProtoWriter.WriteInt32((int)103, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST32: {
+			case RalreRen.ResponseCodes.hq_move_not_allowed: {
 				ProtoWriter.WriteInt32((int)104, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST33: {
+			case RalreRen.ResponseCodes.war_is_over: {
 				ProtoWriter.WriteInt32((int)105, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST34: {
+			case RalreRen.ResponseCodes.commandnode_template_not_found: {
 				ProtoWriter.WriteInt32((int)106, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST35: {
+			case RalreRen.ResponseCodes.commandnode_war_instance_not_found: {
 				ProtoWriter.WriteInt32((int)107, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST36: {
+			case RalreRen.ResponseCodes.commandnode_definition_not_found: {
 				ProtoWriter.WriteInt32((int)108, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.OBJECT_INVALID_TEST37: {
+			case RalreRen.ResponseCodes.commandnode_in_battle: {
 				ProtoWriter.WriteInt32((int)109, b);
 				break;
 			}
 			// REGISTRATION_ERROR sits between OBJECT_INVALID_TEST37 (109) and INVALID_EXTENSION
 			// (110) in this list, but it is written as 123, not 110. Keep 123, or readers will
 			// decode it as a different code.
-			case RalreRen.ResponseCodes.REGISTRATION_ERROR: {
+			case RalreRen.ResponseCodes.commandnode_already_reset: {
 				ProtoWriter.WriteInt32((int)123, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_EXTENSION: {
+			case RalreRen.ResponseCodes.no_armyresource: {
 				ProtoWriter.WriteInt32((int)110, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_EXTENSION_UNIT: {
+			case RalreRen.ResponseCodes.commandnode_not_in_queue: {
 				ProtoWriter.WriteInt32((int)111, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_EXTENSION_VALUE: {
+			case RalreRen.ResponseCodes.commandnode_last_in_queue: {
 				ProtoWriter.WriteInt32((int)112, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_EXTENSION_KEY: {
+			case RalreRen.ResponseCodes.commandnode_spawn_not_found: {
 				ProtoWriter.WriteInt32((int)113, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_EXTENSION_KEY_LENGTH: {
+			case RalreRen.ResponseCodes.commandnode_limit_reached: {
 				ProtoWriter.WriteInt32((int)114, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_EXTENSION_KEY_FORMAT: {
+			case RalreRen.ResponseCodes.commandnode_parent_not_found: {
 				ProtoWriter.WriteInt32((int)115, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_EXTENSION_KEY_CHARACTERS: {
+			case RalreRen.ResponseCodes.no_resupply_in_transport: {
 				ProtoWriter.WriteInt32((int)116, b);
 				break;
 			}
 			// REQUEST_CANCELLED and PUBLIC_ERROR jump to 121 and 122, leaving 117-120 unused.
-			case RalreRen.ResponseCodes.REQUEST_CANCELLED: {
+			case RalreRen.ResponseCodes.no_men: {
 				ProtoWriter.WriteInt32((int)121, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.PUBLIC_ERROR: {
+			case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport: {
 				ProtoWriter.WriteInt32((int)122, b);
 				break;
 			}
 			// READ_FAILED is written as 268, past INVALID_TEST104 (267), despite where it appears
 			// in the list. As a varint, 268 takes two bytes: 0x8C 0x02. That is the low 7 bits
 			// (12) with the continuation bit set, then 2.
-			case RalreRen.ResponseCodes.READ_FAILED: {
+			case RalreRen.ResponseCodes.no_retreat_position_available: {
 				ProtoWriter.WriteInt32((int)268, b);
 				break;
 			}
 			// PING_FAILED through CONNECTION_REJECTED continue at 124-126, after
 			// REGISTRATION_ERROR's 123.
-			case RalreRen.ResponseCodes.PING_FAILED: {
+			case RalreRen.ResponseCodes.no_player_commandnodes_found: {
 				ProtoWriter.WriteInt32((int)124, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.SECURE_REQUEST_FAILED: {
+			case RalreRen.ResponseCodes.war_faction_is_full: {
 				ProtoWriter.WriteInt32((int)125, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.CONNECTION_REJECTED: {
+			case RalreRen.ResponseCodes.require_new_privacy_policy: {
 				ProtoWriter.WriteInt32((int)126, b);
 				break;
 			}
 			// The INVALID_* block restarts at 150, so 127-149 are not produced by this writer.
-			case RalreRen.ResponseCodes.INVALID_VERSION: {
+			case RalreRen.ResponseCodes.commandnode_already_deployed: {
 				ProtoWriter.WriteInt32((int)150, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_NICKNAME: {
+			case RalreRen.ResponseCodes.commandnode_deploy_limit: {
 				ProtoWriter.WriteInt32((int)151, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_PASSWORD: {
+			case RalreRen.ResponseCodes.commandnode_not_deployable: {
 				ProtoWriter.WriteInt32((int)152, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_EMAIL: {
+			case RalreRen.ResponseCodes.not_enough_warfunds: {
 				ProtoWriter.WriteInt32((int)153, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_USER_ID: {
+			case RalreRen.ResponseCodes.equipment_points_exceeded: {
 				ProtoWriter.WriteInt32((int)154, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_ROOM_ID: {
+			case RalreRen.ResponseCodes.equipment_cant_remove_last_item: {
 				ProtoWriter.WriteInt32((int)155, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_REQUEST_TIMEOUT: {
+			case RalreRen.ResponseCodes.character_template_not_found: {
 				ProtoWriter.WriteInt32((int)156, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_RESPONSE_TIMEOUT: {
+			case RalreRen.ResponseCodes.player_already_in_squad: {
 				ProtoWriter.WriteInt32((int)157, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_RESPONSE_CODE: {
+			case RalreRen.ResponseCodes.squad_slot_not_found: {
 				ProtoWriter.WriteInt32((int)158, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_KEY_EXPIRATION: {
+			case RalreRen.ResponseCodes.player_not_owner: {
 				ProtoWriter.WriteInt32((int)159, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_KEY: {
+			case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable: {
 				ProtoWriter.WriteInt32((int)160, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_KEY_LENGTH: {
+			case RalreRen.ResponseCodes.squad_not_found: {
 				ProtoWriter.WriteInt32((int)161, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_KEY_FORMAT: {
+			case RalreRen.ResponseCodes.squad_size_too_small: {
 				ProtoWriter.WriteInt32((int)162, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_KEY_CHARACTERS: {
+			case RalreRen.ResponseCodes.squad_slot_in_use: {
 				ProtoWriter.WriteInt32((int)163, b);
 				break;
 			}
 			// INVALID_TESTn is written as 163 + n, so INVALID_TEST1 is 164 and INVALID_TEST104 is
 			// 267. Inserting a case in this run must not shift the values of the cases after it.
-			case RalreRen.ResponseCodes.INVALID_TEST1: {
+			case RalreRen.ResponseCodes.squad_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)164, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST2: {
+			case RalreRen.ResponseCodes.voucher_invalid_key: {
 				ProtoWriter.WriteInt32((int)165, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST3: {
+			case RalreRen.ResponseCodes.voucher_only_valid_at_registration: {
 				ProtoWriter.WriteInt32((int)166, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST4: {
+			case RalreRen.ResponseCodes.voucher_has_been_revoked: {
 				ProtoWriter.WriteInt32((int)167, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST5: {
+			case RalreRen.ResponseCodes.voucher_already_used: {
 				ProtoWriter.WriteInt32((int)168, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST6: {
+			case RalreRen.ResponseCodes.player_tier_mismatch: {
 				ProtoWriter.WriteInt32((int)169, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST7: {
+			case RalreRen.ResponseCodes.company_insufficientPrivileges: {
 				ProtoWriter.WriteInt32((int)170, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST8: {
+			case RalreRen.ResponseCodes.company_memberNotFound: {
 				ProtoWriter.WriteInt32((int)171, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST9: {
+			case RalreRen.ResponseCodes.company_playerNotFound: {
 				ProtoWriter.WriteInt32((int)172, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST10: {
+			case RalreRen.ResponseCodes.company_cannotKickSelf: {
 				ProtoWriter.WriteInt32((int)173, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST11: {
+			case RalreRen.ResponseCodes.company_playerAlreadyInCompany: {
 				ProtoWriter.WriteInt32((int)174, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST12: {
+			case RalreRen.ResponseCodes.company_playerHasInvitationPending: {
 				ProtoWriter.WriteInt32((int)175, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST13: {
+			case RalreRen.ResponseCodes.company_companyIsFull: {
 				ProtoWriter.WriteInt32((int)176, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST14: {
+			case RalreRen.ResponseCodes.company_companyNameAlreadyExists: {
 				ProtoWriter.WriteInt32((int)177, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST15: {
+			case RalreRen.ResponseCodes.company_companyLongNameTooLong: {
 				ProtoWriter.WriteInt32((int)178, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST16: {
+			case RalreRen.ResponseCodes.company_companyLongNameTooShort: {
 				ProtoWriter.WriteInt32((int)179, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST17: {
+			case RalreRen.ResponseCodes.company_companyLongNameInvalid: {
 				ProtoWriter.WriteInt32((int)180, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST18: {
+			case RalreRen.ResponseCodes.company_companyShortNameTooLong: {
 				ProtoWriter.WriteInt32((int)181, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST19: {
+			case RalreRen.ResponseCodes.company_companyShortNameTooShort: {
 				ProtoWriter.WriteInt32((int)182, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST20: {
+			case RalreRen.ResponseCodes.company_companyShortNameInvalid: {
 				ProtoWriter.WriteInt32((int)183, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST21: {
+			case RalreRen.ResponseCodes.company_companyDescriptionTooLong: {
 				ProtoWriter.WriteInt32((int)184, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST22: {
+			case RalreRen.ResponseCodes.company_invitationNotFound: {
 				ProtoWriter.WriteInt32((int)185, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST23: {
+			case RalreRen.ResponseCodes.company_companyNoLongerExists: {
 				ProtoWriter.WriteInt32((int)186, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST24: {
+			case RalreRen.ResponseCodes.notification_not_found: {
 				ProtoWriter.WriteInt32((int)187, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST25: {
+			case RalreRen.ResponseCodes.incorrect_notification_owner: {
 				ProtoWriter.WriteInt32((int)188, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST26: {
+			case RalreRen.ResponseCodes.invalid_owner: {
 				ProtoWriter.WriteInt32((int)189, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST27: {
+			case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds: {
 				ProtoWriter.WriteInt32((int)190, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST28: {
+			case RalreRen.ResponseCodes.no_flying_armyresource: {
 				ProtoWriter.WriteInt32((int)191, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST29: {
+			case RalreRen.ResponseCodes.not_for_sale: {
 				ProtoWriter.WriteInt32((int)192, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST30: {
+			case RalreRen.ResponseCodes.price_not_found: {
 				ProtoWriter.WriteInt32((int)193, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST31: {
+			case RalreRen.ResponseCodes.progression_locked: {
 				ProtoWriter.WriteInt32((int)194, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST32: {
+			case RalreRen.ResponseCodes.squad_slot_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)195, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST33: {
+			case RalreRen.ResponseCodes.vehicle_not_found: {
 				ProtoWriter.WriteInt32((int)196, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST34: {
+			case RalreRen.ResponseCodes.vehicle_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)197, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST35: {
+			case RalreRen.ResponseCodes.vehicle_upgrade_not_found: {
 				ProtoWriter.WriteInt32((int)198, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST36: {
+			case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)199, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST37: {
+			case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found: {
 				ProtoWriter.WriteInt32((int)200, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST38: {
+			case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch: {
 				ProtoWriter.WriteInt32((int)201, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST39: {
+			case RalreRen.ResponseCodes.ammo_template_not_found: {
 				ProtoWriter.WriteInt32((int)202, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST40: {
+			case RalreRen.ResponseCodes.vehicle_ammo_not_found: {
 				ProtoWriter.WriteInt32((int)203, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST41: {
+			case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)204, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST42: {
+			case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found: {
 				ProtoWriter.WriteInt32((int)205, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST43: {
+			case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch: {
 				ProtoWriter.WriteInt32((int)206, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST44: {
+			case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch: {
 				ProtoWriter.WriteInt32((int)207, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST45: {
+			case RalreRen.ResponseCodes.booster_not_found: {
 				ProtoWriter.WriteInt32((int)208, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST46: {
+			case RalreRen.ResponseCodes.booster_already_activated: {
 				ProtoWriter.WriteInt32((int)209, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST47: {
+			case RalreRen.ResponseCodes.booster_empty: {
 				ProtoWriter.WriteInt32((int)210, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST48: {
+			case RalreRen.ResponseCodes.variant_incompatible: {
 				ProtoWriter.WriteInt32((int)211, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST49: {
+			case RalreRen.ResponseCodes.variant_not_equipped: {
 				ProtoWriter.WriteInt32((int)212, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST50: {
+			case RalreRen.ResponseCodes.variant_not_found: {
 				ProtoWriter.WriteInt32((int)213, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST51: {
+			case RalreRen.ResponseCodes.variant_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)214, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST52: {
+			case RalreRen.ResponseCodes.variant_template_not_found: {
 				ProtoWriter.WriteInt32((int)215, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST53: {
+			case RalreRen.ResponseCodes.steam_id_mismatch: {
 				ProtoWriter.WriteInt32((int)216, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST54: {
+			case RalreRen.ResponseCodes.commandnode_already_equipped: {
 				ProtoWriter.WriteInt32((int)217, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST55: {
+			case RalreRen.ResponseCodes.commandnode_already_unequipped: {
 				ProtoWriter.WriteInt32((int)218, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST56: {
+			case RalreRen.ResponseCodes.equipment_not_allowed: {
 				ProtoWriter.WriteInt32((int)219, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST57: {
+			case RalreRen.ResponseCodes.battlefield_not_found: {
 				ProtoWriter.WriteInt32((int)220, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST58: {
+			case RalreRen.ResponseCodes.deploy_location_not_found: {
 				ProtoWriter.WriteInt32((int)221, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST59: {
+			case RalreRen.ResponseCodes.a_bridge_too_far: {
 				ProtoWriter.WriteInt32((int)222, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST60: {
+			case RalreRen.ResponseCodes.message_invalid_recipient: {
 				ProtoWriter.WriteInt32((int)223, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST61: {
+			case RalreRen.ResponseCodes.message_invalid_replyTo: {
 				ProtoWriter.WriteInt32((int)224, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST62: {
+			case RalreRen.ResponseCodes.battle_report_not_found: {
 				ProtoWriter.WriteInt32((int)225, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST63: {
+			case RalreRen.ResponseCodes.commandnode_queued_for_resources: {
 				ProtoWriter.WriteInt32((int)226, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST64: {
+			case RalreRen.ResponseCodes.mission_faction_full: {
 				ProtoWriter.WriteInt32((int)227, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST65: {
+			case RalreRen.ResponseCodes.offer_expired: {
 				ProtoWriter.WriteInt32((int)228, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST66: {
+			case RalreRen.ResponseCodes.player_not_premium: {
 				ProtoWriter.WriteInt32((int)229, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST67: {
+			case RalreRen.ResponseCodes.player_already_premium: {
 				ProtoWriter.WriteInt32((int)230, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST68: {
+			case RalreRen.ResponseCodes.equipment_broken: {
 				ProtoWriter.WriteInt32((int)231, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST69: {
+			case RalreRen.ResponseCodes.equipment_depleted: {
 				ProtoWriter.WriteInt32((int)232, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST70: {
+			case RalreRen.ResponseCodes.vehicle_broken: {
 				ProtoWriter.WriteInt32((int)233, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST71: {
+			case RalreRen.ResponseCodes.player_not_in_war: {
 				ProtoWriter.WriteInt32((int)234, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST72: {
+			case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch: {
 				ProtoWriter.WriteInt32((int)235, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST73: {
+			case RalreRen.ResponseCodes.weapon_ammo_not_found: {
 				ProtoWriter.WriteInt32((int)236, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST74: {
+			case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player: {
 				ProtoWriter.WriteInt32((int)237, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST75: {
+			case RalreRen.ResponseCodes.character_already_added: {
 				ProtoWriter.WriteInt32((int)238, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST76: {
+			case RalreRen.ResponseCodes.operation_not_permitted: {
 				ProtoWriter.WriteInt32((int)239, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST77: {
+			case RalreRen.ResponseCodes.invalid_currency: {
 				ProtoWriter.WriteInt32((int)240, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST78: {
+			case RalreRen.ResponseCodes.not_enough_morale: {
 				ProtoWriter.WriteInt32((int)241, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST79: {
+			case RalreRen.ResponseCodes.membership_mismatch: {
 				ProtoWriter.WriteInt32((int)242, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST80: {
+			case RalreRen.ResponseCodes.steam_not_logged_on: {
 				ProtoWriter.WriteInt32((int)243, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST81: {
+			case RalreRen.ResponseCodes.progression_already_unlocked: {
 				ProtoWriter.WriteInt32((int)244, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST82: {
+			case RalreRen.ResponseCodes.account_locked: {
 				ProtoWriter.WriteInt32((int)245, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST83: {
+			case RalreRen.ResponseCodes.equipment_not_owned_by_character: {
 				ProtoWriter.WriteInt32((int)246, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST84: {
+			case RalreRen.ResponseCodes.store_bundle_not_found: {
 				ProtoWriter.WriteInt32((int)247, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST85: {
+			case RalreRen.ResponseCodes.store_bundle_not_for_sale: {
 				ProtoWriter.WriteInt32((int)248, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST86: {
+			case RalreRen.ResponseCodes.store_discount_not_found: {
 				ProtoWriter.WriteInt32((int)249, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST87: {
+			case RalreRen.ResponseCodes.store_discount_not_active: {
 				ProtoWriter.WriteInt32((int)250, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST88: {
+			case RalreRen.ResponseCodes.store_discount_mismatch: {
 				ProtoWriter.WriteInt32((int)251, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST89: {
+			case RalreRen.ResponseCodes.pricing_mismatch: {
 				ProtoWriter.WriteInt32((int)252, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST90: {
+			case RalreRen.ResponseCodes.invite_pending: {
 				ProtoWriter.WriteInt32((int)253, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST91: {
+			case RalreRen.ResponseCodes.invite_accepted: {
 				ProtoWriter.WriteInt32((int)254, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST92: {
+			case RalreRen.ResponseCodes.player_ignored: {
 				ProtoWriter.WriteInt32((int)255, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST93: {
+			case RalreRen.ResponseCodes.not_enough_squad_points: {
 				ProtoWriter.WriteInt32((int)256, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST94: {
+			case RalreRen.ResponseCodes.squad_leader_not_found: {
 				ProtoWriter.WriteInt32((int)257, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST95: {
+			case RalreRen.ResponseCodes.squad_type_not_found: {
 				ProtoWriter.WriteInt32((int)258, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST96: {
+			case RalreRen.ResponseCodes.squad_support_slot_not_removable: {
 				ProtoWriter.WriteInt32((int)259, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST97: {
+			case RalreRen.ResponseCodes.squad_does_not_support_resource: {
 				ProtoWriter.WriteInt32((int)260, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST98: {
+			case RalreRen.ResponseCodes.squad_in_locked_state: {
 				ProtoWriter.WriteInt32((int)261, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST99: {
+			case RalreRen.ResponseCodes.squad_members_not_ready: {
 				ProtoWriter.WriteInt32((int)262, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST100: {
+			case RalreRen.ResponseCodes.squad_not_eligible: {
 				ProtoWriter.WriteInt32((int)263, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST101: {
+			case RalreRen.ResponseCodes.character_id_needed: {
 				ProtoWriter.WriteInt32((int)264, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST102: {
+			case RalreRen.ResponseCodes.invalid_steam_id: {
 				ProtoWriter.WriteInt32((int)265, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST103: {
+			case RalreRen.ResponseCodes.steam_call_failed: {
 				ProtoWriter.WriteInt32((int)266, b);
 				break;
 			}
-			case RalreRen.ResponseCodes.INVALID_TEST104: {
+			case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members: {
 				ProtoWriter.WriteInt32((int)267, b);
 				break;
 			}

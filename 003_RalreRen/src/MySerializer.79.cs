@@ -39,740 +39,740 @@ public sealed partial class MySerializer : TypeModel
                     switch (token)
                     {
                         case 0:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SUCCESS;
+                            r0 = RalreRen.ResponseCodes.fail;
                             break;
                         case 1:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_WAT;
+                            r0 = RalreRen.ResponseCodes.ok;
                             break;
                         case 2:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NOT_IMPLEMENTED;
+                            r0 = RalreRen.ResponseCodes.add_operation_fail;
                             break;
                         case 3:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PLAYER_NULL;
+                            r0 = RalreRen.ResponseCodes.already_friend;
                             break;
                         case 4:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_WORLD_INST_NULL;
+                            r0 = RalreRen.ResponseCodes.already_in_battle;
                             break;
                         case 5:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_ALREADY_IN_PARTY;
+                            r0 = RalreRen.ResponseCodes.badge_already_selected;
                             break;
                         case 6:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_ALREADY_INVITED_TO_PARTY;
+                            r0 = RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         case 7:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_PARTY_ID;
+                            r0 = RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
                         case 8:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NOT_INVITED_TO_THIS_PARTY;
+                            r0 = RalreRen.ResponseCodes.censored;
                             break;
                         case 9:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PLAYER_NAME_INVALID;
+                            r0 = RalreRen.ResponseCodes.channel_already_added;
                             break;
                         case 10:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BAD_LOCATION;
+                            r0 = RalreRen.ResponseCodes.channel_creation_failed;
                             break;
                         case 11:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NO_VEHICLE_PRICING_FOUND;
+                            r0 = RalreRen.ResponseCodes.channel_membership_failed;
                             break;
                         case 12:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NO_VEHICLE_INVENTORY_FOUND;
+                            r0 = RalreRen.ResponseCodes.channel_not_found;
                             break;
                         case 13:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NULL_VEHICLE_INVENTORY_INFO;
+                            r0 = RalreRen.ResponseCodes.character_locked;
                             break;
                         case 14:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_ITEM_IDENTIFIER;
+                            r0 = RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
                         case 15:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_QUANTITY_INPUT;
+                            r0 = RalreRen.ResponseCodes.character_not_found;
                             break;
                         case 16:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_ABOVE_ITEM_SLOT_LIMIT;
+                            r0 = RalreRen.ResponseCodes.character_not_in_mission;
                             break;
                         case 17:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INTEGER_OVER_LIMIT_ON_ADD;
+                            r0 = RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
                         case 18:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INTEGER_OVER_LIMIT_ON_DECREASE;
+                            r0 = RalreRen.ResponseCodes.character_wrong_faction;
                             break;
                         case 19:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INTEGER_OVER_LIMIT_ON_MULTIPLY;
+                            r0 = RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         case 20:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_FINANCIAL_REQUEST_PROHIBITED;
+                            r0 = RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
                         case 21:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MONEYTREE_PROCESSING_FAILURE;
+                            r0 = RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         case 22:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MONEYTREE_DEPOSIT_FAILURE;
+                            r0 = RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         case 23:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_SEAT_INDEX;
+                            r0 = RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         case 24:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_CHARACTER;
+                            r0 = RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         case 25:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SOLD_OUT;
+                            r0 = RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         case 26:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MAX_QUANTITY_EXCEEDED;
+                            r0 = RalreRen.ResponseCodes.equipment_already_selected;
                             break;
                         case 27:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_TYPE_MISSING;
+                            r0 = RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
                         case 28:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_MODEL_MISSING;
+                            r0 = RalreRen.ResponseCodes.equipment_not_found;
                             break;
                         case 29:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_MANUFACTURER_MISSING;
+                            r0 = RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
                         case 30:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PARTY_FULL;
+                            r0 = RalreRen.ResponseCodes.equipment_unequipped;
                             break;
                         case 31:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SPAWN_CONDITION_FAILURE;
+                            r0 = RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
                         case 32:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SLOT_WEAPON_TYPE_MISSING;
+                            r0 = RalreRen.ResponseCodes.faction_not_found;
                             break;
                         case 33:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_JSON_FORMAT_MISSING;
+                            r0 = RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
                         case 34:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_OVERSIZED_PLAYER_NAME;
+                            r0 = RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
                         case 35:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_ALREADY_IN_GAME;
+                            r0 = RalreRen.ResponseCodes.info_found;
                             break;
                         case 36:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LOGIN_FAILURE;
+                            r0 = RalreRen.ResponseCodes.invalid_name;
                             break;
                         case 37:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_WORLD_SELECT_FAILURE;
+                            r0 = RalreRen.ResponseCodes.invalid_path;
                             break;
                         case 38:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_CHARACTER_SAVE_DATA;
+                            r0 = RalreRen.ResponseCodes.invalid_slot;
                             break;
                         case 39:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_UNKNOWN_PLAYER;
+                            r0 = RalreRen.ResponseCodes.last_remaining_character;
                             break;
                         case 40:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SENDING_TO_WRONG_WORLD;
+                            r0 = RalreRen.ResponseCodes.ldap_connection_error;
                             break;
                         case 41:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SHOP_EXECUTION_FAILURE;
+                            r0 = RalreRen.ResponseCodes.mission_already_running;
                             break;
                         case 42:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VERSION_SERVER_FAILURE;
+                            r0 = RalreRen.ResponseCodes.mission_locked;
                             break;
                         case 43:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VERSION_CLIENT_FAILURE;
+                            r0 = RalreRen.ResponseCodes.mission_not_found;
                             break;
                         case 44:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PASSWORD_TOO_SHORT;
+                            r0 = RalreRen.ResponseCodes.mission_not_initiated;
                             break;
                         case 45:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PASSWORD_TOO_LONG;
+                            r0 = RalreRen.ResponseCodes.mission_not_running;
                             break;
                         case 46:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_PASSWORD_LENGTH;
+                            r0 = RalreRen.ResponseCodes.modifier_not_found;
                             break;
                         case 47:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_USERNAME;
+                            r0 = RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
                         case 48:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_USERNAME_LENGTH;
+                            r0 = RalreRen.ResponseCodes.moving_to_same_war;
                             break;
                         case 49:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_PARTY;
+                            r0 = RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
                         case 50:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PLAYER_KICKED;
+                            r0 = RalreRen.ResponseCodes.no_free_game_server;
                             break;
                         case 51:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_USERNAME_NOT_FOUND;
+                            r0 = RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
                         case 52:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_POST_DATA;
+                            r0 = RalreRen.ResponseCodes.no_info_found;
                             break;
                         case 53:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_POST_GAME;
+                            r0 = RalreRen.ResponseCodes.no_name;
                             break;
                         case 54:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PLAYER_UNKNOWN;
+                            r0 = RalreRen.ResponseCodes.no_such_membership_type;
                             break;
                         case 55:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SUGGESTED_PREMADE_INTEGRATION_NOT_FOUND;
+                            r0 = RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
                         case 56:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_TWO_FACTOR_TOKEN_GENERATION_FAILURE;
+                            r0 = RalreRen.ResponseCodes.not_enough_credits;
                             break;
                         case 57:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_PICKUP_COOLDOWN;
+                            r0 = RalreRen.ResponseCodes.not_enough_gold;
                             break;
                         case 58:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_DELETION_COOLDOWN;
+                            r0 = RalreRen.ResponseCodes.not_owned_by_player;
                             break;
                         case 59:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_REMOVAL_COOLDOWN_NOT_COMPLETE;
+                            r0 = RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
                         case 60:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_REQUEST_PARTY_FAILURE;
+                            r0 = RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
                         case 61:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_REQUEST_PARTY_TIMEOUT;
+                            r0 = RalreRen.ResponseCodes.player_already_joined;
                             break;
                         case 62:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_REQUEST_PARTY_REJECTED;
+                            r0 = RalreRen.ResponseCodes.player_faction_invalid;
                             break;
                         case 63:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HAT_FAILURE;
+                            r0 = RalreRen.ResponseCodes.player_in_match_making;
                             break;
                         case 64:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HAT_ALREADY_DROPPED;
+                            r0 = RalreRen.ResponseCodes.player_not_found;
                             break;
                         case 65:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_WRONG_LOCATION_HAT;
+                            r0 = RalreRen.ResponseCodes.player_not_friend;
                             break;
                         case 66:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HAT_CHECK_FAILURE;
+                            r0 = RalreRen.ResponseCodes.player_not_joined;
                             break;
                         case 67:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHAT_FAILURE;
+                            r0 = RalreRen.ResponseCodes.players_found;
                             break;
                         case 68:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHAT_GAME_CHAT_MISSING;
+                            r0 = RalreRen.ResponseCodes.players_not_found;
                             break;
                         case 69:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHAT_GAME_INBOX_MISSING;
+                            r0 = RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
                         case 70:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHAT_GAME_OUTBOX_MISSING;
+                            r0 = RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
                         case 71:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_WRONG_GAME_STATE;
+                            r0 = RalreRen.ResponseCodes.reconnect;
                             break;
                         case 72:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SHOP_FAILURE;
+                            r0 = RalreRen.ResponseCodes.remove_operation_fail;
                             break;
                         case 73:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MONEYTREE_FAILURE;
+                            r0 = RalreRen.ResponseCodes.series_closed;
                             break;
                         case 74:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MONEYTREE_DATA_MISSING;
+                            r0 = RalreRen.ResponseCodes.shop_item_not_found;
                             break;
                         case 75:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MKII_FAILURE;
+                            r0 = RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
                         case 76:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MKIII_FAILURE;
+                            r0 = RalreRen.ResponseCodes.target_equals_source;
                             break;
                         case 77:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_UPGRADE_FAILURE;
+                            r0 = RalreRen.ResponseCodes.war_not_found;
                             break;
                         case 78:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MONEYTREE_OPEN_DAY_FAIL;
+                            r0 = RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
                         case 79:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MONEYTREE_SEARCH_FAIL;
+                            r0 = RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         case 80:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SUMO_SETTND_HAS_WON;
+                            r0 = RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         case 81:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SUMO_SETTND_HAS_LOST;
+                            r0 = RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         case 82:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HSTKR_QUEUE_NOT_EMPTY;
+                            r0 = RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
                         case 83:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HSTKR_QUEUE_NOT_ASSIGNED;
+                            r0 = RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         case 84:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HSTKR_QUEUE_NOT_ACCEPTED;
+                            r0 = RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         case 85:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HSTKR_GAME_STATE_BAD;
+                            r0 = RalreRen.ResponseCodes.weapon_not_found;
                             break;
                         case 86:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_ACQUISITION_FAILURE;
+                            r0 = RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
                         case 87:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MISSING_SESSION_ID;
+                            r0 = RalreRen.ResponseCodes.server_error;
                             break;
                         case 88:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LOGIN_SESSION_ID_INVALID;
+                            r0 = RalreRen.ResponseCodes.too_many_players;
                             break;
                         case 89:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LOGIN_SESSION_ID_EXPIRED;
+                            r0 = RalreRen.ResponseCodes.unknown_user;
                             break;
                         case 90:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_GENERATION_FAILURE;
+                            r0 = RalreRen.ResponseCodes.no_access;
                             break;
                         case 91:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VEHICLE_3D_VIEW_NOT_READY_TO_SAVE;
+                            r0 = RalreRen.ResponseCodes.user_ban_permanent;
                             break;
                         case 92:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MP_AO_LOOKUP_ERROR;
+                            r0 = RalreRen.ResponseCodes.user_ban_temporary;
                             break;
                         case 93:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MP_SAVE_NOT_FOUND;
+                            r0 = RalreRen.ResponseCodes.redirect;
                             break;
                         case 94:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MP_CHARACTER_NOT_FOUND;
+                            r0 = RalreRen.ResponseCodes.no_handlers_available;
                             break;
                         case 95:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_DLC_PACK;
+                            r0 = RalreRen.ResponseCodes.already_logged_on;
                             break;
                         case 96:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_DETAIL_REQUEST_UNKNOWN_TYPE;
+                            r0 = RalreRen.ResponseCodes.challenge;
                             break;
                         case 97:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INBOX_COOLDOWN_NOT_OVER;
+                            r0 = RalreRen.ResponseCodes.login_success;
                             break;
                         case 98:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_KUMITE_SKIP_AND_CONTINUE_PROMPT;
+                            r0 = RalreRen.ResponseCodes.wrong_password;
                             break;
                         case 99:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_KUMITE_GAME_STATE_DID_NOT_CHANGE;
+                            r0 = RalreRen.ResponseCodes.unknown_id;
                             break;
                         case 100:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_KUMITE_RETURN_FINISHED_ROUND;
+                            r0 = RalreRen.ResponseCodes.login_timeout;
                             break;
                         case 101:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_KUMITE_NOT_FIRST_MAP_PROMPT;
+                            r0 = RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
                         case 102:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_KUMITE_RETURN_TO_PICKS_PROMPT;
+                            r0 = RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         case 103:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_KUMITE_VOTES_NOT_REVEALED_YET_PROMPT;
+                            r0 = RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
                         case 104:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CLAIM_SUB_BAD_STATE;
+                            r0 = RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
                         case 105:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_REQ_REWARDS_BAD_STATE;
+                            r0 = RalreRen.ResponseCodes.war_is_over;
                             break;
                         case 106:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INDIV_REWARDS_BAD_STATE;
+                            r0 = RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
                         case 107:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_BLACKJACK_ACTION;
+                            r0 = RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         case 108:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_BLACKJACK_OP;
+                            r0 = RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
                         case 109:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CAMERA_COLLECTION_PROMPT;
+                            r0 = RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         // The cases are not in numeric order: 123 comes before 110 and 268 comes
                         // before 124, and 117 to 120 and 127 to 149 have no case. Order does not
                         // matter in a switch, but any value in those gaps reaches the default
                         // branch and throws.
                         case 123:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_GAME_STATE_ACTION;
+                            r0 = RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
                         case 110:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BLJK_INVALID_PLAYER;
+                            r0 = RalreRen.ResponseCodes.no_armyresource;
                             break;
                         case 111:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BLJK_INVALID_TURN;
+                            r0 = RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
                         case 112:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BLJK_INVALID_MODIFIER;
+                            r0 = RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
                         case 113:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BLJK_INVALID_BET;
+                            r0 = RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
                         case 114:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BLJK_INSUFFICIENT_FUNDS;
+                            r0 = RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
                         case 115:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BLJK_OPTIONAL_REMOVED_BY_MANAGER;
+                            r0 = RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
                         case 116:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BLJK_INVALID_SEAT_ID;
+                            r0 = RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         case 121:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_VEHICLE_OPTICS;
+                            r0 = RalreRen.ResponseCodes.no_men;
                             break;
                         case 122:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_SETTING_QUARANTINED;
+                            r0 = RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         // Wire value 268 is mapped out of sequence, right after 122. The values
                         // from 252 to 267 hold the padding members, so 268 is the largest value
                         // this reader accepts.
                         case 268:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NO_SELECTION_PURCHASED;
+                            r0 = RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
                         case 124:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_PACKET;
+                            r0 = RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
                         case 125:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_WEAPON_CONFIG;
+                            r0 = RalreRen.ResponseCodes.war_faction_is_full;
                             break;
                         case 126:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_WEAPON_OVERHEATED;
+                            r0 = RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
                         case 150:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_REQUEST_FORMAT_MISSING;
+                            r0 = RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
                         case 151:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_REQUEST_UNAUTHORIZED;
+                            r0 = RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
                         case 152:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_REQUEST_BAD_DATE;
+                            r0 = RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
                         case 153:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MODE_CATEOGORY_INVALID;
+                            r0 = RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
                         case 154:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MODE_CATEGORY_MISSING;
+                            r0 = RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
                         case 155:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_CHARACTER_CLASS_INVALID;
+                            r0 = RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         case 156:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_CHARACTER_CLASS_MISSING;
+                            r0 = RalreRen.ResponseCodes.character_template_not_found;
                             break;
                         case 157:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_KILLCOUNT_TYPE_INVALID;
+                            r0 = RalreRen.ResponseCodes.player_already_in_squad;
                             break;
                         case 158:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_KILLCOUNT_TYPE_MISSING;
+                            r0 = RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
                         case 159:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_BAD_DATA_IN_POST;
+                            r0 = RalreRen.ResponseCodes.player_not_owner;
                             break;
                         case 160:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_EXPECTED_POST_DATA_MISSING;
+                            r0 = RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         case 161:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MISSING_CHARCTER_ID;
+                            r0 = RalreRen.ResponseCodes.squad_not_found;
                             break;
                         case 162:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MISSING_CHARACTER_CLASS;
+                            r0 = RalreRen.ResponseCodes.squad_size_too_small;
                             break;
                         case 163:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MISSING_FOLLOW_UP;
+                            r0 = RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
                         case 164:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MISSING_POST_RESULTS;
+                            r0 = RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
                         case 165:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MISSING_PAGE;
+                            r0 = RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
                         case 166:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_INVALID_PAGE;
+                            r0 = RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         case 167:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MISSING_PAGE_SIZE;
+                            r0 = RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
                         case 168:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_INVALID_PAGE_SIZE;
+                            r0 = RalreRen.ResponseCodes.voucher_already_used;
                             break;
                         case 169:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MISSING_METRIC;
+                            r0 = RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
                         case 170:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_INVALID_METRIC;
+                            r0 = RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
                         case 171:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_MISSING_TIME_SPAN;
+                            r0 = RalreRen.ResponseCodes.company_memberNotFound;
                             break;
                         case 172:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_INVALID_TIME_SPAN;
+                            r0 = RalreRen.ResponseCodes.company_playerNotFound;
                             break;
                         case 173:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_NO_VALID_URL_MAPPING;
+                            r0 = RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
                         case 174:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_INVALID_DATE_IN_URL;
+                            r0 = RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         case 175:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_API_NOT_IMPLEMENTED_FOR_URL;
+                            r0 = RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
                         case 176:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_LEADERBOARD_UNABLE_TO_GET_LEADERBOARD;
+                            r0 = RalreRen.ResponseCodes.company_companyIsFull;
                             break;
                         case 177:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VAULT_BAD_STATE_OP;
+                            r0 = RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         case 178:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_VAULT_SAVE_EMPTY;
+                            r0 = RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
                         case 179:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INVALID_VAULT_HASH;
+                            r0 = RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
                         case 180:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_UNKNOWN_ACHIEVEMENT_VERSION;
+                            r0 = RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
                         case 181:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_ACHIEVEMENT_ALREADY_ACHIVED;
+                            r0 = RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
                         case 182:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_ACHIEVEMENT_SOLO;
+                            r0 = RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
                         case 183:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NOT_FOUND;
+                            r0 = RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
                         case 184:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BAD_CHALLENGE_VERSION;
+                            r0 = RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         case 185:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NO_WEAPONS_SHOP_SLOTS_AVAILABLE;
+                            r0 = RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
                         case 186:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BAD_REQUEST;
+                            r0 = RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
                         case 187:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_ALREADY_EXISTS;
+                            r0 = RalreRen.ResponseCodes.notification_not_found;
                             break;
                         case 188:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INCOMPLETE_DATA;
+                            r0 = RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
                         case 189:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_WEAPON_NOT_FOUND;
+                            r0 = RalreRen.ResponseCodes.invalid_owner;
                             break;
                         case 190:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_WEAPON_SHOP_ID_INVALID;
+                            r0 = RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         case 191:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHALLENGE_COMPLETE;
+                            r0 = RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
                         case 192:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHALLENGE_NOT_COMPLETED;
+                            r0 = RalreRen.ResponseCodes.not_for_sale;
                             break;
                         case 193:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHALLENGE_OP_FAILED;
+                            r0 = RalreRen.ResponseCodes.price_not_found;
                             break;
                         case 194:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHALLENGE_SHOP_ID_INVALID;
+                            r0 = RalreRen.ResponseCodes.progression_locked;
                             break;
                         case 195:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_CHALLENGE_ID_INVALID;
+                            r0 = RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         case 196:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_UPDATE_FAILURE;
+                            r0 = RalreRen.ResponseCodes.vehicle_not_found;
                             break;
                         case 197:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PROGRESSIVE_REWARDS_FAILURE;
+                            r0 = RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         case 198:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PROGRESSIVE_REWARDS_OP_MISSING;
+                            r0 = RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         case 199:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PROGRESSIVE_REWARD_INVALID_OP;
+                            r0 = RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         case 200:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INCREASE_INT_LIMIT_OP_MISSING;
+                            r0 = RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         case 201:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INCREASE_INT_LIMIT_INVALID_OP;
+                            r0 = RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         case 202:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_ITEM_INVALID;
+                            r0 = RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
                         case 203:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_AMOUNT_MISSING;
+                            r0 = RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
                         case 204:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_AMOUNT_INVALID;
+                            r0 = RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         case 205:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HACKING_FAILURE;
+                            r0 = RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         case 206:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HACKING_MINIGAME_FAILED;
+                            r0 = RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         case 207:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_HACKING_MINIGAME_SUCCEEDED;
+                            r0 = RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         case 208:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_JSON_SEND_FAILURE;
+                            r0 = RalreRen.ResponseCodes.booster_not_found;
                             break;
                         case 209:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BAD_INT64_STRING;
+                            r0 = RalreRen.ResponseCodes.booster_already_activated;
                             break;
                         case 210:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MISSING_PLAYER_DATA;
+                            r0 = RalreRen.ResponseCodes.booster_empty;
                             break;
                         case 211:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_RWK_DELIVERY_FAILURE;
+                            r0 = RalreRen.ResponseCodes.variant_incompatible;
                             break;
                         case 212:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INCLUDE_CHECK_MATCH_DATA_FAILURE;
+                            r0 = RalreRen.ResponseCodes.variant_not_equipped;
                             break;
                         case 213:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INCLUDE_CHECK_INSURGENCY_DATA_FAILURE;
+                            r0 = RalreRen.ResponseCodes.variant_not_found;
                             break;
                         case 214:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MISSING_INVENTORY;
+                            r0 = RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
                         case 215:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_MAP_DOES_NOT_EXIST;
+                            r0 = RalreRen.ResponseCodes.variant_template_not_found;
                             break;
                         case 216:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_DEFAULT_MAP_NOT_FOUND;
+                            r0 = RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
                         case 217:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_BAD_REQUEST_TYPE;
+                            r0 = RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
                         case 218:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NO_CHALENGES_AVAILABLE_FOR_VERSION;
+                            r0 = RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
                         case 219:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_INDEX_OUT_OF_RANGE;
+                            r0 = RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
                         case 220:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_CHALLENGE_DATA_MISSING;
+                            r0 = RalreRen.ResponseCodes.battlefield_not_found;
                             break;
                         case 221:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PLAYER_STAT_MISSING;
+                            r0 = RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
                         case 222:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NARC_LEADERBOARD_MISSING;
+                            r0 = RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
                         case 223:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_SYSTEM_LEADERBOARD_MISSING;
+                            r0 = RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
                         case 224:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_SESSIONS_FETCH_FAILURE;
+                            r0 = RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
                         case 225:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_STAT_DURING_CHALLENGE_MISSING;
+                            r0 = RalreRen.ResponseCodes.battle_report_not_found;
                             break;
                         case 226:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_SYSTEM_ACTIVITY_MISSING;
+                            r0 = RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
                         case 227:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_SYSTEM_ACTIVITY_REWARD_AMOUNT_MISSING;
+                            r0 = RalreRen.ResponseCodes.mission_faction_full;
                             break;
                         case 228:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_SYSTEM_ACTIVITY_CREX_SYSTEM_BONUS_REWARD_AMOUNT_MISSING;
+                            r0 = RalreRen.ResponseCodes.offer_expired;
                             break;
                         case 229:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_SYSTEM_ACTIVITY_CREX_PLAYER_BONUS_REWARD_AMOUNT_MISSING;
+                            r0 = RalreRen.ResponseCodes.player_not_premium;
                             break;
                         case 230:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_SYSTEM_STORAGE_COEFFICIENT_POOL_NOT_SET;
+                            r0 = RalreRen.ResponseCodes.player_already_premium;
                             break;
                         case 231:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_SYSTEM_PRESTIGIOUS_CATEGORY_WEIGHT_TOTAL_NOT_SET;
+                            r0 = RalreRen.ResponseCodes.equipment_broken;
                             break;
                         case 232:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_RECORD_NARC_MISSING;
+                            r0 = RalreRen.ResponseCodes.equipment_depleted;
                             break;
                         case 233:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_PLAYER_STAT_JSON_MISSING;
+                            r0 = RalreRen.ResponseCodes.vehicle_broken;
                             break;
                         case 234:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_MISSING;
+                            r0 = RalreRen.ResponseCodes.player_not_in_war;
                             break;
                         case 235:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_CHALLENGE_DELIVERY_MISSING;
+                            r0 = RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         case 236:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_NEW_WEEK_ACTIVITY_PROCESSED_MISSING;
+                            r0 = RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
                         case 237:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_CREX_PROCESS_DETAIL_MISSING;
+                            r0 = RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         case 238:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_CREX_SYSTEM_MISSING;
+                            r0 = RalreRen.ResponseCodes.character_already_added;
                             break;
                         case 239:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_RWK_SYSTEM_MISSING;
+                            r0 = RalreRen.ResponseCodes.operation_not_permitted;
                             break;
                         case 240:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_SYSTEM_ACTIVITY_REWARD_GENERATION_CYCLE_MISSING;
+                            r0 = RalreRen.ResponseCodes.invalid_currency;
                             break;
                         case 241:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_NUMBER_OF_RANKED_COEFFICIENTS_MISSING;
+                            r0 = RalreRen.ResponseCodes.not_enough_morale;
                             break;
                         case 242:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_NUMBER_OF_PRESTIGE_LEVELS_MISSING;
+                            r0 = RalreRen.ResponseCodes.membership_mismatch;
                             break;
                         case 243:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_SEASON_MISSING;
+                            r0 = RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
                         case 244:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_SYSTEM_STATS_MISSING;
+                            r0 = RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
                         case 245:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_NEW_WEEK_PROCESS_DETAIL_QUEUE_FOR_WEEKLY_REWARDS_MISSING;
+                            r0 = RalreRen.ResponseCodes.account_locked;
                             break;
                         case 246:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_TICK_LEADERBOARD_GENERATION_MISSING;
+                            r0 = RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
                         case 247:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_TICK_PROCESS_DETAIL_MISSING;
+                            r0 = RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
                         case 248:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_TICK_FEATURE_ACTIVATION_MISSING;
+                            r0 = RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
                         case 249:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_LEADERBOARD_LATEST_QUERY_STATE_MISSING;
+                            r0 = RalreRen.ResponseCodes.store_discount_not_found;
                             break;
                         case 250:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_LEADERBOARD_POST_BACK_STATE_MISSING;
+                            r0 = RalreRen.ResponseCodes.store_discount_not_active;
                             break;
                         case 251:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_NARC_LEADERBOARD_PRESTIGE_RANK_COEFFICIENTS_MISSING;
+                            r0 = RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
                         // Wire values 252 to 267 map one to one onto RESPONSE_PADDING_1 through
                         // RESPONSE_PADDING_16. For example, 252 maps to PADDING_1 and 267 maps to
                         // PADDING_16, so the padding number is the wire value minus 251.
                         case 252:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_1;
+                            r0 = RalreRen.ResponseCodes.pricing_mismatch;
                             break;
                         case 253:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_2;
+                            r0 = RalreRen.ResponseCodes.invite_pending;
                             break;
                         case 254:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_3;
+                            r0 = RalreRen.ResponseCodes.invite_accepted;
                             break;
                         case 255:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_4;
+                            r0 = RalreRen.ResponseCodes.player_ignored;
                             break;
                         case 256:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_5;
+                            r0 = RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
                         case 257:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_6;
+                            r0 = RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
                         case 258:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_7;
+                            r0 = RalreRen.ResponseCodes.squad_type_not_found;
                             break;
                         case 259:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_8;
+                            r0 = RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
                         case 260:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_9;
+                            r0 = RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
                         case 261:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_10;
+                            r0 = RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
                         case 262:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_11;
+                            r0 = RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
                         case 263:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_12;
+                            r0 = RalreRen.ResponseCodes.squad_not_eligible;
                             break;
                         case 264:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_13;
+                            r0 = RalreRen.ResponseCodes.character_id_needed;
                             break;
                         case 265:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_14;
+                            r0 = RalreRen.ResponseCodes.invalid_steam_id;
                             break;
                         case 266:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_15;
+                            r0 = RalreRen.ResponseCodes.steam_call_failed;
                             break;
                         case 267:
-                            r0 = RalreRen.ResponseCodes.RESPONSE_PADDING_16;
+                            r0 = RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         default:
                             // Any wire value with no mapped case stops deserialization with an

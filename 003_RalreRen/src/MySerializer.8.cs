@@ -27,343 +27,343 @@ private static void Write(RalreRen.AddAssaultTeamStatisticsResponse obj, ProtoBu
             // only on these literals. Two cases must never share a literal, and an existing
             // literal must not be reused for a new meaning while older peers still decode the old
             // one.
-            case RalreRen.ResponseCodes.ok :
+            case RalreRen.ResponseCodes.fail :
                 // ok goes on the wire as 0. Because each case writes a literal, renumbering the C#
                 // enum does not change these bytes. Only editing the literal does, and that breaks
                 // agreement with every peer that already decodes 0 as ok.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest);
                 break;
-            case RalreRen.ResponseCodes.unknown_error :
+            case RalreRen.ResponseCodes.ok :
                 // From here the literals rise by one per case up to 109. A varint stores values up
                 // to 127 in one byte, so every code in that range takes one byte after the header.
                 // Values such as 150 or 268 take two bytes.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest);
                 break;
-            case RalreRen.ResponseCodes.corrupt_player :
+            case RalreRen.ResponseCodes.add_operation_fail :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest);
                 break;
-            case RalreRen.ResponseCodes.already_authenticated :
+            case RalreRen.ResponseCodes.already_friend :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_username :
+            case RalreRen.ResponseCodes.already_in_battle :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_access_token :
+            case RalreRen.ResponseCodes.badge_already_selected :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest);
                 break;
-            case RalreRen.ResponseCodes.bad_params :
+            case RalreRen.ResponseCodes.badge_slot_only_for_premium_members :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_username_length :
+            case RalreRen.ResponseCodes.cannot_find_commandnode :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_username_content :
+            case RalreRen.ResponseCodes.censored :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest);
                 break;
-            case RalreRen.ResponseCodes.already_exists :
+            case RalreRen.ResponseCodes.channel_already_added :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)9, dest);
                 break;
-            case RalreRen.ResponseCodes.not_authenticated :
+            case RalreRen.ResponseCodes.channel_creation_failed :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)10, dest);
                 break;
-            case RalreRen.ResponseCodes.not_owner :
+            case RalreRen.ResponseCodes.channel_membership_failed :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest);
                 break;
-            case RalreRen.ResponseCodes.not_in_clan :
+            case RalreRen.ResponseCodes.channel_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest);
                 break;
-            case RalreRen.ResponseCodes.not_in_assault_team :
+            case RalreRen.ResponseCodes.character_locked :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest);
                 break;
-            case RalreRen.ResponseCodes.not_in_friends :
+            case RalreRen.ResponseCodes.character_not_controlled_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest);
                 break;
-            case RalreRen.ResponseCodes.not_enough_money :
+            case RalreRen.ResponseCodes.character_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest);
                 break;
-            case RalreRen.ResponseCodes.object_not_found :
+            case RalreRen.ResponseCodes.character_not_in_mission :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)16, dest);
                 break;
-            case RalreRen.ResponseCodes.access_not_found :
+            case RalreRen.ResponseCodes.character_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)17, dest);
                 break;
-            case RalreRen.ResponseCodes.unauthorized :
+            case RalreRen.ResponseCodes.character_wrong_faction :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)18, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_name_length :
+            case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)19, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_name_content :
+            case RalreRen.ResponseCodes.commandnode_not_flying_type :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)20, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_tag_length :
+            case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)21, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_tag_content :
+            case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)22, dest);
                 break;
-            case RalreRen.ResponseCodes.not_valid_clan :
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)23, dest);
                 break;
-            case RalreRen.ResponseCodes.clan_invite_request_pending :
+            case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)24, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_request :
+            case RalreRen.ResponseCodes.condition_repair_to_less_than_condition :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)25, dest);
                 break;
-            case RalreRen.ResponseCodes.not_valid_assault_team :
+            case RalreRen.ResponseCodes.equipment_already_selected :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)26, dest);
                 break;
-            case RalreRen.ResponseCodes.assault_team_invite_request_pending :
+            case RalreRen.ResponseCodes.equipment_not_equipped :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)27, dest);
                 break;
-            case RalreRen.ResponseCodes.already_inside_team :
+            case RalreRen.ResponseCodes.equipment_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)28, dest);
                 break;
-            case RalreRen.ResponseCodes.already_inside_clan :
+            case RalreRen.ResponseCodes.equipment_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)29, dest);
                 break;
-            case RalreRen.ResponseCodes.already_inside_team_in_same_gameplay :
+            case RalreRen.ResponseCodes.equipment_unequipped :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)30, dest);
                 break;
-            case RalreRen.ResponseCodes.player_already_my_friend :
+            case RalreRen.ResponseCodes.faction_has_no_hq :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)31, dest);
                 break;
-            case RalreRen.ResponseCodes.invite_to_friends_request_pending :
+            case RalreRen.ResponseCodes.faction_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)32, dest);
                 break;
-            case RalreRen.ResponseCodes.kick_yourself_impossible :
+            case RalreRen.ResponseCodes.failure_already_in_transport :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)33, dest);
                 break;
-            case RalreRen.ResponseCodes.you_cannot_kick_inside_clan_you_can_leave :
+            case RalreRen.ResponseCodes.hosting_center_info_invalid :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)34, dest);
                 break;
-            case RalreRen.ResponseCodes.you_cannot_kick_inside_team_you_can_leave :
+            case RalreRen.ResponseCodes.info_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)35, dest);
                 break;
-            case RalreRen.ResponseCodes.cannot_kick_player_you_have_to_be_higher_role :
+            case RalreRen.ResponseCodes.invalid_name :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)36, dest);
                 break;
-            case RalreRen.ResponseCodes.target_user_already_offline :
+            case RalreRen.ResponseCodes.invalid_path :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)37, dest);
                 break;
-            case RalreRen.ResponseCodes.rank_shouldnt_be_empty :
+            case RalreRen.ResponseCodes.invalid_slot :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)38, dest);
                 break;
-            case RalreRen.ResponseCodes.no_match_found :
+            case RalreRen.ResponseCodes.last_remaining_character :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)39, dest);
                 break;
-            case RalreRen.ResponseCodes.condition_not_met :
+            case RalreRen.ResponseCodes.ldap_connection_error :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)40, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_captcha :
+            case RalreRen.ResponseCodes.mission_already_running :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)41, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_resolution :
+            case RalreRen.ResponseCodes.mission_locked :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)42, dest);
                 break;
-            case RalreRen.ResponseCodes.not_inside_clan :
+            case RalreRen.ResponseCodes.mission_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)43, dest);
                 break;
-            case RalreRen.ResponseCodes.not_inside_assault_team :
+            case RalreRen.ResponseCodes.mission_not_initiated :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)44, dest);
                 break;
-            case RalreRen.ResponseCodes.quest_already_been_done :
+            case RalreRen.ResponseCodes.mission_not_running :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)45, dest);
                 break;
-            case RalreRen.ResponseCodes.not_inside_friends :
+            case RalreRen.ResponseCodes.modifier_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)46, dest);
                 break;
-            case RalreRen.ResponseCodes.not_challenge_positive_number :
+            case RalreRen.ResponseCodes.modifier_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)47, dest);
                 break;
-            case RalreRen.ResponseCodes.impossible_when_target_has_higher_role :
+            case RalreRen.ResponseCodes.moving_to_same_war :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)48, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_resurrection_type :
+            case RalreRen.ResponseCodes.no_compatible_spawn_slot :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)49, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_unlockable_weapon_type :
+            case RalreRen.ResponseCodes.no_free_game_server :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)50, dest);
                 break;
-            case RalreRen.ResponseCodes.unlockable_weapon_on_cooldown :
+            case RalreRen.ResponseCodes.no_free_spawn_slot :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)51, dest);
                 break;
-            case RalreRen.ResponseCodes.buildable_already_exist_in_given_position :
+            case RalreRen.ResponseCodes.no_info_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)52, dest);
                 break;
-            case RalreRen.ResponseCodes.buildable_elements_out_of_allowed_area :
+            case RalreRen.ResponseCodes.no_name :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)53, dest);
                 break;
-            case RalreRen.ResponseCodes.protected_against_buildables :
+            case RalreRen.ResponseCodes.no_such_membership_type :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)54, dest);
                 break;
-            case RalreRen.ResponseCodes.more_than_buildable_limit :
+            case RalreRen.ResponseCodes.no_such_war_bond_type :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)55, dest);
                 break;
-            case RalreRen.ResponseCodes.less_than_2_enemy_nodes_alive :
+            case RalreRen.ResponseCodes.not_enough_credits :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)56, dest);
                 break;
-            case RalreRen.ResponseCodes.claim_on_test :
+            case RalreRen.ResponseCodes.not_enough_gold :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)57, dest);
                 break;
-            case RalreRen.ResponseCodes.force_on_test :
+            case RalreRen.ResponseCodes.not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)58, dest);
                 break;
-            case RalreRen.ResponseCodes.duplicate_by_same_user_not_possible :
+            case RalreRen.ResponseCodes.not_subscribed_to_channel :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)59, dest);
                 break;
-            case RalreRen.ResponseCodes.claim_on_normal :
+            case RalreRen.ResponseCodes.player_already_in_match_making :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)60, dest);
                 break;
-            case RalreRen.ResponseCodes.rate_on_normal :
+            case RalreRen.ResponseCodes.player_already_joined :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)61, dest);
                 break;
-            case RalreRen.ResponseCodes.npc_supported_giver_not_found :
+            case RalreRen.ResponseCodes.player_faction_invalid :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)62, dest);
                 break;
-            case RalreRen.ResponseCodes.quest_is_not_npc_type :
+            case RalreRen.ResponseCodes.player_in_match_making :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)63, dest);
                 break;
-            case RalreRen.ResponseCodes.quest_is_daily_and_done_previously :
+            case RalreRen.ResponseCodes.player_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)64, dest);
                 break;
-            case RalreRen.ResponseCodes.not_enough_stamina :
+            case RalreRen.ResponseCodes.player_not_friend :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)65, dest);
                 break;
-            case RalreRen.ResponseCodes.level_up_is_required :
+            case RalreRen.ResponseCodes.player_not_joined :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)66, dest);
                 break;
-            case RalreRen.ResponseCodes.prerequisite_quest_is_not_completed :
+            case RalreRen.ResponseCodes.players_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)67, dest);
                 break;
-            case RalreRen.ResponseCodes.camera_and_buildable_roles_not_same :
+            case RalreRen.ResponseCodes.players_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)68, dest);
                 break;
-            case RalreRen.ResponseCodes.buildable_cost_with_diff_currency_type_not_reached :
+            case RalreRen.ResponseCodes.price_in_credits_negative :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)69, dest);
                 break;
-            case RalreRen.ResponseCodes.buildable_cost_with_same_currency_type_not_reached :
+            case RalreRen.ResponseCodes.price_in_gold_negative :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)70, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_tapjoy_reward :
+            case RalreRen.ResponseCodes.reconnect :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)71, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_tapjoy_verifier :
+            case RalreRen.ResponseCodes.remove_operation_fail :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)72, dest);
                 break;
-            case RalreRen.ResponseCodes.econ_tjc_conf_not_found :
+            case RalreRen.ResponseCodes.series_closed :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)73, dest);
                 break;
-            case RalreRen.ResponseCodes.there_is_no_such_client_with_given_id :
+            case RalreRen.ResponseCodes.shop_item_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)74, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_unlockable_id :
+            case RalreRen.ResponseCodes.slot_index_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)75, dest);
                 break;
-            case RalreRen.ResponseCodes.unlockable_already_unlocked :
+            case RalreRen.ResponseCodes.target_equals_source :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)76, dest);
                 break;
-            case RalreRen.ResponseCodes.not_unlockable_buildable :
+            case RalreRen.ResponseCodes.war_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)77, dest);
                 break;
-            case RalreRen.ResponseCodes.unlockable_cost_with_diff_currency_type_not_reached :
+            case RalreRen.ResponseCodes.war_not_running_strategy_side :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)78, dest);
                 break;
-            case RalreRen.ResponseCodes.unlockable_cost_with_same_currency_type_not_reached :
+            case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)79, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_tapjoy_reward_still_in_offerwall :
+            case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)80, dest);
                 break;
-            case RalreRen.ResponseCodes.you_are_already_a_vip :
+            case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)81, dest);
                 break;
-            case RalreRen.ResponseCodes.unlockable_weapon_is_not_bind :
+            case RalreRen.ResponseCodes.weapon_modifier_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)82, dest);
                 break;
-            case RalreRen.ResponseCodes.you_cannot_buy_bundle_because_above_limit_vip_heavy_bundle_purchased :
+            case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)83, dest);
                 break;
-            case RalreRen.ResponseCodes.you_cannot_buy_bundle_because_above_limit_vip_light_bundle_purchased :
+            case RalreRen.ResponseCodes.weapon_modifier_template_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)84, dest);
                 break;
-            case RalreRen.ResponseCodes.you_cannot_buy_bundle_because_above_limit_vip :
+            case RalreRen.ResponseCodes.weapon_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)85, dest);
                 break;
-            case RalreRen.ResponseCodes.you_cannot_buy_bundle_because_above_limit_heavy_bundle_purchased :
+            case RalreRen.ResponseCodes.weapon_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)86, dest);
                 break;
-            case RalreRen.ResponseCodes.you_cannot_buy_bundle_because_above_limit_light_bundle_purchased :
+            case RalreRen.ResponseCodes.server_error :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)87, dest);
                 break;
-            case RalreRen.ResponseCodes.you_cannot_buy_bundle_because_above_limit :
+            case RalreRen.ResponseCodes.too_many_players :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)88, dest);
                 break;
-            case RalreRen.ResponseCodes.hied_claim_event_quest_not_found :
+            case RalreRen.ResponseCodes.unknown_user :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)89, dest);
                 break;
-            case RalreRen.ResponseCodes.hied_claim_event_quest_limit_is_full :
+            case RalreRen.ResponseCodes.no_access :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)90, dest);
                 break;
-            case RalreRen.ResponseCodes.hied_claim_event_quest_first_done_this_quest :
+            case RalreRen.ResponseCodes.user_ban_permanent :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)91, dest);
                 break;
-            case RalreRen.ResponseCodes.zero_validation_char_not_removed_before :
+            case RalreRen.ResponseCodes.user_ban_temporary :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)92, dest);
                 break;
-            case RalreRen.ResponseCodes.cannot_top_up_with_predefined_value :
+            case RalreRen.ResponseCodes.redirect :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)93, dest);
                 break;
-            case RalreRen.ResponseCodes.cannot_top_up_because_transaction_stuck :
+            case RalreRen.ResponseCodes.no_handlers_available :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)94, dest);
                 break;
-            case RalreRen.ResponseCodes.cannot_top_up_because_repo_giver_didnt_have_money :
+            case RalreRen.ResponseCodes.already_logged_on :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)95, dest);
                 break;
-            case RalreRen.ResponseCodes.server_build_not_latest :
+            case RalreRen.ResponseCodes.challenge :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)96, dest);
                 break;
-            case RalreRen.ResponseCodes.client_build_not_latest_but_ignorable :
+            case RalreRen.ResponseCodes.login_success :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)97, dest);
                 break;
-            case RalreRen.ResponseCodes.assault_team_member_already_have_weapon :
+            case RalreRen.ResponseCodes.wrong_password :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)98, dest);
                 break;
-            case RalreRen.ResponseCodes.assault_team_player_already_have_construction :
+            case RalreRen.ResponseCodes.unknown_id :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)99, dest);
                 break;
-            case RalreRen.ResponseCodes.assault_team_role_pickup_condition_not_reached :
+            case RalreRen.ResponseCodes.login_timeout :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)100, dest);
                 break;
-            case RalreRen.ResponseCodes.clan_member_already_have_weapon :
+            case RalreRen.ResponseCodes.no_resupply_in_battle :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)101, dest);
                 break;
-            case RalreRen.ResponseCodes.clan_player_already_have_construction :
+            case RalreRen.ResponseCodes.no_resupply_insufficient_resources :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)102, dest);
                 break;
-            case RalreRen.ResponseCodes.clan_role_pickup_condition_not_reached :
+            case RalreRen.ResponseCodes.no_resupply_already_full :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)103, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_data :
+            case RalreRen.ResponseCodes.hq_move_not_allowed :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)104, dest);
                 break;
-            case RalreRen.ResponseCodes.its_not_perfect_clear :
+            case RalreRen.ResponseCodes.war_is_over :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)105, dest);
                 break;
-            case RalreRen.ResponseCodes.unsupported_kill_type_in_event :
+            case RalreRen.ResponseCodes.commandnode_template_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)106, dest);
                 break;
-            case RalreRen.ResponseCodes.cannot_find_event_to_increase_with_that_kill :
+            case RalreRen.ResponseCodes.commandnode_war_instance_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)107, dest);
                 break;
-            case RalreRen.ResponseCodes.access_violation :
+            case RalreRen.ResponseCodes.commandnode_definition_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)108, dest);
                 break;
-            case RalreRen.ResponseCodes.spell_auth_salt_verifier_not_same :
+            case RalreRen.ResponseCodes.commandnode_in_battle :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)109, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_constructable_index :
+            case RalreRen.ResponseCodes.commandnode_already_reset :
                 // This member is written as 123, not 110 as its place in the list would suggest;
                 // the following members take 110 to 116 from here. The wire number comes from this
                 // mapping, not from the member's position or its underlying C# value, so moving
@@ -371,414 +371,414 @@ private static void Write(RalreRen.AddAssaultTeamStatisticsResponse obj, ProtoBu
                 // readers decode.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)123, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_node_group_name :
+            case RalreRen.ResponseCodes.no_armyresource :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)110, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_sub_node_name :
+            case RalreRen.ResponseCodes.commandnode_not_in_queue :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)111, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_construction_collection_name :
+            case RalreRen.ResponseCodes.commandnode_last_in_queue :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)112, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_weapon_collection_data :
+            case RalreRen.ResponseCodes.commandnode_spawn_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)113, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_quest_collection_data :
+            case RalreRen.ResponseCodes.commandnode_limit_reached :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)114, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_assault_team_statistics_values :
+            case RalreRen.ResponseCodes.commandnode_parent_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)115, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_custom_script :
+            case RalreRen.ResponseCodes.no_resupply_in_transport :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)116, dest);
                 break;
-            case RalreRen.ResponseCodes.auth_failed_please_wait :
+            case RalreRen.ResponseCodes.no_men :
                 // Numbering jumps from 116 to 121 here, so 117 to 120 are never written by this
                 // method. A reader given one of those numbers would not map it back to any member
                 // listed here.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)121, dest);
                 break;
-            case RalreRen.ResponseCodes.failed_60_seconds_set_cooldown :
+            case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)122, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_cash_data_index :
+            case RalreRen.ResponseCodes.no_retreat_position_available :
                 // Written as 268, the highest number this method emits, even though it sits
                 // between members written as 122 and 124. Any new code has to avoid 268 as well as
                 // 0 to 267, or two members would share one wire value and a reader could not tell
                 // them apart.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)268, dest);
                 break;
-            case RalreRen.ResponseCodes.failed_to_get_config :
+            case RalreRen.ResponseCodes.no_player_commandnodes_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)124, dest);
                 break;
-            case RalreRen.ResponseCodes.item_not_found_in_gacha :
+            case RalreRen.ResponseCodes.war_faction_is_full :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)125, dest);
                 break;
-            case RalreRen.ResponseCodes.weapon_access_not_found :
+            case RalreRen.ResponseCodes.require_new_privacy_policy :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)126, dest);
                 break;
-            case RalreRen.ResponseCodes.cash_validation_error :
+            case RalreRen.ResponseCodes.commandnode_already_deployed :
                 // Numbering jumps from 126 to 150 here, so 127 to 149 are never emitted. Values
                 // from 150 upward continue in steps of one, apart from 264 and 268, which are used
                 // earlier in the list.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)150, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_config_hash :
+            case RalreRen.ResponseCodes.commandnode_deploy_limit :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)151, dest);
                 break;
-            case RalreRen.ResponseCodes.forbidden :
+            case RalreRen.ResponseCodes.commandnode_not_deployable :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)152, dest);
                 break;
-            case RalreRen.ResponseCodes.invalidbalancedata :
+            case RalreRen.ResponseCodes.not_enough_warfunds :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)153, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_config :
+            case RalreRen.ResponseCodes.equipment_points_exceeded :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)154, dest);
                 break;
-            case RalreRen.ResponseCodes.auth_db_error :
+            case RalreRen.ResponseCodes.equipment_cant_remove_last_item :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)155, dest);
                 break;
-            case RalreRen.ResponseCodes.config_version_mismatch :
+            case RalreRen.ResponseCodes.character_template_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)156, dest);
                 break;
-            case RalreRen.ResponseCodes.not_authorized :
+            case RalreRen.ResponseCodes.player_already_in_squad :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)157, dest);
                 break;
-            case RalreRen.ResponseCodes.username_length_overflow :
+            case RalreRen.ResponseCodes.squad_slot_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)158, dest);
                 break;
-            case RalreRen.ResponseCodes.deserialize_data_failed :
+            case RalreRen.ResponseCodes.player_not_owner :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)159, dest);
                 break;
-            case RalreRen.ResponseCodes.auth_salt_verifier_mismatch :
+            case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)160, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_params :
+            case RalreRen.ResponseCodes.squad_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)161, dest);
                 break;
-            case RalreRen.ResponseCodes.auth_info_not_found :
+            case RalreRen.ResponseCodes.squad_size_too_small :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)162, dest);
                 break;
-            case RalreRen.ResponseCodes.no_servers_available :
+            case RalreRen.ResponseCodes.squad_slot_in_use :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)163, dest);
                 break;
-            case RalreRen.ResponseCodes.no_login_spell_ban_hack_test :
+            case RalreRen.ResponseCodes.squad_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)164, dest);
                 break;
-            case RalreRen.ResponseCodes.no_login_spell_hwid :
+            case RalreRen.ResponseCodes.voucher_invalid_key :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)165, dest);
                 break;
-            case RalreRen.ResponseCodes.user_banned_hwid :
+            case RalreRen.ResponseCodes.voucher_only_valid_at_registration :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)166, dest);
                 break;
-            case RalreRen.ResponseCodes.user_Tied_to_another_hwid :
+            case RalreRen.ResponseCodes.voucher_has_been_revoked :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)167, dest);
                 break;
-            case RalreRen.ResponseCodes.user_clear_success_refunded :
+            case RalreRen.ResponseCodes.voucher_already_used :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)168, dest);
                 break;
-            case RalreRen.ResponseCodes.user_clear_refund_failed :
+            case RalreRen.ResponseCodes.player_tier_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)169, dest);
                 break;
-            case RalreRen.ResponseCodes.mail_not_exist_when_eject :
+            case RalreRen.ResponseCodes.company_insufficientPrivileges :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)170, dest);
                 break;
-            case RalreRen.ResponseCodes.mail_already_ejected :
+            case RalreRen.ResponseCodes.company_memberNotFound :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)171, dest);
                 break;
-            case RalreRen.ResponseCodes.server_penalize :
+            case RalreRen.ResponseCodes.company_playerNotFound :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)172, dest);
                 break;
-            case RalreRen.ResponseCodes.server_overcrowded :
+            case RalreRen.ResponseCodes.company_cannotKickSelf :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)173, dest);
                 break;
-            case RalreRen.ResponseCodes.wrong_global_token :
+            case RalreRen.ResponseCodes.company_playerAlreadyInCompany :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)174, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_client_email_max_session_reached :
+            case RalreRen.ResponseCodes.company_playerHasInvitationPending :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)175, dest);
                 break;
-            case RalreRen.ResponseCodes.client_email_not_verified :
+            case RalreRen.ResponseCodes.company_companyIsFull :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)176, dest);
                 break;
-            case RalreRen.ResponseCodes.email_already_registered :
+            case RalreRen.ResponseCodes.company_companyNameAlreadyExists :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)177, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_email :
+            case RalreRen.ResponseCodes.company_companyLongNameTooLong :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)178, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_email_length :
+            case RalreRen.ResponseCodes.company_companyLongNameTooShort :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)179, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_email_content :
+            case RalreRen.ResponseCodes.company_companyLongNameInvalid :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)180, dest);
                 break;
-            case RalreRen.ResponseCodes.email_not_found :
+            case RalreRen.ResponseCodes.company_companyShortNameTooLong :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)181, dest);
                 break;
-            case RalreRen.ResponseCodes.rejected :
+            case RalreRen.ResponseCodes.company_companyShortNameTooShort :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)182, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_shortcode :
+            case RalreRen.ResponseCodes.company_companyShortNameInvalid :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)183, dest);
                 break;
-            case RalreRen.ResponseCodes.shortcode_already_set :
+            case RalreRen.ResponseCodes.company_companyDescriptionTooLong :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)184, dest);
                 break;
-            case RalreRen.ResponseCodes.shortcode_used :
+            case RalreRen.ResponseCodes.company_invitationNotFound :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)185, dest);
                 break;
-            case RalreRen.ResponseCodes.shortcode_used_with_other_server_id :
+            case RalreRen.ResponseCodes.company_companyNoLongerExists :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)186, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_shortcode_length :
+            case RalreRen.ResponseCodes.notification_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)187, dest);
                 break;
-            case RalreRen.ResponseCodes.no_payment_method :
+            case RalreRen.ResponseCodes.incorrect_notification_owner :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)188, dest);
                 break;
-            case RalreRen.ResponseCodes.payment_method_not_found :
+            case RalreRen.ResponseCodes.invalid_owner :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)189, dest);
                 break;
-            case RalreRen.ResponseCodes.user_is_idle :
+            case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)190, dest);
                 break;
-            case RalreRen.ResponseCodes.transaction_not_found :
+            case RalreRen.ResponseCodes.no_flying_armyresource :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)191, dest);
                 break;
-            case RalreRen.ResponseCodes.package_not_found :
+            case RalreRen.ResponseCodes.not_for_sale :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)192, dest);
                 break;
-            case RalreRen.ResponseCodes.regex_error :
+            case RalreRen.ResponseCodes.price_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)193, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_email_for_reset :
+            case RalreRen.ResponseCodes.progression_locked :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)194, dest);
                 break;
-            case RalreRen.ResponseCodes.email_verification_sent :
+            case RalreRen.ResponseCodes.squad_slot_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)195, dest);
                 break;
-            case RalreRen.ResponseCodes.email_10mins_wait :
+            case RalreRen.ResponseCodes.vehicle_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)196, dest);
                 break;
-            case RalreRen.ResponseCodes.user_not_verified :
+            case RalreRen.ResponseCodes.vehicle_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)197, dest);
                 break;
-            case RalreRen.ResponseCodes.email_resend_24_hour :
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)198, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_old_client :
+            case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)199, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_new_client :
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)200, dest);
                 break;
-            case RalreRen.ResponseCodes.card_decline :
+            case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)201, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_receipt :
+            case RalreRen.ResponseCodes.ammo_template_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)202, dest);
                 break;
-            case RalreRen.ResponseCodes.obsolete_receipt :
+            case RalreRen.ResponseCodes.vehicle_ammo_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)203, dest);
                 break;
-            case RalreRen.ResponseCodes.wallet_merge_available :
+            case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)204, dest);
                 break;
-            case RalreRen.ResponseCodes.internet_error :
+            case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)205, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_clan_name :
+            case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)206, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_clan_tag :
+            case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)207, dest);
                 break;
-            case RalreRen.ResponseCodes.purchase_failure :
+            case RalreRen.ResponseCodes.booster_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)208, dest);
                 break;
-            case RalreRen.ResponseCodes.corrupt_email :
+            case RalreRen.ResponseCodes.booster_already_activated :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)209, dest);
                 break;
-            case RalreRen.ResponseCodes.geo_based_blocked :
+            case RalreRen.ResponseCodes.booster_empty :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)210, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_super_power :
+            case RalreRen.ResponseCodes.variant_incompatible :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)211, dest);
                 break;
-            case RalreRen.ResponseCodes.already_in_progress :
+            case RalreRen.ResponseCodes.variant_not_equipped :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)212, dest);
                 break;
-            case RalreRen.ResponseCodes.not_in_progress :
+            case RalreRen.ResponseCodes.variant_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)213, dest);
                 break;
-            case RalreRen.ResponseCodes.item_not_exist :
+            case RalreRen.ResponseCodes.variant_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)214, dest);
                 break;
-            case RalreRen.ResponseCodes.no_loadout_slot_purchased :
+            case RalreRen.ResponseCodes.variant_template_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)215, dest);
                 break;
-            case RalreRen.ResponseCodes.no_tapjoy_uuid_found :
+            case RalreRen.ResponseCodes.character_id_needed :
                 // Written as 264, out of step with its neighbours at 215 and 216. Number 264 is
                 // therefore taken, which is why the members near the end jump from 263 to 265.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)264, dest);
                 break;
-            case RalreRen.ResponseCodes.low_zero_point :
+            case RalreRen.ResponseCodes.steam_id_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)216, dest);
                 break;
-            case RalreRen.ResponseCodes.max_zero_point :
+            case RalreRen.ResponseCodes.commandnode_already_equipped :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)217, dest);
                 break;
-            case RalreRen.ResponseCodes.low_agent :
+            case RalreRen.ResponseCodes.commandnode_already_unequipped :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)218, dest);
                 break;
-            case RalreRen.ResponseCodes.max_agent :
+            case RalreRen.ResponseCodes.equipment_not_allowed :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)219, dest);
                 break;
-            case RalreRen.ResponseCodes.no_user_mail :
+            case RalreRen.ResponseCodes.battlefield_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)220, dest);
                 break;
-            case RalreRen.ResponseCodes.ejecting_user_mail :
+            case RalreRen.ResponseCodes.deploy_location_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)221, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_cash_transaction_item_count :
+            case RalreRen.ResponseCodes.a_bridge_too_far :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)222, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_currency :
+            case RalreRen.ResponseCodes.message_invalid_recipient :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)223, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_cash_validation_receipt_error :
+            case RalreRen.ResponseCodes.message_invalid_replyTo :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)224, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_cash_validation_market_type :
+            case RalreRen.ResponseCodes.battle_report_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)225, dest);
                 break;
-            case RalreRen.ResponseCodes.player_not_found :
+            case RalreRen.ResponseCodes.commandnode_queued_for_resources :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)226, dest);
                 break;
-            case RalreRen.ResponseCodes.event_code_invalid :
+            case RalreRen.ResponseCodes.mission_faction_full :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)227, dest);
                 break;
-            case RalreRen.ResponseCodes.too_many_requests :
+            case RalreRen.ResponseCodes.offer_expired :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)228, dest);
                 break;
-            case RalreRen.ResponseCodes.account_already_linked :
+            case RalreRen.ResponseCodes.player_not_premium :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)229, dest);
                 break;
-            case RalreRen.ResponseCodes.playfab_account_not_linked :
+            case RalreRen.ResponseCodes.player_already_premium :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)230, dest);
                 break;
-            case RalreRen.ResponseCodes.encrypt_error :
+            case RalreRen.ResponseCodes.equipment_broken :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)231, dest);
                 break;
-            case RalreRen.ResponseCodes.decrypt_error :
+            case RalreRen.ResponseCodes.equipment_depleted :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)232, dest);
                 break;
-            case RalreRen.ResponseCodes.client_not_found :
+            case RalreRen.ResponseCodes.vehicle_broken :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)233, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_CSR_account :
+            case RalreRen.ResponseCodes.player_not_in_war :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)234, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_misc_data :
+            case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)235, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_gacha_top_up :
+            case RalreRen.ResponseCodes.weapon_ammo_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)236, dest);
                 break;
-            case RalreRen.ResponseCodes.gacha_top_up_is_requested :
+            case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)237, dest);
                 break;
-            case RalreRen.ResponseCodes.gacha_top_up_is_granted :
+            case RalreRen.ResponseCodes.character_already_added :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)238, dest);
                 break;
-            case RalreRen.ResponseCodes.account_is_deleted :
+            case RalreRen.ResponseCodes.operation_not_permitted :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)239, dest);
                 break;
-            case RalreRen.ResponseCodes.dsc_token_not_found :
+            case RalreRen.ResponseCodes.invalid_currency :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)240, dest);
                 break;
-            case RalreRen.ResponseCodes.dsc_acc_not_found :
+            case RalreRen.ResponseCodes.not_enough_morale :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)241, dest);
                 break;
-            case RalreRen.ResponseCodes.local_email_is_used :
+            case RalreRen.ResponseCodes.membership_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)242, dest);
                 break;
-            case RalreRen.ResponseCodes.kongregate_is_used :
+            case RalreRen.ResponseCodes.steam_not_logged_on :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)243, dest);
                 break;
-            case RalreRen.ResponseCodes.facebook_is_used :
+            case RalreRen.ResponseCodes.progression_already_unlocked :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)244, dest);
                 break;
-            case RalreRen.ResponseCodes.dsc_steam_is_used :
+            case RalreRen.ResponseCodes.account_locked :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)245, dest);
                 break;
-            case RalreRen.ResponseCodes.google_is_used :
+            case RalreRen.ResponseCodes.equipment_not_owned_by_character :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)246, dest);
                 break;
-            case RalreRen.ResponseCodes.playfab_is_used :
+            case RalreRen.ResponseCodes.store_bundle_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)247, dest);
                 break;
-            case RalreRen.ResponseCodes.counter_strike_is_used :
+            case RalreRen.ResponseCodes.store_bundle_not_for_sale :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)248, dest);
                 break;
-            case RalreRen.ResponseCodes.x7m_is_used :
+            case RalreRen.ResponseCodes.store_discount_not_found :
                 // The literals from 206 to 263 continue in steps of one apart from the break at
                 // 264. Whoever adds the next code can take 269, since every number up to 268 is
                 // used, except the gaps at 117 to 120 and 127 to 149.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)249, dest);
                 break;
-            case RalreRen.ResponseCodes.no_referral_code :
+            case RalreRen.ResponseCodes.store_discount_not_active :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)250, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_surge_params :
+            case RalreRen.ResponseCodes.store_discount_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)251, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_player_config_value :
+            case RalreRen.ResponseCodes.pricing_mismatch :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)252, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_player_config_type :
+            case RalreRen.ResponseCodes.invite_pending :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)253, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_settings_type :
+            case RalreRen.ResponseCodes.invite_accepted :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)254, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_master_client :
+            case RalreRen.ResponseCodes.player_ignored :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)255, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_timer_options_id :
+            case RalreRen.ResponseCodes.not_enough_squad_points :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)256, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_station_type :
+            case RalreRen.ResponseCodes.squad_leader_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)257, dest);
                 break;
-            case RalreRen.ResponseCodes.search_rubberband_active :
+            case RalreRen.ResponseCodes.squad_type_not_found :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)258, dest);
                 break;
-            case RalreRen.ResponseCodes.join_rubberband_active :
+            case RalreRen.ResponseCodes.squad_support_slot_not_removable :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)259, dest);
                 break;
-            case RalreRen.ResponseCodes.wrong_station_id :
+            case RalreRen.ResponseCodes.squad_does_not_support_resource :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)260, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_match_type :
+            case RalreRen.ResponseCodes.squad_in_locked_state :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)261, dest);
                 break;
-            case RalreRen.ResponseCodes.invalid_network_version :
+            case RalreRen.ResponseCodes.squad_members_not_ready :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)262, dest);
                 break;
-            case RalreRen.ResponseCodes.concurrent_login :
+            case RalreRen.ResponseCodes.squad_not_eligible :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)263, dest);
                 break;
             // Comes straight after 263 and is written as 265, because 264 already belongs to
             // no_tapjoy_uuid_found further up. The final three cases then run 265, 266 and 267.
-            case RalreRen.ResponseCodes.postal_code_invalid :
+            case RalreRen.ResponseCodes.invalid_steam_id :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)265, dest);
                 break;
-            case RalreRen.ResponseCodes.email_verification_sent_update :
+            case RalreRen.ResponseCodes.steam_call_failed :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)266, dest);
                 break;
-            case RalreRen.ResponseCodes.email_equal_password :
+            case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members :
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)267, dest);
                 break;
             // All codes pass through this one switch. Adding a member to the enum without a

@@ -20,7 +20,7 @@ public sealed partial class MySerializer : TypeModel {
   // the C# enum's underlying values are renumbered. When a member is added to ResponseCodes, it
   // needs its own case here. Without one, that status falls to the default case and throws.
   switch((val)) {
-  case RalreRen.ResponseCodes.RESPONSE_OK: // 0
+  case RalreRen.ResponseCodes.fail: // 0
     {
       // The value is written through WriteInt32 under a Variant header, so it is varint-encoded.
       // Small codes such as 0 through 127 take one byte. Larger codes such as 268 take two bytes,
@@ -28,547 +28,547 @@ public sealed partial class MySerializer : TypeModel {
       ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
       break;
     }
-  case RalreRen.ResponseCodes.GENERAL: // 1
+  case RalreRen.ResponseCodes.ok: // 1
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
       break;
     }
-  case RalreRen.ResponseCodes.VERSION: // 2
+  case RalreRen.ResponseCodes.add_operation_fail: // 2
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
       break;
     }
-  case RalreRen.ResponseCodes.LOGGED_OFF_FACEBOOK: // 3
+  case RalreRen.ResponseCodes.already_friend: // 3
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
       break;
     }
-  case RalreRen.ResponseCodes.BANNED: // 4
+  case RalreRen.ResponseCodes.already_in_battle: // 4
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
       break;
     }
-  case RalreRen.ResponseCodes.IN_MAINTENANCE: // 5
+  case RalreRen.ResponseCodes.badge_already_selected: // 5
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
       break;
     }
-  case RalreRen.ResponseCodes.SERVER_NOT_AVAILABLE: // 6
+  case RalreRen.ResponseCodes.badge_slot_only_for_premium_members: // 6
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NeedUpdate: // 7
+  case RalreRen.ResponseCodes.cannot_find_commandnode: // 7
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MAC_ALREADY_IN_USE: // 8
+  case RalreRen.ResponseCodes.censored: // 8
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
       break;
     }
-  case RalreRen.ResponseCodes.FACEBOOK_ALREADY_IN_USE: // 9
+  case RalreRen.ResponseCodes.channel_already_added: // 9
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NAME_ALREADY_USED: // 10
+  case RalreRen.ResponseCodes.channel_creation_failed: // 10
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CONTAINS_BAD_WORDS: // 11
+  case RalreRen.ResponseCodes.channel_membership_failed: // 11
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
       break;
     }
-  case RalreRen.ResponseCodes.PLAYER_NOT_EXIST: // 12
+  case RalreRen.ResponseCodes.channel_not_found: // 12
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
       break;
     }
-  case RalreRen.ResponseCodes.OUT_OF_RANGE: // 13
+  case RalreRen.ResponseCodes.character_locked: // 13
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UNDER_ATTACK: // 14
+  case RalreRen.ResponseCodes.character_not_controlled_by_player: // 14
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_HARD: // 15
+  case RalreRen.ResponseCodes.character_not_found: // 15
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_SOFT: // 16
+  case RalreRen.ResponseCodes.character_not_in_mission: // 16
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_AMMO: // 17
+  case RalreRen.ResponseCodes.character_not_owned_by_player: // 17
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
       break;
     }
-  case RalreRen.ResponseCodes.ENERGY_TANK_FILLED: // 18
+  case RalreRen.ResponseCodes.character_wrong_faction: // 18
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
       break;
     }
-  case RalreRen.ResponseCodes.QUEST_NOT_COMPLETED: // 19
+  case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply: // 19
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
       break;
     }
-  case RalreRen.ResponseCodes.ALREADY_HAS_IT: // 20
+  case RalreRen.ResponseCodes.commandnode_not_flying_type: // 20
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
       break;
     }
-  case RalreRen.ResponseCodes.IN_BLACK_LIST: // 21
+  case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase: // 21
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
       break;
     }
-  case RalreRen.ResponseCodes.SELL_REQUEST_NOT_EXIST: // 22
+  case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply: // 22
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
       break;
     }
-  case RalreRen.ResponseCodes.SELL_REQUEST_SOLD: // 23
+  case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle: // 23
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
       break;
     }
-  case RalreRen.ResponseCodes.SELL_REQUEST_RETED: // 24
+  case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle: // 24
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
       break;
     }
-  case RalreRen.ResponseCodes.EPIC_NOT_AVAILABLE: // 25
+  case RalreRen.ResponseCodes.condition_repair_to_less_than_condition: // 25
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
       break;
     }
-  case RalreRen.ResponseCodes.OUT_OF_DAILY_EPIC_PURCHASE: // 26
+  case RalreRen.ResponseCodes.equipment_already_selected: // 26
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
       break;
     }
-  case RalreRen.ResponseCodes.OUT_OF_DAILY_EPIC_PAY: // 27
+  case RalreRen.ResponseCodes.equipment_not_equipped: // 27
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLAN_NOT_EXIST: // 28
+  case RalreRen.ResponseCodes.equipment_not_found: // 28
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLAN_NOT_IN: // 29
+  case RalreRen.ResponseCodes.equipment_not_owned_by_player: // 29
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLAN_NOT_KICKABLE: // 30
+  case RalreRen.ResponseCodes.equipment_unequipped: // 30
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLAN_IS_FULL: // 31
+  case RalreRen.ResponseCodes.faction_has_no_hq: // 31
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TOURAMENT_NOT_COMPLETED: // 32
+  case RalreRen.ResponseCodes.faction_not_found: // 32
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TOURAMENT_NO_ACCES: // 33
+  case RalreRen.ResponseCodes.failure_already_in_transport: // 33
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TOURAMENT_PHYSICAL_LIMITATION: // 34
+  case RalreRen.ResponseCodes.hosting_center_info_invalid: // 34
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TOURAMENT_FULL: // 35
+  case RalreRen.ResponseCodes.info_found: // 35
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
       break;
     }
-  case RalreRen.ResponseCodes.OVERVOLUME: // 36
+  case RalreRen.ResponseCodes.invalid_name: // 36
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
       break;
     }
-  case RalreRen.ResponseCodes.WEAPON_NO_ACCES: // 37
+  case RalreRen.ResponseCodes.invalid_path: // 37
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NUMBER_WEAPON_LIMITATION: // 38
+  case RalreRen.ResponseCodes.invalid_slot: // 38
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
       break;
     }
-  case RalreRen.ResponseCodes.ANIMAL_NO_ACCES: // 39
+  case RalreRen.ResponseCodes.last_remaining_character: // 39
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NUMBER_ANIMAL_LIMITATION: // 40
+  case RalreRen.ResponseCodes.ldap_connection_error: // 40
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
       break;
     }
-  case RalreRen.ResponseCodes.YOU_ARE_BANNED: // 41
+  case RalreRen.ResponseCodes.mission_already_running: // 41
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_IN_MY_FRIEND_LIST: // 42
+  case RalreRen.ResponseCodes.mission_locked: // 42
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
       break;
     }
-  case RalreRen.ResponseCodes.YOU_CAN_INVITE_YOUR_FRIEND: // 43
+  case RalreRen.ResponseCodes.mission_not_found: // 43
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_SKILL_POINT: // 44
+  case RalreRen.ResponseCodes.mission_not_initiated: // 44
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MAXIMUM_LEVEL_REACHED: // 45
+  case RalreRen.ResponseCodes.mission_not_running: // 45
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
       break;
     }
-  case RalreRen.ResponseCodes.HAVE_ALREADY_WEAPON: // 46
+  case RalreRen.ResponseCodes.modifier_not_found: // 46
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ALLOWED_GUST_USER: // 47
+  case RalreRen.ResponseCodes.modifier_not_owned_by_player: // 47
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CANNOT_SELL_SHOP_RELATED_WEAPON: // 48
+  case RalreRen.ResponseCodes.moving_to_same_war: // 48
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_ENERGY: // 49
+  case RalreRen.ResponseCodes.no_compatible_spawn_slot: // 49
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
       break;
     }
-  case RalreRen.ResponseCodes.WEAPON_IN_EQUIPPING_MODE: // 50
+  case RalreRen.ResponseCodes.no_free_game_server: // 50
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_CHANGE_WEAPON_IN_MATCH: // 51
+  case RalreRen.ResponseCodes.no_free_spawn_slot: // 51
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_EQUIP_WEAPON_IN_MATCH: // 52
+  case RalreRen.ResponseCodes.no_info_found: // 52
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
       break;
     }
-  case RalreRen.ResponseCodes.PROGRESS_GROUP_STEP_NOT_COMPLETED: // 53
+  case RalreRen.ResponseCodes.no_name: // 53
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
       break;
     }
-  case RalreRen.ResponseCodes.ACHIEVEMENT_IS_NOT_COMPLETED_REVIVE_NOT_RECOVERED: // 54
+  case RalreRen.ResponseCodes.no_such_membership_type: // 54
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NO_SPACE_FOR_AMMO: // 55
+  case RalreRen.ResponseCodes.no_such_war_bond_type: // 55
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
       break;
     }
-  case RalreRen.ResponseCodes.COMPONENT_ALREADY_MOUNTED: // 56
+  case RalreRen.ResponseCodes.not_enough_credits: // 56
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NO_MOUNTED_COMPONENT: // 57
+  case RalreRen.ResponseCodes.not_enough_gold: // 57
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_NOT_COMPLETED: // 58
+  case RalreRen.ResponseCodes.not_owned_by_player: // 58
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
       break;
     }
-  case RalreRen.ResponseCodes.AMMO_NOT_MATCH: // 59
+  case RalreRen.ResponseCodes.not_subscribed_to_channel: // 59
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MODIFIER_NOT_READY: // 60
+  case RalreRen.ResponseCodes.player_already_in_match_making: // 60
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MODIFIER_ALREADY_FINISHED: // 61
+  case RalreRen.ResponseCodes.player_already_joined: // 61
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
       break;
     }
-  case RalreRen.ResponseCodes.OFFERING_FAILED: // 62
+  case RalreRen.ResponseCodes.player_faction_invalid: // 62
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
       break;
     }
-  case RalreRen.ResponseCodes.SHOP_BACK_ITEM_TIME_IS_OVER: // 63
+  case RalreRen.ResponseCodes.player_in_match_making: // 63
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_PAGE_LIMITATION: // 64
+  case RalreRen.ResponseCodes.player_not_found: // 64
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_LINE_LIMITATION: // 65
+  case RalreRen.ResponseCodes.player_not_friend: // 65
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
       break;
     }
-  case RalreRen.ResponseCodes.ITEM_IN_UPGRADE: // 66
+  case RalreRen.ResponseCodes.player_not_joined: // 66
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_PAGE_COLLIDING: // 67
+  case RalreRen.ResponseCodes.players_found: // 67
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
       break;
     }
-  case RalreRen.ResponseCodes.LINE_NOT_CONNECTED: // 68
+  case RalreRen.ResponseCodes.players_not_found: // 68
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_COMPONENT: // 69
+  case RalreRen.ResponseCodes.price_in_credits_negative: // 69
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_GEM: // 70
+  case RalreRen.ResponseCodes.price_in_gold_negative: // 70
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_CHIP: // 71
+  case RalreRen.ResponseCodes.reconnect: // 71
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
       break;
     }
-  case RalreRen.ResponseCodes.RECIPE_NOT_EXIST: // 72
+  case RalreRen.ResponseCodes.remove_operation_fail: // 72
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
       break;
     }
-  case RalreRen.ResponseCodes.IN_WEAPON_ENHANCE: // 73
+  case RalreRen.ResponseCodes.series_closed: // 73
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
       break;
     }
-  case RalreRen.ResponseCodes.AMMOTYPE_NOT_MATCH: // 74
+  case RalreRen.ResponseCodes.shop_item_not_found: // 74
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
       break;
     }
-  case RalreRen.ResponseCodes.COMPONET_NOT_SLOT: // 75
+  case RalreRen.ResponseCodes.slot_index_mismatch: // 75
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
       break;
     }
-  case RalreRen.ResponseCodes.COMPONET_BUSY: // 76
+  case RalreRen.ResponseCodes.target_equals_source: // 76
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_UPGRADE: // 77
+  case RalreRen.ResponseCodes.war_not_found: // 77
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
       break;
     }
-  case RalreRen.ResponseCodes.WEAPON_NOT_UPGRADING: // 78
+  case RalreRen.ResponseCodes.war_not_running_strategy_side: // 78
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MODIFIER_IN_PROGRESS: // 79
+  case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running: // 79
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
       break;
     }
-  case RalreRen.ResponseCodes.AMMO_SELECTION_CHANGED: // 80
+  case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon: // 80
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
       break;
     }
-  case RalreRen.ResponseCodes.WEAPON_NOT_AVAILABLE: // 81
+  case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon: // 81
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INSUFFICIENT_ARMOR: // 82
+  case RalreRen.ResponseCodes.weapon_modifier_not_found: // 82
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
       break;
     }
-  case RalreRen.ResponseCodes.IN_WEAPON: // 83
+  case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player: // 83
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TROPHY_FULL: // 84
+  case RalreRen.ResponseCodes.weapon_modifier_template_not_found: // 84
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_ANIMAL: // 85
+  case RalreRen.ResponseCodes.weapon_not_found: // 85
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INVENTORY_LIMITATION: // 86
+  case RalreRen.ResponseCodes.weapon_not_owned_by_player: // 86
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
       break;
     }
-  case RalreRen.ResponseCodes.LIMITED_SHOP_EXPIRED: // 87
+  case RalreRen.ResponseCodes.server_error: // 87
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
       break;
     }
-  case RalreRen.ResponseCodes.BUNDLE_ALREADY_CLAIMED: // 88
+  case RalreRen.ResponseCodes.too_many_players: // 88
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
       break;
     }
-  case RalreRen.ResponseCodes.PAYMENT_FAILED: // 89
+  case RalreRen.ResponseCodes.unknown_user: // 89
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TEAM_NOT_EXIST: // 90
+  case RalreRen.ResponseCodes.no_access: // 90
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CANCEL_REQUEST_NOT_EXIST: // 91
+  case RalreRen.ResponseCodes.user_ban_permanent: // 91
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
       break;
     }
-  case RalreRen.ResponseCodes.FRIEND_REQUEST_EXIST: // 92
+  case RalreRen.ResponseCodes.user_ban_temporary: // 92
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
       break;
     }
-  case RalreRen.ResponseCodes.REFUND_NOT_POSSIBLE: // 93
+  case RalreRen.ResponseCodes.redirect: // 93
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
       break;
     }
-  case RalreRen.ResponseCodes.REFUND_DATE_EXPIRED: // 94
+  case RalreRen.ResponseCodes.no_handlers_available: // 94
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
       break;
     }
-  case RalreRen.ResponseCodes.PURCHASE_ALREADY_REFUNDED: // 95
+  case RalreRen.ResponseCodes.already_logged_on: // 95
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
       break;
     }
-  case RalreRen.ResponseCodes.GUEST_LEVEL_ENDED: // 96
+  case RalreRen.ResponseCodes.challenge: // 96
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INVENTORY_FULL: // 97
+  case RalreRen.ResponseCodes.login_success: // 97
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_DNA: // 98
+  case RalreRen.ResponseCodes.wrong_password: // 98
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_DNA_TUBE: // 99
+  case RalreRen.ResponseCodes.unknown_id: // 99
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_DNA_SAMPLE: // 100
+  case RalreRen.ResponseCodes.login_timeout: // 100
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NOT_ENOUGH_RAW_MATERIAL: // 101
+  case RalreRen.ResponseCodes.no_resupply_in_battle: // 101
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_SURVIVE_ITEM: // 102
+  case RalreRen.ResponseCodes.no_resupply_insufficient_resources: // 102
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_EQUIP_ITEM: // 103
+  case RalreRen.ResponseCodes.no_resupply_already_full: // 103
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_EQUIP_CHARACTER: // 104
+  case RalreRen.ResponseCodes.hq_move_not_allowed: // 104
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_BUY: // 105
+  case RalreRen.ResponseCodes.war_is_over: // 105
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
       break;
     }
-  case RalreRen.ResponseCodes.ITEM_IS_CONSUMABLE: // 106
+  case RalreRen.ResponseCodes.commandnode_template_not_found: // 106
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NO_ESTABLISHED_AMMO: // 107
+  case RalreRen.ResponseCodes.commandnode_war_instance_not_found: // 107
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
       break;
     }
-  case RalreRen.ResponseCodes.PAYMENT_PLATFORM_ERROR: // 108
+  case RalreRen.ResponseCodes.commandnode_definition_not_found: // 108
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
       break;
     }
-  case RalreRen.ResponseCodes.PAYMENT_PLATFORM_CANCELLED: // 109
+  case RalreRen.ResponseCodes.commandnode_in_battle: // 109
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
       break;
@@ -576,74 +576,74 @@ public sealed partial class MySerializer : TypeModel {
   // This case writes 123 even though it sits between 109 and 110. Case order has no effect on the
   // output; only the literal in each case counts. Sorting the cases or inserting new ones anywhere
   // is fine, as long as each keeps its own literal.
-  case RalreRen.ResponseCodes.CAN_NOT_UPGRADE_SAME_TYPE: // 123
+  case RalreRen.ResponseCodes.commandnode_already_reset: // 123
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TROPHY_ROOM: // 110
+  case RalreRen.ResponseCodes.no_armyresource: // 110
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_PLACE_FURNITURE: // 111
+  case RalreRen.ResponseCodes.commandnode_not_in_queue: // 111
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
       break;
     }
-  case RalreRen.ResponseCodes.ANIMAL_DOES_NOT_EXIST: // 112
+  case RalreRen.ResponseCodes.commandnode_last_in_queue: // 112
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_PLACE_ANIMAL_TROPHY_ROOM: // 113
+  case RalreRen.ResponseCodes.commandnode_spawn_not_found: // 113
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TOURNAMENT_INFO_NOT_EXIST: // 114
+  case RalreRen.ResponseCodes.commandnode_limit_reached: // 114
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
       break;
     }
-  case RalreRen.ResponseCodes.PAYPAL_PRICE_MISMATCH: // 115
+  case RalreRen.ResponseCodes.commandnode_parent_not_found: // 115
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INVALID_TRANSACTION_ID: // 116
+  case RalreRen.ResponseCodes.no_resupply_in_transport: // 116
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
       break;
     }
-  case RalreRen.ResponseCodes.COMPONENT_CAN_NOT_SELL: // 121
+  case RalreRen.ResponseCodes.no_men: // 121
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
       break;
     }
-  case RalreRen.ResponseCodes.EQUIPMENT_NOT_AVAILABLE_FOR_TEST: // 122
+  case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport: // 122
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
       break;
     }
   // This case writes 268 even though it sits between 122 and 124. As with every other case, the
   // literal alone decides what is written.
-  case RalreRen.ResponseCodes.CAN_NOT_APPLY_CAMPAIGN: // 268
+  case RalreRen.ResponseCodes.no_retreat_position_available: // 268
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)268, dest);
       break;
     }
-  case RalreRen.ResponseCodes.COMPONENT_FULL: // 124
+  case RalreRen.ResponseCodes.no_player_commandnodes_found: // 124
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
       break;
     }
-  case RalreRen.ResponseCodes.BUILD_LIMIT_REACHED: // 125
+  case RalreRen.ResponseCodes.war_faction_is_full: // 125
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INSUFFICIENT_ARMOR_SLOT: // 126
+  case RalreRen.ResponseCodes.require_new_privacy_policy: // 126
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
       break;
@@ -651,592 +651,592 @@ public sealed partial class MySerializer : TypeModel {
   // The written codes are not contiguous: 124 to 126 are followed directly by 150. A reader that
   // receives a number with no matching member has to handle it on its own side, because this
   // writer never produces such a number.
-  case RalreRen.ResponseCodes.GOOGLE_PLAY_VALIDATION_FAILED: // 150
+  case RalreRen.ResponseCodes.commandnode_already_deployed: // 150
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MATCH_ALREADY_ENDED: // 151
+  case RalreRen.ResponseCodes.commandnode_deploy_limit: // 151
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLASS_CHANGE_ERROR: // 152
+  case RalreRen.ResponseCodes.commandnode_not_deployable: // 152
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
       break;
     }
-  case RalreRen.ResponseCodes.IS_NOT_GROUND: // 153
+  case RalreRen.ResponseCodes.not_enough_warfunds: // 153
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CANNA_NOT_APPLY: // 154
+  case RalreRen.ResponseCodes.equipment_points_exceeded: // 154
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_APPLY: // 155
+  case RalreRen.ResponseCodes.equipment_cant_remove_last_item: // 155
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
       break;
     }
-  case RalreRen.ResponseCodes.EPIC_LOCKERD: // 156
+  case RalreRen.ResponseCodes.character_template_not_found: // 156
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDMATCH_PLAYER_COUNT_NOT_ENOUGH: // 157
+  case RalreRen.ResponseCodes.player_already_in_squad: // 157
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_NOT_ENOUGH: // 158
+  case RalreRen.ResponseCodes.squad_slot_not_found: // 158
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_IN_USE: // 159
+  case RalreRen.ResponseCodes.player_not_owner: // 159
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDLINE_IN_USE: // 160
+  case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable: // 160
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDLINE_IN_USE_DISCHARGE_RESULT: // 161
+  case RalreRen.ResponseCodes.squad_not_found: // 161
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_TYPE_MISMATCH: // 162
+  case RalreRen.ResponseCodes.squad_size_too_small: // 162
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDISCHARGE_RESULT_IN_USE: // 163
+  case RalreRen.ResponseCodes.squad_slot_in_use: // 163
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_LIMIT_EXCEED: // 164
+  case RalreRen.ResponseCodes.squad_not_owned_by_player: // 164
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDLINE_LIMIT_EXCEED: // 165
+  case RalreRen.ResponseCodes.voucher_invalid_key: // 165
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDISCHARGE_RESULT_LIMIT_EXCEED: // 166
+  case RalreRen.ResponseCodes.voucher_only_valid_at_registration: // 166
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDNOT_READY_MODIFY: // 167
+  case RalreRen.ResponseCodes.voucher_has_been_revoked: // 167
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDMY_ROOM_NOT_OPENED: // 168
+  case RalreRen.ResponseCodes.voucher_already_used: // 168
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDNOT_AVAILABLE_CAMKIT: // 169
+  case RalreRen.ResponseCodes.player_tier_mismatch: // 169
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDCAMKIT_IS_FULL: // 170
+  case RalreRen.ResponseCodes.company_insufficientPrivileges: // 170
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDCAN_MODIFY_DNALINE: // 171
+  case RalreRen.ResponseCodes.company_memberNotFound: // 171
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPC_BANG_NOT_PC_BANG: // 172
+  case RalreRen.ResponseCodes.company_playerNotFound: // 172
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDOCK_SLOT_FULL: // 173
+  case RalreRen.ResponseCodes.company_cannotKickSelf: // 173
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDCANNOT_USE_MODIFY: // 174
+  case RalreRen.ResponseCodes.company_playerAlreadyInCompany: // 174
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_INDEX_MAXED: // 175
+  case RalreRen.ResponseCodes.company_playerHasInvitationPending: // 175
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDNA_CANLINE_INDEX_FAILED: // 176
+  case RalreRen.ResponseCodes.company_companyIsFull: // 176
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDSTEP_ALREADY_FINISHED: // 177
+  case RalreRen.ResponseCodes.company_companyNameAlreadyExists: // 177
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDSTEP_CANNOT_START: // 178
+  case RalreRen.ResponseCodes.company_companyLongNameTooLong: // 178
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDNA_LIMIT_REACH: // 179
+  case RalreRen.ResponseCodes.company_companyLongNameTooShort: // 179
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDNA_ACQUIRED_LIMIT_REACH: // 180
+  case RalreRen.ResponseCodes.company_companyLongNameInvalid: // 180
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDNA_HARD_EXPIRED: // 181
+  case RalreRen.ResponseCodes.company_companyShortNameTooLong: // 181
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDNA_DNALINE_EXPIRED: // 182
+  case RalreRen.ResponseCodes.company_companyShortNameTooShort: // 182
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDNA_RESULT_EXPIRED: // 183
+  case RalreRen.ResponseCodes.company_companyShortNameInvalid: // 183
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDNA_ONE_MTODAY_REACH: // 184
+  case RalreRen.ResponseCodes.company_companyDescriptionTooLong: // 184
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
       break;
     }
-  case RalreRen.ResponseCodes.EPIC_GOLD_IS_EMPLTY: // 185
+  case RalreRen.ResponseCodes.company_invitationNotFound: // 185
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)185, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_BUY_EPICGOLD_LIMIT_REACH: // 186
+  case RalreRen.ResponseCodes.company_companyNoLongerExists: // 186
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)186, dest);
       break;
     }
-  case RalreRen.ResponseCodes.EPICGOLD_DB_UPDATE_FAILED: // 187
+  case RalreRen.ResponseCodes.notification_not_found: // 187
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)187, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLANCOIN_NONINSUFFICIENT_CLANCOIN: // 188
+  case RalreRen.ResponseCodes.incorrect_notification_owner: // 188
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)188, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLANCOIN_SETTING_DATA_NOT_FOUND: // 189
+  case RalreRen.ResponseCodes.invalid_owner: // 189
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)189, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLANCOIN_INVALID_CLANCOIN: // 190
+  case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds: // 190
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)190, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLANBUFF_NOT_EXIST: // 191
+  case RalreRen.ResponseCodes.no_flying_armyresource: // 191
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)191, dest);
       break;
     }
-  case RalreRen.ResponseCodes.PREVIOUS_BUFF_IN_USE: // 192
+  case RalreRen.ResponseCodes.not_for_sale: // 192
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)192, dest);
       break;
     }
-  case RalreRen.ResponseCodes.EQUIPMENT_ALREADY_UNLOCKED: // 193
+  case RalreRen.ResponseCodes.price_not_found: // 193
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)193, dest);
       break;
     }
-  case RalreRen.ResponseCodes.DC_UNSUFFICIENT: // 194
+  case RalreRen.ResponseCodes.progression_locked: // 194
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)194, dest);
       break;
     }
-  case RalreRen.ResponseCodes.DC_TIME_IS_OVER: // 195
+  case RalreRen.ResponseCodes.squad_slot_not_owned_by_player: // 195
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)195, dest);
       break;
     }
-  case RalreRen.ResponseCodes.DC_PROHIBITION_TIME_OUT: // 196
+  case RalreRen.ResponseCodes.vehicle_not_found: // 196
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)196, dest);
       break;
     }
-  case RalreRen.ResponseCodes.DC_NO_MULTIPLE_EFFECT: // 197
+  case RalreRen.ResponseCodes.vehicle_not_owned_by_player: // 197
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)197, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NEW_INLINEQUEST_BASIC_NOT_COMPLETED: // 198
+  case RalreRen.ResponseCodes.vehicle_upgrade_not_found: // 198
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)198, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NEW_INLINEQUEST_BINGO_NOT_COMPLETED: // 199
+  case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player: // 199
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)199, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NEW_INLINEQUEST_HARD_NOT_COMPLETED: // 200
+  case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found: // 200
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CLANCOIN_CAN_NOT_DECLINE: // 201
+  case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch: // 201
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
       break;
     }
-  case RalreRen.ResponseCodes.AFH_NOT_YET_EXPIRED: // 202
+  case RalreRen.ResponseCodes.ammo_template_not_found: // 202
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
       break;
     }
-  case RalreRen.ResponseCodes.AFH_PROHIBITION_TIME_OUT: // 203
+  case RalreRen.ResponseCodes.vehicle_ammo_not_found: // 203
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NDC_UNSUFFICIENT: // 204
+  case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player: // 204
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
       break;
     }
-  case RalreRen.ResponseCodes.SELL_GOODBUY_WAS_WRONG_OVERVOLUME: // 205
+  case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found: // 205
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NDC_MAX_PART_NUMBER_REACHED: // 206
+  case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch: // 206
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)206, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NDC_PLAY_COUNT_NOT_ENOUGH: // 207
+  case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch: // 207
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)207, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INVALID_FYBER_POSTBACK: // 208
+  case RalreRen.ResponseCodes.booster_not_found: // 208
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)208, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NEW_HARD_QUEST_IN_PROGRESS: // 209
+  case RalreRen.ResponseCodes.booster_already_activated: // 209
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)209, dest);
       break;
     }
-  case RalreRen.ResponseCodes.QUEST_DATA_EXPIRED: // 210
+  case RalreRen.ResponseCodes.booster_empty: // 210
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)210, dest);
       break;
     }
-  case RalreRen.ResponseCodes.FORT_CAMKIT_NOT_ENOUGH_DATE: // 211
+  case RalreRen.ResponseCodes.variant_incompatible: // 211
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)211, dest);
       break;
     }
-  case RalreRen.ResponseCodes.FORT_CAMKIT_ALREADY_SLOT_COMPLETE: // 212
+  case RalreRen.ResponseCodes.variant_not_equipped: // 212
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)212, dest);
       break;
     }
-  case RalreRen.ResponseCodes.FORT_CAMKIT_SLOT_MAX_LIMIT: // 213
+  case RalreRen.ResponseCodes.variant_not_found: // 213
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)213, dest);
       break;
     }
-  case RalreRen.ResponseCodes.FORT_CAMKIT_NOT_ENOUGH_ZP: // 214
+  case RalreRen.ResponseCodes.variant_not_owned_by_player: // 214
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)214, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_IS_USE_CAMKIT: // 215
+  case RalreRen.ResponseCodes.variant_template_not_found: // 215
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)215, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDLINE_IS_USE_CAMKIT: // 216
+  case RalreRen.ResponseCodes.steam_id_mismatch: // 216
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)216, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDISCHARGE_RESULT_IS_USE_CAMKIT: // 217
+  case RalreRen.ResponseCodes.commandnode_already_equipped: // 217
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)217, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_NOT_READY_FOR_APPLY: // 218
+  case RalreRen.ResponseCodes.commandnode_already_unequipped: // 218
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)218, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDDNA_MAX_COUNT_OVER: // 219
+  case RalreRen.ResponseCodes.equipment_not_allowed: // 219
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)219, dest);
       break;
     }
-  case RalreRen.ResponseCodes.FORT_CAMKIT_NOT_ENOUGH_ZP2: // 220
+  case RalreRen.ResponseCodes.battlefield_not_found: // 220
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)220, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MONSTERDNA_RANK_UP_ERROR: // 221
+  case RalreRen.ResponseCodes.deploy_location_not_found: // 221
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)221, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_COUNT_LIMIT_EXCEED: // 222
+  case RalreRen.ResponseCodes.a_bridge_too_far: // 222
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)222, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MDPLATE_NOT_ENOUGH_FOR_STEP_START: // 223
+  case RalreRen.ResponseCodes.message_invalid_recipient: // 223
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)223, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAMPERCHEST_IS_EMPTY: // 224
+  case RalreRen.ResponseCodes.message_invalid_replyTo: // 224
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)224, dest);
       break;
     }
-  case RalreRen.ResponseCodes.OVERVOLUME_TEMPSKILL: // 225
+  case RalreRen.ResponseCodes.battle_report_not_found: // 225
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)225, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAN_NOT_BUY_TODAY: // 226
+  case RalreRen.ResponseCodes.commandnode_queued_for_resources: // 226
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)226, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INVALID_REGISTRATION_RECEIPT_ID: // 227
+  case RalreRen.ResponseCodes.mission_faction_full: // 227
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)227, dest);
       break;
     }
-  case RalreRen.ResponseCodes.WEAPON_IN_SYNTHESIZE: // 228
+  case RalreRen.ResponseCodes.offer_expired: // 228
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)228, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INSUFFICIENT_MATERIAL: // 229
+  case RalreRen.ResponseCodes.player_not_premium: // 229
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)229, dest);
       break;
     }
-  case RalreRen.ResponseCodes.SYNTHESIZE_LIMIT_REACHED: // 230
+  case RalreRen.ResponseCodes.player_already_premium: // 230
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)230, dest);
       break;
     }
-  case RalreRen.ResponseCodes.OVERVOLUME_OVER_FORCE_RANKUP: // 231
+  case RalreRen.ResponseCodes.equipment_broken: // 231
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)231, dest);
       break;
     }
-  case RalreRen.ResponseCodes.TOSS_RESULT_FAILURE: // 232
+  case RalreRen.ResponseCodes.equipment_depleted: // 232
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)232, dest);
       break;
     }
-  case RalreRen.ResponseCodes.DNA_LINE_IMPRINT_FAIL: // 233
+  case RalreRen.ResponseCodes.vehicle_broken: // 233
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)233, dest);
       break;
     }
-  case RalreRen.ResponseCodes.DNA_LINE_CARD_NOT_FOUND: // 234
+  case RalreRen.ResponseCodes.player_not_in_war: // 234
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)234, dest);
       break;
     }
-  case RalreRen.ResponseCodes.DNA_LINE_IS_NOT_IMPRINT_USE: // 235
+  case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch: // 235
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)235, dest);
       break;
     }
-  case RalreRen.ResponseCodes.DNA_LINE_IS_NOT_ACQUIRED: // 236
+  case RalreRen.ResponseCodes.weapon_ammo_not_found: // 236
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)236, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NDC_IN_USE: // 237
+  case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player: // 237
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)237, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CANNOT_REGIST_INDEX: // 238
+  case RalreRen.ResponseCodes.character_already_added: // 238
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)238, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NEW_HARD_QUEST_INDEX_NOT_FOUND: // 239
+  case RalreRen.ResponseCodes.operation_not_permitted: // 239
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)239, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NEWWORLD_PHYSICAL_LIMITATION: // 240
+  case RalreRen.ResponseCodes.invalid_currency: // 240
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)240, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NEWWORLD_NOT_HUNTING: // 241
+  case RalreRen.ResponseCodes.not_enough_morale: // 241
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)241, dest);
       break;
     }
-  case RalreRen.ResponseCodes.NEWMODIFY_NOT_ENOUGH_STEP: // 242
+  case RalreRen.ResponseCodes.membership_mismatch: // 242
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)242, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CANNOT_APPLY_ONLY_DNA_SKILL: // 243
+  case RalreRen.ResponseCodes.steam_not_logged_on: // 243
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)243, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CANNOT_USE_DNA_MODIFIER_ITEM_SKILL: // 244
+  case RalreRen.ResponseCodes.progression_already_unlocked: // 244
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)244, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAMPAIGN_PRODUCT_NOT_FOUND: // 245
+  case RalreRen.ResponseCodes.account_locked: // 245
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)245, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CAMPAIGN_PRODUCT_ALREADY_REGISTERED: // 246
+  case RalreRen.ResponseCodes.equipment_not_owned_by_character: // 246
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)246, dest);
       break;
     }
-  case RalreRen.ResponseCodes.ALREADY_HAS_IT_CAN_NOT_PURCHASE: // 247
+  case RalreRen.ResponseCodes.store_bundle_not_found: // 247
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)247, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CONSUMABLE_PRODUCT_CAN_NOT_PURCHASE: // 248
+  case RalreRen.ResponseCodes.store_bundle_not_for_sale: // 248
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)248, dest);
       break;
     }
-  case RalreRen.ResponseCodes.RESERVATION_PRICE_CANNOT_BE_CHECKED: // 249
+  case RalreRen.ResponseCodes.store_discount_not_found: // 249
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)249, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UNKNOWN_NEWMODIFY_TYPE: // 250
+  case RalreRen.ResponseCodes.store_discount_not_active: // 250
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)250, dest);
       break;
     }
-  case RalreRen.ResponseCodes.QUEST_IS_ALREADY_UNLOCKED: // 251
+  case RalreRen.ResponseCodes.store_discount_mismatch: // 251
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)251, dest);
       break;
     }
-  case RalreRen.ResponseCodes.CHARACTER_ALREADY_EXIST: // 252
+  case RalreRen.ResponseCodes.pricing_mismatch: // 252
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)252, dest);
       break;
     }
-  case RalreRen.ResponseCodes.GUEST_DAYLY_QUOTA_ENDED: // 253
+  case RalreRen.ResponseCodes.invite_pending: // 253
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)253, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INFINITY_SERVER_ERROR: // 254
+  case RalreRen.ResponseCodes.invite_accepted: // 254
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)254, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INFINITY_SERVER_ALREADY_GIVEN_REWARD: // 255
+  case RalreRen.ResponseCodes.player_ignored: // 255
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)255, dest);
       break;
     }
-  case RalreRen.ResponseCodes.INFINITY_SERVER_ALREADY_GIVEN_REWARD_HALF: // 256
+  case RalreRen.ResponseCodes.not_enough_squad_points: // 256
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)256, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_ITEM_SUPPORT_DELETE_NOT_CHARGEABLE: // 257
+  case RalreRen.ResponseCodes.squad_leader_not_found: // 257
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)257, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_ITEM_SUPPORT_NOT_ALLOW_GRADES: // 258
+  case RalreRen.ResponseCodes.squad_type_not_found: // 258
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)258, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_ITEM_SUPPORT_COUNT_LIMIT: // 259
+  case RalreRen.ResponseCodes.squad_support_slot_not_removable: // 259
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)259, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_ITEM_EXIST_WITH_DELETE_ING: // 260
+  case RalreRen.ResponseCodes.squad_does_not_support_resource: // 260
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)260, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_ITEM_SUPPORT_COUNT_LIMIT_BY_DAY: // 261
+  case RalreRen.ResponseCodes.squad_in_locked_state: // 261
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)261, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_ITEM_SUPPORT_NOT_ALLOW_SAME_LINE: // 262
+  case RalreRen.ResponseCodes.squad_members_not_ready: // 262
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)262, dest);
       break;
     }
-  case RalreRen.ResponseCodes.UPGRADE_ITEM_SUPPORT_COMMING_SOON: // 263
+  case RalreRen.ResponseCodes.squad_not_eligible: // 263
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)263, dest);
       break;
     }
-  case RalreRen.ResponseCodes.COMPONENT_INVENTORY_LIMITATION: // 264
+  case RalreRen.ResponseCodes.character_id_needed: // 264
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)264, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MONSTER_DNA_MODIFY_SLOT_ALREADY_PURCHASE: // 265
+  case RalreRen.ResponseCodes.invalid_steam_id: // 265
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)265, dest);
       break;
     }
-  case RalreRen.ResponseCodes.MONSTER_DNA_MODIFY_SLOT_HIGHER_PURCHASE_REQUIRE: // 266
+  case RalreRen.ResponseCodes.steam_call_failed: // 266
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)266, dest);
       break;
     }
-  case RalreRen.ResponseCodes.WEAPON_MODIFY_NOT_EXIST_OLD_SKILL: // 267
+  case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members: // 267
     {
       ProtoBuf.ProtoWriter.WriteInt32((int)267, dest);
       break;

@@ -35,755 +35,755 @@ public sealed class MySerializer : TypeModel
             {
                 // Success is 0 and writes the single value byte 0x00, so the whole field is the
                 // two bytes 08 00.
-                case global::RalreRen.ResponseCodes.Success:
+                case global::RalreRen.ResponseCodes.fail:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidChar:
+                case global::RalreRen.ResponseCodes.ok:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)1, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidItem:
+                case global::RalreRen.ResponseCodes.add_operation_fail:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)2, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyInParty:
+                case global::RalreRen.ResponseCodes.already_friend:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)3, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyHasCharacter:
+                case global::RalreRen.ResponseCodes.already_in_battle:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)4, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidClass:
+                case global::RalreRen.ResponseCodes.badge_already_selected:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)5, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Maintainance:
+                case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)6, dest);
                     break;
-                case global::RalreRen.ResponseCodes.Updating:
+                case global::RalreRen.ResponseCodes.cannot_find_commandnode:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)7, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidUserName:
+                case global::RalreRen.ResponseCodes.censored:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)8, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidPassword:
+                case global::RalreRen.ResponseCodes.channel_already_added:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)9, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CreateAccountError:
+                case global::RalreRen.ResponseCodes.channel_creation_failed:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidChangeType:
+                case global::RalreRen.ResponseCodes.channel_membership_failed:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)11, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SellableError:
+                case global::RalreRen.ResponseCodes.channel_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)12, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvaildPlayerAppearanceType:
+                case global::RalreRen.ResponseCodes.character_locked:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)13, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvaildBaseFeature:
+                case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)14, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BHasExceptionalItem:
+                case global::RalreRen.ResponseCodes.character_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)15, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PartyNotExist:
+                case global::RalreRen.ResponseCodes.character_not_in_mission:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)16, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyRequestedToParty:
+                case global::RalreRen.ResponseCodes.character_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)17, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PartyRequestError:
+                case global::RalreRen.ResponseCodes.character_wrong_faction:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)18, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PartyKickError:
+                case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)19, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PartyTypeUpdateError:
+                case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotEqualStageUser:
+                case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)21, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EnterError:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)22, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotMember:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)23, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidChat:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)24, dest);
                     break;
-                case global::RalreRen.ResponseCodes.OverlapNickname:
+                case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)25, dest);
                     break;
-                case global::RalreRen.ResponseCodes.StageStartFalse:
+                case global::RalreRen.ResponseCodes.equipment_already_selected:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)26, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ProcessIsGoingOn:
+                case global::RalreRen.ResponseCodes.equipment_not_equipped:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)27, dest);
                     break;
-                case global::RalreRen.ResponseCodes.OverlapColor:
+                case global::RalreRen.ResponseCodes.equipment_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)28, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PlayerNotExist:
+                case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)29, dest);
                     break;
-                case global::RalreRen.ResponseCodes.GameTimiSyncError:
+                case global::RalreRen.ResponseCodes.equipment_unequipped:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ChangeRuleError:
+                case global::RalreRen.ResponseCodes.faction_has_no_hq:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PrevClothingError:
+                case global::RalreRen.ResponseCodes.faction_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AvatarItemError:
+                case global::RalreRen.ResponseCodes.failure_already_in_transport:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PopUpDisable:
+                case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LackOfLife:
+                case global::RalreRen.ResponseCodes.info_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LackOfCash:
+                case global::RalreRen.ResponseCodes.invalid_name:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LoginTryNumOver:
+                case global::RalreRen.ResponseCodes.invalid_path:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RoomPasswdError:
+                case global::RalreRen.ResponseCodes.invalid_slot:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38, dest);
                     break;
-                case global::RalreRen.ResponseCodes.StartError:
+                case global::RalreRen.ResponseCodes.last_remaining_character:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BlazingTimeFinish:
+                case global::RalreRen.ResponseCodes.ldap_connection_error:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BlazingTimeError:
+                case global::RalreRen.ResponseCodes.mission_already_running:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HpError:
+                case global::RalreRen.ResponseCodes.mission_locked:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)42, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvaildGiftItemVariation:
+                case global::RalreRen.ResponseCodes.mission_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)43, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvaildGiftEffectResult:
+                case global::RalreRen.ResponseCodes.mission_not_initiated:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)44, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotFoundGift:
+                case global::RalreRen.ResponseCodes.mission_not_running:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)45, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotReceivableGift:
+                case global::RalreRen.ResponseCodes.modifier_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)46, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyReceivedGift:
+                case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)47, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ExpiredGift:
+                case global::RalreRen.ResponseCodes.moving_to_same_war:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)48, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HangDetected:
+                case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)49, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InputFieldError:
+                case global::RalreRen.ResponseCodes.no_free_game_server:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MonsterResErr:
+                case global::RalreRen.ResponseCodes.no_free_spawn_slot:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)51, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MonsterMaxCountErr:
+                case global::RalreRen.ResponseCodes.no_info_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)52, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HideOutError:
+                case global::RalreRen.ResponseCodes.no_name:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)53, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MonsterDieErr:
+                case global::RalreRen.ResponseCodes.no_such_membership_type:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)54, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotFoundGift2:
+                case global::RalreRen.ResponseCodes.no_such_war_bond_type:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)55, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidPartyName:
+                case global::RalreRen.ResponseCodes.not_enough_credits:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)56, dest);
                     break;
-                case global::RalreRen.ResponseCodes.StoryStageError:
+                case global::RalreRen.ResponseCodes.not_enough_gold:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)57, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CSpellCountError:
+                case global::RalreRen.ResponseCodes.not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)58, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RepeatedName:
+                case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)59, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RepeatedNameError:
+                case global::RalreRen.ResponseCodes.player_already_in_match_making:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)60, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CSpellMonsterError:
+                case global::RalreRen.ResponseCodes.player_already_joined:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)61, dest);
                     break;
-                case global::RalreRen.ResponseCodes.KickError:
+                case global::RalreRen.ResponseCodes.player_faction_invalid:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)62, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DeleteCharacterError:
+                case global::RalreRen.ResponseCodes.player_in_match_making:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)63, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LevelError:
+                case global::RalreRen.ResponseCodes.player_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)64, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SettingLockOut:
+                case global::RalreRen.ResponseCodes.player_not_friend:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)65, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SkillTreeNextError:
+                case global::RalreRen.ResponseCodes.player_not_joined:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)66, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MonsterUidError:
+                case global::RalreRen.ResponseCodes.players_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)67, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventPaid:
+                case global::RalreRen.ResponseCodes.players_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)68, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyPaidEvent:
+                case global::RalreRen.ResponseCodes.price_in_credits_negative:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)69, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WeaponVariantNum:
+                case global::RalreRen.ResponseCodes.price_in_gold_negative:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)70, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WeaponColorError:
+                case global::RalreRen.ResponseCodes.reconnect:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)71, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WeaponColorDupl:
+                case global::RalreRen.ResponseCodes.remove_operation_fail:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)72, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WeaponLevError:
+                case global::RalreRen.ResponseCodes.series_closed:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)73, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WeaponMaxError:
+                case global::RalreRen.ResponseCodes.shop_item_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)74, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WeaponOverClassError:
+                case global::RalreRen.ResponseCodes.slot_index_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)75, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WeaponPlussageError:
+                case global::RalreRen.ResponseCodes.target_equals_source:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)76, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyDeleteGiftBox:
+                case global::RalreRen.ResponseCodes.war_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)77, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyRemoveRetier:
+                case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)78, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyMatchPattern:
+                case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)79, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyMatchChatCount:
+                case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)80, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadySelectedPuzzle:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)81, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyAuthRole:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)82, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyPaidRole:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)83, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadySelectedRole:
+                case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)84, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyLoadEvent:
+                case global::RalreRen.ResponseCodes.weapon_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)85, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DecomposeServiceStop:
+                case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)86, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ToadBossParticipError:
+                case global::RalreRen.ResponseCodes.server_error:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)87, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ToadBossParticipEnd:
+                case global::RalreRen.ResponseCodes.too_many_players:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)88, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PlussagePanalty:
+                case global::RalreRen.ResponseCodes.unknown_user:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)89, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyGetHotTimeReward:
+                case global::RalreRen.ResponseCodes.no_access:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)90, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyGetLoginReward:
+                case global::RalreRen.ResponseCodes.user_ban_permanent:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)91, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HeartCountNone:
+                case global::RalreRen.ResponseCodes.user_ban_temporary:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)92, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PetSkillMPError:
+                case global::RalreRen.ResponseCodes.redirect:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)93, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ToadPartyQuestError:
+                case global::RalreRen.ResponseCodes.no_handlers_available:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)94, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ToadPartyQuestPlayTimeOut:
+                case global::RalreRen.ResponseCodes.already_logged_on:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)95, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ToadPartyQuestListFull:
+                case global::RalreRen.ResponseCodes.challenge:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)96, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LegendQuestPlayTimeout:
+                case global::RalreRen.ResponseCodes.login_success:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)97, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LegendSkillAlreadyActivate:
+                case global::RalreRen.ResponseCodes.wrong_password:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)98, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LegendSkillProgress:
+                case global::RalreRen.ResponseCodes.unknown_id:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)99, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LegendSkillRewardAlreadyDone:
+                case global::RalreRen.ResponseCodes.login_timeout:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)100, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LegendSkillLimitLevelOver:
+                case global::RalreRen.ResponseCodes.no_resupply_in_battle:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)101, dest);
                     break;
-                case global::RalreRen.ResponseCodes.StartDateCheckError:
+                case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)102, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AbilityOverError:
+                case global::RalreRen.ResponseCodes.no_resupply_already_full:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)103, dest);
                     break;
-                case global::RalreRen.ResponseCodes.UnSealItemNotFound:
+                case global::RalreRen.ResponseCodes.hq_move_not_allowed:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)104, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotGetMaterialError:
+                case global::RalreRen.ResponseCodes.war_is_over:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)105, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LimitCount:
+                case global::RalreRen.ResponseCodes.commandnode_template_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)106, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LegendSkillLevelError:
+                case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)107, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ChangeLegendSkillError:
+                case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
                     // 0 to 108 run in step with the list up to here, and 109 is the last of that
                     // run. The next case jumps to 123 before the list resumes at 110.
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)108, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CheckLengthOrReservedWordError:
+                case global::RalreRen.ResponseCodes.commandnode_in_battle:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)109, dest);
                     break;
                 // This member writes 123 even though it sits between 109 and 110 in the list. Its
                 // value must not be shifted to match its position, or it would collide with the
                 // numbering already used by peers.
-                case global::RalreRen.ResponseCodes.AlredyAdventageTribeCheck:
+                case global::RalreRen.ResponseCodes.commandnode_already_reset:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)123, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SetErrCSpellOption:
+                case global::RalreRen.ResponseCodes.no_armyresource:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)110, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SellItemEquipCheckError:
+                case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)111, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotFoundItemList:
+                case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)112, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MigrationError:
+                case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)113, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TempServerCharacterChange:
+                case global::RalreRen.ResponseCodes.commandnode_limit_reached:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)114, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CheckUnSealCountError:
+                case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)115, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TempServerSkillChange:
+                case global::RalreRen.ResponseCodes.no_resupply_in_transport:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)116, dest);
                     break;
                 // These two write 121 and 122, so 117 to 120 stay unused by any member in this
                 // switch. A new member given one of those numbers would not clash here, but all
                 // other mappings must be checked first.
-                case global::RalreRen.ResponseCodes.CompareFileMd5Sum:
+                case global::RalreRen.ResponseCodes.no_men:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)121, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidSecItem:
+                case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)122, dest);
                     break;
                 // This member writes 268, the highest number in the table, even though it sits
                 // among the 120s. As a varint, 268 takes two bytes: 268 & 0x7F = 0x0C with the
                 // continuation bit gives 0x8C, then 268 >> 7 = 2 gives 0x02. The field is
                 // therefore 08 8C 02.
-                case global::RalreRen.ResponseCodes.MGameItemError:
+                case global::RalreRen.ResponseCodes.no_retreat_position_available:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)268, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CaptionFieldError:
+                case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)124, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MaintainencePetError:
+                case global::RalreRen.ResponseCodes.war_faction_is_full:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)125, dest);
                     break;
                 // 126 is the last number before a gap. The next member jumps to 150, and nothing
                 // in this switch writes 127 to 149.
-                case global::RalreRen.ResponseCodes.HateLevelUpTime:
+                case global::RalreRen.ResponseCodes.require_new_privacy_policy:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)126, dest);
                     break;
                 // From 150 upward, numbers follow the list again in steps of one, through 267.
-                case global::RalreRen.ResponseCodes.PointInvenFull:
+                case global::RalreRen.ResponseCodes.commandnode_already_deployed:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)150, dest);
                     break;
                 // Any value up to 127 fits in one varint byte. From 128 upward the value takes two
                 // bytes, so messages carrying these later codes are one byte longer than those
                 // with 0 to 127.
-                case global::RalreRen.ResponseCodes.EventAttendanceAlreadyDone:
+                case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)151, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventAttendanceNoGetInfo:
+                case global::RalreRen.ResponseCodes.commandnode_not_deployable:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)152, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventAttendanceInfoNotSetted:
+                case global::RalreRen.ResponseCodes.not_enough_warfunds:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)153, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventAttendanceAlreadySaved:
+                case global::RalreRen.ResponseCodes.equipment_points_exceeded:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)154, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ItemComBineError:
+                case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)155, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ItemComBineDupError:
+                case global::RalreRen.ResponseCodes.character_template_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)156, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ItemComBineOverLapError:
+                case global::RalreRen.ResponseCodes.player_already_in_squad:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)157, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ItemComBineOverFailCntError:
+                case global::RalreRen.ResponseCodes.squad_slot_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)158, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ItemComBineNoMatchError:
+                case global::RalreRen.ResponseCodes.player_not_owner:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)159, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MonLoadFailEnd:
+                case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)160, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidAccount:
+                case global::RalreRen.ResponseCodes.squad_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)161, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidSercretNo:
+                case global::RalreRen.ResponseCodes.squad_size_too_small:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)162, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SerevrDBError:
+                case global::RalreRen.ResponseCodes.squad_slot_in_use:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)163, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AddItemFull:
+                case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)164, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AddItemOverlapExchange:
+                case global::RalreRen.ResponseCodes.voucher_invalid_key:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)165, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AddItemOverlapExchange1:
+                case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)166, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidAppearance:
+                case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)167, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ExpEventNotOpen:
+                case global::RalreRen.ResponseCodes.voucher_already_used:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)168, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventEntryOneTimeOver:
+                case global::RalreRen.ResponseCodes.player_tier_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)169, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventEntryTotlalTimeOver:
+                case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)170, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MonsterAppearError:
+                case global::RalreRen.ResponseCodes.company_memberNotFound:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)171, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventEntryPartyCntOver:
+                case global::RalreRen.ResponseCodes.company_playerNotFound:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)172, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MatchTenssionMonsterOver:
+                case global::RalreRen.ResponseCodes.company_cannotKickSelf:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)173, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CmgCatchError:
+                case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)174, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MatchBirthday:
+                case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)175, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ActionPointError:
+                case global::RalreRen.ResponseCodes.company_companyIsFull:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)176, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ItemPriceZeroError:
+                case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)177, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotWddingMatchError:
+                case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)178, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WddingRequestFullError:
+                case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)179, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ActionInfoError:
+                case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)180, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotAppearMonter:
+                case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)181, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventEquipArmor:
+                case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)182, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventEquipWeapon:
+                case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)183, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventEquipAvatarWeapon:
+                case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)184, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventEquipAvatarClothing:
+                case global::RalreRen.ResponseCodes.company_invitationNotFound:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)185, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventPartyEnterDuplicated:
+                case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)186, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventPartyTicketNotEnough:
+                case global::RalreRen.ResponseCodes.notification_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)187, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventPartyEnterFull:
+                case global::RalreRen.ResponseCodes.incorrect_notification_owner:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)188, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventPartyCreate:
+                case global::RalreRen.ResponseCodes.invalid_owner:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)189, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventPartyAlreadyReward:
+                case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)190, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CreateMatchRoomCountError:
+                case global::RalreRen.ResponseCodes.no_flying_armyresource:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)191, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MaxLevelUse:
+                case global::RalreRen.ResponseCodes.not_for_sale:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)192, dest);
                     break;
-                case global::RalreRen.ResponseCodes.GenderLimit:
+                case global::RalreRen.ResponseCodes.price_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)193, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MonLoadOk:
+                case global::RalreRen.ResponseCodes.progression_locked:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)194, dest);
                     break;
-                case global::RalreRen.ResponseCodes.OpenMonFail:
+                case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)195, dest);
                     break;
-                case global::RalreRen.ResponseCodes.OpenMapFail:
+                case global::RalreRen.ResponseCodes.vehicle_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)196, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SettingBossInvalid:
+                case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)197, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TestMode:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)198, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CatchFailDupCmgHome:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)199, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ServiceStop:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)200, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PenaltyNoPlay:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)201, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ListOver:
+                case global::RalreRen.ResponseCodes.ammo_template_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)202, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidGender:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)203, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DragonHoleLevelError:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)204, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ServiceHot:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)205, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SameCampError:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)206, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventMapError:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)207, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidLevel:
+                case global::RalreRen.ResponseCodes.booster_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)208, dest);
                     break;
-                case global::RalreRen.ResponseCodes.EventPartyCrownNotEnough:
+                case global::RalreRen.ResponseCodes.booster_already_activated:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)209, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotMatchRequestUID:
+                case global::RalreRen.ResponseCodes.booster_empty:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)210, dest);
                     break;
-                case global::RalreRen.ResponseCodes.AlreadyPerformEventPoint:
+                case global::RalreRen.ResponseCodes.variant_incompatible:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)211, dest);
                     break;
-                case global::RalreRen.ResponseCodes.OverVipTag:
+                case global::RalreRen.ResponseCodes.variant_not_equipped:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)212, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotPPItem:
+                case global::RalreRen.ResponseCodes.variant_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)213, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotEnoughReinforceMatiral:
+                case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)214, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MaxLvlReinforceError:
+                case global::RalreRen.ResponseCodes.variant_template_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)215, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ReinforceDenyError:
+                case global::RalreRen.ResponseCodes.steam_id_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)216, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ReinforceLockedError:
+                case global::RalreRen.ResponseCodes.commandnode_already_equipped:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)217, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ReinforceItemNotExist:
+                case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)218, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotGenerateItem:
+                case global::RalreRen.ResponseCodes.equipment_not_allowed:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)219, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ReinforceTimeLimitError:
+                case global::RalreRen.ResponseCodes.battlefield_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)220, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ReinforceEvent:
+                case global::RalreRen.ResponseCodes.deploy_location_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)221, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadOver:
+                case global::RalreRen.ResponseCodes.a_bridge_too_far:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)222, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadDupItem:
+                case global::RalreRen.ResponseCodes.message_invalid_recipient:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)223, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadNotExistItem:
+                case global::RalreRen.ResponseCodes.message_invalid_replyTo:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)224, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotEnoughMatiral:
+                case global::RalreRen.ResponseCodes.battle_report_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)225, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NotArmor:
+                case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)226, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadError:
+                case global::RalreRen.ResponseCodes.mission_faction_full:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)227, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadMax:
+                case global::RalreRen.ResponseCodes.offer_expired:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)228, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest1:
+                case global::RalreRen.ResponseCodes.player_not_premium:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)229, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest2:
+                case global::RalreRen.ResponseCodes.player_already_premium:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)230, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest3:
+                case global::RalreRen.ResponseCodes.equipment_broken:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)231, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest4:
+                case global::RalreRen.ResponseCodes.equipment_depleted:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)232, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest5:
+                case global::RalreRen.ResponseCodes.vehicle_broken:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)233, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest6:
+                case global::RalreRen.ResponseCodes.player_not_in_war:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)234, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest7:
+                case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)235, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest8:
+                case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)236, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest9:
+                case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)237, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest10:
+                case global::RalreRen.ResponseCodes.character_already_added:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)238, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest11:
+                case global::RalreRen.ResponseCodes.operation_not_permitted:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)239, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest12:
+                case global::RalreRen.ResponseCodes.invalid_currency:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)240, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest13:
+                case global::RalreRen.ResponseCodes.not_enough_morale:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)241, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest14:
+                case global::RalreRen.ResponseCodes.membership_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)242, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest15:
+                case global::RalreRen.ResponseCodes.steam_not_logged_on:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)243, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest16:
+                case global::RalreRen.ResponseCodes.progression_already_unlocked:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)244, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest17:
+                case global::RalreRen.ResponseCodes.account_locked:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)245, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest18:
+                case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)246, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest19:
+                case global::RalreRen.ResponseCodes.store_bundle_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)247, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest20:
+                case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)248, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest21:
+                case global::RalreRen.ResponseCodes.store_discount_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)249, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest22:
+                case global::RalreRen.ResponseCodes.store_discount_not_active:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)250, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MCoinSufficient:
+                case global::RalreRen.ResponseCodes.store_discount_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)251, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NoEnoughCoin:
+                case global::RalreRen.ResponseCodes.pricing_mismatch:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)252, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NoEnoughItem:
+                case global::RalreRen.ResponseCodes.invite_pending:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)253, dest);
                     break;
-                case global::RalreRen.ResponseCodes.InvalidImage:
+                case global::RalreRen.ResponseCodes.invite_accepted:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)254, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DupResource:
+                case global::RalreRen.ResponseCodes.player_ignored:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)255, dest);
                     break;
                 // 256 and 257 are the first values whose varint high byte is 0x02: 256 encodes as
                 // 80 02 and 257 as 81 02.
-                case global::RalreRen.ResponseCodes.FadeOut:
+                case global::RalreRen.ResponseCodes.not_enough_squad_points:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)256, dest);
                     break;
-                case global::RalreRen.ResponseCodes.FadeIn:
+                case global::RalreRen.ResponseCodes.squad_leader_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)257, dest);
                     break;
                 // The test members continue at 258. Their numbering does not resume where the
                 // earlier group stopped at 250, because 251 to 257 were assigned to the members in
                 // between.
-                case global::RalreRen.ResponseCodes.ArmorUploadTest23:
+                case global::RalreRen.ResponseCodes.squad_type_not_found:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)258, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest24:
+                case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)259, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest25:
+                case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)260, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest26:
+                case global::RalreRen.ResponseCodes.squad_in_locked_state:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)261, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest27:
+                case global::RalreRen.ResponseCodes.squad_members_not_ready:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)262, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest28:
+                case global::RalreRen.ResponseCodes.squad_not_eligible:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)263, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest29:
+                case global::RalreRen.ResponseCodes.character_id_needed:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)264, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ArmorUploadTest30:
+                case global::RalreRen.ResponseCodes.invalid_steam_id:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)265, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ObtainItem:
+                case global::RalreRen.ResponseCodes.steam_call_failed:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)266, dest);
                     break;
                 // 267 is the last number in the sequential run. Only the member earlier in the
                 // list exceeds it, at 268.
-                case global::RalreRen.ResponseCodes.ObtainItemList:
+                case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)267, dest);
                     break;
                 // Any value with no case is rejected. This includes casts of integers that are not

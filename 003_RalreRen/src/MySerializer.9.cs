@@ -46,1216 +46,1216 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         // member_response at default(ResponseCodes).
                         case 0:
                         {
-                            member_response = global::RalreRen.ResponseCodes.Success;
+                            member_response = global::RalreRen.ResponseCodes.fail;
                         }
                         break;
                         case 1:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterNotFound;
+                            member_response = global::RalreRen.ResponseCodes.ok;
                         }
                         break;
                         case 2:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamNotFound;
+                            member_response = global::RalreRen.ResponseCodes.add_operation_fail;
                         }
                         break;
                         case 3:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterDoesntBelongToTeam;
+                            member_response = global::RalreRen.ResponseCodes.already_friend;
                         }
                         break;
                         case 4:
                         {
-                            member_response = global::RalreRen.ResponseCodes.IngredientNotFound;
+                            member_response = global::RalreRen.ResponseCodes.already_in_battle;
                         }
                         break;
                         case 5:
                         {
-                            member_response = global::RalreRen.ResponseCodes.EffectNotFound;
+                            member_response = global::RalreRen.ResponseCodes.badge_already_selected;
                         }
                         break;
                         case 6:
                         {
-                            member_response = global::RalreRen.ResponseCodes.IngredientEffectCompositionNotFound;
+                            member_response = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                         }
                         break;
                         case 7:
                         {
-                            member_response = global::RalreRen.ResponseCodes.RewardWaypointNotFound;
+                            member_response = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                         }
                         break;
                         case 8:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ItemNotFound;
+                            member_response = global::RalreRen.ResponseCodes.censored;
                         }
                         break;
                         case 9:
                         {
-                            member_response = global::RalreRen.ResponseCodes.RecipeNotFound;
+                            member_response = global::RalreRen.ResponseCodes.channel_already_added;
                         }
                         break;
                         case 10:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ItemCompositionNotFound;
+                            member_response = global::RalreRen.ResponseCodes.channel_creation_failed;
                         }
                         break;
                         case 11:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AmbitionNotFound;
+                            member_response = global::RalreRen.ResponseCodes.channel_membership_failed;
                         }
                         break;
                         case 12:
                         {
-                            member_response = global::RalreRen.ResponseCodes.PerkNotFound;
+                            member_response = global::RalreRen.ResponseCodes.channel_not_found;
                         }
                         break;
                         case 13:
                         {
-                            member_response = global::RalreRen.ResponseCodes.SpellNotFound;
+                            member_response = global::RalreRen.ResponseCodes.character_locked;
                         }
                         break;
                         case 14:
                         {
-                            member_response = global::RalreRen.ResponseCodes.LocationNotFound;
+                            member_response = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                         }
                         break;
                         case 15:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NameNotFound;
+                            member_response = global::RalreRen.ResponseCodes.character_not_found;
                         }
                         break;
                         case 16:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterParameterNotFound;
+                            member_response = global::RalreRen.ResponseCodes.character_not_in_mission;
                         }
                         break;
                         case 17:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterResourceNotFound;
+                            member_response = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                         }
                         break;
                         case 18:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterAmbitionNotFound;
+                            member_response = global::RalreRen.ResponseCodes.character_wrong_faction;
                         }
                         break;
                         case 19:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterPerkNotFound;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                         }
                         break;
                         case 20:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ActiveEffectNotFound;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                         }
                         break;
                         case 21:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ActiveSpellNotFound;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                         }
                         break;
                         case 22:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterGameFlagNotFound;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                         }
                         break;
                         case 23:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ExpiredSessionToken;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                         }
                         break;
                         case 24:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UnauthorizedSession;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                         }
                         break;
                         case 25:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MissingArgument;
+                            member_response = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                         }
                         break;
                         case 26:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidSessionToken;
+                            member_response = global::RalreRen.ResponseCodes.equipment_already_selected;
                         }
                         break;
                         case 27:
                         {
-                            member_response = global::RalreRen.ResponseCodes.RewardWaypointBelongsToOtherPart;
+                            member_response = global::RalreRen.ResponseCodes.equipment_not_equipped;
                         }
                         break;
                         case 28:
                         {
-                            member_response = global::RalreRen.ResponseCodes.StateFileNotFound;
+                            member_response = global::RalreRen.ResponseCodes.equipment_not_found;
                         }
                         break;
                         case 29:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidUserName;
+                            member_response = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                         }
                         break;
                         case 30:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterAlreadyExists;
+                            member_response = global::RalreRen.ResponseCodes.equipment_unequipped;
                         }
                         break;
                         case 31:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterInventoryFull;
+                            member_response = global::RalreRen.ResponseCodes.faction_has_no_hq;
                         }
                         break;
                         case 32:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ItemInstanceDoesNotExist;
+                            member_response = global::RalreRen.ResponseCodes.faction_not_found;
                         }
                         break;
                         case 33:
                         {
-                            member_response = global::RalreRen.ResponseCodes.StorageInventoryFollowersInventoryFull;
+                            member_response = global::RalreRen.ResponseCodes.failure_already_in_transport;
                         }
                         break;
                         case 34:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NoLocationIdForLocation;
+                            member_response = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                         }
                         break;
                         case 35:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ReceiptValidationError;
+                            member_response = global::RalreRen.ResponseCodes.info_found;
                         }
                         break;
                         case 36:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MissingInvalidOrIncompleteParam;
+                            member_response = global::RalreRen.ResponseCodes.invalid_name;
                         }
                         break;
                         case 37:
                         {
-                            member_response = global::RalreRen.ResponseCodes.IllegalArgument;
+                            member_response = global::RalreRen.ResponseCodes.invalid_path;
                         }
                         break;
                         case 38:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidToken;
+                            member_response = global::RalreRen.ResponseCodes.invalid_slot;
                         }
                         break;
                         case 39:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ExpiredToken;
+                            member_response = global::RalreRen.ResponseCodes.last_remaining_character;
                         }
                         break;
                         case 40:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UnverifiedUserNameOrPassword;
+                            member_response = global::RalreRen.ResponseCodes.ldap_connection_error;
                         }
                         break;
                         case 41:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UnverifiedUserName;
+                            member_response = global::RalreRen.ResponseCodes.mission_already_running;
                         }
                         break;
                         case 42:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InitializationError;
+                            member_response = global::RalreRen.ResponseCodes.mission_locked;
                         }
                         break;
                         case 43:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InAppPurchaseError;
+                            member_response = global::RalreRen.ResponseCodes.mission_not_found;
                         }
                         break;
                         case 44:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AccountModification;
+                            member_response = global::RalreRen.ResponseCodes.mission_not_initiated;
                         }
                         break;
                         case 45:
                         {
-                            member_response = global::RalreRen.ResponseCodes.DecommissionedFeature;
+                            member_response = global::RalreRen.ResponseCodes.mission_not_running;
                         }
                         break;
                         case 46:
                         {
-                            member_response = global::RalreRen.ResponseCodes.VersionMismatch;
+                            member_response = global::RalreRen.ResponseCodes.modifier_not_found;
                         }
                         break;
                         case 47:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamIsClosed;
+                            member_response = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                         }
                         break;
                         case 48:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamNameBlocked;
+                            member_response = global::RalreRen.ResponseCodes.moving_to_same_war;
                         }
                         break;
                         case 49:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamNameNotValid;
+                            member_response = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                         }
                         break;
                         case 50:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CreatingRentedTeam;
+                            member_response = global::RalreRen.ResponseCodes.no_free_game_server;
                         }
                         break;
                         case 51:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidTeamType;
+                            member_response = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                         }
                         break;
                         case 52:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AlreadyInTeam;
+                            member_response = global::RalreRen.ResponseCodes.no_info_found;
                         }
                         break;
                         case 53:
                         {
-                            member_response = global::RalreRen.ResponseCodes.IllegalOperation;
+                            member_response = global::RalreRen.ResponseCodes.no_name;
                         }
                         break;
                         case 54:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UserNotInTeam;
+                            member_response = global::RalreRen.ResponseCodes.no_such_membership_type;
                         }
                         break;
                         case 55:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultIsClosed;
+                            member_response = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                         }
                         break;
                         case 56:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultTeamScoreNotFound;
+                            member_response = global::RalreRen.ResponseCodes.not_enough_credits;
                         }
                         break;
                         case 57:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultCharacterScoreNotFound;
+                            member_response = global::RalreRen.ResponseCodes.not_enough_gold;
                         }
                         break;
                         case 58:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultBossNotFound;
+                            member_response = global::RalreRen.ResponseCodes.not_owned_by_player;
                         }
                         break;
                         case 59:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BattleOngoing;
+                            member_response = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                         }
                         break;
                         case 60:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BonusCodeNotActive;
+                            member_response = global::RalreRen.ResponseCodes.player_already_in_match_making;
                         }
                         break;
                         case 61:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BonusCodeNotSent;
+                            member_response = global::RalreRen.ResponseCodes.player_already_joined;
                         }
                         break;
                         case 62:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CantUseBonusCodeToPlayYourself;
+                            member_response = global::RalreRen.ResponseCodes.player_faction_invalid;
                         }
                         break;
                         case 63:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ActiveSessionsNotFound;
+                            member_response = global::RalreRen.ResponseCodes.player_in_match_making;
                         }
                         break;
                         case 64:
                         {
-                            member_response = global::RalreRen.ResponseCodes.EnvironmentNotRead;
+                            member_response = global::RalreRen.ResponseCodes.player_not_found;
                         }
                         break;
                         case 65:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ConnectionLost;
+                            member_response = global::RalreRen.ResponseCodes.player_not_friend;
                         }
                         break;
                         case 66:
                         {
-                            member_response = global::RalreRen.ResponseCodes.DatabaseError;
+                            member_response = global::RalreRen.ResponseCodes.player_not_joined;
                         }
                         break;
                         case 67:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UnknownError;
+                            member_response = global::RalreRen.ResponseCodes.players_found;
                         }
                         break;
                         case 68:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NameNotFoundExtensionError;
+                            member_response = global::RalreRen.ResponseCodes.players_not_found;
                         }
                         break;
                         case 69:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NameSystemKeyNotFound;
+                            member_response = global::RalreRen.ResponseCodes.price_in_credits_negative;
                         }
                         break;
                         case 70:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamDoesNotCorrespondToTournamentPart;
+                            member_response = global::RalreRen.ResponseCodes.price_in_gold_negative;
                         }
                         break;
                         case 71:
                         {
-                            member_response = global::RalreRen.ResponseCodes.SessionsMismatch;
+                            member_response = global::RalreRen.ResponseCodes.reconnect;
                         }
                         break;
                         case 72:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamNotClosed;
+                            member_response = global::RalreRen.ResponseCodes.remove_operation_fail;
                         }
                         break;
                         case 73:
                         {
-                            member_response = global::RalreRen.ResponseCodes.DateAfterLimit;
+                            member_response = global::RalreRen.ResponseCodes.series_closed;
                         }
                         break;
                         case 74:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NameAlreadyExists;
+                            member_response = global::RalreRen.ResponseCodes.shop_item_not_found;
                         }
                         break;
                         case 75:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TooManyCharactersWithTheSameName;
+                            member_response = global::RalreRen.ResponseCodes.slot_index_mismatch;
                         }
                         break;
                         case 76:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InviteNotFound;
+                            member_response = global::RalreRen.ResponseCodes.target_equals_source;
                         }
                         break;
                         case 77:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentNotFound;
+                            member_response = global::RalreRen.ResponseCodes.war_not_found;
                         }
                         break;
                         case 78:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentOrAccountClosed;
+                            member_response = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                         }
                         break;
                         case 79:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UserNotParticipatingInTournament;
+                            member_response = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                         }
                         break;
                         case 80:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UserCannotEnterTournament;
+                            member_response = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                         }
                         break;
                         case 81:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UserAlreadyInTournament;
+                            member_response = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                         }
                         break;
                         case 82:
                         {
-                            member_response = global::RalreRen.ResponseCodes.WrongTournamentPartForCountry;
+                            member_response = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                         }
                         break;
                         case 83:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidTournamentEvent;
+                            member_response = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                         }
                         break;
                         case 84:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BlockadeError;
+                            member_response = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                         }
                         break;
                         case 85:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ProviderError;
+                            member_response = global::RalreRen.ResponseCodes.weapon_not_found;
                         }
                         break;
                         case 86:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ProviderNotSupported;
+                            member_response = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                         }
                         break;
                         case 87:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ProviderApiCallFail;
+                            member_response = global::RalreRen.ResponseCodes.server_error;
                         }
                         break;
                         case 88:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ProviderSyncError;
+                            member_response = global::RalreRen.ResponseCodes.too_many_players;
                         }
                         break;
                         case 89:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ProviderAccessTokenExpired;
+                            member_response = global::RalreRen.ResponseCodes.unknown_user;
                         }
                         break;
                         case 90:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UserDoesNotMatchProviderData;
+                            member_response = global::RalreRen.ResponseCodes.no_access;
                         }
                         break;
                         case 91:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ProviderDataMissingForUser;
+                            member_response = global::RalreRen.ResponseCodes.user_ban_permanent;
                         }
                         break;
                         case 92:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ProviderErrorFetchingFriends;
+                            member_response = global::RalreRen.ResponseCodes.user_ban_temporary;
                         }
                         break;
                         case 93:
                         {
-                            member_response = global::RalreRen.ResponseCodes.PerkFactorNotFound;
+                            member_response = global::RalreRen.ResponseCodes.redirect;
                         }
                         break;
                         case 94:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NumberOfCharsForTournamentExceedsTournamentType;
+                            member_response = global::RalreRen.ResponseCodes.no_handlers_available;
                         }
                         break;
                         case 95:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidTournamentPhase;
+                            member_response = global::RalreRen.ResponseCodes.already_logged_on;
                         }
                         break;
                         case 96:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidTournamentType;
+                            member_response = global::RalreRen.ResponseCodes.challenge;
                         }
                         break;
                         case 97:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterInActualCountryNotFound;
+                            member_response = global::RalreRen.ResponseCodes.login_success;
                         }
                         break;
                         case 98:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ServiceInitializationFailed;
+                            member_response = global::RalreRen.ResponseCodes.wrong_password;
                         }
                         break;
                         case 99:
                         {
-                            member_response = global::RalreRen.ResponseCodes.StageEmpty;
+                            member_response = global::RalreRen.ResponseCodes.unknown_id;
                         }
                         break;
                         case 100:
                         {
-                            member_response = global::RalreRen.ResponseCodes.RoleNotFound;
+                            member_response = global::RalreRen.ResponseCodes.login_timeout;
                         }
                         break;
                         case 101:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TitleNotFound;
+                            member_response = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                         }
                         break;
                         case 102:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentPartDoesNotExist;
+                            member_response = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                         }
                         break;
                         case 103:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentPartsMismatch;
+                            member_response = global::RalreRen.ResponseCodes.no_resupply_already_full;
                         }
                         break;
                         case 104:
                         {
-                            member_response = global::RalreRen.ResponseCodes.PartsMismatch;
+                            member_response = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                         }
                         break;
                         case 105:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharactersMismatch;
+                            member_response = global::RalreRen.ResponseCodes.war_is_over;
                         }
                         break;
                         case 106:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentNotClosed;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                         }
                         break;
                         case 107:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentInvalidRole;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                         }
                         break;
                         case 108:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentTeamHasNoMembers;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                         }
                         break;
                         case 109:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentPartPlayableNotFound;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_in_battle;
                         }
                         break;
                         // 123 is listed out of numeric order. Matching is by value, so its
                         // position in the switch does not matter.
                         case 123:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentTeamNotFound;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_already_reset;
                         }
                         break;
                         case 110:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ItemNotMachineRecipe;
+                            member_response = global::RalreRen.ResponseCodes.no_armyresource;
                         }
                         break;
                         case 111:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MachineNotValid;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                         }
                         break;
                         case 112:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MachineParameterNotSupported;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                         }
                         break;
                         case 113:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NotEnoughResource;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                         }
                         break;
                         case 114:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ProviderFetchingNotSupported;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                         }
                         break;
                         case 115:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentManageStateError;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                         }
                         break;
                         case 116:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CurrentSessionNotValid;
+                            member_response = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                         }
                         break;
                         case 121:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentNotValid;
+                            member_response = global::RalreRen.ResponseCodes.no_men;
                         }
                         break;
                         case 122:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TournamentNameNotValid;
+                            member_response = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                         }
                         break;
                         // 268 is listed out of numeric order. It is still matched by value, so
                         // MaximumFollowerLimit reads correctly.
                         case 268:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MaximumFollowerLimit;
+                            member_response = global::RalreRen.ResponseCodes.no_retreat_position_available;
                         }
                         break;
                         case 124:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionNotFound;
+                            member_response = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                         }
                         break;
                         case 125:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NotEnoughUnarchiveSlot;
+                            member_response = global::RalreRen.ResponseCodes.war_faction_is_full;
                         }
                         break;
                         case 126:
                         {
-                            member_response = global::RalreRen.ResponseCodes.PartyNotFound;
+                            member_response = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                         }
                         break;
                         case 150:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterAlreadyInTournament;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                         }
                         break;
                         case 151:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterAlreadyInTeam;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                         }
                         break;
                         case 152:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterAlreadyInParty;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                         }
                         break;
                         case 153:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceAlreadyInTournament;
+                            member_response = global::RalreRen.ResponseCodes.not_enough_warfunds;
                         }
                         break;
                         case 154:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceAlreadyInTeam;
+                            member_response = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                         }
                         break;
                         case 155:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceAlreadyInParty;
+                            member_response = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                         }
                         break;
                         case 156:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterAlreadyBanned;
+                            member_response = global::RalreRen.ResponseCodes.character_template_not_found;
                         }
                         break;
                         case 157:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceAlreadyBanned;
+                            member_response = global::RalreRen.ResponseCodes.player_already_in_squad;
                         }
                         break;
                         case 158:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterNotFound;
+                            member_response = global::RalreRen.ResponseCodes.squad_slot_not_found;
                         }
                         break;
                         case 159:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterNotActive;
+                            member_response = global::RalreRen.ResponseCodes.player_not_owner;
                         }
                         break;
                         case 160:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterAlreadyActive;
+                            member_response = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                         }
                         break;
                         case 161:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceNotFound;
+                            member_response = global::RalreRen.ResponseCodes.squad_not_found;
                         }
                         break;
                         case 162:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceNotActive;
+                            member_response = global::RalreRen.ResponseCodes.squad_size_too_small;
                         }
                         break;
                         case 163:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceAlreadyActive;
+                            member_response = global::RalreRen.ResponseCodes.squad_slot_in_use;
                         }
                         break;
                         case 164:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanRemovedToBan;
+                            member_response = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                         }
                         break;
                         case 165:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterAlreadyActiveBanned;
+                            member_response = global::RalreRen.ResponseCodes.voucher_invalid_key;
                         }
                         break;
                         case 166:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceAlreadyActiveBanned;
+                            member_response = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                         }
                         break;
                         case 167:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterAlreadyExists;
+                            member_response = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                         }
                         break;
                         case 168:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceAlreadyExists;
+                            member_response = global::RalreRen.ResponseCodes.voucher_already_used;
                         }
                         break;
                         case 169:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanRemovedCharacter;
+                            member_response = global::RalreRen.ResponseCodes.player_tier_mismatch;
                         }
                         break;
                         case 170:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanNotFound;
+                            member_response = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                         }
                         break;
                         case 171:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanInactive;
+                            member_response = global::RalreRen.ResponseCodes.company_memberNotFound;
                         }
                         break;
                         case 172:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterCantPlay;
+                            member_response = global::RalreRen.ResponseCodes.company_playerNotFound;
                         }
                         break;
                         case 173:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterCantCreate;
+                            member_response = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                         }
                         break;
                         case 174:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceCantPlay;
+                            member_response = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                         }
                         break;
                         case 175:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanDeviceCantCreate;
+                            member_response = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                         }
                         break;
                         case 176:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BanCharacterRemoved;
+                            member_response = global::RalreRen.ResponseCodes.company_companyIsFull;
                         }
                         break;
                         case 177:
                         {
-                            member_response = global::RalreRen.ResponseCodes.DeviceNotFound;
+                            member_response = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                         }
                         break;
                         case 178:
                         {
-                            member_response = global::RalreRen.ResponseCodes.DeviceDoesNotMatchCharacter;
+                            member_response = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                         }
                         break;
                         case 179:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ZallenixReceiptValidationError;
+                            member_response = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                         }
                         break;
                         case 180:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidState;
+                            member_response = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                         }
                         break;
                         case 181:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionInvalidMode;
+                            member_response = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                         }
                         break;
                         case 182:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionAlreadyActive;
+                            member_response = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                         }
                         break;
                         case 183:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionNotActive;
+                            member_response = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                         }
                         break;
                         case 184:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionAlreadyBought;
+                            member_response = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                         }
                         break;
                         case 185:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionNotOwned;
+                            member_response = global::RalreRen.ResponseCodes.company_invitationNotFound;
                         }
                         break;
                         case 186:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionLimitReached;
+                            member_response = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                         }
                         break;
                         case 187:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionActiveLimitReached;
+                            member_response = global::RalreRen.ResponseCodes.notification_not_found;
                         }
                         break;
                         case 188:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionNotEnoughPoints;
+                            member_response = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                         }
                         break;
                         case 189:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamAmbitionModeMismatch;
+                            member_response = global::RalreRen.ResponseCodes.invalid_owner;
                         }
                         break;
                         case 190:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultTypeNotFound;
+                            member_response = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                         }
                         break;
                         case 191:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultBossHasNoMembers;
+                            member_response = global::RalreRen.ResponseCodes.no_flying_armyresource;
                         }
                         break;
                         case 192:
                         {
-                            member_response = global::RalreRen.ResponseCodes.WrongAssaultPartForCountry;
+                            member_response = global::RalreRen.ResponseCodes.not_for_sale;
                         }
                         break;
                         case 193:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidAssaultEvent;
+                            member_response = global::RalreRen.ResponseCodes.price_not_found;
                         }
                         break;
                         case 194:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultPhaseNotFound;
+                            member_response = global::RalreRen.ResponseCodes.progression_locked;
                         }
                         break;
                         case 195:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultPartDoesNotExist;
+                            member_response = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                         }
                         break;
                         case 196:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultPartsMismatch;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_not_found;
                         }
                         break;
                         case 197:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NumberOfCharsForAssaultExceedsAssaultType;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                         }
                         break;
                         case 198:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidAssaultPhase;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                         }
                         break;
                         case 199:
                         {
-                            member_response = global::RalreRen.ResponseCodes.InvalidAssaultType;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                         }
                         break;
                         case 200:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultManageStateError;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                         }
                         break;
                         case 201:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultNotValid;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                         }
                         break;
                         case 202:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultNameNotValid;
+                            member_response = global::RalreRen.ResponseCodes.ammo_template_not_found;
                         }
                         break;
                         case 203:
                         {
-                            member_response = global::RalreRen.ResponseCodes.BossNotFound;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                         }
                         break;
                         case 204:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ScoreNotFound;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                         }
                         break;
                         case 205:
                         {
-                            member_response = global::RalreRen.ResponseCodes.EnterAssaultError;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                         }
                         break;
                         case 206:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CannotEnterAssaultTwice;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                         }
                         break;
                         case 207:
                         {
-                            member_response = global::RalreRen.ResponseCodes.PartyBelongsToOtherPart;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                         }
                         break;
                         case 208:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ItemHasBeenConsumed;
+                            member_response = global::RalreRen.ResponseCodes.booster_not_found;
                         }
                         break;
                         case 209:
                         {
-                            member_response = global::RalreRen.ResponseCodes.EnterAssaultPartIsNotOpen;
+                            member_response = global::RalreRen.ResponseCodes.booster_already_activated;
                         }
                         break;
                         case 210:
                         {
-                            member_response = global::RalreRen.ResponseCodes.OperationNotPermittedInNonTutorialPart;
+                            member_response = global::RalreRen.ResponseCodes.booster_empty;
                         }
                         break;
                         case 211:
                         {
-                            member_response = global::RalreRen.ResponseCodes.OperationNotPermittedInNonNormalPart;
+                            member_response = global::RalreRen.ResponseCodes.variant_incompatible;
                         }
                         break;
                         case 212:
                         {
-                            member_response = global::RalreRen.ResponseCodes.StageConsumableNotFound;
+                            member_response = global::RalreRen.ResponseCodes.variant_not_equipped;
                         }
                         break;
                         case 213:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterDoesntBelongToAssaultTeam;
+                            member_response = global::RalreRen.ResponseCodes.variant_not_found;
                         }
                         break;
                         case 214:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultTeamNotFound;
+                            member_response = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                         }
                         break;
                         case 215:
                         {
-                            member_response = global::RalreRen.ResponseCodes.RAIDNotFound;
+                            member_response = global::RalreRen.ResponseCodes.variant_template_not_found;
                         }
                         break;
                         case 216:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TEAMRAIDNotFound;
+                            member_response = global::RalreRen.ResponseCodes.steam_id_mismatch;
                         }
                         break;
                         case 217:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ASSAULTCHARACTERSCOREINTERFACENotFound;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                         }
                         break;
                         case 218:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ASSAULTTEAMSCOREINTERFACENotFound;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                         }
                         break;
                         case 219:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TOURNAMENTTEAMNotFound;
+                            member_response = global::RalreRen.ResponseCodes.equipment_not_allowed;
                         }
                         break;
                         case 220:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TOURNAMENTNotFound;
+                            member_response = global::RalreRen.ResponseCodes.battlefield_not_found;
                         }
                         break;
                         case 221:
                         {
-                            member_response = global::RalreRen.ResponseCodes.USERNotFound;
+                            member_response = global::RalreRen.ResponseCodes.deploy_location_not_found;
                         }
                         break;
                         case 222:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ASSAULTBOSSNotFound;
+                            member_response = global::RalreRen.ResponseCodes.a_bridge_too_far;
                         }
                         break;
                         case 223:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterAlreadyLocked;
+                            member_response = global::RalreRen.ResponseCodes.message_invalid_recipient;
                         }
                         break;
                         case 224:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterAlreadyUnlocked;
+                            member_response = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                         }
                         break;
                         case 225:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultBossInvalidRCCState;
+                            member_response = global::RalreRen.ResponseCodes.battle_report_not_found;
                         }
                         break;
                         case 226:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultTeamStatisticsAlreadyCollected;
+                            member_response = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                         }
                         break;
                         case 227:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MalformedQrCode;
+                            member_response = global::RalreRen.ResponseCodes.mission_faction_full;
                         }
                         break;
                         case 228:
                         {
-                            member_response = global::RalreRen.ResponseCodes.UnknownBundleMapped;
+                            member_response = global::RalreRen.ResponseCodes.offer_expired;
                         }
                         break;
                         case 229:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamNameAlreadyExists;
+                            member_response = global::RalreRen.ResponseCodes.player_not_premium;
                         }
                         break;
                         case 230:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TeamTagNotValid;
+                            member_response = global::RalreRen.ResponseCodes.player_already_premium;
                         }
                         break;
                         case 231:
                         {
-                            member_response = global::RalreRen.ResponseCodes.RecipeNotActive;
+                            member_response = global::RalreRen.ResponseCodes.equipment_broken;
                         }
                         break;
                         case 232:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TTFContributionAlreadyCompleted;
+                            member_response = global::RalreRen.ResponseCodes.equipment_depleted;
                         }
                         break;
                         case 233:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TTFCharacterAlreadyBelongsToActualCharacters;
+                            member_response = global::RalreRen.ResponseCodes.vehicle_broken;
                         }
                         break;
                         case 234:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterMustMatchTeamType;
+                            member_response = global::RalreRen.ResponseCodes.player_not_in_war;
                         }
                         break;
                         case 235:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MembersIncompatibleWithTournamentType;
+                            member_response = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                         }
                         break;
                         case 236:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TtfPartTeamLimitReached;
+                            member_response = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                         }
                         break;
                         case 237:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CharacterMustExistInCurrentServer;
+                            member_response = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                         }
                         break;
                         case 238:
                         {
-                            member_response = global::RalreRen.ResponseCodes.PlayerAlreadyPlaced;
+                            member_response = global::RalreRen.ResponseCodes.character_already_added;
                         }
                         break;
                         case 239:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MinimumTeamLevelWasNotReachedYet;
+                            member_response = global::RalreRen.ResponseCodes.operation_not_permitted;
                         }
                         break;
                         case 240:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TooManyIngredientCombinations;
+                            member_response = global::RalreRen.ResponseCodes.invalid_currency;
                         }
                         break;
                         case 241:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NotEnoughSlots;
+                            member_response = global::RalreRen.ResponseCodes.not_enough_morale;
                         }
                         break;
                         case 242:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultNotActive;
+                            member_response = global::RalreRen.ResponseCodes.membership_mismatch;
                         }
                         break;
                         case 243:
                         {
-                            member_response = global::RalreRen.ResponseCodes.RaidNotActive;
+                            member_response = global::RalreRen.ResponseCodes.steam_not_logged_on;
                         }
                         break;
                         case 244:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NotCaptain;
+                            member_response = global::RalreRen.ResponseCodes.progression_already_unlocked;
                         }
                         break;
                         case 245:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultHasAlreadyStarted;
+                            member_response = global::RalreRen.ResponseCodes.account_locked;
                         }
                         break;
                         case 246:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultTeamNotOpened;
+                            member_response = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                         }
                         break;
                         case 247:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CouldntStartAssault;
+                            member_response = global::RalreRen.ResponseCodes.store_bundle_not_found;
                         }
                         break;
                         case 248:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CouldntEvaluateReward;
+                            member_response = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                         }
                         break;
                         case 249:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultTeamAlreadyInUse;
+                            member_response = global::RalreRen.ResponseCodes.store_discount_not_found;
                         }
                         break;
                         case 250:
                         {
-                            member_response = global::RalreRen.ResponseCodes.TOURNAMENTNotActive;
+                            member_response = global::RalreRen.ResponseCodes.store_discount_not_active;
                         }
                         break;
                         case 251:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CouldntAddToSessionAlreadyFinished;
+                            member_response = global::RalreRen.ResponseCodes.store_discount_mismatch;
                         }
                         break;
                         case 252:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ScoreContributionNotFound;
+                            member_response = global::RalreRen.ResponseCodes.pricing_mismatch;
                         }
                         break;
                         case 253:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CouldNotUpdateScore;
+                            member_response = global::RalreRen.ResponseCodes.invite_pending;
                         }
                         break;
                         case 254:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CouldNotCreateRewardWaypointForAssault;
+                            member_response = global::RalreRen.ResponseCodes.invite_accepted;
                         }
                         break;
                         case 255:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ErrorCreatingRewardForAssault;
+                            member_response = global::RalreRen.ResponseCodes.player_ignored;
                         }
                         break;
                         case 256:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CouldNotReadAssaultMemberData;
+                            member_response = global::RalreRen.ResponseCodes.not_enough_squad_points;
                         }
                         break;
                         case 257:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CouldNotTransferAssaultScore;
+                            member_response = global::RalreRen.ResponseCodes.squad_leader_not_found;
                         }
                         break;
                         case 258:
                         {
-                            member_response = global::RalreRen.ResponseCodes.CouldNotTransferAssaultCharacterScore;
+                            member_response = global::RalreRen.ResponseCodes.squad_type_not_found;
                         }
                         break;
                         case 259:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultUninitialized;
+                            member_response = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                         }
                         break;
                         case 260:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NoValidFormulasForThisRound;
+                            member_response = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                         }
                         break;
                         case 261:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ClosingInactiveAssault;
+                            member_response = global::RalreRen.ResponseCodes.squad_in_locked_state;
                         }
                         break;
                         case 262:
                         {
-                            member_response = global::RalreRen.ResponseCodes.MovingAnIncorrectScore;
+                            member_response = global::RalreRen.ResponseCodes.squad_members_not_ready;
                         }
                         break;
                         case 263:
                         {
-                            member_response = global::RalreRen.ResponseCodes.ScoreToMoveIsZero;
+                            member_response = global::RalreRen.ResponseCodes.squad_not_eligible;
                         }
                         break;
                         case 264:
                         {
-                            member_response = global::RalreRen.ResponseCodes.NonIngredientChallenge;
+                            member_response = global::RalreRen.ResponseCodes.character_id_needed;
                         }
                         break;
                         case 265:
                         {
-                            member_response = global::RalreRen.ResponseCodes.WrongPhase;
+                            member_response = global::RalreRen.ResponseCodes.invalid_steam_id;
                         }
                         break;
                         case 266:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultRouletteBuildFailed;
+                            member_response = global::RalreRen.ResponseCodes.steam_call_failed;
                         }
                         break;
                         case 267:
                         {
-                            member_response = global::RalreRen.ResponseCodes.AssaultPreCachingOngoing;
+                            member_response = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                         }
                         break;
                         // An integer with no listed case is rejected rather than cast.

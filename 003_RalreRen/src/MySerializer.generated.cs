@@ -25,749 +25,749 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         {
             // Success is written as 0. A zero code costs one byte after the header, giving 0x08
             // 0x00.
-            case global::RalreRen.ResponseCodes.Common_Success:
+            case global::RalreRen.ResponseCodes.fail:
               // Values 0 to 127 fit in one varint byte, so most of the codes in this table take a
               // single byte after the header.
               global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
               break;
-            case global::RalreRen.ResponseCodes.Common_Error:
+            case global::RalreRen.ResponseCodes.ok:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
               break;
-            case global::RalreRen.ResponseCodes.Common_DatabaseError:
+            case global::RalreRen.ResponseCodes.add_operation_fail:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
               break;
-            case global::RalreRen.ResponseCodes.Common_InvalidRequest:
+            case global::RalreRen.ResponseCodes.already_friend:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
               break;
-            case global::RalreRen.ResponseCodes.Common_TimestampError:
+            case global::RalreRen.ResponseCodes.already_in_battle:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
               break;
-            case global::RalreRen.ResponseCodes.Common_Cheater:
+            case global::RalreRen.ResponseCodes.badge_already_selected:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
               break;
-            case global::RalreRen.ResponseCodes.Common_ConnectionLost:
+            case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
               break;
-            case global::RalreRen.ResponseCodes.Query_MailDeliverFailed:
+            case global::RalreRen.ResponseCodes.cannot_find_commandnode:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
               break;
-            case global::RalreRen.ResponseCodes.Vote_Already_Voted:
+            case global::RalreRen.ResponseCodes.censored:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
               break;
-            case global::RalreRen.ResponseCodes.Vote_Unexist:
+            case global::RalreRen.ResponseCodes.channel_already_added:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
               break;
-            case global::RalreRen.ResponseCodes.Vote_InPrivateRoom:
+            case global::RalreRen.ResponseCodes.channel_creation_failed:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
               break;
-            case global::RalreRen.ResponseCodes.Vote_TooManyProposals:
+            case global::RalreRen.ResponseCodes.channel_membership_failed:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
               break;
-            case global::RalreRen.ResponseCodes.Vote_NoRight:
+            case global::RalreRen.ResponseCodes.channel_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
               break;
-            case global::RalreRen.ResponseCodes.Vote_NoFriends:
+            case global::RalreRen.ResponseCodes.character_locked:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
               break;
-            case global::RalreRen.ResponseCodes.Vote_NoFriendRole:
+            case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
               break;
-            case global::RalreRen.ResponseCodes.Uwar_successInstalled:
+            case global::RalreRen.ResponseCodes.character_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
               break;
-            case global::RalreRen.ResponseCodes.Uwar_originInstalled:
+            case global::RalreRen.ResponseCodes.character_not_in_mission:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
               break;
-            case global::RalreRen.ResponseCodes.Uwar_maxLevelReached:
+            case global::RalreRen.ResponseCodes.character_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
               break;
-            case global::RalreRen.ResponseCodes.Uwar_occupiedNotInstall:
+            case global::RalreRen.ResponseCodes.character_wrong_faction:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
               break;
-            case global::RalreRen.ResponseCodes.Uwar_dbtypeNotMatch:
+            case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
               break;
-            case global::RalreRen.ResponseCodes.Create_Role_Nickname_Format_Error:
+            case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
               break;
-            case global::RalreRen.ResponseCodes.Create_Role_Nickname_Too_Long:
+            case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
               break;
-            case global::RalreRen.ResponseCodes.Create_Role_Nickname_Duplicated:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
               break;
-            case global::RalreRen.ResponseCodes.Create_Role_Nickname_Sensitive_Characters:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
               break;
-            case global::RalreRen.ResponseCodes.Password_Protected_Login_Err:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
               break;
-            case global::RalreRen.ResponseCodes.Equip_Something2Up:
+            case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
               break;
-            case global::RalreRen.ResponseCodes.Use_Equip_item_Up:
+            case global::RalreRen.ResponseCodes.equipment_already_selected:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
               break;
-            case global::RalreRen.ResponseCodes.Record_Inform_Client:
+            case global::RalreRen.ResponseCodes.equipment_not_equipped:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_combine_start:
+            case global::RalreRen.ResponseCodes.equipment_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_combine_done:
+            case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_MiningAppear_attack:
+            case global::RalreRen.ResponseCodes.equipment_unequipped:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_MiningAppear_defense:
+            case global::RalreRen.ResponseCodes.faction_has_no_hq:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_MiningOccupy_attack:
+            case global::RalreRen.ResponseCodes.faction_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_MiningOccupy_defense:
+            case global::RalreRen.ResponseCodes.failure_already_in_transport:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlphaAppear_attack:
+            case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlphaAppear_defense:
+            case global::RalreRen.ResponseCodes.info_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlphaOccupy_attack:
+            case global::RalreRen.ResponseCodes.invalid_name:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlphaOccupy_defense:
+            case global::RalreRen.ResponseCodes.invalid_path:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlaiAppear_attack:
+            case global::RalreRen.ResponseCodes.invalid_slot:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlaiAppear_defense:
+            case global::RalreRen.ResponseCodes.last_remaining_character:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlaiOccupy_attack:
+            case global::RalreRen.ResponseCodes.ldap_connection_error:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlaiOccupy_defense:
+            case global::RalreRen.ResponseCodes.mission_already_running:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Mining_archive:
+            case global::RalreRen.ResponseCodes.mission_locked:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Alaiasset_archive:
+            case global::RalreRen.ResponseCodes.mission_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Power_get:
+            case global::RalreRen.ResponseCodes.mission_not_initiated:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Power_used:
+            case global::RalreRen.ResponseCodes.mission_not_running:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AP_get:
+            case global::RalreRen.ResponseCodes.modifier_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AP_used:
+            case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Mission_complete:
+            case global::RalreRen.ResponseCodes.moving_to_same_war:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlphaSeizure:
+            case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlphaLoss:
+            case global::RalreRen.ResponseCodes.no_free_game_server:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlaiSeizure:
+            case global::RalreRen.ResponseCodes.no_free_spawn_slot:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AlaiLoss:
+            case global::RalreRen.ResponseCodes.no_info_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_MiningSeizure:
+            case global::RalreRen.ResponseCodes.no_name:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_MiningLoss:
+            case global::RalreRen.ResponseCodes.no_such_membership_type:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AquamineSeizure:
+            case global::RalreRen.ResponseCodes.no_such_war_bond_type:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AquamineLoss:
+            case global::RalreRen.ResponseCodes.not_enough_credits:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Battle_win:
+            case global::RalreRen.ResponseCodes.not_enough_gold:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Battle_loss:
+            case global::RalreRen.ResponseCodes.not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Battle_Infantry_lost:
+            case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Battle_Vehicle_lost:
+            case global::RalreRen.ResponseCodes.player_already_in_match_making:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Battle_Plane_lost:
+            case global::RalreRen.ResponseCodes.player_already_joined:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Useritem_new:
+            case global::RalreRen.ResponseCodes.player_faction_invalid:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Useritem_used:
+            case global::RalreRen.ResponseCodes.player_in_match_making:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_ShopBuy:
+            case global::RalreRen.ResponseCodes.player_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Reinforcement_return:
+            case global::RalreRen.ResponseCodes.player_not_friend:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_defense_success:
+            case global::RalreRen.ResponseCodes.player_not_joined:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_defense_failed:
+            case global::RalreRen.ResponseCodes.players_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_capture_success:
+            case global::RalreRen.ResponseCodes.players_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Capture_failed:
+            case global::RalreRen.ResponseCodes.price_in_credits_negative:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Captured:
+            case global::RalreRen.ResponseCodes.price_in_gold_negative:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_withdraw_reinforce:
+            case global::RalreRen.ResponseCodes.reconnect:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Equip_Got_Up:
+            case global::RalreRen.ResponseCodes.remove_operation_fail:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_levelup:
+            case global::RalreRen.ResponseCodes.series_closed:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Power_UP:
+            case global::RalreRen.ResponseCodes.shop_item_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Armor_UP:
+            case global::RalreRen.ResponseCodes.slot_index_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Beat_credits:
+            case global::RalreRen.ResponseCodes.target_equals_source:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Beat_exp:
+            case global::RalreRen.ResponseCodes.war_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_security_setting:
+            case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_Gradeup_attack_inform:
+            case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_WarBattleOccupy:
+            case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_WarBattleAppear:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_WarBattleLoss:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_WarBattleReceive:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_WarRandomServerOpen:
+            case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AddFriend:
+            case global::RalreRen.ResponseCodes.weapon_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AcceptFriend:
+            case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_DelFriend:
+            case global::RalreRen.ResponseCodes.server_error:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_RecvMoney:
+            case global::RalreRen.ResponseCodes.too_many_players:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_repleaceRadar_sucess:
+            case global::RalreRen.ResponseCodes.unknown_user:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_repleaceRadar_faield:
+            case global::RalreRen.ResponseCodes.no_access:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AutoBattleAdditionConsume:
+            case global::RalreRen.ResponseCodes.user_ban_permanent:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AutoRenewAttributeAdditionConsume:
+            case global::RalreRen.ResponseCodes.user_ban_temporary:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AutoRenewEquipAdditionConsume:
+            case global::RalreRen.ResponseCodes.redirect:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AutoExchangeRadarAdditionConsume:
+            case global::RalreRen.ResponseCodes.no_handlers_available:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AutoExchangeExploringCardAdditionConsume:
+            case global::RalreRen.ResponseCodes.already_logged_on:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AutoExpeditingAdditionConsume:
+            case global::RalreRen.ResponseCodes.challenge:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_AutoMutiExchangeExploringCardAdditionConsume:
+            case global::RalreRen.ResponseCodes.login_success:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_money_change:
+            case global::RalreRen.ResponseCodes.wrong_password:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_power_change:
+            case global::RalreRen.ResponseCodes.unknown_id:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_battle_complete:
+            case global::RalreRen.ResponseCodes.login_timeout:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_aerofighter_hit_tanker:
+            case global::RalreRen.ResponseCodes.no_resupply_in_battle:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_tanker_blocked_aerofighter:
+            case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_tanker_went_down:
+            case global::RalreRen.ResponseCodes.no_resupply_already_full:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_supershield_maintain:
+            case global::RalreRen.ResponseCodes.hq_move_not_allowed:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_chain_break:
+            case global::RalreRen.ResponseCodes.war_is_over:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_adventure_complete:
+            case global::RalreRen.ResponseCodes.commandnode_template_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_adventure_drop_luckyitem:
+            case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_changeposition_accept:
+            case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_changeposition_refuse:
+            case global::RalreRen.ResponseCodes.commandnode_in_battle:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
               break;
             // This member is written as 123 even though it sits between the cases for 109 and 110.
             // Wire numbers follow this table, not the order of the cases, so a new case must not
             // be numbered from its position in the list.
-            case global::RalreRen.ResponseCodes.Notification_battle_canwresult:
+            case global::RalreRen.ResponseCodes.commandnode_already_reset:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
               break;
             // The run resumes at 110 here and goes on through 116. The numbers 117 to 120 are
             // given to no member in this table.
-            case global::RalreRen.ResponseCodes.Notification_battle_defensefailed_becaseintank:
+            case global::RalreRen.ResponseCodes.no_armyresource:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_exchange_card_success:
+            case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_exchange_card_faield:
+            case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_troops_changed:
+            case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_auto_refit_change:
+            case global::RalreRen.ResponseCodes.commandnode_limit_reached:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_assemble_join:
+            case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_assemble_quit:
+            case global::RalreRen.ResponseCodes.no_resupply_in_transport:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
               break;
             // These two members jump to 121 and 122, which skips the unused 117 to 120.
-            case global::RalreRen.ResponseCodes.Notification_rorbury_unlock_aichilling_timeout:
+            case global::RalreRen.ResponseCodes.no_men:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_rorbury_unlock_aichilling_retention:
+            case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
               break;
             // This member is written as 268, which is above ServerError at 267, even though it
             // sits in the 12x block. It takes two varint bytes, 0x8C 0x02.
-            case global::RalreRen.ResponseCodes.Notification_pickup_success:
+            case global::RalreRen.ResponseCodes.no_retreat_position_available:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)268, dest);
               break;
             // The run continues at 124 to 126 after the out-of-order 123 and 268 entries above.
-            case global::RalreRen.ResponseCodes.Notification_worldchampion_aerofighter_complete:
+            case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_worldchampion_aerofighter_tocentre:
+            case global::RalreRen.ResponseCodes.war_faction_is_full:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
               break;
-            case global::RalreRen.ResponseCodes.Notification_levelup_reborn:
+            case global::RalreRen.ResponseCodes.require_new_privacy_policy:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
               break;
             // This block starts at 150. The numbers 127 to 149 are given to no member here, so a
             // reader meeting one of them cannot map it back through this table.
-            case global::RalreRen.ResponseCodes.Data_Query_Line_Communication_Failed:
+            case global::RalreRen.ResponseCodes.commandnode_already_deployed:
               // 150 is at least 128, so from here on every code takes two varint bytes. For
               // example, 150 becomes 0x96 0x01.
               global::ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_Parameter_Illegal:
+            case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_NoRankingInformation:
+            case global::RalreRen.ResponseCodes.commandnode_not_deployable:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_NoCompletedMissionInformation:
+            case global::RalreRen.ResponseCodes.not_enough_warfunds:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_NoServerProperties:
+            case global::RalreRen.ResponseCodes.equipment_points_exceeded:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_MilitaryDataErr:
+            case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_AlaisDataErr:
+            case global::RalreRen.ResponseCodes.character_template_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_AlphaDataErr:
+            case global::RalreRen.ResponseCodes.player_already_in_squad:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_IntelligenceDataErr:
+            case global::RalreRen.ResponseCodes.squad_slot_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_NoAvailableAlliances:
+            case global::RalreRen.ResponseCodes.player_not_owner:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_MineNoFind:
+            case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_EnemyNoFind:
+            case global::RalreRen.ResponseCodes.squad_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_AlliesNoFind:
+            case global::RalreRen.ResponseCodes.squad_size_too_small:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_ManyFactionDataChanges:
+            case global::RalreRen.ResponseCodes.squad_slot_in_use:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_CollectLimits:
+            case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_Nonexistent:
+            case global::RalreRen.ResponseCodes.voucher_invalid_key:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_NoAnswer:
+            case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_Repeat:
+            case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_AnswerIllegal:
+            case global::RalreRen.ResponseCodes.voucher_already_used:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_AnswerCorrect:
+            case global::RalreRen.ResponseCodes.player_tier_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_BanYourOuted:
+            case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_ClickTooQuickly:
+            case global::RalreRen.ResponseCodes.company_memberNotFound:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_LittleContribution:
+            case global::RalreRen.ResponseCodes.company_playerNotFound:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_RepeatAppearFromYouBan:
+            case global::RalreRen.ResponseCodes.company_cannotKickSelf:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_ScoreRanOut:
+            case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Query_TitleNot:
+            case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Buildup_Battery_Shortage:
+            case global::RalreRen.ResponseCodes.company_companyIsFull:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Buildup_Time_Too_Short:
+            case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Reinforce_Time_Too_Short:
+            case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Speedup_Processing:
+            case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Speedup_Speeding_Now:
+            case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Speedup_Speed_Completed:
+            case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Speedup_Already_Complete:
+            case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Neutral_Upgrade_Is_Not_In_Time:
+            case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Neutral_Under_Repair:
+            case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Neutral_Reinforcement_Not_Here:
+            case global::RalreRen.ResponseCodes.company_invitationNotFound:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)185, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Neutral_Reinforcement_Not_There:
+            case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)186, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_New_Main_Version_Not_Upgrade:
+            case global::RalreRen.ResponseCodes.notification_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)187, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Material_Inssufficient:
+            case global::RalreRen.ResponseCodes.incorrect_notification_owner:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)188, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Neturlize_Please_Wait_After_Use:
+            case global::RalreRen.ResponseCodes.invalid_owner:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)189, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_war_isover:
+            case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)190, dest);
               break;
-            case global::RalreRen.ResponseCodes.Person_Need_Discount:
+            case global::RalreRen.ResponseCodes.no_flying_armyresource:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)191, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Reinforcement_Stationed:
+            case global::RalreRen.ResponseCodes.not_for_sale:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)192, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Capacity_Insufficient:
+            case global::RalreRen.ResponseCodes.price_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)193, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Power_Insufficient:
+            case global::RalreRen.ResponseCodes.progression_locked:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)194, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_AP_Insufficient:
+            case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)195, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Weapon_CD_In_Progress:
+            case global::RalreRen.ResponseCodes.vehicle_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)196, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Timingcollecting:
+            case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)197, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_AlaisAddConditionTimeout:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)198, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Newbieducestate:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)199, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Cmd_Cannt_Use_In_Guid:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Cmd_Cannt_Use_In_Alpha:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Illegal_Global_Mail:
+            case global::RalreRen.ResponseCodes.ammo_template_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Throbbing_Reinforcement:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_SendMoney_No_Money:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_SendMoney_To_Yourself:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Triennium_Is_Ok:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)206, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Triennium_Bax:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)207, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Triennium_Get_NoFind:
+            case global::RalreRen.ResponseCodes.booster_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)208, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Triennium_Get_Repeat_Find:
+            case global::RalreRen.ResponseCodes.booster_already_activated:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)209, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Triennium_Get_Not_Find:
+            case global::RalreRen.ResponseCodes.booster_empty:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)210, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Triennium_Get_Time_Overflow:
+            case global::RalreRen.ResponseCodes.variant_incompatible:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)211, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Rename_Success:
+            case global::RalreRen.ResponseCodes.variant_not_equipped:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)212, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Rename_Rejected:
+            case global::RalreRen.ResponseCodes.variant_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)213, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Rename_Credits_Not_Enough:
+            case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)214, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Rename_Time_Inssuficence:
+            case global::RalreRen.ResponseCodes.variant_template_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)215, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Rename_Try_Again:
+            case global::RalreRen.ResponseCodes.steam_id_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)216, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Rename_Successful:
+            case global::RalreRen.ResponseCodes.commandnode_already_equipped:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)217, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Rename_Request_Failed:
+            case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)218, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Reinforcement_Operation_Rate_Limit:
+            case global::RalreRen.ResponseCodes.equipment_not_allowed:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)219, dest);
               break;
-            case global::RalreRen.ResponseCodes.ChestKey_Buy_Failed:
+            case global::RalreRen.ResponseCodes.battlefield_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)220, dest);
               break;
-            case global::RalreRen.ResponseCodes.ChestKey_Buy_Success:
+            case global::RalreRen.ResponseCodes.deploy_location_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)221, dest);
               break;
-            case global::RalreRen.ResponseCodes.ChestKey_Cannot_Buy_In_BirthProtect:
+            case global::RalreRen.ResponseCodes.a_bridge_too_far:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)222, dest);
               break;
-            case global::RalreRen.ResponseCodes.ChestKey_Cannot_Buy_In_Alliance_War_Notice:
+            case global::RalreRen.ResponseCodes.message_invalid_recipient:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)223, dest);
               break;
-            case global::RalreRen.ResponseCodes.ChestKey_Cannot_Buy_In_War_Start_Min:
+            case global::RalreRen.ResponseCodes.message_invalid_replyTo:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)224, dest);
               break;
-            case global::RalreRen.ResponseCodes.ChestKey_Cannot_Buy_In_War:
+            case global::RalreRen.ResponseCodes.battle_report_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)225, dest);
               break;
-            case global::RalreRen.ResponseCodes.Oil_Buy_Success:
+            case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)226, dest);
               break;
-            case global::RalreRen.ResponseCodes.Oil_Buy_Failed:
+            case global::RalreRen.ResponseCodes.mission_faction_full:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)227, dest);
               break;
-            case global::RalreRen.ResponseCodes.Oil_Buy_Ammocaplimit:
+            case global::RalreRen.ResponseCodes.offer_expired:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)228, dest);
               break;
-            case global::RalreRen.ResponseCodes.Oil_Buy_CD:
+            case global::RalreRen.ResponseCodes.player_not_premium:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)229, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Send_Package_Error:
+            case global::RalreRen.ResponseCodes.player_already_premium:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)230, dest);
               break;
-            case global::RalreRen.ResponseCodes.Data_Send_Sequence_Error:
+            case global::RalreRen.ResponseCodes.equipment_broken:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)231, dest);
               break;
-            case global::RalreRen.ResponseCodes.Oil_GacApplay_Success:
+            case global::RalreRen.ResponseCodes.equipment_depleted:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)232, dest);
               break;
-            case global::RalreRen.ResponseCodes.Assanult_Corp_Time_Lay:
+            case global::RalreRen.ResponseCodes.vehicle_broken:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)233, dest);
               break;
-            case global::RalreRen.ResponseCodes.Assanult_Corp_Upgraded:
+            case global::RalreRen.ResponseCodes.player_not_in_war:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)234, dest);
               break;
-            case global::RalreRen.ResponseCodes.Assanult_Faction_Not_Exist:
+            case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)235, dest);
               break;
-            case global::RalreRen.ResponseCodes.Mining_Not_Mining:
+            case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)236, dest);
               break;
-            case global::RalreRen.ResponseCodes.Assanult_Corp_Arrived:
+            case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)237, dest);
               break;
-            case global::RalreRen.ResponseCodes.Training_Nebula_Level_One:
+            case global::RalreRen.ResponseCodes.character_already_added:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)238, dest);
               break;
-            case global::RalreRen.ResponseCodes.Training_Nebula_Level_Two:
+            case global::RalreRen.ResponseCodes.operation_not_permitted:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)239, dest);
               break;
-            case global::RalreRen.ResponseCodes.Training_Nebula_Level_Three:
+            case global::RalreRen.ResponseCodes.invalid_currency:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)240, dest);
               break;
-            case global::RalreRen.ResponseCodes.Training_Nebula_Level_Four:
+            case global::RalreRen.ResponseCodes.not_enough_morale:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)241, dest);
               break;
-            case global::RalreRen.ResponseCodes.Training_Nebula_Level_Five:
+            case global::RalreRen.ResponseCodes.membership_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)242, dest);
               break;
-            case global::RalreRen.ResponseCodes.Training_Nebula_Level_Six:
+            case global::RalreRen.ResponseCodes.steam_not_logged_on:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)243, dest);
               break;
-            case global::RalreRen.ResponseCodes.Training_Nebula_Level_Seven:
+            case global::RalreRen.ResponseCodes.progression_already_unlocked:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)244, dest);
               break;
-            case global::RalreRen.ResponseCodes.Query_Newbiedata_Not_Find:
+            case global::RalreRen.ResponseCodes.account_locked:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)245, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Chat_Gag:
+            case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)246, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Land_Setting_Private:
+            case global::RalreRen.ResponseCodes.store_bundle_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)247, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Refuse_Landing:
+            case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)248, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Is_Not_CanImpeach:
+            case global::RalreRen.ResponseCodes.store_discount_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)249, dest);
               break;
-            case global::RalreRen.ResponseCodes.player_Luminous_Repair_cd:
+            case global::RalreRen.ResponseCodes.store_discount_not_active:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)250, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_user_Luminous_time_already:
+            case global::RalreRen.ResponseCodes.store_discount_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)251, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Area_Protected:
+            case global::RalreRen.ResponseCodes.pricing_mismatch:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)252, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Fron_CarriedOut_Mresources:
+            case global::RalreRen.ResponseCodes.invite_pending:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)253, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_Current_State_Not_Use_This:
+            case global::RalreRen.ResponseCodes.invite_accepted:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)254, dest);
               break;
             // 255 is still two bytes (0xFF 0x01). Crossing 256 does not grow the varint, which
             // only grows again at 16384.
-            case global::RalreRen.ResponseCodes.Player_HeroHomeland_Destoryed:
+            case global::RalreRen.ResponseCodes.player_ignored:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)255, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_HeroHomeland_Occupied_Due:
+            case global::RalreRen.ResponseCodes.not_enough_squad_points:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)256, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_HeroHomeland_Occupied_GarrisonQueueing:
+            case global::RalreRen.ResponseCodes.squad_leader_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)257, dest);
               break;
-            case global::RalreRen.ResponseCodes.Player_HeroHomeland_Occupied_GarrisonFail:
+            case global::RalreRen.ResponseCodes.squad_type_not_found:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)258, dest);
               break;
-            case global::RalreRen.ResponseCodes.NotifyRorbury_Unlock_Aichillingmanifestationtimeout:
+            case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)259, dest);
               break;
-            case global::RalreRen.ResponseCodes.NotifyRorbury_Unlock_Aichillingmanifestationretention:
+            case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)260, dest);
               break;
-            case global::RalreRen.ResponseCodes.Finalbattle_Notification_Youaredefeated_Secondtime:
+            case global::RalreRen.ResponseCodes.squad_in_locked_state:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)261, dest);
               break;
-            case global::RalreRen.ResponseCodes.Finalbattle_Notification_DefeatedAndReborn_Secondtime:
+            case global::RalreRen.ResponseCodes.squad_members_not_ready:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)262, dest);
               break;
-            case global::RalreRen.ResponseCodes.Finalbattle_Notification_Youaresupreme:
+            case global::RalreRen.ResponseCodes.squad_not_eligible:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)263, dest);
               break;
-            case global::RalreRen.ResponseCodes.Finalbattle_Question:
+            case global::RalreRen.ResponseCodes.character_id_needed:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)264, dest);
               break;
-            case global::RalreRen.ResponseCodes.DoubleBloodEvent_ReceiveBlueChest_Info:
+            case global::RalreRen.ResponseCodes.invalid_steam_id:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)265, dest);
               break;
-            case global::RalreRen.ResponseCodes.DoubleBloodEvent_ReceiveGoldChest_Info:
+            case global::RalreRen.ResponseCodes.steam_call_failed:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)266, dest);
               break;
             // ServerError is written as 267, which is 0x8B 0x02 on the wire. That is not the
             // highest number in the table, because the entry for 268 appears earlier.
-            case global::RalreRen.ResponseCodes.ServerError:
+            case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
               global::ProtoBuf.ProtoWriter.WriteInt32((int)267, dest);
               break;
             // Any value outside the listed members is refused. This covers an integer cast into

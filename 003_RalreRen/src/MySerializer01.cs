@@ -53,736 +53,736 @@ public sealed partial class MySerializer : TypeModel
                         // carries field 1 with 0 and a reply that omits field 1 both leave a
                         // freshly created object with Success, but only the first one assigns it.
                         case 0:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.Success;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.fail;
                             break;
                         case 1:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.Failure;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.ok;
                             break;
                         case 2:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.StringTooLong;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.add_operation_fail;
                             break;
                         case 3:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NameAlreadyUsed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.already_friend;
                             break;
                         case 4:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.AccessDenied;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.already_in_battle;
                             break;
                         case 5:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UnexpectedState;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.badge_already_selected;
                             break;
                         case 6:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.InvalidBattleId;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
                             break;
                         case 7:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.InvalidArgument;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.cannot_find_commandnode;
                             break;
                         case 8:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.OutOfBounds;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.censored;
                             break;
                         case 9:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.TriangleAreaTooSmall;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.channel_already_added;
                             break;
                         case 10:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.SquareAreaTooSmall;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.channel_creation_failed;
                             break;
                         case 11:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ElevatorCarriageMinSize;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.channel_membership_failed;
                             break;
                         case 12:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BoundaryIntersection;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.channel_not_found;
                             break;
                         case 13:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BattleNotFound;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_locked;
                             break;
                         case 14:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BattleRemoved;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
                             break;
                         case 15:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BattleNotAccessible;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_not_found;
                             break;
                         case 16:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BattleAlreadyJoined;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_not_in_mission;
                             break;
                         case 17:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BattleUnexpectedState;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_not_owned_by_player;
                             break;
                         case 18:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BattleFull;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_wrong_faction;
                             break;
                         case 19:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BattleValidationAttemptsExceeded;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
                             break;
                         case 20:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterAlreadyLogged;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
                             break;
                         case 21:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ReceptionistNotAllowedInBFN;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
                             break;
                         case 22:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ObjectCanNotBeEquippedUndermined;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
                             break;
                         case 23:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PortalRadiusTooLong;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
                             break;
                         case 24:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotMoveWithoutClearingLine;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
                             break;
                         case 25:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NotEnoughMoney;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
                             break;
                         case 26:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ReachedTheLimit;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_already_selected;
                             break;
                         case 27:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ProjectLimitExceeded;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_not_equipped;
                             break;
                         case 28:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CouldNotBuildOnProjectsSite;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_not_found;
                             break;
                         case 29:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotPlaceProjectOnTheSite;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
                             break;
                         case 30:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildSiteDoesNotExist;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_unequipped;
                             break;
                         case 31:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildSiteAccessDenied;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.faction_has_no_hq;
                             break;
                         case 32:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildMemberAccessDenied;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.faction_not_found;
                             break;
                         case 33:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildMemberWithdrawalRejected;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.failure_already_in_transport;
                             break;
                         case 34:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CantDismountInThisLocation;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
                             break;
                         case 35:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PartInSlotIsDamagedCantRepair;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.info_found;
                             break;
                         case 36:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PartInSlotIsDamagedAndCantRepair;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.invalid_name;
                             break;
                         case 37:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CantAuthorizePlayerWhenAuthorized;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.invalid_path;
                             break;
                         case 38:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ToAuthorizePlayerFirstRevokeCurrentLicense;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.invalid_slot;
                             break;
                         case 39:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WrongPointAward;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.last_remaining_character;
                             break;
                         case 40:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.InvalidDialogId;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.ldap_connection_error;
                             break;
                         case 41:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.DeathPenaltyTooLongToBeExecuted;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.mission_already_running;
                             break;
                         case 42:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PlayerRestrictionsLayerNotValid;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.mission_locked;
                             break;
                         case 43:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluID;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.mission_not_found;
                             break;
                         case 44:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluAdmin;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.mission_not_initiated;
                             break;
                         case 45:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluBill;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.mission_not_running;
                             break;
                         case 46:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluBrkn;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.modifier_not_found;
                             break;
                         case 47:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluLock;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
                             break;
                         case 48:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluPhnt;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.moving_to_same_war;
                             break;
                         case 49:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluVer;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
                             break;
                         case 50:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluPort;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_free_game_server;
                             break;
                         case 51:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluDb;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_free_spawn_slot;
                             break;
                         case 52:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluDup;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_info_found;
                             break;
                         case 53:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluMulti;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_name;
                             break;
                         case 54:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluBanned;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_such_membership_type;
                             break;
                         case 55:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluBadcode;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_such_war_bond_type;
                             break;
                         case 56:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluCountry;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.not_enough_credits;
                             break;
                         case 57:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluAccounts;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.not_enough_gold;
                             break;
                         case 58:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluLogged;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.not_owned_by_player;
                             break;
                         case 59:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluNoweb;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
                             break;
                         case 60:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluClosed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_already_in_match_making;
                             break;
                         case 61:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluIp;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_already_joined;
                             break;
                         case 62:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluSingleIp;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_faction_invalid;
                             break;
                         case 63:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildMasterPrivilegesOffline;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_in_match_making;
                             break;
                         case 64:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildDao;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_not_found;
                             break;
                         case 65:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildTransferMasterPrivileges;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_not_friend;
                             break;
                         case 66:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildCannotJoin;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_not_joined;
                             break;
                         case 67:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WrongPointCoordinates;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.players_found;
                             break;
                         case 68:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterMaxDurability;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.players_not_found;
                             break;
                         case 69:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterAlreadyDead;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.price_in_credits_negative;
                             break;
                         case 70:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildLeaderOffline;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.price_in_gold_negative;
                             break;
                         case 71:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ChannelIsFull;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.reconnect;
                             break;
                         case 72:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.DestinationTerminalTemporarilyNotAvailable;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.remove_operation_fail;
                             break;
                         case 73:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PlayerCharacterMissionFailed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.series_closed;
                             break;
                         case 74:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.VotingFinished;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.shop_item_not_found;
                             break;
                         case 75:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.VotingCancelled;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.slot_index_mismatch;
                             break;
                         case 76:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.InvalidMoveParameters;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.target_equals_source;
                             break;
                         case 77:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterCreateMsgTimeout;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.war_not_found;
                             break;
                         case 78:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotAuthorizePlayerDifferentCategory;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
                             break;
                         case 79:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ToAuthorizePlayerFirstRevokeCurrentTransportLicense;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
                             break;
                         case 80:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotAuthorizePlayerDifferentCategoryAllowedToRevoke;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
                             break;
                         case 81:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ToAuthorizePlayerFirstRevokeCurrentLicenseMorph;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
                             break;
                         case 82:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ToAuthorizePlayerFirstRevokeCurrentMorphLicense;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
                             break;
                         case 83:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.MorphRequired;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
                             break;
                         case 84:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildSpiritNotInitializedHgdbg;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
                             break;
                         case 85:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NotEnoughKills;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_not_found;
                             break;
                         case 86:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ExceededMailCapacity;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
                             break;
                         case 87:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.Undermined;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.server_error;
                             break;
                         case 88:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.RuinedOrNonexistentWallAndFloor;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.too_many_players;
                             break;
                         case 89:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.RuinedOrNonexistentWall;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.unknown_user;
                             break;
                         case 90:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.RuinedOrNonexistentFloor;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_access;
                             break;
                         case 91:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BrokenDoorOrll;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.user_ban_permanent;
                             break;
                         case 92:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BlokenStorage;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.user_ban_temporary;
                             break;
                         case 93:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BrokenRegenerator;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.redirect;
                             break;
                         case 94:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BrokenLocalTransmitter;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_handlers_available;
                             break;
                         case 95:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BrokenGlobalTransmitter;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.already_logged_on;
                             break;
                         case 96:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.RestrictionPlayerForaRestoration;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.challenge;
                             break;
                         case 97:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NoAmmo;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.login_success;
                             break;
                         case 98:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NoAmmoSlot;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.wrong_password;
                             break;
                         case 99:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.Resrct;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.unknown_id;
                             break;
                         case 100:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildAccessDenied;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.login_timeout;
                             break;
                         case 101:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildProhibited;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_resupply_in_battle;
                             break;
                         case 102:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildCannotWithdraw;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
                             break;
                         case 103:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildProhibitionRejected;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_resupply_already_full;
                             break;
                         case 104:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildProhibitionAccepted;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.hq_move_not_allowed;
                             break;
                         case 105:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CluExectimeout;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.war_is_over;
                             break;
                         case 106:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotAuthorizePlayerUndebitedFee;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_template_not_found;
                             break;
                         case 107:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ToAuthorizePlayerFirstRevokeCurrentPrologLicense;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
                             break;
                         case 108:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.StationsPointsNotFound;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
                             break;
                         case 109:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotAuthorizeCharacterWhenAlreadyHasPrologLicense;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_in_battle;
                             break;
                         // 123 is placed between 109 and 110, out of sequence. The switch matches
                         // on value, not on order, so this placement has no effect on decoding.
                         case 123:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NotInTaskTime;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_already_reset;
                             break;
                         // Wire value 110 decodes to NUMERRCODES like any other code. It is
                         // accepted as a valid response value here and is not treated as a bound.
                         case 110:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NUMERRCODES;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_armyresource;
                             break;
                         case 111:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GoonPointAlreadyAchieved;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
                             break;
                         case 112:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GoonPointNotReached;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
                             break;
                         case 113:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotSelfApproveSubordinate;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
                             break;
                         case 114:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WingmanAccessDenied;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_limit_reached;
                             break;
                         case 115:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WingmanDestroyed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
                             break;
                         case 116:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WingmanNotAllowed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_resupply_in_transport;
                             break;
                         case 121:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GangMemberAccessDenied;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_men;
                             break;
                         case 122:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GangProhibitionRejected;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
                             break;
                         // 268 appears out of numeric order, ahead of 124. It is the largest value
                         // this switch accepts; anything above it throws.
                         case 268:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterBusyDuelStandoff;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_retreat_position_available;
                             break;
                         case 124:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ActionNotAllowedInDuel;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
                             break;
                         case 125:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.EnterDuelForThisAction;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.war_faction_is_full;
                             break;
                         case 126:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FatigueDebuff;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.require_new_privacy_policy;
                             break;
                         case 150:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterNameTooLong;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_already_deployed;
                             break;
                         case 151:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterNameTooShort;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
                             break;
                         case 152:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterNameTooMany;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_not_deployable;
                             break;
                         case 153:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterNameInvalidName;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.not_enough_warfunds;
                             break;
                         case 154:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterNameAlreadyUsed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_points_exceeded;
                             break;
                         case 155:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildItemCountHasReachedGuildLimit;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
                             break;
                         case 156:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildHeraldryInvalid;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_template_not_found;
                             break;
                         case 157:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildNameTooLong;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_already_in_squad;
                             break;
                         case 158:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildNameInvalidName;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_slot_not_found;
                             break;
                         case 159:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildNameAlreadyUsed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_not_owner;
                             break;
                         case 160:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.MigrationTimeExceeded;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
                             break;
                         case 161:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.TeamIndexDifferentThanLogged;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_not_found;
                             break;
                         case 162:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.TeamIndexOutOfRange;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_size_too_small;
                             break;
                         case 163:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FriendAlreadyExists;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_slot_in_use;
                             break;
                         case 164:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FriendsLimitReached;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
                             break;
                         case 165:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.IgnoredLimitReached;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.voucher_invalid_key;
                             break;
                         case 166:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UnableToAddFriend;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
                             break;
                         case 167:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UnableToAddIgnored;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
                             break;
                         case 168:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildKickRestriction;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.voucher_already_used;
                             break;
                         case 169:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildBelowMemberLimit;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_tier_mismatch;
                             break;
                         case 170:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildMemberBelowMinimalRank;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
                             break;
                         case 171:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildMemberBelowMinimalMasteryFlag;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_memberNotFound;
                             break;
                         case 172:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToCreate;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_playerNotFound;
                             break;
                         case 173:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToJoin;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_cannotKickSelf;
                             break;
                         case 174:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToLeave;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
                             break;
                         case 175:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToKickPlayers;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
                             break;
                         case 176:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToAcceptPlayers;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyIsFull;
                             break;
                         case 177:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToTransferLeaderPosition;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
                             break;
                         case 178:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToCreateRank;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
                             break;
                         case 179:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToModifyRank;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
                             break;
                         case 180:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToSetHeraldryItem;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
                             break;
                         case 181:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToDepositResources;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
                             break;
                         case 182:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToWithdrawResources;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
                             break;
                         case 183:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToDepositMoney;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
                             break;
                         case 184:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GuildForbiddenToWithdrawMoney;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
                             break;
                         case 185:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PasswordTooShort;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_invitationNotFound;
                             break;
                         case 186:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PasswordTooLong;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
                             break;
                         case 187:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PasswordInvalidFormat;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.notification_not_found;
                             break;
                         case 188:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WhisperDestinationNotFound;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.incorrect_notification_owner;
                             break;
                         case 189:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WrongPure;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.invalid_owner;
                             break;
                         case 190:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WrongPureShield;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
                             break;
                         case 191:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WrongProducerCondraction;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.no_flying_armyresource;
                             break;
                         case 192:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WrongProducerCondractionShield;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.not_for_sale;
                             break;
                         case 193:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CharacterDurabilityNotFull;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.price_not_found;
                             break;
                         case 194:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NoRegenerationNotificationForThisMap;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.progression_locked;
                             break;
                         case 195:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreDisallowDiscon;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
                             break;
                         case 196:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreBill;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_not_found;
                             break;
                         case 197:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreWordConnect;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
                             break;
                         case 198:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCorePromo;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
                             break;
                         case 199:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreTimeout;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
                             break;
                         case 200:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreLocked;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
                             break;
                         case 201:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreIp;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
                             break;
                         case 202:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreUnavailable;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.ammo_template_not_found;
                             break;
                         case 203:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.NoPreemiumPg;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
                             break;
                         case 204:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.Access;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
                             break;
                         case 205:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ActionCanOnlyBeInvokedInDuelMode;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
                             break;
                         case 206:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.MailTooLarge;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
                             break;
                         case 207:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.MailTaxIsAlreadyReduced;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
                             break;
                         case 208:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.InvalidMapElevation;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.booster_not_found;
                             break;
                         case 209:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BadIpChoice;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.booster_already_activated;
                             break;
                         case 210:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ExceedsFriendsLimit;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.booster_empty;
                             break;
                         case 211:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ExceedsIgnoredLimit;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.variant_incompatible;
                             break;
                         case 212:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedAlreadyBlockingThisPlayer;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.variant_not_equipped;
                             break;
                         case 213:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedUpdateIgnoreListFailed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.variant_not_found;
                             break;
                         case 214:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedFriendIsBlockingThisPlayer;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
                             break;
                         case 215:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedFriendIsBusy;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.variant_template_not_found;
                             break;
                         case 216:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedMemberNotOnline;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.steam_id_mismatch;
                             break;
                         case 217:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedFriendAlreadyAdded;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_already_equipped;
                             break;
                         case 218:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedFriendConnectionDown;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
                             break;
                         case 219:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedFriendNameNotRecognized;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_not_allowed;
                             break;
                         case 220:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedFriendsIsNull;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.battlefield_not_found;
                             break;
                         case 221:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedNotFriends;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.deploy_location_not_found;
                             break;
                         case 222:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedCannotAddYourself;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.a_bridge_too_far;
                             break;
                         case 223:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedCannotRemoveYourself;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.message_invalid_recipient;
                             break;
                         case 224:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedFriendAlreadyIgnored;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.message_invalid_replyTo;
                             break;
                         case 225:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UpdateFriendFailedIgnoresIsNull;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.battle_report_not_found;
                             break;
                         case 226:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotDestroyShipOrSentryGun;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
                             break;
                         case 227:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotPerformThisAction;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.mission_faction_full;
                             break;
                         case 228:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ActionCanOnlyBePerformedByLeaderOrAdjutant;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.offer_expired;
                             break;
                         case 229:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ActionCanOnlyBePerformedByLeader;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_not_premium;
                             break;
                         case 230:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotPerformThisActionOnYourself;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_already_premium;
                             break;
                         case 231:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PlayerIsNotMemberOfOurGroup;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_broken;
                             break;
                         case 232:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PlayerAlreadyIsMemberOfSomeGroup;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_depleted;
                             break;
                         case 233:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PlayerIsNotAGroupMember;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.vehicle_broken;
                             break;
                         case 234:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.MailNoAttachments;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_not_in_war;
                             break;
                         case 235:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ExceedsIgnoredLimitFriend;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
                             break;
                         case 236:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FactionConquestResetWarForbidden;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
                             break;
                         case 237:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.GalaxyWarResetForbidden;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
                             break;
                         case 238:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.MailMessageIdMismatch;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_already_added;
                             break;
                         case 239:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.OpenWebToInviteFriendsFailed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.operation_not_permitted;
                             break;
                         case 240:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.OpenWebForShopFailed;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.invalid_currency;
                             break;
                         case 241:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CantGetConfirmationFromPc;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.not_enough_morale;
                             break;
                         case 242:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.InvalidSystemId;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.membership_mismatch;
                             break;
                         case 243:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.AccountAlreadyHasAnActiveCharacterOnThisServer;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.steam_not_logged_on;
                             break;
                         case 244:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WrongCoordinatesForThisMap;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.progression_already_unlocked;
                             break;
                         case 245:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FailedToResolveToPublicIp;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.account_locked;
                             break;
                         case 246:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FailedToResolveToIp;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
                             break;
                         case 247:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FailedToResolveToLocalhostIp;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.store_bundle_not_found;
                             break;
                         case 248:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.WrongVersion;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
                             break;
                         case 249:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.UnavailablePlayerRestrictionList;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.store_discount_not_found;
                             break;
                         case 250:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreClient;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.store_discount_not_active;
                             break;
                         case 251:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreRelogin;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.store_discount_mismatch;
                             break;
                         case 252:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BadSubnetPassword;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.pricing_mismatch;
                             break;
                         case 253:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreClientAfkVoted;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.invite_pending;
                             break;
                         case 254:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreMastersAllowAfk;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.invite_accepted;
                             break;
                         case 255:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreDisallowAfk;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.player_ignored;
                             break;
                         case 256:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FcUnknownSteamError;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.not_enough_squad_points;
                             break;
                         case 257:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.FcDenySteamRestriction;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_leader_not_found;
                             break;
                         case 258:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ForeignCoreDisallowBan;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_type_not_found;
                             break;
                         case 259:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.ComposedBenefitNotUnlocked;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
                             break;
                         case 260:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PvpsLinesDown;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
                             break;
                         case 261:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.PvpRestrictionsLayer;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_in_locked_state;
                             break;
                         case 262:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CannotTradePlayerHasNegativeReputation;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_members_not_ready;
                             break;
                         case 263:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BfsCreatingInstanceError;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.squad_not_eligible;
                             break;
                         case 264:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CityBatNotFound;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.character_id_needed;
                             break;
                         case 265:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.CityBatNumer;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.invalid_steam_id;
                             break;
                         case 266:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BfsBadPlace;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.steam_call_failed;
                             break;
                         case 267:
-                            oneof_response_0 = global::RalreRen.ResponseCodes.BadBfNumber;
+                            oneof_response_0 = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                             break;
                         // Any int32 without a matching case, including negative numbers and the
                         // unlisted gaps, raises an enum exception through the reader instead of

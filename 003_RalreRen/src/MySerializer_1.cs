@@ -30,755 +30,755 @@ public sealed partial class MySerializer : TypeModel
         {
             // Success maps to 0. Because the field is written unconditionally, 0 is still sent
             // rather than left out as a default.
-            case global::RalreRen.ResponseCodes.Success:
+            case global::RalreRen.ResponseCodes.fail:
                 // Values 0 to 127 fit in a single varint byte after the tag. Success therefore
                 // takes two bytes in total: 0x10 0x00.
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Invalid_request:
+            case global::RalreRen.ResponseCodes.ok:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Unknow_request:
+            case global::RalreRen.ResponseCodes.add_operation_fail:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Account_not_found:
+            case global::RalreRen.ResponseCodes.already_friend:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PlayerDB_not_found:
+            case global::RalreRen.ResponseCodes.already_in_battle:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Password_Mismatch:
+            case global::RalreRen.ResponseCodes.badge_already_selected:
                 ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Use_Encryption:
+            case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Account_Banned:
+            case global::RalreRen.ResponseCodes.cannot_find_commandnode:
                 ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Account_Deleted:
+            case global::RalreRen.ResponseCodes.censored:
                 ProtoWriter.WriteInt32((int)8, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Account_limit:
+            case global::RalreRen.ResponseCodes.channel_already_added:
                 ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Already_logged_on:
+            case global::RalreRen.ResponseCodes.channel_creation_failed:
                 ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Account_exists:
+            case global::RalreRen.ResponseCodes.channel_membership_failed:
                 ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Login_error:
+            case global::RalreRen.ResponseCodes.channel_not_found:
                 ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case global::RalreRen.ResponseCodes.No_Disc_Space:
+            case global::RalreRen.ResponseCodes.character_locked:
                 ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Custome_Error:
+            case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
                 ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Username_taken:
+            case global::RalreRen.ResponseCodes.character_not_found:
                 ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Unknow_Kind:
+            case global::RalreRen.ResponseCodes.character_not_in_mission:
                 ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Queued:
+            case global::RalreRen.ResponseCodes.character_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Queue_Success:
+            case global::RalreRen.ResponseCodes.character_wrong_faction:
                 ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InTransit:
+            case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Queue_Error:
+            case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
                 ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case global::RalreRen.ResponseCodes.NotSettled:
+            case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case global::RalreRen.ResponseCodes.AlreadySettled:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case global::RalreRen.ResponseCodes.AlreadyThere:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Retry:
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case global::RalreRen.ResponseCodes.SessionExpired:
+            case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Invalid_Filename:
+            case global::RalreRen.ResponseCodes.equipment_already_selected:
                 ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Invalid_Resource:
+            case global::RalreRen.ResponseCodes.equipment_not_equipped:
                 ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PlayerDB_mismatch:
+            case global::RalreRen.ResponseCodes.equipment_not_found:
                 ProtoWriter.WriteInt32((int)28, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ErrorCredentialsq:
+            case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)29, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ServerMessage:
+            case global::RalreRen.ResponseCodes.equipment_unequipped:
                 ProtoWriter.WriteInt32((int)30, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Initiated:
+            case global::RalreRen.ResponseCodes.faction_has_no_hq:
                 ProtoWriter.WriteInt32((int)31, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Configured:
+            case global::RalreRen.ResponseCodes.faction_not_found:
                 ProtoWriter.WriteInt32((int)32, dest);
                 break;
-            case global::RalreRen.ResponseCodes.DifferentialUpdate:
+            case global::RalreRen.ResponseCodes.failure_already_in_transport:
                 ProtoWriter.WriteInt32((int)33, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidSerial:
+            case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
                 ProtoWriter.WriteInt32((int)34, dest);
                 break;
-            case global::RalreRen.ResponseCodes.MetaServer_mismatch:
+            case global::RalreRen.ResponseCodes.info_found:
                 ProtoWriter.WriteInt32((int)35, dest);
                 break;
-            case global::RalreRen.ResponseCodes.QueryFailed:
+            case global::RalreRen.ResponseCodes.invalid_name:
                 ProtoWriter.WriteInt32((int)36, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ClusterExists:
+            case global::RalreRen.ResponseCodes.invalid_path:
                 ProtoWriter.WriteInt32((int)37, dest);
                 break;
-            case global::RalreRen.ResponseCodes.NoData:
+            case global::RalreRen.ResponseCodes.invalid_slot:
                 ProtoWriter.WriteInt32((int)38, dest);
                 break;
-            case global::RalreRen.ResponseCodes.RunScriptErrors:
+            case global::RalreRen.ResponseCodes.last_remaining_character:
                 ProtoWriter.WriteInt32((int)39, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PlayerNotLoggedOn:
+            case global::RalreRen.ResponseCodes.ldap_connection_error:
                 ProtoWriter.WriteInt32((int)40, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidNickname:
+            case global::RalreRen.ResponseCodes.mission_already_running:
                 ProtoWriter.WriteInt32((int)41, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidCreateRequest:
+            case global::RalreRen.ResponseCodes.mission_locked:
                 ProtoWriter.WriteInt32((int)42, dest);
                 break;
-            case global::RalreRen.ResponseCodes.MoveMaster_needed:
+            case global::RalreRen.ResponseCodes.mission_not_found:
                 ProtoWriter.WriteInt32((int)43, dest);
                 break;
-            case global::RalreRen.ResponseCodes.NoObjectsChanged:
+            case global::RalreRen.ResponseCodes.mission_not_initiated:
                 ProtoWriter.WriteInt32((int)44, dest);
                 break;
-            case global::RalreRen.ResponseCodes.NoObjectsFound:
+            case global::RalreRen.ResponseCodes.mission_not_running:
                 ProtoWriter.WriteInt32((int)45, dest);
                 break;
-            case global::RalreRen.ResponseCodes.HnG_DisabledAccount:
+            case global::RalreRen.ResponseCodes.modifier_not_found:
                 ProtoWriter.WriteInt32((int)46, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ServerOf_Account_not_found:
+            case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)47, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Error:
+            case global::RalreRen.ResponseCodes.moving_to_same_war:
                 ProtoWriter.WriteInt32((int)48, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_ParadoxClass:
+            case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
                 ProtoWriter.WriteInt32((int)49, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_SerializationClass:
+            case global::RalreRen.ResponseCodes.no_free_game_server:
                 ProtoWriter.WriteInt32((int)50, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_ObjectNotFound:
+            case global::RalreRen.ResponseCodes.no_free_spawn_slot:
                 ProtoWriter.WriteInt32((int)51, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_SettlerNotFound:
+            case global::RalreRen.ResponseCodes.no_info_found:
                 ProtoWriter.WriteInt32((int)52, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_HookupError:
+            case global::RalreRen.ResponseCodes.no_name:
                 ProtoWriter.WriteInt32((int)53, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_PermissionDenied:
+            case global::RalreRen.ResponseCodes.no_such_membership_type:
                 ProtoWriter.WriteInt32((int)54, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_MissingParameters:
+            case global::RalreRen.ResponseCodes.no_such_war_bond_type:
                 ProtoWriter.WriteInt32((int)55, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_ColonyNotValid:
+            case global::RalreRen.ResponseCodes.not_enough_credits:
                 ProtoWriter.WriteInt32((int)56, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_MetaServerError:
+            case global::RalreRen.ResponseCodes.not_enough_gold:
                 ProtoWriter.WriteInt32((int)57, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_DBDifference:
+            case global::RalreRen.ResponseCodes.not_owned_by_player:
                 ProtoWriter.WriteInt32((int)58, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_ColonyBusy:
+            case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
                 ProtoWriter.WriteInt32((int)59, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_UpdateManager:
+            case global::RalreRen.ResponseCodes.player_already_in_match_making:
                 ProtoWriter.WriteInt32((int)60, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_EventCollectorError:
+            case global::RalreRen.ResponseCodes.player_already_joined:
                 ProtoWriter.WriteInt32((int)61, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_QueryProcess:
+            case global::RalreRen.ResponseCodes.player_faction_invalid:
                 ProtoWriter.WriteInt32((int)62, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Uninitiated:
+            case global::RalreRen.ResponseCodes.player_in_match_making:
                 ProtoWriter.WriteInt32((int)63, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Overloaded:
+            case global::RalreRen.ResponseCodes.player_not_found:
                 ProtoWriter.WriteInt32((int)64, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_QueueManager:
+            case global::RalreRen.ResponseCodes.player_not_friend:
                 ProtoWriter.WriteInt32((int)65, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_TicketManager:
+            case global::RalreRen.ResponseCodes.player_not_joined:
                 ProtoWriter.WriteInt32((int)66, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Warping:
+            case global::RalreRen.ResponseCodes.players_found:
                 ProtoWriter.WriteInt32((int)67, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_StateMania_failure:
+            case global::RalreRen.ResponseCodes.players_not_found:
                 ProtoWriter.WriteInt32((int)68, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_NotOnExternalAPI:
+            case global::RalreRen.ResponseCodes.price_in_credits_negative:
                 ProtoWriter.WriteInt32((int)69, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_QuestComplete_Failed:
+            case global::RalreRen.ResponseCodes.price_in_gold_negative:
                 ProtoWriter.WriteInt32((int)70, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_AcceptFailed:
+            case global::RalreRen.ResponseCodes.reconnect:
                 ProtoWriter.WriteInt32((int)71, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_RewardFailed:
+            case global::RalreRen.ResponseCodes.remove_operation_fail:
                 ProtoWriter.WriteInt32((int)72, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_NOT_EnoughCurrency:
+            case global::RalreRen.ResponseCodes.series_closed:
                 ProtoWriter.WriteInt32((int)73, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_CompleteFailed:
+            case global::RalreRen.ResponseCodes.shop_item_not_found:
                 ProtoWriter.WriteInt32((int)74, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_ProvideItemFailed:
+            case global::RalreRen.ResponseCodes.slot_index_mismatch:
                 ProtoWriter.WriteInt32((int)75, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_QuestItemTrackMissing:
+            case global::RalreRen.ResponseCodes.target_equals_source:
                 ProtoWriter.WriteInt32((int)76, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_AlreadyCompleted:
+            case global::RalreRen.ResponseCodes.war_not_found:
                 ProtoWriter.WriteInt32((int)77, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_DailyTaskLoadFail:
+            case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
                 ProtoWriter.WriteInt32((int)78, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_GetItemsFailed:
+            case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoWriter.WriteInt32((int)79, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_GetURLsFailed:
+            case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoWriter.WriteInt32((int)80, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_GotoThem:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoWriter.WriteInt32((int)81, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_GotoPos:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
                 ProtoWriter.WriteInt32((int)82, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_QueryExists:
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)83, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_QueryNotFound:
+            case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                 ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_DX_Compile_Error:
+            case global::RalreRen.ResponseCodes.weapon_not_found:
                 ProtoWriter.WriteInt32((int)85, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_NotYetActive:
+            case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)86, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_Active:
+            case global::RalreRen.ResponseCodes.server_error:
                 ProtoWriter.WriteInt32((int)87, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_Complete:
+            case global::RalreRen.ResponseCodes.too_many_players:
                 ProtoWriter.WriteInt32((int)88, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_Failing:
+            case global::RalreRen.ResponseCodes.unknown_user:
                 ProtoWriter.WriteInt32((int)89, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_Failed:
+            case global::RalreRen.ResponseCodes.no_access:
                 ProtoWriter.WriteInt32((int)90, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_Performing_Update:
+            case global::RalreRen.ResponseCodes.user_ban_permanent:
                 ProtoWriter.WriteInt32((int)91, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_Quest_CompletedAddUnique:
+            case global::RalreRen.ResponseCodes.user_ban_temporary:
                 ProtoWriter.WriteInt32((int)92, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Service_CharAlreadyInColony:
+            case global::RalreRen.ResponseCodes.redirect:
                 ProtoWriter.WriteInt32((int)93, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidObjectFormat:
+            case global::RalreRen.ResponseCodes.no_handlers_available:
                 ProtoWriter.WriteInt32((int)94, dest);
                 break;
-            case global::RalreRen.ResponseCodes.UserSessionFilterDisabled:
+            case global::RalreRen.ResponseCodes.already_logged_on:
                 ProtoWriter.WriteInt32((int)95, dest);
                 break;
-            case global::RalreRen.ResponseCodes.FriendRequestSent:
+            case global::RalreRen.ResponseCodes.challenge:
                 ProtoWriter.WriteInt32((int)96, dest);
                 break;
-            case global::RalreRen.ResponseCodes.AlreadyFriended:
+            case global::RalreRen.ResponseCodes.login_success:
                 ProtoWriter.WriteInt32((int)97, dest);
                 break;
-            case global::RalreRen.ResponseCodes.NotFriended:
+            case global::RalreRen.ResponseCodes.wrong_password:
                 ProtoWriter.WriteInt32((int)98, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Login_API_Busy:
+            case global::RalreRen.ResponseCodes.unknown_id:
                 ProtoWriter.WriteInt32((int)99, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Cluster_Full:
+            case global::RalreRen.ResponseCodes.login_timeout:
                 ProtoWriter.WriteInt32((int)100, dest);
                 break;
-            case global::RalreRen.ResponseCodes.IPMetaServerOffline:
+            case global::RalreRen.ResponseCodes.no_resupply_in_battle:
                 ProtoWriter.WriteInt32((int)101, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InstanceOffline:
+            case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                 ProtoWriter.WriteInt32((int)102, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InstanceLoading:
+            case global::RalreRen.ResponseCodes.no_resupply_already_full:
                 ProtoWriter.WriteInt32((int)103, dest);
                 break;
-            case global::RalreRen.ResponseCodes.NoSquadFound:
+            case global::RalreRen.ResponseCodes.hq_move_not_allowed:
                 ProtoWriter.WriteInt32((int)104, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ChunkAuthFailure:
+            case global::RalreRen.ResponseCodes.war_is_over:
                 ProtoWriter.WriteInt32((int)105, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ChunkIsGone:
+            case global::RalreRen.ResponseCodes.commandnode_template_not_found:
                 ProtoWriter.WriteInt32((int)106, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterExists:
+            case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                 ProtoWriter.WriteInt32((int)107, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PlayerNotFound:
+            case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
                 ProtoWriter.WriteInt32((int)108, dest);
                 break;
-            case global::RalreRen.ResponseCodes.NoSpace:
+            case global::RalreRen.ResponseCodes.commandnode_in_battle:
                 ProtoWriter.WriteInt32((int)109, dest);
                 break;
             // This is out of sequence: MasterEOF goes on the wire as 123, not as the 110 its
             // position would suggest. LoginSuccess, the next case, takes 110. Reordering or
             // renumbering these cases changes what readers decode, so each wire number must stay
             // tied to its member, not to where the case sits.
-            case global::RalreRen.ResponseCodes.MasterEOF:
+            case global::RalreRen.ResponseCodes.commandnode_already_reset:
                 ProtoWriter.WriteInt32((int)123, dest);
                 break;
             // LoginSuccess gets 110, the number after NoSpace's 109, even though MasterEOF comes
             // between them here.
-            case global::RalreRen.ResponseCodes.LoginSuccess:
+            case global::RalreRen.ResponseCodes.no_armyresource:
                 ProtoWriter.WriteInt32((int)110, dest);
                 break;
-            case global::RalreRen.ResponseCodes.AccelerationData:
+            case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
                 ProtoWriter.WriteInt32((int)111, dest);
                 break;
-            case global::RalreRen.ResponseCodes.HostEvent:
+            case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
                 ProtoWriter.WriteInt32((int)112, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InstanceMigration:
+            case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
                 ProtoWriter.WriteInt32((int)113, dest);
                 break;
-            case global::RalreRen.ResponseCodes.BeaconCollectionDataReceived:
+            case global::RalreRen.ResponseCodes.commandnode_limit_reached:
                 ProtoWriter.WriteInt32((int)114, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ThisisSpectator:
+            case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
                 ProtoWriter.WriteInt32((int)115, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Account_lockdown:
+            case global::RalreRen.ResponseCodes.no_resupply_in_transport:
                 ProtoWriter.WriteInt32((int)116, dest);
                 break;
             // Joined and Reconnecting continue at 121 and 122. No member in this switch uses 117
             // through 120.
-            case global::RalreRen.ResponseCodes.Joined:
+            case global::RalreRen.ResponseCodes.no_men:
                 ProtoWriter.WriteInt32((int)121, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Reconnecting:
+            case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoWriter.WriteInt32((int)122, dest);
                 break;
             // Required_SameSquad is written as 268, although it sits between 122 and 124 in the
             // list. 268 follows AreaLockMessageParseError's 267 at the end of the switch. Its
             // varint needs two bytes: 268 & 127 = 12, so the first byte is 0x8C with the
             // continuation bit set, and 268 >> 7 = 2 gives a second byte of 0x02.
-            case global::RalreRen.ResponseCodes.Required_SameSquad:
+            case global::RalreRen.ResponseCodes.no_retreat_position_available:
                 ProtoWriter.WriteInt32((int)268, dest);
                 break;
             // The squad and chunk codes resume at 124 through 126, around 123, which MasterEOF
             // already holds.
-            case global::RalreRen.ResponseCodes.Squad_WasMerged:
+            case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
                 ProtoWriter.WriteInt32((int)124, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Squad_AlreadyMerged:
+            case global::RalreRen.ResponseCodes.war_faction_is_full:
                 ProtoWriter.WriteInt32((int)125, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ChunkBusy:
+            case global::RalreRen.ResponseCodes.require_new_privacy_policy:
                 ProtoWriter.WriteInt32((int)126, dest);
                 break;
             // IsDead starts a new range at 150. No member in this switch is mapped to 127 through
             // 149.
-            case global::RalreRen.ResponseCodes.IsDead:
+            case global::RalreRen.ResponseCodes.commandnode_already_deployed:
                 // Values of 128 and above need two varint bytes. 150 is written as 0x96 0x01,
                 // because 150 & 127 = 22 (0x16 with the continuation bit gives 0x96) and 150 >> 7
                 // = 1.
                 ProtoWriter.WriteInt32((int)150, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Required_NotAttached:
+            case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
                 ProtoWriter.WriteInt32((int)151, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Required_NotDead:
+            case global::RalreRen.ResponseCodes.commandnode_not_deployable:
                 ProtoWriter.WriteInt32((int)152, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Target_NotFound:
+            case global::RalreRen.ResponseCodes.not_enough_warfunds:
                 ProtoWriter.WriteInt32((int)153, dest);
                 break;
-            case global::RalreRen.ResponseCodes.IsAttached:
+            case global::RalreRen.ResponseCodes.equipment_points_exceeded:
                 ProtoWriter.WriteInt32((int)154, dest);
                 break;
-            case global::RalreRen.ResponseCodes.Target_IsAttached:
+            case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                 ProtoWriter.WriteInt32((int)155, dest);
                 break;
             // The repair outcomes take 156 to 158. This message carries the reply to a repair
             // request, but it does not limit which code may be sent; any mapped member is written.
-            case global::RalreRen.ResponseCodes.RepairAlreadySucceeded:
+            case global::RalreRen.ResponseCodes.character_template_not_found:
                 ProtoWriter.WriteInt32((int)156, dest);
                 break;
-            case global::RalreRen.ResponseCodes.RepairAlreadyFailed:
+            case global::RalreRen.ResponseCodes.player_already_in_squad:
                 ProtoWriter.WriteInt32((int)157, dest);
                 break;
-            case global::RalreRen.ResponseCodes.RepairFailed:
+            case global::RalreRen.ResponseCodes.squad_slot_not_found:
                 ProtoWriter.WriteInt32((int)158, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidParameters:
+            case global::RalreRen.ResponseCodes.player_not_owner:
                 ProtoWriter.WriteInt32((int)159, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterDoNotExist:
+            case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoWriter.WriteInt32((int)160, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterNotInOwnerSquad:
+            case global::RalreRen.ResponseCodes.squad_not_found:
                 ProtoWriter.WriteInt32((int)161, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterNotInConfigMode:
+            case global::RalreRen.ResponseCodes.squad_size_too_small:
                 ProtoWriter.WriteInt32((int)162, dest);
                 break;
-            case global::RalreRen.ResponseCodes.NoVehicleInRange:
+            case global::RalreRen.ResponseCodes.squad_slot_in_use:
                 ProtoWriter.WriteInt32((int)163, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ConfigModeNotEnabled:
+            case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)164, dest);
                 break;
-            case global::RalreRen.ResponseCodes.VehicleMissing:
+            case global::RalreRen.ResponseCodes.voucher_invalid_key:
                 ProtoWriter.WriteInt32((int)165, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CuServerError:
+            case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                 ProtoWriter.WriteInt32((int)166, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CuServerExists:
+            case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
                 ProtoWriter.WriteInt32((int)167, dest);
                 break;
-            case global::RalreRen.ResponseCodes.UpdateManagerCannotFindIP:
+            case global::RalreRen.ResponseCodes.voucher_already_used:
                 ProtoWriter.WriteInt32((int)168, dest);
                 break;
-            case global::RalreRen.ResponseCodes.VehicleAlreadyExist:
+            case global::RalreRen.ResponseCodes.player_tier_mismatch:
                 ProtoWriter.WriteInt32((int)169, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CuServerInvalidUpdateSource:
+            case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
                 ProtoWriter.WriteInt32((int)170, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterIsDead:
+            case global::RalreRen.ResponseCodes.company_memberNotFound:
                 ProtoWriter.WriteInt32((int)171, dest);
                 break;
-            case global::RalreRen.ResponseCodes.SpawnObjectDataCacheEmpty:
+            case global::RalreRen.ResponseCodes.company_playerNotFound:
                 ProtoWriter.WriteInt32((int)172, dest);
                 break;
-            case global::RalreRen.ResponseCodes.SpawnObjectDataNotReady:
+            case global::RalreRen.ResponseCodes.company_cannotKickSelf:
                 ProtoWriter.WriteInt32((int)173, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterNotInContainer:
+            case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                 ProtoWriter.WriteInt32((int)174, dest);
                 break;
-            case global::RalreRen.ResponseCodes.SpawnObjectMessageError:
+            case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
                 ProtoWriter.WriteInt32((int)175, dest);
                 break;
-            case global::RalreRen.ResponseCodes.HarvestableMessageParseError:
+            case global::RalreRen.ResponseCodes.company_companyIsFull:
                 ProtoWriter.WriteInt32((int)176, dest);
                 break;
-            case global::RalreRen.ResponseCodes.HarvestableCheckError:
+            case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                 ProtoWriter.WriteInt32((int)177, dest);
                 break;
-            case global::RalreRen.ResponseCodes.HarvestableSquadTimeError:
+            case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
                 ProtoWriter.WriteInt32((int)178, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StorageMessageParseError:
+            case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
                 ProtoWriter.WriteInt32((int)179, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StorageCheckError:
+            case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
                 ProtoWriter.WriteInt32((int)180, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StorageSquadTimeError:
+            case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
                 ProtoWriter.WriteInt32((int)181, dest);
                 break;
-            case global::RalreRen.ResponseCodes.BankCheckError:
+            case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
                 ProtoWriter.WriteInt32((int)182, dest);
                 break;
-            case global::RalreRen.ResponseCodes.BeaconCheckError:
+            case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
                 ProtoWriter.WriteInt32((int)183, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CampseiteCheckError:
+            case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                 ProtoWriter.WriteInt32((int)184, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterInventoryMessageParseError:
+            case global::RalreRen.ResponseCodes.company_invitationNotFound:
                 ProtoWriter.WriteInt32((int)185, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterInventoryCheckError:
+            case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
                 ProtoWriter.WriteInt32((int)186, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CharacterInventorySquadTimeError:
+            case global::RalreRen.ResponseCodes.notification_not_found:
                 ProtoWriter.WriteInt32((int)187, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InstanceAlreadySetSub:
+            case global::RalreRen.ResponseCodes.incorrect_notification_owner:
                 ProtoWriter.WriteInt32((int)188, dest);
                 break;
-            case global::RalreRen.ResponseCodes.SubsetCoordinates:
+            case global::RalreRen.ResponseCodes.invalid_owner:
                 ProtoWriter.WriteInt32((int)189, dest);
                 break;
-            case global::RalreRen.ResponseCodes.IPMetaServerUnavailable:
+            case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoWriter.WriteInt32((int)190, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InstanceInSubsetUpdate:
+            case global::RalreRen.ResponseCodes.no_flying_armyresource:
                 ProtoWriter.WriteInt32((int)191, dest);
                 break;
-            case global::RalreRen.ResponseCodes.InstanceInSubsetOffline:
+            case global::RalreRen.ResponseCodes.not_for_sale:
                 ProtoWriter.WriteInt32((int)192, dest);
                 break;
-            case global::RalreRen.ResponseCodes.SubsetFatalError:
+            case global::RalreRen.ResponseCodes.price_not_found:
                 ProtoWriter.WriteInt32((int)193, dest);
                 break;
-            case global::RalreRen.ResponseCodes.UnableToFindClosestInstance:
+            case global::RalreRen.ResponseCodes.progression_locked:
                 ProtoWriter.WriteInt32((int)194, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CouldNotFindInstanceInSubset:
+            case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)195, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StopPing:
+            case global::RalreRen.ResponseCodes.vehicle_not_found:
                 ProtoWriter.WriteInt32((int)196, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StartPing:
+            case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)197, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PortalCheckError:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                 ProtoWriter.WriteInt32((int)198, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PortalMessageParseError:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)199, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PortalSquadTimeError:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoWriter.WriteInt32((int)200, dest);
                 break;
-            case global::RalreRen.ResponseCodes.FactoryCheckError:
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoWriter.WriteInt32((int)201, dest);
                 break;
-            case global::RalreRen.ResponseCodes.FactoryMessageParseError:
+            case global::RalreRen.ResponseCodes.ammo_template_not_found:
                 ProtoWriter.WriteInt32((int)202, dest);
                 break;
-            case global::RalreRen.ResponseCodes.FactorySquadTimeError:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
                 ProtoWriter.WriteInt32((int)203, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StableCheckError:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)204, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StableMessageParseError:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoWriter.WriteInt32((int)205, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StableSquadTimeError:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoWriter.WriteInt32((int)206, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CannotBeWielded:
+            case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int)207, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ItemNotPresent:
+            case global::RalreRen.ResponseCodes.booster_not_found:
                 ProtoWriter.WriteInt32((int)208, dest);
                 break;
-            case global::RalreRen.ResponseCodes.UnplaceMessageParseError:
+            case global::RalreRen.ResponseCodes.booster_already_activated:
                 ProtoWriter.WriteInt32((int)209, dest);
                 break;
-            case global::RalreRen.ResponseCodes.UnplaceCheckError:
+            case global::RalreRen.ResponseCodes.booster_empty:
                 ProtoWriter.WriteInt32((int)210, dest);
                 break;
-            case global::RalreRen.ResponseCodes.UnplaceSquadTimeError:
+            case global::RalreRen.ResponseCodes.variant_incompatible:
                 ProtoWriter.WriteInt32((int)211, dest);
                 break;
-            case global::RalreRen.ResponseCodes.DestroyMessageParseError:
+            case global::RalreRen.ResponseCodes.variant_not_equipped:
                 ProtoWriter.WriteInt32((int)212, dest);
                 break;
-            case global::RalreRen.ResponseCodes.DestroyCheckError:
+            case global::RalreRen.ResponseCodes.variant_not_found:
                 ProtoWriter.WriteInt32((int)213, dest);
                 break;
-            case global::RalreRen.ResponseCodes.DestroySquadTimeError:
+            case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)214, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ObjectPlacementMessageParseError:
+            case global::RalreRen.ResponseCodes.variant_template_not_found:
                 ProtoWriter.WriteInt32((int)215, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ObjectPlacementCheckError:
+            case global::RalreRen.ResponseCodes.steam_id_mismatch:
                 ProtoWriter.WriteInt32((int)216, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ObjectPlacementSquadTimeError:
+            case global::RalreRen.ResponseCodes.commandnode_already_equipped:
                 ProtoWriter.WriteInt32((int)217, dest);
                 break;
-            case global::RalreRen.ResponseCodes.SquadStaleError:
+            case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
                 ProtoWriter.WriteInt32((int)218, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CleanupMessageParseError:
+            case global::RalreRen.ResponseCodes.equipment_not_allowed:
                 ProtoWriter.WriteInt32((int)219, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CleanupCheckError:
+            case global::RalreRen.ResponseCodes.battlefield_not_found:
                 ProtoWriter.WriteInt32((int)220, dest);
                 break;
-            case global::RalreRen.ResponseCodes.CleanupSquadTimeError:
+            case global::RalreRen.ResponseCodes.deploy_location_not_found:
                 ProtoWriter.WriteInt32((int)221, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StorageActorLockError:
+            case global::RalreRen.ResponseCodes.a_bridge_too_far:
                 ProtoWriter.WriteInt32((int)222, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StorageNotEnoughBox:
+            case global::RalreRen.ResponseCodes.message_invalid_recipient:
                 ProtoWriter.WriteInt32((int)223, dest);
                 break;
-            case global::RalreRen.ResponseCodes.StorageHasItem:
+            case global::RalreRen.ResponseCodes.message_invalid_replyTo:
                 ProtoWriter.WriteInt32((int)224, dest);
                 break;
-            case global::RalreRen.ResponseCodes.HarvestableCooldownError:
+            case global::RalreRen.ResponseCodes.battle_report_not_found:
                 ProtoWriter.WriteInt32((int)225, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EjectCheckError:
+            case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
                 ProtoWriter.WriteInt32((int)226, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EjectMessageParseError:
+            case global::RalreRen.ResponseCodes.mission_faction_full:
                 ProtoWriter.WriteInt32((int)227, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EjectSquadTimeError:
+            case global::RalreRen.ResponseCodes.offer_expired:
                 ProtoWriter.WriteInt32((int)228, dest);
                 break;
-            case global::RalreRen.ResponseCodes.RegisterVehicleCheckError:
+            case global::RalreRen.ResponseCodes.player_not_premium:
                 ProtoWriter.WriteInt32((int)229, dest);
                 break;
-            case global::RalreRen.ResponseCodes.RegisterVehicleMessageParseError:
+            case global::RalreRen.ResponseCodes.player_already_premium:
                 ProtoWriter.WriteInt32((int)230, dest);
                 break;
-            case global::RalreRen.ResponseCodes.RegisterVehicleSquadTimeError:
+            case global::RalreRen.ResponseCodes.equipment_broken:
                 ProtoWriter.WriteInt32((int)231, dest);
                 break;
-            case global::RalreRen.ResponseCodes.DismantleCheckError:
+            case global::RalreRen.ResponseCodes.equipment_depleted:
                 ProtoWriter.WriteInt32((int)232, dest);
                 break;
-            case global::RalreRen.ResponseCodes.DismantleMessageParseError:
+            case global::RalreRen.ResponseCodes.vehicle_broken:
                 ProtoWriter.WriteInt32((int)233, dest);
                 break;
-            case global::RalreRen.ResponseCodes.DismantleSquadTimeError:
+            case global::RalreRen.ResponseCodes.player_not_in_war:
                 ProtoWriter.WriteInt32((int)234, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ContainerCheckError:
+            case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int)235, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ContainerMessageParseError:
+            case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
                 ProtoWriter.WriteInt32((int)236, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ContainerSquadTimeError:
+            case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)237, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PurchaseCheckError:
+            case global::RalreRen.ResponseCodes.character_already_added:
                 ProtoWriter.WriteInt32((int)238, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PurchaseMessageParseError:
+            case global::RalreRen.ResponseCodes.operation_not_permitted:
                 ProtoWriter.WriteInt32((int)239, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PurchaseSquadTimeError:
+            case global::RalreRen.ResponseCodes.invalid_currency:
                 ProtoWriter.WriteInt32((int)240, dest);
                 break;
-            case global::RalreRen.ResponseCodes.LightningAvailable:
+            case global::RalreRen.ResponseCodes.not_enough_morale:
                 ProtoWriter.WriteInt32((int)241, dest);
                 break;
-            case global::RalreRen.ResponseCodes.LightningEquipCheckError:
+            case global::RalreRen.ResponseCodes.membership_mismatch:
                 ProtoWriter.WriteInt32((int)242, dest);
                 break;
-            case global::RalreRen.ResponseCodes.LightningEquipMessageParseError:
+            case global::RalreRen.ResponseCodes.steam_not_logged_on:
                 ProtoWriter.WriteInt32((int)243, dest);
                 break;
-            case global::RalreRen.ResponseCodes.LightningEquipSquadTimeError:
+            case global::RalreRen.ResponseCodes.progression_already_unlocked:
                 ProtoWriter.WriteInt32((int)244, dest);
                 break;
-            case global::RalreRen.ResponseCodes.GarageCheckError:
+            case global::RalreRen.ResponseCodes.account_locked:
                 ProtoWriter.WriteInt32((int)245, dest);
                 break;
-            case global::RalreRen.ResponseCodes.GarageMessageParseError:
+            case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
                 ProtoWriter.WriteInt32((int)246, dest);
                 break;
-            case global::RalreRen.ResponseCodes.GarageSquadTimeError:
+            case global::RalreRen.ResponseCodes.store_bundle_not_found:
                 ProtoWriter.WriteInt32((int)247, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ToiletCheckError:
+            case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
                 ProtoWriter.WriteInt32((int)248, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ToiletMessageParseError:
+            case global::RalreRen.ResponseCodes.store_discount_not_found:
                 ProtoWriter.WriteInt32((int)249, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ToiletSquadTimeError:
+            case global::RalreRen.ResponseCodes.store_discount_not_active:
                 ProtoWriter.WriteInt32((int)250, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ItemCheckError:
+            case global::RalreRen.ResponseCodes.store_discount_mismatch:
                 ProtoWriter.WriteInt32((int)251, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ItemMessageParseError:
+            case global::RalreRen.ResponseCodes.pricing_mismatch:
                 ProtoWriter.WriteInt32((int)252, dest);
                 break;
-            case global::RalreRen.ResponseCodes.ItemSquadTimeError:
+            case global::RalreRen.ResponseCodes.invite_pending:
                 ProtoWriter.WriteInt32((int)253, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PlaceCheckError:
+            case global::RalreRen.ResponseCodes.invite_accepted:
                 ProtoWriter.WriteInt32((int)254, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PlaceMessageParseError:
+            case global::RalreRen.ResponseCodes.player_ignored:
                 ProtoWriter.WriteInt32((int)255, dest);
                 break;
-            case global::RalreRen.ResponseCodes.PlaceSquadTimeError:
+            case global::RalreRen.ResponseCodes.not_enough_squad_points:
                 ProtoWriter.WriteInt32((int)256, dest);
                 break;
-            case global::RalreRen.ResponseCodes.MoveCheckError:
+            case global::RalreRen.ResponseCodes.squad_leader_not_found:
                 ProtoWriter.WriteInt32((int)257, dest);
                 break;
-            case global::RalreRen.ResponseCodes.MoveMessageParseError:
+            case global::RalreRen.ResponseCodes.squad_type_not_found:
                 ProtoWriter.WriteInt32((int)258, dest);
                 break;
-            case global::RalreRen.ResponseCodes.MoveSquadTimeError:
+            case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
                 ProtoWriter.WriteInt32((int)259, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EquipCheckError:
+            case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
                 ProtoWriter.WriteInt32((int)260, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EquipMessageParseError:
+            case global::RalreRen.ResponseCodes.squad_in_locked_state:
                 ProtoWriter.WriteInt32((int)261, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EquipSquadTimeError:
+            case global::RalreRen.ResponseCodes.squad_members_not_ready:
                 ProtoWriter.WriteInt32((int)262, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EnergyPodCheckError:
+            case global::RalreRen.ResponseCodes.squad_not_eligible:
                 ProtoWriter.WriteInt32((int)263, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EnergyPodMessageParseError:
+            case global::RalreRen.ResponseCodes.character_id_needed:
                 ProtoWriter.WriteInt32((int)264, dest);
                 break;
-            case global::RalreRen.ResponseCodes.EnergyPodSquadTimeError:
+            case global::RalreRen.ResponseCodes.invalid_steam_id:
                 ProtoWriter.WriteInt32((int)265, dest);
                 break;
-            case global::RalreRen.ResponseCodes.AreaLockCheckError:
+            case global::RalreRen.ResponseCodes.steam_call_failed:
                 ProtoWriter.WriteInt32((int)266, dest);
                 break;
             // AreaLockMessageParseError has 267, the highest number in the run that ends here. The
             // only higher value in this switch is Required_SameSquad's 268.
-            case global::RalreRen.ResponseCodes.AreaLockMessageParseError:
+            case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int)267, dest);
                 break;
             // Any value without a case fails here. That includes an integer cast into the enum and

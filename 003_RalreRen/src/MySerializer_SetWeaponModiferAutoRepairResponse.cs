@@ -30,742 +30,742 @@ public sealed partial class MySerializer : TypeModel
         // here, or it will reach the default branch.
         switch (value)
         {
-            case ResponseCodes.Ok:
+            case ResponseCodes.fail:
                 // Ok maps to 0, which is the value written for a successful result.
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case ResponseCodes.InvalidServerOperation:
+            case ResponseCodes.ok:
                 ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case ResponseCodes.InvalidServerLogOn:
+            case ResponseCodes.add_operation_fail:
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case ResponseCodes.InvalidServerLogin:
+            case ResponseCodes.already_friend:
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
-            case ResponseCodes.InvalidServerFull:
+            case ResponseCodes.already_in_battle:
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case ResponseCodes.InvalidServerCapacity:
+            case ResponseCodes.badge_already_selected:
                 ProtoWriter.WriteInt32((int)5, dest);
                 break;
-            case ResponseCodes.InvalidPuid:
+            case ResponseCodes.badge_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
-            case ResponseCodes.InvalidServerTrackingData:
+            case ResponseCodes.cannot_find_commandnode:
                 ProtoWriter.WriteInt32((int)7, dest);
                 break;
-            case ResponseCodes.InvalidUSN:
+            case ResponseCodes.censored:
                 ProtoWriter.WriteInt32((int)8, dest);
                 break;
-            case ResponseCodes.InvalidServerTransaction:
+            case ResponseCodes.channel_already_added:
                 ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case ResponseCodes.InvalidServerVerification:
+            case ResponseCodes.channel_creation_failed:
                 ProtoWriter.WriteInt32((int)10, dest);
                 break;
-            case ResponseCodes.InvalidServerCrossPlay:
+            case ResponseCodes.channel_membership_failed:
                 ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case ResponseCodes.InvalidServerEquip:
+            case ResponseCodes.channel_not_found:
                 ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case ResponseCodes.InvalidServerUnEquip:
+            case ResponseCodes.character_locked:
                 ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case ResponseCodes.InvalidServerLoadout:
+            case ResponseCodes.character_not_controlled_by_player:
                 ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case ResponseCodes.InvalidServerMisc:
+            case ResponseCodes.character_not_found:
                 ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case ResponseCodes.InvalidServerSystem:
+            case ResponseCodes.character_not_in_mission:
                 ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case ResponseCodes.InvalidServerReward:
+            case ResponseCodes.character_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case ResponseCodes.InvalidServerRequest:
+            case ResponseCodes.character_wrong_faction:
                 ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case ResponseCodes.InvalidServerData:
+            case ResponseCodes.commandnode_cannot_attack_stationary_supply:
                 ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case ResponseCodes.InvalidXuid:
+            case ResponseCodes.commandnode_not_flying_type:
                 ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case ResponseCodes.InvalidServerGamercard:
+            case ResponseCodes.commandnode_relocating_to_new_airbase:
                 ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case ResponseCodes.InvalidServerStats:
+            case ResponseCodes.commandnode_transporting_to_attack_supply:
                 ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case ResponseCodes.InvalidServerXPEmblem:
+            case ResponseCodes.commandnode_transporting_to_join_battle:
                 ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case ResponseCodes.InvalidServerPendingUnlocks:
+            case ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                 ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case ResponseCodes.InvalidServerClanData:
+            case ResponseCodes.condition_repair_to_less_than_condition:
                 ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case ResponseCodes.InvalidServerClanXPGP:
+            case ResponseCodes.equipment_already_selected:
                 ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case ResponseCodes.InvalidServerConvoy:
+            case ResponseCodes.equipment_not_equipped:
                 ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case ResponseCodes.InvalidServerGMR:
+            case ResponseCodes.equipment_not_found:
                 ProtoWriter.WriteInt32((int)28, dest);
                 break;
-            case ResponseCodes.InvalidServerStandingUpdate:
+            case ResponseCodes.equipment_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)29, dest);
                 break;
-            case ResponseCodes.InvalidServerGUD:
+            case ResponseCodes.equipment_unequipped:
                 ProtoWriter.WriteInt32((int)30, dest);
                 break;
-            case ResponseCodes.InvalidServerCareerLevel:
+            case ResponseCodes.faction_has_no_hq:
                 ProtoWriter.WriteInt32((int)31, dest);
                 break;
-            case ResponseCodes.InvalidServerConfigSetting:
+            case ResponseCodes.faction_not_found:
                 ProtoWriter.WriteInt32((int)32, dest);
                 break;
-            case ResponseCodes.InvalidServerPersistentPack:
+            case ResponseCodes.failure_already_in_transport:
                 ProtoWriter.WriteInt32((int)33, dest);
                 break;
-            case ResponseCodes.InvalidServerTitleMessage:
+            case ResponseCodes.hosting_center_info_invalid:
                 ProtoWriter.WriteInt32((int)34, dest);
                 break;
-            case ResponseCodes.InvalidServerInventory:
+            case ResponseCodes.info_found:
                 ProtoWriter.WriteInt32((int)35, dest);
                 break;
-            case ResponseCodes.InvalidServerAttachmentLoadout:
+            case ResponseCodes.invalid_name:
                 ProtoWriter.WriteInt32((int)36, dest);
                 break;
-            case ResponseCodes.InvalidServerData_EmptyUser:
+            case ResponseCodes.invalid_path:
                 ProtoWriter.WriteInt32((int)37, dest);
                 break;
-            case ResponseCodes.InvalidServerData_BadLoadoutBlob:
+            case ResponseCodes.invalid_slot:
                 ProtoWriter.WriteInt32((int)38, dest);
                 break;
-            case ResponseCodes.InvalidServerData_BadMembershipBlob:
+            case ResponseCodes.last_remaining_character:
                 ProtoWriter.WriteInt32((int)39, dest);
                 break;
-            case ResponseCodes.InvalidServerData_TitleData:
+            case ResponseCodes.ldap_connection_error:
                 ProtoWriter.WriteInt32((int)40, dest);
                 break;
-            case ResponseCodes.InvalidServerData_UserData:
+            case ResponseCodes.mission_already_running:
                 ProtoWriter.WriteInt32((int)41, dest);
                 break;
-            case ResponseCodes.InvalidServerData_UserProfileBlob:
+            case ResponseCodes.mission_locked:
                 ProtoWriter.WriteInt32((int)42, dest);
                 break;
-            case ResponseCodes.InvalidServerData_LoadEmptyMembership:
+            case ResponseCodes.mission_not_found:
                 ProtoWriter.WriteInt32((int)43, dest);
                 break;
-            case ResponseCodes.InvalidServerData_UploadBlankMembership:
+            case ResponseCodes.mission_not_initiated:
                 ProtoWriter.WriteInt32((int)44, dest);
                 break;
-            case ResponseCodes.InvalidServerData_GetVersion:
+            case ResponseCodes.mission_not_running:
                 ProtoWriter.WriteInt32((int)45, dest);
                 break;
-            case ResponseCodes.InvalidServerData_EndianMismatch:
+            case ResponseCodes.modifier_not_found:
                 ProtoWriter.WriteInt32((int)46, dest);
                 break;
-            case ResponseCodes.InvalidServerData_DataDecompressionFailed:
+            case ResponseCodes.modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)47, dest);
                 break;
-            case ResponseCodes.InvalidServerData_DataDecryptionFailed:
+            case ResponseCodes.moving_to_same_war:
                 ProtoWriter.WriteInt32((int)48, dest);
                 break;
-            case ResponseCodes.InvalidServerData_BadPlayCredits:
+            case ResponseCodes.no_compatible_spawn_slot:
                 ProtoWriter.WriteInt32((int)49, dest);
                 break;
-            case ResponseCodes.InvalidServerData_BadUpFlags:
+            case ResponseCodes.no_free_game_server:
                 ProtoWriter.WriteInt32((int)50, dest);
                 break;
-            case ResponseCodes.InvalidServerData_ShimmedDataInconsistency:
+            case ResponseCodes.no_free_spawn_slot:
                 ProtoWriter.WriteInt32((int)51, dest);
                 break;
-            case ResponseCodes.InvalidServerData_ShimmedDataVersion:
+            case ResponseCodes.no_info_found:
                 ProtoWriter.WriteInt32((int)52, dest);
                 break;
-            case ResponseCodes.BlankAchievementData:
+            case ResponseCodes.no_name:
                 ProtoWriter.WriteInt32((int)53, dest);
                 break;
-            case ResponseCodes.BlankTitleMessageData:
+            case ResponseCodes.no_such_membership_type:
                 ProtoWriter.WriteInt32((int)54, dest);
                 break;
-            case ResponseCodes.BlankInventoryData:
+            case ResponseCodes.no_such_war_bond_type:
                 ProtoWriter.WriteInt32((int)55, dest);
                 break;
-            case ResponseCodes.BlankEquipmentLoadoutData:
+            case ResponseCodes.not_enough_credits:
                 ProtoWriter.WriteInt32((int)56, dest);
                 break;
-            case ResponseCodes.BlankUserProfileData:
+            case ResponseCodes.not_enough_gold:
                 ProtoWriter.WriteInt32((int)57, dest);
                 break;
-            case ResponseCodes.BlankGameRoomData:
+            case ResponseCodes.not_owned_by_player:
                 ProtoWriter.WriteInt32((int)58, dest);
                 break;
-            case ResponseCodes.BlankRecentUserList:
+            case ResponseCodes.not_subscribed_to_channel:
                 ProtoWriter.WriteInt32((int)59, dest);
                 break;
-            case ResponseCodes.BlankClanRecruitingData:
+            case ResponseCodes.player_already_in_match_making:
                 ProtoWriter.WriteInt32((int)60, dest);
                 break;
-            case ResponseCodes.PermissionNotAllowed:
+            case ResponseCodes.player_already_joined:
                 ProtoWriter.WriteInt32((int)61, dest);
                 break;
-            case ResponseCodes.PermissonImproperPartyLogin:
+            case ResponseCodes.player_faction_invalid:
                 ProtoWriter.WriteInt32((int)62, dest);
                 break;
-            case ResponseCodes.PermissonNotInWhitelist:
+            case ResponseCodes.player_in_match_making:
                 ProtoWriter.WriteInt32((int)63, dest);
                 break;
-            case ResponseCodes.PermissionNotInBlacklist:
+            case ResponseCodes.player_not_found:
                 ProtoWriter.WriteInt32((int)64, dest);
                 break;
-            case ResponseCodes.PermissionNotFriend:
+            case ResponseCodes.player_not_friend:
                 ProtoWriter.WriteInt32((int)65, dest);
                 break;
-            case ResponseCodes.Failure:
+            case ResponseCodes.player_not_joined:
                 ProtoWriter.WriteInt32((int)66, dest);
                 break;
-            case ResponseCodes.InvalidServerData_InvalidSession:
+            case ResponseCodes.players_found:
                 ProtoWriter.WriteInt32((int)67, dest);
                 break;
-            case ResponseCodes.FailureModeratorResponse:
+            case ResponseCodes.players_not_found:
                 ProtoWriter.WriteInt32((int)68, dest);
                 break;
-            case ResponseCodes.GameOwnershipError:
+            case ResponseCodes.price_in_credits_negative:
                 ProtoWriter.WriteInt32((int)69, dest);
                 break;
-            case ResponseCodes.InvalidServerData_ExceedsMaxSize:
+            case ResponseCodes.price_in_gold_negative:
                 ProtoWriter.WriteInt32((int)70, dest);
                 break;
-            case ResponseCodes.RankInvalid:
+            case ResponseCodes.reconnect:
                 ProtoWriter.WriteInt32((int)71, dest);
                 break;
-            case ResponseCodes.LevelInvalid:
+            case ResponseCodes.remove_operation_fail:
                 ProtoWriter.WriteInt32((int)72, dest);
                 break;
-            case ResponseCodes.PromotionInvalid:
+            case ResponseCodes.series_closed:
                 ProtoWriter.WriteInt32((int)73, dest);
                 break;
-            case ResponseCodes.ExpInvalid:
+            case ResponseCodes.shop_item_not_found:
                 ProtoWriter.WriteInt32((int)74, dest);
                 break;
-            case ResponseCodes.ExceedsStorageAllocation:
+            case ResponseCodes.slot_index_mismatch:
                 ProtoWriter.WriteInt32((int)75, dest);
                 break;
-            case ResponseCodes.InvalidServerData_FailBinaryDeserialization:
+            case ResponseCodes.target_equals_source:
                 ProtoWriter.WriteInt32((int)76, dest);
                 break;
-            case ResponseCodes.ClientVersionMismatch:
+            case ResponseCodes.war_not_found:
                 ProtoWriter.WriteInt32((int)77, dest);
                 break;
-            case ResponseCodes.InvalidServerData_AchievementData:
+            case ResponseCodes.war_not_running_strategy_side:
                 ProtoWriter.WriteInt32((int)78, dest);
                 break;
-            case ResponseCodes.InvalidServerData_MpAbilitySetBlob:
+            case ResponseCodes.warning_cannot_switch_while_current_war_running:
                 ProtoWriter.WriteInt32((int)79, dest);
                 break;
-            case ResponseCodes.InvalidServerData_CampaignProgressBlob:
+            case ResponseCodes.weapon_modifier_incompatible_with_weapon:
                 ProtoWriter.WriteInt32((int)80, dest);
                 break;
-            case ResponseCodes.CLDVMismatch:
+            case ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                 ProtoWriter.WriteInt32((int)81, dest);
                 break;
-            case ResponseCodes.MPCheatAttempt:
+            case ResponseCodes.weapon_modifier_not_found:
                 ProtoWriter.WriteInt32((int)82, dest);
                 break;
-            case ResponseCodes.MP_Currency_Invalid_Amount:
+            case ResponseCodes.weapon_modifier_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)83, dest);
                 break;
-            case ResponseCodes.MP_Group_Too_Large:
+            case ResponseCodes.weapon_modifier_template_not_found:
                 ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case ResponseCodes.MP_Not_Enough_Credits:
+            case ResponseCodes.weapon_not_found:
                 ProtoWriter.WriteInt32((int)85, dest);
                 break;
-            case ResponseCodes.InvalidServerData_ConsumableData:
+            case ResponseCodes.weapon_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)86, dest);
                 break;
-            case ResponseCodes.InvalidServerData_ModifierData:
+            case ResponseCodes.server_error:
                 ProtoWriter.WriteInt32((int)87, dest);
                 break;
-            case ResponseCodes.InvalidServerData_WeaponData:
+            case ResponseCodes.too_many_players:
                 ProtoWriter.WriteInt32((int)88, dest);
                 break;
-            case ResponseCodes.MP_Purchase_Already_Owned:
+            case ResponseCodes.unknown_user:
                 ProtoWriter.WriteInt32((int)89, dest);
                 break;
-            case ResponseCodes.InvalidServerData_StandingBlob:
+            case ResponseCodes.no_access:
                 ProtoWriter.WriteInt32((int)90, dest);
                 break;
-            case ResponseCodes.InvalidServerData_SPStatsBlob:
+            case ResponseCodes.user_ban_permanent:
                 ProtoWriter.WriteInt32((int)91, dest);
                 break;
-            case ResponseCodes.InvalidServerData_MPStatsBlob:
+            case ResponseCodes.user_ban_temporary:
                 ProtoWriter.WriteInt32((int)92, dest);
                 break;
-            case ResponseCodes.InvalidServerData_GlobalStatsBlob:
+            case ResponseCodes.redirect:
                 ProtoWriter.WriteInt32((int)93, dest);
                 break;
-            case ResponseCodes.InvalidServerData_TrackingBlob:
+            case ResponseCodes.no_handlers_available:
                 ProtoWriter.WriteInt32((int)94, dest);
                 break;
-            case ResponseCodes.InvalidServerData_ClanXpgpBlob:
+            case ResponseCodes.already_logged_on:
                 ProtoWriter.WriteInt32((int)95, dest);
                 break;
-            case ResponseCodes.InvalidServerData_GMRConvoyBlob:
+            case ResponseCodes.challenge:
                 ProtoWriter.WriteInt32((int)96, dest);
                 break;
-            case ResponseCodes.InvalidServerData_ConfigSettingBlob:
+            case ResponseCodes.login_success:
                 ProtoWriter.WriteInt32((int)97, dest);
                 break;
-            case ResponseCodes.InvalidServerData_VsrXPBlob:
+            case ResponseCodes.wrong_password:
                 ProtoWriter.WriteInt32((int)98, dest);
                 break;
-            case ResponseCodes.InvalidServerData_GUDBlob:
+            case ResponseCodes.unknown_id:
                 ProtoWriter.WriteInt32((int)99, dest);
                 break;
-            case ResponseCodes.InvalidServerData_CareerLevelBlob:
+            case ResponseCodes.login_timeout:
                 ProtoWriter.WriteInt32((int)100, dest);
                 break;
-            case ResponseCodes.InvalidServerData_PersistentPackBlob:
+            case ResponseCodes.no_resupply_in_battle:
                 ProtoWriter.WriteInt32((int)101, dest);
                 break;
-            case ResponseCodes.InvalidServerData_DynamicDataBlob:
+            case ResponseCodes.no_resupply_insufficient_resources:
                 ProtoWriter.WriteInt32((int)102, dest);
                 break;
-            case ResponseCodes.InvalidServerData_MPEntitlementBlob:
+            case ResponseCodes.no_resupply_already_full:
                 ProtoWriter.WriteInt32((int)103, dest);
                 break;
-            case ResponseCodes.InvalidServerData_PermissionSettingBlob:
+            case ResponseCodes.hq_move_not_allowed:
                 ProtoWriter.WriteInt32((int)104, dest);
                 break;
-            case ResponseCodes.InvalidServerData_InventoryBlob:
+            case ResponseCodes.war_is_over:
                 ProtoWriter.WriteInt32((int)105, dest);
                 break;
-            case ResponseCodes.InvalidServerData_AttachmentLoadoutBlob:
+            case ResponseCodes.commandnode_template_not_found:
                 ProtoWriter.WriteInt32((int)106, dest);
                 break;
-            case ResponseCodes.InvalidServerData_PackBlob:
+            case ResponseCodes.commandnode_war_instance_not_found:
                 ProtoWriter.WriteInt32((int)107, dest);
                 break;
-            case ResponseCodes.InvalidServerData_VirtualWallet:
+            case ResponseCodes.commandnode_definition_not_found:
                 ProtoWriter.WriteInt32((int)108, dest);
                 break;
-            case ResponseCodes.MP_Duplicate_Purchase:
+            case ResponseCodes.commandnode_in_battle:
                 ProtoWriter.WriteInt32((int)109, dest);
                 break;
-            case ResponseCodes.InvalidServerData_VehiclePurchaseData:
+            case ResponseCodes.commandnode_already_reset:
                 // This case sits out of numeric order: VehiclePurchaseData goes out as 123, not as
                 // the 110 that its position in the list would suggest. The case order has no
                 // effect on the output, but the number written does. A peer reading this field
                 // decodes by number, so changing 123 would make it report a different code.
                 ProtoWriter.WriteInt32((int)123, dest);
                 break;
-            case ResponseCodes.InvalidServerData_BlueprintWallet:
+            case ResponseCodes.no_armyresource:
                 ProtoWriter.WriteInt32((int)110, dest);
                 break;
-            case ResponseCodes.InvalidServerData_HealthCondition:
+            case ResponseCodes.commandnode_not_in_queue:
                 ProtoWriter.WriteInt32((int)111, dest);
                 break;
-            case ResponseCodes.MP_feature_is_disabled:
+            case ResponseCodes.commandnode_last_in_queue:
                 ProtoWriter.WriteInt32((int)112, dest);
                 break;
-            case ResponseCodes.MP_silver_buff_data_invalid:
+            case ResponseCodes.commandnode_spawn_not_found:
                 ProtoWriter.WriteInt32((int)113, dest);
                 break;
-            case ResponseCodes.MP_silver_buff_not_found:
+            case ResponseCodes.commandnode_limit_reached:
                 ProtoWriter.WriteInt32((int)114, dest);
                 break;
-            case ResponseCodes.MP_silver_buff_activated:
+            case ResponseCodes.commandnode_parent_not_found:
                 ProtoWriter.WriteInt32((int)115, dest);
                 break;
-            case ResponseCodes.MP_silver_buff_not_activated:
+            case ResponseCodes.no_resupply_in_transport:
                 ProtoWriter.WriteInt32((int)116, dest);
                 break;
-            case ResponseCodes.MP_weapon_not_unlocked:
+            case ResponseCodes.no_men:
                 // 121 and 122 are listed straight after 116. Nothing in this switch writes 117 to
                 // 120.
                 ProtoWriter.WriteInt32((int)121, dest);
                 break;
-            case ResponseCodes.MP_consumable_not_unlocked:
+            case ResponseCodes.no_resupply_commandnode_in_transport:
                 ProtoWriter.WriteInt32((int)122, dest);
                 break;
-            case ResponseCodes.InvalidServerData_MpOrderQueueBlob:
+            case ResponseCodes.no_retreat_position_available:
                 // MpOrderQueueBlob goes out as 268, the highest number in this switch, even though
                 // it is listed between 122 and 124. As a varint, 268 takes two bytes (0x8C 0x02).
                 // Every value from 0 to 127 fits in one byte.
                 ProtoWriter.WriteInt32((int)268, dest);
                 break;
-            case ResponseCodes.InvalidServerData_BannedBy:
+            case ResponseCodes.no_player_commandnodes_found:
                 ProtoWriter.WriteInt32((int)124, dest);
                 break;
-            case ResponseCodes.InvalidServerData_BadRefreshRate:
+            case ResponseCodes.war_faction_is_full:
                 ProtoWriter.WriteInt32((int)125, dest);
                 break;
-            case ResponseCodes.MP_User_Control_Settings_Too_Small:
+            case ResponseCodes.require_new_privacy_policy:
                 ProtoWriter.WriteInt32((int)126, dest);
                 break;
-            case ResponseCodes.MP_Group_Reward_Already_Receive:
+            case ResponseCodes.commandnode_already_deployed:
                 // The numbering jumps from 126 to 150 here. Every value from here on is written in
                 // order, up to 267.
                 ProtoWriter.WriteInt32((int)150, dest);
                 break;
-            case ResponseCodes.MP_Group_Reward_Too_Large:
+            case ResponseCodes.commandnode_deploy_limit:
                 ProtoWriter.WriteInt32((int)151, dest);
                 break;
-            case ResponseCodes.MP_Group_Reward_Grab_Failed:
+            case ResponseCodes.commandnode_not_deployable:
                 ProtoWriter.WriteInt32((int)152, dest);
                 break;
-            case ResponseCodes.MP_Group_Already_Exists:
+            case ResponseCodes.not_enough_warfunds:
                 ProtoWriter.WriteInt32((int)153, dest);
                 break;
-            case ResponseCodes.MP_Group_Already_In_A_Group:
+            case ResponseCodes.equipment_points_exceeded:
                 ProtoWriter.WriteInt32((int)154, dest);
                 break;
-            case ResponseCodes.MP_Group_Friend_Not_In_Group:
+            case ResponseCodes.equipment_cant_remove_last_item:
                 ProtoWriter.WriteInt32((int)155, dest);
                 break;
-            case ResponseCodes.MP_Group_Friend_Already_In_Group:
+            case ResponseCodes.character_template_not_found:
                 ProtoWriter.WriteInt32((int)156, dest);
                 break;
-            case ResponseCodes.MP_Group_Member_Is_Host:
+            case ResponseCodes.player_already_in_squad:
                 ProtoWriter.WriteInt32((int)157, dest);
                 break;
-            case ResponseCodes.MP_Difficulty_Coop:
+            case ResponseCodes.squad_slot_not_found:
                 ProtoWriter.WriteInt32((int)158, dest);
                 break;
-            case ResponseCodes.MP_Difficulty_QuickFix:
+            case ResponseCodes.player_not_owner:
                 ProtoWriter.WriteInt32((int)159, dest);
                 break;
-            case ResponseCodes.MP_Difficulty_Pro:
+            case ResponseCodes.weapon_clip_count_not_adjustable:
                 ProtoWriter.WriteInt32((int)160, dest);
                 break;
-            case ResponseCodes.MP_Bank_Not_Found:
+            case ResponseCodes.squad_not_found:
                 ProtoWriter.WriteInt32((int)161, dest);
                 break;
-            case ResponseCodes.MP_Bank_Invalid_Amount:
+            case ResponseCodes.squad_size_too_small:
                 ProtoWriter.WriteInt32((int)162, dest);
                 break;
-            case ResponseCodes.MP_Item_Invalid_Quantity:
+            case ResponseCodes.squad_slot_in_use:
                 ProtoWriter.WriteInt32((int)163, dest);
                 break;
-            case ResponseCodes.MP_Not_Enough_Bank_Fund:
+            case ResponseCodes.squad_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)164, dest);
                 break;
-            case ResponseCodes.MP_Material_Already_Crafted:
+            case ResponseCodes.voucher_invalid_key:
                 ProtoWriter.WriteInt32((int)165, dest);
                 break;
-            case ResponseCodes.MP_Blueprint_Collected:
+            case ResponseCodes.voucher_only_valid_at_registration:
                 ProtoWriter.WriteInt32((int)166, dest);
                 break;
-            case ResponseCodes.MP_Blueprint_Not_Found:
+            case ResponseCodes.voucher_has_been_revoked:
                 ProtoWriter.WriteInt32((int)167, dest);
                 break;
-            case ResponseCodes.MP_Not_Enough_Blueprint:
+            case ResponseCodes.voucher_already_used:
                 ProtoWriter.WriteInt32((int)168, dest);
                 break;
-            case ResponseCodes.MP_Not_Enough_Material:
+            case ResponseCodes.player_tier_mismatch:
                 ProtoWriter.WriteInt32((int)169, dest);
                 break;
-            case ResponseCodes.MP_Health_Xp_Too_Many_Contracts:
+            case ResponseCodes.company_insufficientPrivileges:
                 ProtoWriter.WriteInt32((int)170, dest);
                 break;
-            case ResponseCodes.MP_Health_Level_Too_Low:
+            case ResponseCodes.company_memberNotFound:
                 ProtoWriter.WriteInt32((int)171, dest);
                 break;
-            case ResponseCodes.MP_Health_No_Permission_To_Activate:
+            case ResponseCodes.company_playerNotFound:
                 ProtoWriter.WriteInt32((int)172, dest);
                 break;
-            case ResponseCodes.MP_Fast_Queue_Too_Many_Groups_In_Queue:
+            case ResponseCodes.company_cannotKickSelf:
                 ProtoWriter.WriteInt32((int)173, dest);
                 break;
-            case ResponseCodes.MP_Buff_Not_Yet_Expired:
+            case ResponseCodes.company_playerAlreadyInCompany:
                 ProtoWriter.WriteInt32((int)174, dest);
                 break;
-            case ResponseCodes.MP_Buff_Doesnt_Exist:
+            case ResponseCodes.company_playerHasInvitationPending:
                 ProtoWriter.WriteInt32((int)175, dest);
                 break;
-            case ResponseCodes.MP_Buff_Doesnt_Satisfy_Condition:
+            case ResponseCodes.company_companyIsFull:
                 ProtoWriter.WriteInt32((int)176, dest);
                 break;
-            case ResponseCodes.MP_Shop_Consumable_Already_Maxed:
+            case ResponseCodes.company_companyNameAlreadyExists:
                 ProtoWriter.WriteInt32((int)177, dest);
                 break;
-            case ResponseCodes.MP_Parent_Dead_Blueprint_Already_Crafted:
+            case ResponseCodes.company_companyLongNameTooLong:
                 ProtoWriter.WriteInt32((int)178, dest);
                 break;
-            case ResponseCodes.MP_Contract_Type_Not_Found:
+            case ResponseCodes.company_companyLongNameTooShort:
                 ProtoWriter.WriteInt32((int)179, dest);
                 break;
-            case ResponseCodes.MP_Contract_Not_Found:
+            case ResponseCodes.company_companyLongNameInvalid:
                 ProtoWriter.WriteInt32((int)180, dest);
                 break;
-            case ResponseCodes.MP_Contract_Not_Started:
+            case ResponseCodes.company_companyShortNameTooLong:
                 ProtoWriter.WriteInt32((int)181, dest);
                 break;
-            case ResponseCodes.MP_Contract_Cannot_Cancel:
+            case ResponseCodes.company_companyShortNameTooShort:
                 ProtoWriter.WriteInt32((int)182, dest);
                 break;
-            case ResponseCodes.MP_Contract_Did_Not_Expire:
+            case ResponseCodes.company_companyShortNameInvalid:
                 ProtoWriter.WriteInt32((int)183, dest);
                 break;
-            case ResponseCodes.MP_Contract_Rematch_Not_Allowed:
+            case ResponseCodes.company_companyDescriptionTooLong:
                 ProtoWriter.WriteInt32((int)184, dest);
                 break;
-            case ResponseCodes.MP_Contract_Not_Aborted:
+            case ResponseCodes.company_invitationNotFound:
                 ProtoWriter.WriteInt32((int)185, dest);
                 break;
-            case ResponseCodes.MP_Contract_Not_Finished:
+            case ResponseCodes.company_companyNoLongerExists:
                 ProtoWriter.WriteInt32((int)186, dest);
                 break;
-            case ResponseCodes.MP_Contract_Too_Many_Started:
+            case ResponseCodes.notification_not_found:
                 ProtoWriter.WriteInt32((int)187, dest);
                 break;
-            case ResponseCodes.MP_Contract_Too_Many_Running:
+            case ResponseCodes.incorrect_notification_owner:
                 ProtoWriter.WriteInt32((int)188, dest);
                 break;
-            case ResponseCodes.MP_Contract_Not_Bonus:
+            case ResponseCodes.invalid_owner:
                 ProtoWriter.WriteInt32((int)189, dest);
                 break;
-            case ResponseCodes.MP_Misc_Duplicate_Unlock:
+            case ResponseCodes.weapon_clip_count_out_of_bounds:
                 ProtoWriter.WriteInt32((int)190, dest);
                 break;
-            case ResponseCodes.MP_Misc_Duplicate_Call:
+            case ResponseCodes.no_flying_armyresource:
                 ProtoWriter.WriteInt32((int)191, dest);
                 break;
-            case ResponseCodes.MP_Misc_Invalid_Reward_Drop_Rate:
+            case ResponseCodes.not_for_sale:
                 ProtoWriter.WriteInt32((int)192, dest);
                 break;
-            case ResponseCodes.MP_Misc_Invalid_Reward_Id:
+            case ResponseCodes.price_not_found:
                 ProtoWriter.WriteInt32((int)193, dest);
                 break;
-            case ResponseCodes.MP_Vehicle_Not_Found:
+            case ResponseCodes.progression_locked:
                 ProtoWriter.WriteInt32((int)194, dest);
                 break;
-            case ResponseCodes.MP_Vehicle_Already_Unlocked:
+            case ResponseCodes.squad_slot_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)195, dest);
                 break;
-            case ResponseCodes.MP_Vehicle_Already_Purchased:
+            case ResponseCodes.vehicle_not_found:
                 ProtoWriter.WriteInt32((int)196, dest);
                 break;
-            case ResponseCodes.MP_Vehicle_Not_Unlocked:
+            case ResponseCodes.vehicle_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)197, dest);
                 break;
-            case ResponseCodes.MP_Vehicle_Not_Purchased:
+            case ResponseCodes.vehicle_upgrade_not_found:
                 ProtoWriter.WriteInt32((int)198, dest);
                 break;
-            case ResponseCodes.MP_Vehicle_No_Vehicle_Purchased:
+            case ResponseCodes.vehicle_upgrade_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)199, dest);
                 break;
-            case ResponseCodes.MP_User_Reward_Data_Stale:
+            case ResponseCodes.vehicle_upgrade_slot_not_found:
                 ProtoWriter.WriteInt32((int)200, dest);
                 break;
-            case ResponseCodes.MP_User_Reward_Packet_Invalid:
+            case ResponseCodes.vehicle_upgrade_slot_mismatch:
                 ProtoWriter.WriteInt32((int)201, dest);
                 break;
-            case ResponseCodes.MP_User_Reward_Host_Unavailable:
+            case ResponseCodes.ammo_template_not_found:
                 ProtoWriter.WriteInt32((int)202, dest);
                 break;
-            case ResponseCodes.MP_User_Reward_Host_Unknown:
+            case ResponseCodes.vehicle_ammo_not_found:
                 ProtoWriter.WriteInt32((int)203, dest);
                 break;
-            case ResponseCodes.MP_User_Reward_Game_Ineligible:
+            case ResponseCodes.vehicle_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)204, dest);
                 break;
-            case ResponseCodes.MP_User_Reward_Duplicate_Submit:
+            case ResponseCodes.vehicle_ammo_storage_not_found:
                 ProtoWriter.WriteInt32((int)205, dest);
                 break;
-            case ResponseCodes.MP_User_Reward_Wallet_Full:
+            case ResponseCodes.vehicle_ammo_slot_mismatch:
                 ProtoWriter.WriteInt32((int)206, dest);
                 break;
-            case ResponseCodes.MP_IMS_Group_Already_Running:
+            case ResponseCodes.vehicle_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int)207, dest);
                 break;
-            case ResponseCodes.MP_IMS_Max_Running_Groups:
+            case ResponseCodes.booster_not_found:
                 ProtoWriter.WriteInt32((int)208, dest);
                 break;
-            case ResponseCodes.MP_IMS_Run_Submit_Failed:
+            case ResponseCodes.booster_already_activated:
                 ProtoWriter.WriteInt32((int)209, dest);
                 break;
-            case ResponseCodes.MP_IMS_Group_Aready_Submitted:
+            case ResponseCodes.booster_empty:
                 ProtoWriter.WriteInt32((int)210, dest);
                 break;
-            case ResponseCodes.MP_IMS_Run_Not_Found:
+            case ResponseCodes.variant_incompatible:
                 ProtoWriter.WriteInt32((int)211, dest);
                 break;
-            case ResponseCodes.MP_Group_URR_Ineligible:
+            case ResponseCodes.variant_not_equipped:
                 ProtoWriter.WriteInt32((int)212, dest);
                 break;
-            case ResponseCodes.MP_Matchmaking_Group_Already_Running:
+            case ResponseCodes.variant_not_found:
                 ProtoWriter.WriteInt32((int)213, dest);
                 break;
-            case ResponseCodes.MP_Matchmaking_Max_Running_Groups:
+            case ResponseCodes.variant_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)214, dest);
                 break;
-            case ResponseCodes.MP_Matchmaking_Run_Submit_Failed:
+            case ResponseCodes.variant_template_not_found:
                 ProtoWriter.WriteInt32((int)215, dest);
                 break;
-            case ResponseCodes.MP_Matchmaking_Run_Not_Found:
+            case ResponseCodes.steam_id_mismatch:
                 ProtoWriter.WriteInt32((int)216, dest);
                 break;
-            case ResponseCodes.MP_Matchmaking_Group_Aready_Submited:
+            case ResponseCodes.commandnode_already_equipped:
                 ProtoWriter.WriteInt32((int)217, dest);
                 break;
-            case ResponseCodes.MP_Stats_Room_ID_Mismatch:
+            case ResponseCodes.commandnode_already_unequipped:
                 ProtoWriter.WriteInt32((int)218, dest);
                 break;
-            case ResponseCodes.MP_Stats_Stale:
+            case ResponseCodes.equipment_not_allowed:
                 ProtoWriter.WriteInt32((int)219, dest);
                 break;
-            case ResponseCodes.MP_Invalid_Attachment_Loadout:
+            case ResponseCodes.battlefield_not_found:
                 ProtoWriter.WriteInt32((int)220, dest);
                 break;
-            case ResponseCodes.MP_ModPack_Already_Unlocked:
+            case ResponseCodes.deploy_location_not_found:
                 ProtoWriter.WriteInt32((int)221, dest);
                 break;
-            case ResponseCodes.MP_ModPack_Not_Unlocked:
+            case ResponseCodes.a_bridge_too_far:
                 ProtoWriter.WriteInt32((int)222, dest);
                 break;
-            case ResponseCodes.MP_ModPack_Not_Purchased:
+            case ResponseCodes.message_invalid_recipient:
                 ProtoWriter.WriteInt32((int)223, dest);
                 break;
-            case ResponseCodes.MP_Item_Not_Found:
+            case ResponseCodes.message_invalid_replyTo:
                 ProtoWriter.WriteInt32((int)224, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Parent_Not_Unlocked:
+            case ResponseCodes.battle_report_not_found:
                 ProtoWriter.WriteInt32((int)225, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Already_Crafted:
+            case ResponseCodes.commandnode_queued_for_resources:
                 ProtoWriter.WriteInt32((int)226, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Not_Crafted:
+            case ResponseCodes.mission_faction_full:
                 ProtoWriter.WriteInt32((int)227, dest);
                 break;
-            case ResponseCodes.MP_Modifier_Not_Unlocked:
+            case ResponseCodes.offer_expired:
                 ProtoWriter.WriteInt32((int)228, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Not_Found:
+            case ResponseCodes.player_not_premium:
                 ProtoWriter.WriteInt32((int)229, dest);
                 break;
-            case ResponseCodes.MP_Modifier_Not_Found:
+            case ResponseCodes.player_already_premium:
                 ProtoWriter.WriteInt32((int)230, dest);
                 break;
-            case ResponseCodes.MP_Slot_Not_Found:
+            case ResponseCodes.equipment_broken:
                 ProtoWriter.WriteInt32((int)231, dest);
                 break;
-            case ResponseCodes.MP_Consumable_Not_Found:
+            case ResponseCodes.equipment_depleted:
                 ProtoWriter.WriteInt32((int)232, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Mod_Not_Found:
+            case ResponseCodes.vehicle_broken:
                 ProtoWriter.WriteInt32((int)233, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Rank_Too_Low:
+            case ResponseCodes.player_not_in_war:
                 ProtoWriter.WriteInt32((int)234, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Rank_Too_High:
+            case ResponseCodes.weapon_ammo_mapping_mismatch:
                 ProtoWriter.WriteInt32((int)235, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Class_Mismatch:
+            case ResponseCodes.weapon_ammo_not_found:
                 ProtoWriter.WriteInt32((int)236, dest);
                 break;
-            case ResponseCodes.MP_Squad_Match_Char_Dead:
+            case ResponseCodes.weapon_ammo_not_owned_by_player:
                 ProtoWriter.WriteInt32((int)237, dest);
                 break;
-            case ResponseCodes.MP_Squad_Model_Mismatch:
+            case ResponseCodes.character_already_added:
                 ProtoWriter.WriteInt32((int)238, dest);
                 break;
-            case ResponseCodes.MP_Char_Stale:
+            case ResponseCodes.operation_not_permitted:
                 ProtoWriter.WriteInt32((int)239, dest);
                 break;
-            case ResponseCodes.MP_Mod_Stale:
+            case ResponseCodes.invalid_currency:
                 ProtoWriter.WriteInt32((int)240, dest);
                 break;
-            case ResponseCodes.MP_Modslot_Not_Unlocked:
+            case ResponseCodes.not_enough_morale:
                 ProtoWriter.WriteInt32((int)241, dest);
                 break;
-            case ResponseCodes.MP_Mod_Not_Unlocked:
+            case ResponseCodes.membership_mismatch:
                 ProtoWriter.WriteInt32((int)242, dest);
                 break;
-            case ResponseCodes.MP_Weapon_Modslot_Not_Unlocked:
+            case ResponseCodes.steam_not_logged_on:
                 ProtoWriter.WriteInt32((int)243, dest);
                 break;
-            case ResponseCodes.MP_Slot_Already_Occupied:
+            case ResponseCodes.progression_already_unlocked:
                 ProtoWriter.WriteInt32((int)244, dest);
                 break;
-            case ResponseCodes.MP_Slot_Mismatch:
+            case ResponseCodes.account_locked:
                 ProtoWriter.WriteInt32((int)245, dest);
                 break;
-            case ResponseCodes.MP_Item_Not_Owned:
+            case ResponseCodes.equipment_not_owned_by_character:
                 ProtoWriter.WriteInt32((int)246, dest);
                 break;
-            case ResponseCodes.MP_Bad_Item_Type:
+            case ResponseCodes.store_bundle_not_found:
                 ProtoWriter.WriteInt32((int)247, dest);
                 break;
-            case ResponseCodes.MP_Item_Already_Owned:
+            case ResponseCodes.store_bundle_not_for_sale:
                 ProtoWriter.WriteInt32((int)248, dest);
                 break;
-            case ResponseCodes.MP_Pack_Blew_Budget:
+            case ResponseCodes.store_discount_not_found:
                 ProtoWriter.WriteInt32((int)249, dest);
                 break;
-            case ResponseCodes.MP_Pack_Not_Found:
+            case ResponseCodes.store_discount_not_active:
                 ProtoWriter.WriteInt32((int)250, dest);
                 break;
-            case ResponseCodes.MP_Pack_Not_Yet_Unlocked:
+            case ResponseCodes.store_discount_mismatch:
                 ProtoWriter.WriteInt32((int)251, dest);
                 break;
-            case ResponseCodes.MP_Config_Not_Found:
+            case ResponseCodes.pricing_mismatch:
                 ProtoWriter.WriteInt32((int)252, dest);
                 break;
-            case ResponseCodes.MP_ExtData_Not_Found:
+            case ResponseCodes.invite_pending:
                 ProtoWriter.WriteInt32((int)253, dest);
                 break;
-            case ResponseCodes.MP_Appearance_Not_Found:
+            case ResponseCodes.invite_accepted:
                 ProtoWriter.WriteInt32((int)254, dest);
                 break;
-            case ResponseCodes.MP_Quickslot_Not_Found:
+            case ResponseCodes.player_ignored:
                 ProtoWriter.WriteInt32((int)255, dest);
                 break;
-            case ResponseCodes.MP_Not_A_Bundle:
+            case ResponseCodes.not_enough_squad_points:
                 ProtoWriter.WriteInt32((int)256, dest);
                 break;
-            case ResponseCodes.MP_Template_Not_Found:
+            case ResponseCodes.squad_leader_not_found:
                 ProtoWriter.WriteInt32((int)257, dest);
                 break;
-            case ResponseCodes.MP_Template_Not_Unlocked:
+            case ResponseCodes.squad_type_not_found:
                 ProtoWriter.WriteInt32((int)258, dest);
                 break;
-            case ResponseCodes.MP_Template_Not_Owned:
+            case ResponseCodes.squad_support_slot_not_removable:
                 ProtoWriter.WriteInt32((int)259, dest);
                 break;
-            case ResponseCodes.MP_Already_In_Group:
+            case ResponseCodes.squad_does_not_support_resource:
                 ProtoWriter.WriteInt32((int)260, dest);
                 break;
-            case ResponseCodes.MP_Already_In_Queue:
+            case ResponseCodes.squad_in_locked_state:
                 ProtoWriter.WriteInt32((int)261, dest);
                 break;
-            case ResponseCodes.MP_Order_Not_Found:
+            case ResponseCodes.squad_members_not_ready:
                 ProtoWriter.WriteInt32((int)262, dest);
                 break;
-            case ResponseCodes.MP_Order_Not_Completed_Yet:
+            case ResponseCodes.squad_not_eligible:
                 ProtoWriter.WriteInt32((int)263, dest);
                 break;
-            case ResponseCodes.MP_Order_Sequence_Incorrect:
+            case ResponseCodes.character_id_needed:
                 ProtoWriter.WriteInt32((int)264, dest);
                 break;
-            case ResponseCodes.MP_Order_Collect_Failed:
+            case ResponseCodes.invalid_steam_id:
                 ProtoWriter.WriteInt32((int)265, dest);
                 break;
-            case ResponseCodes.MP_Order_Queue_Full:
+            case ResponseCodes.steam_call_failed:
                 ProtoWriter.WriteInt32((int)266, dest);
                 break;
-            case ResponseCodes.MP_Not_Enough_Material_And_Credits:
+            case ResponseCodes.equipment_slot_only_for_premium_members:
                 ProtoWriter.WriteInt32((int)267, dest);
                 break;
             default:

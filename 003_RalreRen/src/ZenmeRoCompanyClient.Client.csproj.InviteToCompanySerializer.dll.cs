@@ -32,608 +32,608 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // after the tag. Larger values such as 150 take two bytes: 0x96 0x01.
         switch (propVal)
         {
-            case global::RalreRen.ResponseCodes.EmailConfimationRequired:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailConfimationRequired, protoWriter);
+            case global::RalreRen.ResponseCodes.fail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.fail, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PasswordConfimationRequired:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PasswordConfimationRequired, protoWriter);
+            case global::RalreRen.ResponseCodes.ok:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ok, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PhoneNumberConfimationRequired:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PhoneNumberConfimationRequired, protoWriter);
+            case global::RalreRen.ResponseCodes.add_operation_fail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.add_operation_fail, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidRequest:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidRequest, protoWriter);
+            case global::RalreRen.ResponseCodes.already_friend:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.already_friend, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.NotAuthorise:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.NotAuthorise, protoWriter);
+            case global::RalreRen.ResponseCodes.already_in_battle:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.already_in_battle, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AlreadyGetCompany:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AlreadyGetCompany, protoWriter);
+            case global::RalreRen.ResponseCodes.badge_already_selected:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.badge_already_selected, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CompanyNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CompanyNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.cannot_find_commandnode:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.cannot_find_commandnode, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailAlreadyExist:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailAlreadyExist, protoWriter);
+            case global::RalreRen.ResponseCodes.censored:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.censored, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PhoneNumberAlreadyExist:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PhoneNumberAlreadyExist, protoWriter);
+            case global::RalreRen.ResponseCodes.channel_already_added:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.channel_already_added, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PasswordsDiscrepancy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PasswordsDiscrepancy, protoWriter);
+            case global::RalreRen.ResponseCodes.channel_creation_failed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.channel_creation_failed, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PasswordsRequirementsNotMet:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PasswordsRequirementsNotMet, protoWriter);
+            case global::RalreRen.ResponseCodes.channel_membership_failed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.channel_membership_failed, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CompanyNameAlreadyExist:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CompanyNameAlreadyExist, protoWriter);
+            case global::RalreRen.ResponseCodes.channel_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.channel_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidEmail:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidEmail, protoWriter);
+            case global::RalreRen.ResponseCodes.character_locked:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.character_locked, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidPhoneNumber:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidPhoneNumber, protoWriter);
+            case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.character_not_controlled_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidCompanyName:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidCompanyName, protoWriter);
+            case global::RalreRen.ResponseCodes.character_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.character_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidIndustry:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidIndustry, protoWriter);
+            case global::RalreRen.ResponseCodes.character_not_in_mission:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.character_not_in_mission, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidSubDomain:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidSubDomain, protoWriter);
+            case global::RalreRen.ResponseCodes.character_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.character_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidReCaptcha:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidReCaptcha, protoWriter);
+            case global::RalreRen.ResponseCodes.character_wrong_faction:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.character_wrong_faction, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidToken:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidToken, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MethodProhibited:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MethodProhibited, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_not_flying_type, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FeatureProhibited:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FeatureProhibited, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailSent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailSent, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PhoneNumberSent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PhoneNumberSent, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailAndPhoneNumberSent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailAndPhoneNumberSent, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.NotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.NotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ImportantDataLost:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ImportantDataLost, protoWriter);
+            case global::RalreRen.ResponseCodes.equipment_already_selected:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.equipment_already_selected, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ListUpdate:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ListUpdate, protoWriter);
+            case global::RalreRen.ResponseCodes.equipment_not_equipped:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.equipment_not_equipped, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PhoneNumberConfirmationCodeDiscrepancy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PhoneNumberConfirmationCodeDiscrepancy, protoWriter);
+            case global::RalreRen.ResponseCodes.equipment_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.equipment_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailConfirmationCodeDiscrepancy:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailConfirmationCodeDiscrepancy, protoWriter);
+            case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.equipment_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MappingFunction:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MappingFunction, protoWriter);
+            case global::RalreRen.ResponseCodes.equipment_unequipped:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.equipment_unequipped, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailIsPartOfAnyDepartment:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailIsPartOfAnyDepartment, protoWriter);
+            case global::RalreRen.ResponseCodes.faction_has_no_hq:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.faction_has_no_hq, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PhoneNumberIsPartOfAnyDepartment:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PhoneNumberIsPartOfAnyDepartment, protoWriter);
+            case global::RalreRen.ResponseCodes.faction_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.faction_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailAlreadyInvited:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailAlreadyInvited, protoWriter);
+            case global::RalreRen.ResponseCodes.failure_already_in_transport:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.failure_already_in_transport, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.DepartementDeleted:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.DepartementDeleted, protoWriter);
+            case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.hosting_center_info_invalid, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MaxStaffReachedsUseFreePlanServices:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MaxStaffReachedsUseFreePlanServices, protoWriter);
+            case global::RalreRen.ResponseCodes.info_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.info_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RequestAlreadyReceived:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RequestAlreadyReceived, protoWriter);
+            case global::RalreRen.ResponseCodes.invalid_name:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.invalid_name, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailIsNotPartOfCampany:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailIsNotPartOfCampany, protoWriter);
+            case global::RalreRen.ResponseCodes.invalid_path:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.invalid_path, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToDeleteServices:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToDeleteServices, protoWriter);
+            case global::RalreRen.ResponseCodes.invalid_slot:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.invalid_slot, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidEmailTextFormat:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidEmailTextFormat, protoWriter);
+            case global::RalreRen.ResponseCodes.last_remaining_character:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.last_remaining_character, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CompanyIdIsNotMatching:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CompanyIdIsNotMatching, protoWriter);
+            case global::RalreRen.ResponseCodes.ldap_connection_error:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ldap_connection_error, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MaxStaffReachedsUseSilverPlanServices:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MaxStaffReachedsUseSilverPlanServices, protoWriter);
+            case global::RalreRen.ResponseCodes.mission_already_running:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.mission_already_running, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MaxStaffReachedsUseStandardPlanServices:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MaxStaffReachedsUseStandardPlanServices, protoWriter);
+            case global::RalreRen.ResponseCodes.mission_locked:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.mission_locked, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MaxStaffReachedsUserPremiumPlanServices:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MaxStaffReachedsUserPremiumPlanServices, protoWriter);
+            case global::RalreRen.ResponseCodes.mission_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.mission_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailOrPhoneNumberRequired:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailOrPhoneNumberRequired, protoWriter);
+            case global::RalreRen.ResponseCodes.mission_not_initiated:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.mission_not_initiated, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidEmailAndPhoneNumber:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidEmailAndPhoneNumber, protoWriter);
+            case global::RalreRen.ResponseCodes.mission_not_running:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.mission_not_running, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.OperationSuccessful:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.OperationSuccessful, protoWriter);
+            case global::RalreRen.ResponseCodes.modifier_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.modifier_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidConfirmationEmailCode:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidConfirmationEmailCode, protoWriter);
+            case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.modifier_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailOrPhoneNumberIsPartOfDepartmentMember:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailOrPhoneNumberIsPartOfDepartmentMember, protoWriter);
+            case global::RalreRen.ResponseCodes.moving_to_same_war:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.moving_to_same_war, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MemberDoesNotBelongToCompany:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MemberDoesNotBelongToCompany, protoWriter);
+            case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_compatible_spawn_slot, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PersonalInfoRequired:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PersonalInfoRequired, protoWriter);
+            case global::RalreRen.ResponseCodes.no_free_game_server:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_free_game_server, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CardError:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CardError, protoWriter);
+            case global::RalreRen.ResponseCodes.no_free_spawn_slot:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_free_spawn_slot, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProductIdNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProductIdNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.no_info_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_info_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidCardDetails:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidCardDetails, protoWriter);
+            case global::RalreRen.ResponseCodes.no_name:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_name, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidPassword:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidPassword, protoWriter);
+            case global::RalreRen.ResponseCodes.no_such_membership_type:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_such_membership_type, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddEventTypeSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddEventTypeSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.no_such_war_bond_type:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_such_war_bond_type, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddEventTypeFailed:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddEventTypeFailed, protoWriter);
+            case global::RalreRen.ResponseCodes.not_enough_credits:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.not_enough_credits, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventTypeAlreadyExist:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventTypeAlreadyExist, protoWriter);
+            case global::RalreRen.ResponseCodes.not_enough_gold:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.not_enough_gold, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ErrorCheckingEventTypeAvailability:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ErrorCheckingEventTypeAvailability, protoWriter);
+            case global::RalreRen.ResponseCodes.not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddEventTypeGroupSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddEventTypeGroupSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.not_subscribed_to_channel, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailNotSent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailNotSent, protoWriter);
+            case global::RalreRen.ResponseCodes.player_already_in_match_making:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_already_in_match_making, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.GroupOfEvensTypeNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.GroupOfEvensTypeNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.player_already_joined:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_already_joined, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventTypeNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventTypeNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.player_faction_invalid:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_faction_invalid, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddRequestSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddRequestSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.player_in_match_making:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_in_match_making, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemAddingRequest:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemAddingRequest, protoWriter);
+            case global::RalreRen.ResponseCodes.player_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RequestDeletedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RequestDeletedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.player_not_friend:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_not_friend, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.DepartementDeletedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.DepartementDeletedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.player_not_joined:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_not_joined, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemDeletingDepartement:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemDeletingDepartement, protoWriter);
+            case global::RalreRen.ResponseCodes.players_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.players_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FileLoadedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FileLoadedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.players_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.players_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RequestNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RequestNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.price_in_credits_negative:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.price_in_credits_negative, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToDeleteOldEventTypes:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToDeleteOldEventTypes, protoWriter);
+            case global::RalreRen.ResponseCodes.price_in_gold_negative:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.price_in_gold_negative, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToDeleteOldEventTypeGroups:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToDeleteOldEventTypeGroups, protoWriter);
+            case global::RalreRen.ResponseCodes.reconnect:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.reconnect, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToUpdateEventTypesOwners:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToUpdateEventTypesOwners, protoWriter);
+            case global::RalreRen.ResponseCodes.remove_operation_fail:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.remove_operation_fail, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.LocationAddedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.LocationAddedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.series_closed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.series_closed, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemAddingLocation:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemAddingLocation, protoWriter);
+            case global::RalreRen.ResponseCodes.shop_item_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.shop_item_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.LocationModifiedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.LocationModifiedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.slot_index_mismatch:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.slot_index_mismatch, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemModifyingLocation:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemModifyingLocation, protoWriter);
+            case global::RalreRen.ResponseCodes.target_equals_source:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.target_equals_source, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.WorkingHoursAddedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.WorkingHoursAddedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.war_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.war_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemAddingWorkingHours:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemAddingWorkingHours, protoWriter);
+            case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.war_not_running_strategy_side, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.WorkingHoursModifiedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.WorkingHoursModifiedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemModifyingWorkingHours:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemModifyingWorkingHours, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.WorkingHoursNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.WorkingHoursNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.IncompleteLocationRecord:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.IncompleteLocationRecord, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_modifier_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddEventSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddEventSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToAddEvent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToAddEvent, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_modifier_template_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventModifiedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventModifiedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventCapacitySuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventCapacitySuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.BelowEventCapacity:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.BelowEventCapacity, protoWriter);
+            case global::RalreRen.ResponseCodes.server_error:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.server_error, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToModifyEvent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToModifyEvent, protoWriter);
+            case global::RalreRen.ResponseCodes.too_many_players:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.too_many_players, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToDeleteEvent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToDeleteEvent, protoWriter);
+            case global::RalreRen.ResponseCodes.unknown_user:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.unknown_user, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventDeletedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventDeletedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.no_access:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_access, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MemberDoesNotExist:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MemberDoesNotExist, protoWriter);
+            case global::RalreRen.ResponseCodes.user_ban_permanent:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.user_ban_permanent, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.LocationDeletedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.LocationDeletedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.user_ban_temporary:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.user_ban_temporary, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToDeleteLocation:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToDeleteLocation, protoWriter);
+            case global::RalreRen.ResponseCodes.redirect:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.redirect, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.WorkingHoursDeletedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.WorkingHoursDeletedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.no_handlers_available:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_handlers_available, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToDeleteWorkingHours:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToDeleteWorkingHours, protoWriter);
+            case global::RalreRen.ResponseCodes.already_logged_on:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.already_logged_on, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InsuffecientBalance:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InsuffecientBalance, protoWriter);
+            case global::RalreRen.ResponseCodes.challenge:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.challenge, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MaxRedemptionPeriodExceeded:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MaxRedemptionPeriodExceeded, protoWriter);
+            case global::RalreRen.ResponseCodes.login_success:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.login_success, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MaxCancelationPeriodExceeded:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MaxCancelationPeriodExceeded, protoWriter);
+            case global::RalreRen.ResponseCodes.wrong_password:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.wrong_password, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddEventBookingSuccessfly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddEventBookingSuccessfly, protoWriter);
+            case global::RalreRen.ResponseCodes.unknown_id:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.unknown_id, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddEventBookingFailed:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddEventBookingFailed, protoWriter);
+            case global::RalreRen.ResponseCodes.login_timeout:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.login_timeout, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.DeleteEventBookingRecordSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.DeleteEventBookingRecordSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.no_resupply_in_battle:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_resupply_in_battle, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.DeleteEventBookingRecordFailed:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.DeleteEventBookingRecordFailed, protoWriter);
+            case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_resupply_insufficient_resources, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ModifyEventBookingRecordSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ModifyEventBookingRecordSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.no_resupply_already_full:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_resupply_already_full, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ModifyEventBookingRecordFailed:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ModifyEventBookingRecordFailed, protoWriter);
+            case global::RalreRen.ResponseCodes.hq_move_not_allowed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.hq_move_not_allowed, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.DataLostWhileRetrievingEventBooking:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.DataLostWhileRetrievingEventBooking, protoWriter);
+            case global::RalreRen.ResponseCodes.war_is_over:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.war_is_over, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RequestIsExpired:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RequestIsExpired, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_template_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_template_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.OldEventModified:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.OldEventModified, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_war_instance_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToGetOldEvent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToGetOldEvent, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_definition_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventIsNotPending:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventIsNotPending, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_in_battle:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_in_battle, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToUpdateEventAsDeny:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToUpdateEventAsDeny, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_already_reset:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_already_reset, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToUpdateEventAsApproved:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToUpdateEventAsApproved, protoWriter);
+            case global::RalreRen.ResponseCodes.no_armyresource:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_armyresource, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventDenied:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventDenied, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_not_in_queue, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventApproved:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventApproved, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_last_in_queue, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.SubscriptionAddedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.SubscriptionAddedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_spawn_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemAddingSubscription:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemAddingSubscription, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_limit_reached:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_limit_reached, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.SubscriptionModifiedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.SubscriptionModifiedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_parent_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemModifyingSubscription:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemModifyingSubscription, protoWriter);
+            case global::RalreRen.ResponseCodes.no_resupply_in_transport:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_resupply_in_transport, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.SubscriptionNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.SubscriptionNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.no_men:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_men, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MemberIsNotPartOfPaymentMethods:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MemberIsNotPartOfPaymentMethods, protoWriter);
+            case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CardStatusIsNotActive:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CardStatusIsNotActive, protoWriter);
+            case global::RalreRen.ResponseCodes.no_retreat_position_available:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_retreat_position_available, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToAddEventDetail:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToAddEventDetail, protoWriter);
+            case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_player_commandnodes_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.TheCurrencyIsInvalid:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.TheCurrencyIsInvalid, protoWriter);
+            case global::RalreRen.ResponseCodes.war_faction_is_full:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.war_faction_is_full, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.TheCurrencyIsNotDefinedInLandaVelLookUpTable:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.TheCurrencyIsNotDefinedInLandaVelLookUpTable, protoWriter);
+            case global::RalreRen.ResponseCodes.require_new_privacy_policy:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.require_new_privacy_policy, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MustDefinedSharingAndVisibilityOfEvent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MustDefinedSharingAndVisibilityOfEvent, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_already_deployed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_already_deployed, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MustDefinedEventInformation:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MustDefinedEventInformation, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_deploy_limit, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MustDefineALandaVelProductItem:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MustDefineALandaVelProductItem, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_not_deployable:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_not_deployable, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EmailAddressIsNotDefined:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EmailAddressIsNotDefined, protoWriter);
+            case global::RalreRen.ResponseCodes.not_enough_warfunds:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.not_enough_warfunds, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.UserNotAccepter:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.UserNotAccepter, protoWriter);
+            case global::RalreRen.ResponseCodes.equipment_points_exceeded:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.equipment_points_exceeded, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CompanyDoesNotHaveAccentToCurrency:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CompanyDoesNotHaveAccentToCurrency, protoWriter);
+            case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.equipment_cant_remove_last_item, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.GetPaymentMethodSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.GetPaymentMethodSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.character_template_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.character_template_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemGettingPaymentMethod:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemGettingPaymentMethod, protoWriter);
+            case global::RalreRen.ResponseCodes.player_already_in_squad:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_already_in_squad, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PaymentApproved:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PaymentApproved, protoWriter);
+            case global::RalreRen.ResponseCodes.squad_slot_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.squad_slot_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventMentalCompleted:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventMentalCompleted, protoWriter);
+            case global::RalreRen.ResponseCodes.player_not_owner:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_not_owner, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.GraceCompleted:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.GraceCompleted, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.Overpaid:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.Overpaid, protoWriter);
+            case global::RalreRen.ResponseCodes.squad_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.squad_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.Underpaid:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.Underpaid, protoWriter);
+            case global::RalreRen.ResponseCodes.squad_size_too_small:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.squad_size_too_small, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.InvalidPackage:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.InvalidPackage, protoWriter);
+            case global::RalreRen.ResponseCodes.squad_slot_in_use:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.squad_slot_in_use, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddMyPlanAsAPackageProductSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddMyPlanAsAPackageProductSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.squad_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToCreateAddonsAndPackagesEventType:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToCreateAddonsAndPackagesEventType, protoWriter);
+            case global::RalreRen.ResponseCodes.voucher_invalid_key:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.voucher_invalid_key, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddonsAndPackageUpdatedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddonsAndPackageUpdatedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.voucher_only_valid_at_registration, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToCreateOrUppdateAddonsAndPackageEventType:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToCreateOrUppdateAddonsAndPackageEventType, protoWriter);
+            case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.voucher_has_been_revoked, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddonsAndPackageCreatedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddonsAndPackageCreatedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.voucher_already_used:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.voucher_already_used, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToCreateAddonsAndPackageEventType:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToCreateAddonsAndPackageEventType, protoWriter);
+            case global::RalreRen.ResponseCodes.player_tier_mismatch:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.player_tier_mismatch, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddonsNameIsAllReadyExistInDTB:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddonsNameIsAllReadyExistInDTB, protoWriter);
+            case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_insufficientPrivileges, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PackageNameIsAllReadyExistInDTB:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PackageNameIsAllReadyExistInDTB, protoWriter);
+            case global::RalreRen.ResponseCodes.company_memberNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_memberNotFound, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RetrieveAddonsProuductListSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RetrieveAddonsProuductListSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.company_playerNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_playerNotFound, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RetrieveAddonsProuductListFailed:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RetrieveAddonsProuductListFailed, protoWriter);
+            case global::RalreRen.ResponseCodes.company_cannotKickSelf:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_cannotKickSelf, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AddonsListNameByCompanyIdSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AddonsListNameByCompanyIdSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_playerAlreadyInCompany, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToRetrieveAddonsListByCompanyId:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToRetrieveAddonsListByCompanyId, protoWriter);
+            case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_playerHasInvitationPending, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.VariableCannotBeNull:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.VariableCannotBeNull, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyIsFull:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyIsFull, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RetrieveAddonsProuductTypeSuccess:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RetrieveAddonsProuductTypeSuccess, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyNameAlreadyExists, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.Minutes:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.Minutes, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyLongNameTooLong, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.Hours:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.Hours, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyLongNameTooShort, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.HoursAndMinutes:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.HoursAndMinutes, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyLongNameInvalid, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RetrieveEventProuductSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RetrieveEventProuductSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyShortNameTooLong, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RetrieveEventProuductFailed:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RetrieveEventProuductFailed, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyShortNameTooShort, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToRetrieveRoundRobinRuleByCompanyId:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToRetrieveRoundRobinRuleByCompanyId, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyShortNameInvalid, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.RetrieveRoundRobinByCompanyIdSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.RetrieveRoundRobinByCompanyIdSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyDescriptionTooLong, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.TimeZoneRetrievedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.TimeZoneRetrievedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.company_invitationNotFound:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_invitationNotFound, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.TimeZoneIDIsneitherNullNoBlank:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.TimeZoneIDIsneitherNullNoBlank, protoWriter);
+            case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.company_companyNoLongerExists, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.DayPhrasesRetrievedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.DayPhrasesRetrievedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.notification_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.notification_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.UnKnowError:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.UnKnowError, protoWriter);
+            case global::RalreRen.ResponseCodes.incorrect_notification_owner:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.incorrect_notification_owner, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AvailabilityResourcesRetrieveSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AvailabilityResourcesRetrieveSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.invalid_owner:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.invalid_owner, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AvailabilityOptionsRetrieveSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AvailabilityOptionsRetrieveSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.AvailabilityRetrieveSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.AvailabilityRetrieveSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.no_flying_armyresource:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.no_flying_armyresource, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventResourcesSlotsListIsUpdated:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventResourcesSlotsListIsUpdated, protoWriter);
+            case global::RalreRen.ResponseCodes.not_for_sale:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.not_for_sale, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.TimeLineByDayIsNull:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.TimeLineByDayIsNull, protoWriter);
+            case global::RalreRen.ResponseCodes.price_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.price_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.BookingPoolIsNotMatching:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.BookingPoolIsNotMatching, protoWriter);
+            case global::RalreRen.ResponseCodes.progression_locked:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.progression_locked, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ResourceNotMappingWithTheOneTimeMappedInTheDatabase:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ResourceNotMappingWithTheOneTimeMappedInTheDatabase, protoWriter);
+            case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ChangeRequestStatusToDeny:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ChangeRequestStatusToDeny, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.EventStatusIsNotPending:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.EventStatusIsNotPending, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.UpdateReferenceKeyInRequestRecord:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.UpdateReferenceKeyInRequestRecord, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_upgrade_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FoundFreeTimeSlotsForTomorrow:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FoundFreeTimeSlotsForTomorrow, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.TimeLinePlusBookingDurationDontMatchTheTimeMappedIntoTheBookingPool:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.TimeLinePlusBookingDurationDontMatchTheTimeMappedIntoTheBookingPool, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ResourceIDNotFoundInTime:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ResourceIDNotFoundInTime, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ThereIsNotSufficientBalanceOfResource:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ThereIsNotSufficientBalanceOfResource, protoWriter);
+            case global::RalreRen.ResponseCodes.ammo_template_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ammo_template_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FoundFreeTimeSlotsForFutureEvent:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FoundFreeTimeSlotsForFutureEvent, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_ammo_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CreateBookingPage:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CreateBookingPage, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FreeSlotsForAnotherDateTime:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FreeSlotsForAnotherDateTime, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.UpdateResourcesRecordSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.UpdateResourcesRecordSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ChangeTheStatusOfBookingRecordToDeny:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ChangeTheStatusOfBookingRecordToDeny, protoWriter);
+            case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.IncorectWelcomePageUrlProvided:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.IncorectWelcomePageUrlProvided, protoWriter);
+            case global::RalreRen.ResponseCodes.booster_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.booster_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CouponCodeDoesNotExist:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CouponCodeDoesNotExist, protoWriter);
+            case global::RalreRen.ResponseCodes.booster_already_activated:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.booster_already_activated, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.IsNotCouponPercentageDiscount:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.IsNotCouponPercentageDiscount, protoWriter);
+            case global::RalreRen.ResponseCodes.booster_empty:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.booster_empty, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.IsNotCouponFixedDiscount:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.IsNotCouponFixedDiscount, protoWriter);
+            case global::RalreRen.ResponseCodes.variant_incompatible:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.variant_incompatible, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ThereIsNoProductIDinCurrentDTBorLinkExpired:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ThereIsNoProductIDinCurrentDTBorLinkExpired, protoWriter);
+            case global::RalreRen.ResponseCodes.variant_not_equipped:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.variant_not_equipped, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.UpdateWelcomePageSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.UpdateWelcomePageSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.variant_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.variant_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.FailedToAddNotificationSnooze:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.FailedToAddNotificationSnooze, protoWriter);
+            case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.variant_not_owned_by_player, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.SnoozeNotificationSet:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.SnoozeNotificationSet, protoWriter);
+            case global::RalreRen.ResponseCodes.variant_template_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.variant_template_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.BirthdayCannotBeInTheFuture:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.BirthdayCannotBeInTheFuture, protoWriter);
+            case global::RalreRen.ResponseCodes.steam_id_mismatch:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.steam_id_mismatch, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.MemberNotFound:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.MemberNotFound, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_already_equipped:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_already_equipped, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PersonalInformationUpdatedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PersonalInformationUpdatedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_already_unequipped, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemUpdatingPersonalInformation:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemUpdatingPersonalInformation, protoWriter);
+            case global::RalreRen.ResponseCodes.equipment_not_allowed:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.equipment_not_allowed, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ForgetDeviceSuccessfully:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ForgetDeviceSuccessfully, protoWriter);
+            case global::RalreRen.ResponseCodes.battlefield_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.battlefield_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.CardSavedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.CardSavedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.deploy_location_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.deploy_location_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemSavingCard:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemSavingCard, protoWriter);
+            case global::RalreRen.ResponseCodes.a_bridge_too_far:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.a_bridge_too_far, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.PersonalInfoUpdatedSuccessfuly:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.PersonalInfoUpdatedSuccessfuly, protoWriter);
+            case global::RalreRen.ResponseCodes.message_invalid_recipient:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.message_invalid_recipient, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.ProblemUpdatingPersonalInfo:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.ProblemUpdatingPersonalInfo, protoWriter);
+            case global::RalreRen.ResponseCodes.message_invalid_replyTo:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.message_invalid_replyTo, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.Success:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.Success, protoWriter);
+            case global::RalreRen.ResponseCodes.battle_report_not_found:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.battle_report_not_found, protoWriter);
                 break;
-            case global::RalreRen.ResponseCodes.Failed:
-                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.Failed, protoWriter);
+            case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
+                ProtoBuf.ProtoWriter.WriteInt32((int)global::RalreRen.ResponseCodes.commandnode_queued_for_resources, protoWriter);
                 break;
             // The named cases above all write their value unchanged. This branch decides only what
             // happens to numbers that are not named members.

@@ -36,746 +36,746 @@ namespace ProtoBuf.Meta
             // here, or it falls into the default branch and throws.
             switch (tmp1)
             {
-                case RalreRen.ResponseCodes.eNone:
+                case RalreRen.ResponseCodes.fail:
                     // eNone is written explicitly as 0. Field 1 is always present in the output,
                     // even for the zero value: the value is never skipped as a default.
                     ProtoWriter.WriteInt32((int)(0), dest);
                     break;
-                case RalreRen.ResponseCodes.eSuccess:
+                case RalreRen.ResponseCodes.ok:
                     ProtoWriter.WriteInt32((int)(1), dest);
                     break;
-                case RalreRen.ResponseCodes.eFailure:
+                case RalreRen.ResponseCodes.add_operation_fail:
                     ProtoWriter.WriteInt32((int)(2), dest);
                     break;
-                case RalreRen.ResponseCodes.eManagementAccessRequired:
+                case RalreRen.ResponseCodes.already_friend:
                     ProtoWriter.WriteInt32((int)(3), dest);
                     break;
-                case RalreRen.ResponseCodes.eConfigAccessRequired:
+                case RalreRen.ResponseCodes.already_in_battle:
                     ProtoWriter.WriteInt32((int)(4), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidDevice:
+                case RalreRen.ResponseCodes.badge_already_selected:
                     ProtoWriter.WriteInt32((int)(5), dest);
                     break;
-                case RalreRen.ResponseCodes.eNotFound:
+                case RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                     ProtoWriter.WriteInt32((int)(6), dest);
                     break;
-                case RalreRen.ResponseCodes.eMaximumReached:
+                case RalreRen.ResponseCodes.cannot_find_commandnode:
                     ProtoWriter.WriteInt32((int)(7), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidTimeZone:
+                case RalreRen.ResponseCodes.censored:
                     ProtoWriter.WriteInt32((int)(8), dest);
                     break;
-                case RalreRen.ResponseCodes.eDeviceNotMapped:
+                case RalreRen.ResponseCodes.channel_already_added:
                     ProtoWriter.WriteInt32((int)(9), dest);
                     break;
-                case RalreRen.ResponseCodes.eDuplicateZone:
+                case RalreRen.ResponseCodes.channel_creation_failed:
                     ProtoWriter.WriteInt32((int)(10), dest);
                     break;
-                case RalreRen.ResponseCodes.eNoConfigData:
+                case RalreRen.ResponseCodes.channel_membership_failed:
                     ProtoWriter.WriteInt32((int)(11), dest);
                     break;
-                case RalreRen.ResponseCodes.eNoWorkHours:
+                case RalreRen.ResponseCodes.channel_not_found:
                     ProtoWriter.WriteInt32((int)(12), dest);
                     break;
-                case RalreRen.ResponseCodes.eNoLabor:
+                case RalreRen.ResponseCodes.character_locked:
                     ProtoWriter.WriteInt32((int)(13), dest);
                     break;
-                case RalreRen.ResponseCodes.eDeviceOffline:
+                case RalreRen.ResponseCodes.character_not_controlled_by_player:
                     ProtoWriter.WriteInt32((int)(14), dest);
                     break;
-                case RalreRen.ResponseCodes.eDuplicateCertificate:
+                case RalreRen.ResponseCodes.character_not_found:
                     ProtoWriter.WriteInt32((int)(15), dest);
                     break;
-                case RalreRen.ResponseCodes.eDuplicateName:
+                case RalreRen.ResponseCodes.character_not_in_mission:
                     ProtoWriter.WriteInt32((int)(16), dest);
                     break;
-                case RalreRen.ResponseCodes.eDuplicateSerialId:
+                case RalreRen.ResponseCodes.character_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(17), dest);
                     break;
-                case RalreRen.ResponseCodes.eDuplicateUser:
+                case RalreRen.ResponseCodes.character_wrong_faction:
                     ProtoWriter.WriteInt32((int)(18), dest);
                     break;
-                case RalreRen.ResponseCodes.eEventRetrievalIndexFailure:
+                case RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                     ProtoWriter.WriteInt32((int)(19), dest);
                     break;
-                case RalreRen.ResponseCodes.eExecRoutingSchemaFailed:
+                case RalreRen.ResponseCodes.commandnode_not_flying_type:
                     ProtoWriter.WriteInt32((int)(20), dest);
                     break;
-                case RalreRen.ResponseCodes.eEmailProcessorNotSet:
+                case RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                     ProtoWriter.WriteInt32((int)(21), dest);
                     break;
-                case RalreRen.ResponseCodes.eEmailProcessorTypeInvalid:
+                case RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                     ProtoWriter.WriteInt32((int)(22), dest);
                     break;
-                case RalreRen.ResponseCodes.eFileOpenFailed:
+                case RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                     ProtoWriter.WriteInt32((int)(23), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidTimeRange:
+                case RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                     ProtoWriter.WriteInt32((int)(24), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidWorkDay:
+                case RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                     ProtoWriter.WriteInt32((int)(25), dest);
                     break;
-                case RalreRen.ResponseCodes.eMaximumExceeded:
+                case RalreRen.ResponseCodes.equipment_already_selected:
                     ProtoWriter.WriteInt32((int)(26), dest);
                     break;
-                case RalreRen.ResponseCodes.eMismatchedTimeRanges:
+                case RalreRen.ResponseCodes.equipment_not_equipped:
                     ProtoWriter.WriteInt32((int)(27), dest);
                     break;
-                case RalreRen.ResponseCodes.eModemTypeInvalid:
+                case RalreRen.ResponseCodes.equipment_not_found:
                     ProtoWriter.WriteInt32((int)(28), dest);
                     break;
-                case RalreRen.ResponseCodes.ePortOpenFailed:
+                case RalreRen.ResponseCodes.equipment_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(29), dest);
                     break;
-                case RalreRen.ResponseCodes.eSaveConfigureFailure:
+                case RalreRen.ResponseCodes.equipment_unequipped:
                     ProtoWriter.WriteInt32((int)(30), dest);
                     break;
-                case RalreRen.ResponseCodes.eSchemaExecFailure:
+                case RalreRen.ResponseCodes.faction_has_no_hq:
                     ProtoWriter.WriteInt32((int)(31), dest);
                     break;
-                case RalreRen.ResponseCodes.eServerNotFound:
+                case RalreRen.ResponseCodes.faction_not_found:
                     ProtoWriter.WriteInt32((int)(32), dest);
                     break;
-                case RalreRen.ResponseCodes.eSocketCreateFailed:
+                case RalreRen.ResponseCodes.failure_already_in_transport:
                     ProtoWriter.WriteInt32((int)(33), dest);
                     break;
-                case RalreRen.ResponseCodes.eSocketOptionFailed:
+                case RalreRen.ResponseCodes.hosting_center_info_invalid:
                     ProtoWriter.WriteInt32((int)(34), dest);
                     break;
-                case RalreRen.ResponseCodes.eSocketSendFailed:
+                case RalreRen.ResponseCodes.info_found:
                     ProtoWriter.WriteInt32((int)(35), dest);
                     break;
-                case RalreRen.ResponseCodes.eTooManyDevicesConnected:
+                case RalreRen.ResponseCodes.invalid_name:
                     ProtoWriter.WriteInt32((int)(36), dest);
                     break;
-                case RalreRen.ResponseCodes.eUndefinedRoutingSchemaFile:
+                case RalreRen.ResponseCodes.invalid_path:
                     ProtoWriter.WriteInt32((int)(37), dest);
                     break;
-                case RalreRen.ResponseCodes.eWorkTimeNotSet:
+                case RalreRen.ResponseCodes.invalid_slot:
                     ProtoWriter.WriteInt32((int)(38), dest);
                     break;
-                case RalreRen.ResponseCodes.eWorkTimeChangeForbidden:
+                case RalreRen.ResponseCodes.last_remaining_character:
                     ProtoWriter.WriteInt32((int)(39), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidPassword:
+                case RalreRen.ResponseCodes.ldap_connection_error:
                     ProtoWriter.WriteInt32((int)(40), dest);
                     break;
-                case RalreRen.ResponseCodes.eAlarmAlreadyAcknowledged:
+                case RalreRen.ResponseCodes.mission_already_running:
                     ProtoWriter.WriteInt32((int)(41), dest);
                     break;
-                case RalreRen.ResponseCodes.eCommittingTransaction:
+                case RalreRen.ResponseCodes.mission_locked:
                     ProtoWriter.WriteInt32((int)(42), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidPassInDB:
+                case RalreRen.ResponseCodes.mission_not_found:
                     ProtoWriter.WriteInt32((int)(43), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidToken:
+                case RalreRen.ResponseCodes.mission_not_initiated:
                     ProtoWriter.WriteInt32((int)(44), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidUser:
+                case RalreRen.ResponseCodes.mission_not_running:
                     ProtoWriter.WriteInt32((int)(45), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidSessionId:
+                case RalreRen.ResponseCodes.modifier_not_found:
                     ProtoWriter.WriteInt32((int)(46), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidTableSchema:
+                case RalreRen.ResponseCodes.modifier_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(47), dest);
                     break;
-                case RalreRen.ResponseCodes.eInvalidCredentials:
+                case RalreRen.ResponseCodes.moving_to_same_war:
                     ProtoWriter.WriteInt32((int)(48), dest);
                     break;
-                case RalreRen.ResponseCodes.NoMissingOrChangedResources:
+                case RalreRen.ResponseCodes.no_compatible_spawn_slot:
                     ProtoWriter.WriteInt32((int)(49), dest);
                     break;
-                case RalreRen.ResponseCodes.AcceptedForProcessing:
+                case RalreRen.ResponseCodes.no_free_game_server:
                     ProtoWriter.WriteInt32((int)(50), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidVersionNumber:
+                case RalreRen.ResponseCodes.no_free_spawn_slot:
                     ProtoWriter.WriteInt32((int)(51), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidApiKey:
+                case RalreRen.ResponseCodes.no_info_found:
                     ProtoWriter.WriteInt32((int)(52), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidCertificateFormat:
+                case RalreRen.ResponseCodes.no_name:
                     ProtoWriter.WriteInt32((int)(53), dest);
                     break;
-                case RalreRen.ResponseCodes.DuplicatedBinaryCertificate:
+                case RalreRen.ResponseCodes.no_such_membership_type:
                     ProtoWriter.WriteInt32((int)(54), dest);
                     break;
-                case RalreRen.ResponseCodes.NoLicenseIdAvailable:
+                case RalreRen.ResponseCodes.no_such_war_bond_type:
                     ProtoWriter.WriteInt32((int)(55), dest);
                     break;
-                case RalreRen.ResponseCodes.BadResourceLink:
+                case RalreRen.ResponseCodes.not_enough_credits:
                     ProtoWriter.WriteInt32((int)(56), dest);
                     break;
-                case RalreRen.ResponseCodes.BadContentLength:
+                case RalreRen.ResponseCodes.not_enough_gold:
                     ProtoWriter.WriteInt32((int)(57), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidRequest:
+                case RalreRen.ResponseCodes.not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(58), dest);
                     break;
-                case RalreRen.ResponseCodes.AuthenticationFailed:
+                case RalreRen.ResponseCodes.not_subscribed_to_channel:
                     ProtoWriter.WriteInt32((int)(59), dest);
                     break;
-                case RalreRen.ResponseCodes.ResourceNotFound:
+                case RalreRen.ResponseCodes.player_already_in_match_making:
                     ProtoWriter.WriteInt32((int)(60), dest);
                     break;
-                case RalreRen.ResponseCodes.DuplicateResource:
+                case RalreRen.ResponseCodes.player_already_joined:
                     ProtoWriter.WriteInt32((int)(61), dest);
                     break;
-                case RalreRen.ResponseCodes.MisdirectedRequest:
+                case RalreRen.ResponseCodes.player_faction_invalid:
                     ProtoWriter.WriteInt32((int)(62), dest);
                     break;
-                case RalreRen.ResponseCodes.UnsupportedMediaType:
+                case RalreRen.ResponseCodes.player_in_match_making:
                     ProtoWriter.WriteInt32((int)(63), dest);
                     break;
-                case RalreRen.ResponseCodes.ConfigurationConflict:
+                case RalreRen.ResponseCodes.player_not_found:
                     ProtoWriter.WriteInt32((int)(64), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidSaveType:
+                case RalreRen.ResponseCodes.player_not_friend:
                     ProtoWriter.WriteInt32((int)(65), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidEffectiveType:
+                case RalreRen.ResponseCodes.player_not_joined:
                     ProtoWriter.WriteInt32((int)(66), dest);
                     break;
-                case RalreRen.ResponseCodes.PartialSaveFailure:
+                case RalreRen.ResponseCodes.players_found:
                     ProtoWriter.WriteInt32((int)(67), dest);
                     break;
-                case RalreRen.ResponseCodes.NameTooLong:
+                case RalreRen.ResponseCodes.players_not_found:
                     ProtoWriter.WriteInt32((int)(68), dest);
                     break;
-                case RalreRen.ResponseCodes.TransmitFailed:
+                case RalreRen.ResponseCodes.price_in_credits_negative:
                     ProtoWriter.WriteInt32((int)(69), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidPassword:
+                case RalreRen.ResponseCodes.price_in_gold_negative:
                     // This member is separate from eInvalidPassword and has its own number, 70.
                     // eInvalidPassword is 40.
                     ProtoWriter.WriteInt32((int)(70), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidURL:
+                case RalreRen.ResponseCodes.reconnect:
                     ProtoWriter.WriteInt32((int)(71), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidConfigurationDirectory:
+                case RalreRen.ResponseCodes.remove_operation_fail:
                     ProtoWriter.WriteInt32((int)(72), dest);
                     break;
-                case RalreRen.ResponseCodes.UnsupportedIndoorUnit:
+                case RalreRen.ResponseCodes.series_closed:
                     ProtoWriter.WriteInt32((int)(73), dest);
                     break;
-                case RalreRen.ResponseCodes.BadFilterParameter:
+                case RalreRen.ResponseCodes.shop_item_not_found:
                     ProtoWriter.WriteInt32((int)(74), dest);
                     break;
-                case RalreRen.ResponseCodes.UnsupportedInDemoMode:
+                case RalreRen.ResponseCodes.slot_index_mismatch:
                     ProtoWriter.WriteInt32((int)(75), dest);
                     break;
-                case RalreRen.ResponseCodes.ReportIsInProgress:
+                case RalreRen.ResponseCodes.target_equals_source:
                     ProtoWriter.WriteInt32((int)(76), dest);
                     break;
-                case RalreRen.ResponseCodes.ReportIsPrinting:
+                case RalreRen.ResponseCodes.war_not_found:
                     ProtoWriter.WriteInt32((int)(77), dest);
                     break;
-                case RalreRen.ResponseCodes.CannotChangeConfigValuesWhenControllerFlashUploadIsInProgress:
+                case RalreRen.ResponseCodes.war_not_running_strategy_side:
                     ProtoWriter.WriteInt32((int)(78), dest);
                     break;
-                case RalreRen.ResponseCodes.BadCSVData:
+                case RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                     ProtoWriter.WriteInt32((int)(79), dest);
                     break;
-                case RalreRen.ResponseCodes.Unauthorized:
+                case RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                     ProtoWriter.WriteInt32((int)(80), dest);
                     break;
-                case RalreRen.ResponseCodes.ExceedsAccountMaxVehicleLimit:
+                case RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                     ProtoWriter.WriteInt32((int)(81), dest);
                     break;
-                case RalreRen.ResponseCodes.ExceedsSiteMaxVehicleLimit:
+                case RalreRen.ResponseCodes.weapon_modifier_not_found:
                     ProtoWriter.WriteInt32((int)(82), dest);
                     break;
-                case RalreRen.ResponseCodes.AccountNotFound:
+                case RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(83), dest);
                     break;
-                case RalreRen.ResponseCodes.BagbookCategoryNotFound:
+                case RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                     ProtoWriter.WriteInt32((int)(84), dest);
                     break;
-                case RalreRen.ResponseCodes.BaseRateNotFound:
+                case RalreRen.ResponseCodes.weapon_not_found:
                     ProtoWriter.WriteInt32((int)(85), dest);
                     break;
-                case RalreRen.ResponseCodes.CustomerNotFound:
+                case RalreRen.ResponseCodes.weapon_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(86), dest);
                     break;
-                case RalreRen.ResponseCodes.DmeNotFound:
+                case RalreRen.ResponseCodes.server_error:
                     ProtoWriter.WriteInt32((int)(87), dest);
                     break;
-                case RalreRen.ResponseCodes.InvoiceNotFound:
+                case RalreRen.ResponseCodes.too_many_players:
                     ProtoWriter.WriteInt32((int)(88), dest);
                     break;
-                case RalreRen.ResponseCodes.OperatorNotFound:
+                case RalreRen.ResponseCodes.unknown_user:
                     ProtoWriter.WriteInt32((int)(89), dest);
                     break;
-                case RalreRen.ResponseCodes.PcmNotFound:
+                case RalreRen.ResponseCodes.no_access:
                     ProtoWriter.WriteInt32((int)(90), dest);
                     break;
-                case RalreRen.ResponseCodes.RateTableNotFound:
+                case RalreRen.ResponseCodes.user_ban_permanent:
                     ProtoWriter.WriteInt32((int)(91), dest);
                     break;
-                case RalreRen.ResponseCodes.ServiceTicketNotFound:
+                case RalreRen.ResponseCodes.user_ban_temporary:
                     ProtoWriter.WriteInt32((int)(92), dest);
                     break;
-                case RalreRen.ResponseCodes.UserNotFound:
+                case RalreRen.ResponseCodes.redirect:
                     ProtoWriter.WriteInt32((int)(93), dest);
                     break;
-                case RalreRen.ResponseCodes.VehicleNotFound:
+                case RalreRen.ResponseCodes.no_handlers_available:
                     ProtoWriter.WriteInt32((int)(94), dest);
                     break;
-                case RalreRen.ResponseCodes.SiteNotFound:
+                case RalreRen.ResponseCodes.already_logged_on:
                     ProtoWriter.WriteInt32((int)(95), dest);
                     break;
-                case RalreRen.ResponseCodes.AccountAlreadyExists:
+                case RalreRen.ResponseCodes.challenge:
                     ProtoWriter.WriteInt32((int)(96), dest);
                     break;
-                case RalreRen.ResponseCodes.CustomerAlreadyExists:
+                case RalreRen.ResponseCodes.login_success:
                     ProtoWriter.WriteInt32((int)(97), dest);
                     break;
-                case RalreRen.ResponseCodes.UserAlreadyExists:
+                case RalreRen.ResponseCodes.wrong_password:
                     ProtoWriter.WriteInt32((int)(98), dest);
                     break;
-                case RalreRen.ResponseCodes.RateTableAlreadyExists:
+                case RalreRen.ResponseCodes.unknown_id:
                     ProtoWriter.WriteInt32((int)(99), dest);
                     break;
-                case RalreRen.ResponseCodes.ServiceTicketAlreadyExists:
+                case RalreRen.ResponseCodes.login_timeout:
                     ProtoWriter.WriteInt32((int)(100), dest);
                     break;
-                case RalreRen.ResponseCodes.VehicleAlreadyExists:
+                case RalreRen.ResponseCodes.no_resupply_in_battle:
                     ProtoWriter.WriteInt32((int)(101), dest);
                     break;
-                case RalreRen.ResponseCodes.DmeAlreadyExists:
+                case RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                     ProtoWriter.WriteInt32((int)(102), dest);
                     break;
-                case RalreRen.ResponseCodes.PcmAlreadyExists:
+                case RalreRen.ResponseCodes.no_resupply_already_full:
                     ProtoWriter.WriteInt32((int)(103), dest);
                     break;
-                case RalreRen.ResponseCodes.SiteAlreadyExists:
+                case RalreRen.ResponseCodes.hq_move_not_allowed:
                     ProtoWriter.WriteInt32((int)(104), dest);
                     break;
-                case RalreRen.ResponseCodes.BagbookCategoryAlreadyExists:
+                case RalreRen.ResponseCodes.war_is_over:
                     ProtoWriter.WriteInt32((int)(105), dest);
                     break;
-                case RalreRen.ResponseCodes.AccountLocked:
+                case RalreRen.ResponseCodes.commandnode_template_not_found:
                     ProtoWriter.WriteInt32((int)(106), dest);
                     break;
                 // This member is separate from eInvalidUser and has its own number, 107.
                 // eInvalidUser is 45, so the two must not be merged or swapped.
-                case RalreRen.ResponseCodes.InvalidUser:
+                case RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                     ProtoWriter.WriteInt32((int)(107), dest);
                     break;
-                case RalreRen.ResponseCodes.UnauthorizedToWriteConfig:
+                case RalreRen.ResponseCodes.commandnode_definition_not_found:
                     ProtoWriter.WriteInt32((int)(108), dest);
                     break;
-                case RalreRen.ResponseCodes.UnauthorizedToRead:
+                case RalreRen.ResponseCodes.commandnode_in_battle:
                     ProtoWriter.WriteInt32((int)(109), dest);
                     break;
-                case RalreRen.ResponseCodes.UnsupportedByAppVersion:
+                case RalreRen.ResponseCodes.commandnode_already_reset:
                     // This member's wire number is 123, not the next number in sequence after 109.
                     // Readers rely on this exact value, whatever position the case has here.
                     ProtoWriter.WriteInt32((int)(123), dest);
                     break;
-                case RalreRen.ResponseCodes.UnauthorizedToWrite:
+                case RalreRen.ResponseCodes.no_armyresource:
                     ProtoWriter.WriteInt32((int)(110), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidTransitionState:
+                case RalreRen.ResponseCodes.commandnode_not_in_queue:
                     ProtoWriter.WriteInt32((int)(111), dest);
                     break;
-                case RalreRen.ResponseCodes.ConditionCodeNotFound:
+                case RalreRen.ResponseCodes.commandnode_last_in_queue:
                     ProtoWriter.WriteInt32((int)(112), dest);
                     break;
-                case RalreRen.ResponseCodes.ConditionCodeAlreadyExists:
+                case RalreRen.ResponseCodes.commandnode_spawn_not_found:
                     ProtoWriter.WriteInt32((int)(113), dest);
                     break;
-                case RalreRen.ResponseCodes.NoTaxJurisdictionsFound:
+                case RalreRen.ResponseCodes.commandnode_limit_reached:
                     ProtoWriter.WriteInt32((int)(114), dest);
                     break;
-                case RalreRen.ResponseCodes.UnsupportedDataFormat:
+                case RalreRen.ResponseCodes.commandnode_parent_not_found:
                     ProtoWriter.WriteInt32((int)(115), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidDevicePort:
+                case RalreRen.ResponseCodes.no_resupply_in_transport:
                     ProtoWriter.WriteInt32((int)(116), dest);
                     break;
-                case RalreRen.ResponseCodes.UnsupportedByDeviceVersion:
+                case RalreRen.ResponseCodes.no_men:
                     // Numbers 121 and 122 come after 116 in this list, with 117 to 120 left unused
                     // by this writer.
                     ProtoWriter.WriteInt32((int)(121), dest);
                     break;
-                case RalreRen.ResponseCodes.UnsupportedByAOSVersion:
+                case RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                     ProtoWriter.WriteInt32((int)(122), dest);
                     break;
-                case RalreRen.ResponseCodes.ToManyNotAcknowledgedAlarms:
+                case RalreRen.ResponseCodes.no_retreat_position_available:
                     // This member is written as 268, far outside its neighbours' range. As a
                     // varint, 268 takes two bytes: the low seven bits (12) with the continuation
                     // bit set give 0x8C, then 268 >> 7 = 2 gives 0x02. Codes 0 to 127 fit in a
                     // single byte.
                     ProtoWriter.WriteInt32((int)(268), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidCalibrationJob:
+                case RalreRen.ResponseCodes.no_player_commandnodes_found:
                     ProtoWriter.WriteInt32((int)(124), dest);
                     break;
-                case RalreRen.ResponseCodes.AccountAlreadyExistsForExternalId:
+                case RalreRen.ResponseCodes.war_faction_is_full:
                     ProtoWriter.WriteInt32((int)(125), dest);
                     break;
-                case RalreRen.ResponseCodes.LocationAlreadyExistsForExternalId:
+                case RalreRen.ResponseCodes.require_new_privacy_policy:
                     ProtoWriter.WriteInt32((int)(126), dest);
                     break;
-                case RalreRen.ResponseCodes.ControlStrategyAlreadyExists:
+                case RalreRen.ResponseCodes.commandnode_already_deployed:
                     // The wire numbers jump from 126 to 150 here. 127 to 149 are never written by
                     // this method.
                     ProtoWriter.WriteInt32((int)(150), dest);
                     break;
-                case RalreRen.ResponseCodes.ScheduleAlreadyExists:
+                case RalreRen.ResponseCodes.commandnode_deploy_limit:
                     ProtoWriter.WriteInt32((int)(151), dest);
                     break;
-                case RalreRen.ResponseCodes.ControlStrategyNotFound:
+                case RalreRen.ResponseCodes.commandnode_not_deployable:
                     ProtoWriter.WriteInt32((int)(152), dest);
                     break;
-                case RalreRen.ResponseCodes.ScheduleNotFound:
+                case RalreRen.ResponseCodes.not_enough_warfunds:
                     ProtoWriter.WriteInt32((int)(153), dest);
                     break;
-                case RalreRen.ResponseCodes.SiteGroupNotFound:
+                case RalreRen.ResponseCodes.equipment_points_exceeded:
                     ProtoWriter.WriteInt32((int)(154), dest);
                     break;
-                case RalreRen.ResponseCodes.ExceedsSiteGroupMaxVehicleLimit:
+                case RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                     ProtoWriter.WriteInt32((int)(155), dest);
                     break;
-                case RalreRen.ResponseCodes.SiteGroupAlreadyExists:
+                case RalreRen.ResponseCodes.character_template_not_found:
                     ProtoWriter.WriteInt32((int)(156), dest);
                     break;
-                case RalreRen.ResponseCodes.UmvMessageAlreadyExists:
+                case RalreRen.ResponseCodes.player_already_in_squad:
                     ProtoWriter.WriteInt32((int)(157), dest);
                     break;
-                case RalreRen.ResponseCodes.UmvMessageNotFound:
+                case RalreRen.ResponseCodes.squad_slot_not_found:
                     ProtoWriter.WriteInt32((int)(158), dest);
                     break;
-                case RalreRen.ResponseCodes.MessageUnsupportedByDevice:
+                case RalreRen.ResponseCodes.player_not_owner:
                     ProtoWriter.WriteInt32((int)(159), dest);
                     break;
-                case RalreRen.ResponseCodes.ToManyCreationFailuresOccured:
+                case RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                     ProtoWriter.WriteInt32((int)(160), dest);
                     break;
-                case RalreRen.ResponseCodes.RevisionTooOld:
+                case RalreRen.ResponseCodes.squad_not_found:
                     ProtoWriter.WriteInt32((int)(161), dest);
                     break;
-                case RalreRen.ResponseCodes.DeviceSettingsNotSupported:
+                case RalreRen.ResponseCodes.squad_size_too_small:
                     ProtoWriter.WriteInt32((int)(162), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidOwnerModuleType:
+                case RalreRen.ResponseCodes.squad_slot_in_use:
                     ProtoWriter.WriteInt32((int)(163), dest);
                     break;
-                case RalreRen.ResponseCodes.LocationConflictWithOwner:
+                case RalreRen.ResponseCodes.squad_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(164), dest);
                     break;
-                case RalreRen.ResponseCodes.VehicleMustBeChargerConnected:
+                case RalreRen.ResponseCodes.voucher_invalid_key:
                     ProtoWriter.WriteInt32((int)(165), dest);
                     break;
-                case RalreRen.ResponseCodes.InternalError:
+                case RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                     ProtoWriter.WriteInt32((int)(166), dest);
                     break;
-                case RalreRen.ResponseCodes.AccessNotEnabledOnDevice:
+                case RalreRen.ResponseCodes.voucher_has_been_revoked:
                     ProtoWriter.WriteInt32((int)(167), dest);
                     break;
-                case RalreRen.ResponseCodes.DataDictionaryNotFoun:
+                case RalreRen.ResponseCodes.voucher_already_used:
                     ProtoWriter.WriteInt32((int)(168), dest);
                     break;
-                case RalreRen.ResponseCodes.RentalFleetCheckbookNotFound:
+                case RalreRen.ResponseCodes.player_tier_mismatch:
                     ProtoWriter.WriteInt32((int)(169), dest);
                     break;
-                case RalreRen.ResponseCodes.RentalFleetCheckbookConflict:
+                case RalreRen.ResponseCodes.company_insufficientPrivileges:
                     ProtoWriter.WriteInt32((int)(170), dest);
                     break;
-                case RalreRen.ResponseCodes.SettingsConflict:
+                case RalreRen.ResponseCodes.company_memberNotFound:
                     ProtoWriter.WriteInt32((int)(171), dest);
                     break;
-                case RalreRen.ResponseCodes.VehicleProfileNotFound:
+                case RalreRen.ResponseCodes.company_playerNotFound:
                     ProtoWriter.WriteInt32((int)(172), dest);
                     break;
-                case RalreRen.ResponseCodes.ConfigSyncIsInProgress:
+                case RalreRen.ResponseCodes.company_cannotKickSelf:
                     ProtoWriter.WriteInt32((int)(173), dest);
                     break;
-                case RalreRen.ResponseCodes.AutoRepairNotConfigured:
+                case RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                     ProtoWriter.WriteInt32((int)(174), dest);
                     break;
-                case RalreRen.ResponseCodes.AutoRepairAlreadyConfigured:
+                case RalreRen.ResponseCodes.company_playerHasInvitationPending:
                     ProtoWriter.WriteInt32((int)(175), dest);
                     break;
-                case RalreRen.ResponseCodes.AppToServerApiCommandIsAlreadyPending:
+                case RalreRen.ResponseCodes.company_companyIsFull:
                     ProtoWriter.WriteInt32((int)(176), dest);
                     break;
-                case RalreRen.ResponseCodes.UnexpectedControlDeviceType:
+                case RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                     ProtoWriter.WriteInt32((int)(177), dest);
                     break;
-                case RalreRen.ResponseCodes.ServerToDeviceApiCommandIsAlreadyPending:
+                case RalreRen.ResponseCodes.company_companyLongNameTooLong:
                     ProtoWriter.WriteInt32((int)(178), dest);
                     break;
-                case RalreRen.ResponseCodes.NoSuchPluginName:
+                case RalreRen.ResponseCodes.company_companyLongNameTooShort:
                     ProtoWriter.WriteInt32((int)(179), dest);
                     break;
-                case RalreRen.ResponseCodes.NoSuchFunction:
+                case RalreRen.ResponseCodes.company_companyLongNameInvalid:
                     ProtoWriter.WriteInt32((int)(180), dest);
                     break;
-                case RalreRen.ResponseCodes.BagbookCategoryMaxNumReached:
+                case RalreRen.ResponseCodes.company_companyShortNameTooLong:
                     ProtoWriter.WriteInt32((int)(181), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingRequiredIo:
+                case RalreRen.ResponseCodes.company_companyShortNameTooShort:
                     ProtoWriter.WriteInt32((int)(182), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingRequiredNotEmpty:
+                case RalreRen.ResponseCodes.company_companyShortNameInvalid:
                     ProtoWriter.WriteInt32((int)(183), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingRequiredEmpty:
+                case RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                     ProtoWriter.WriteInt32((int)(184), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingSetParameterEmpty:
+                case RalreRen.ResponseCodes.company_invitationNotFound:
                     ProtoWriter.WriteInt32((int)(185), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingSetParameterNotEmpty:
+                case RalreRen.ResponseCodes.company_companyNoLongerExists:
                     ProtoWriter.WriteInt32((int)(186), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingRequiredErase:
+                case RalreRen.ResponseCodes.notification_not_found:
                     ProtoWriter.WriteInt32((int)(187), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingRequiredAck:
+                case RalreRen.ResponseCodes.incorrect_notification_owner:
                     ProtoWriter.WriteInt32((int)(188), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingRequiredPass:
+                case RalreRen.ResponseCodes.invalid_owner:
                     ProtoWriter.WriteInt32((int)(189), dest);
                     break;
-                case RalreRen.ResponseCodes.ReprogrammingAckFailed:
+                case RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                     ProtoWriter.WriteInt32((int)(190), dest);
                     break;
-                case RalreRen.ResponseCodes.ValueOutOfRange:
+                case RalreRen.ResponseCodes.no_flying_armyresource:
                     ProtoWriter.WriteInt32((int)(191), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidDeviceTime:
+                case RalreRen.ResponseCodes.not_for_sale:
                     ProtoWriter.WriteInt32((int)(192), dest);
                     break;
-                case RalreRen.ResponseCodes.AssertlinkLimitReached:
+                case RalreRen.ResponseCodes.price_not_found:
                     ProtoWriter.WriteInt32((int)(193), dest);
                     break;
-                case RalreRen.ResponseCodes.AdoptionFailed:
+                case RalreRen.ResponseCodes.progression_locked:
                     ProtoWriter.WriteInt32((int)(194), dest);
                     break;
-                case RalreRen.ResponseCodes.UnknownExternalId:
+                case RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(195), dest);
                     break;
-                case RalreRen.ResponseCodes.CommitFirstVersion:
+                case RalreRen.ResponseCodes.vehicle_not_found:
                     ProtoWriter.WriteInt32((int)(196), dest);
                     break;
-                case RalreRen.ResponseCodes.CommitUpdate:
+                case RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(197), dest);
                     break;
-                case RalreRen.ResponseCodes.CommitDelete:
+                case RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                     ProtoWriter.WriteInt32((int)(198), dest);
                     break;
-                case RalreRen.ResponseCodes.OutstandingChanges:
+                case RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(199), dest);
                     break;
-                case RalreRen.ResponseCodes.NoChanges:
+                case RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                     ProtoWriter.WriteInt32((int)(200), dest);
                     break;
-                case RalreRen.ResponseCodes.ClusterNotFound:
+                case RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                     ProtoWriter.WriteInt32((int)(201), dest);
                     break;
-                case RalreRen.ResponseCodes.ClusterAlreadyExists:
+                case RalreRen.ResponseCodes.ammo_template_not_found:
                     ProtoWriter.WriteInt32((int)(202), dest);
                     break;
-                case RalreRen.ResponseCodes.InvalidAppVersion:
+                case RalreRen.ResponseCodes.vehicle_ammo_not_found:
                     ProtoWriter.WriteInt32((int)(203), dest);
                     break;
-                case RalreRen.ResponseCodes.AppDataCheckFailed:
+                case RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(204), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataCheckFailed:
+                case RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                     ProtoWriter.WriteInt32((int)(205), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataDrilltimeFailed:
+                case RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                     ProtoWriter.WriteInt32((int)(206), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataLiquidvolumeFailed:
+                case RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                     ProtoWriter.WriteInt32((int)(207), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataPasscodeFailed:
+                case RalreRen.ResponseCodes.booster_not_found:
                     ProtoWriter.WriteInt32((int)(208), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataPerimeterFailed:
+                case RalreRen.ResponseCodes.booster_already_activated:
                     ProtoWriter.WriteInt32((int)(209), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataQdcodeFailed:
+                case RalreRen.ResponseCodes.booster_empty:
                     ProtoWriter.WriteInt32((int)(210), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataWadeinFailed:
+                case RalreRen.ResponseCodes.variant_incompatible:
                     ProtoWriter.WriteInt32((int)(211), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataSmartfluidFailed:
+                case RalreRen.ResponseCodes.variant_not_equipped:
                     ProtoWriter.WriteInt32((int)(212), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataLiquidParamsFailed:
+                case RalreRen.ResponseCodes.variant_not_found:
                     ProtoWriter.WriteInt32((int)(213), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataLiquidItemsFailed:
+                case RalreRen.ResponseCodes.variant_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(214), dest);
                     break;
-                case RalreRen.ResponseCodes.ASCRealTimeInspectionFailed:
+                case RalreRen.ResponseCodes.variant_template_not_found:
                     ProtoWriter.WriteInt32((int)(215), dest);
                     break;
-                case RalreRen.ResponseCodes.ASCInspectionLimitFailed:
+                case RalreRen.ResponseCodes.steam_id_mismatch:
                     ProtoWriter.WriteInt32((int)(216), dest);
                     break;
-                case RalreRen.ResponseCodes.ASCPostingLocationTypeFailed:
+                case RalreRen.ResponseCodes.commandnode_already_equipped:
                     ProtoWriter.WriteInt32((int)(217), dest);
                     break;
-                case RalreRen.ResponseCodes.ASCProductTypeFailed:
+                case RalreRen.ResponseCodes.commandnode_already_unequipped:
                     ProtoWriter.WriteInt32((int)(218), dest);
                     break;
-                case RalreRen.ResponseCodes.KickoutCodesFailed:
+                case RalreRen.ResponseCodes.equipment_not_allowed:
                     ProtoWriter.WriteInt32((int)(219), dest);
                     break;
-                case RalreRen.ResponseCodes.HostActionsFailed:
+                case RalreRen.ResponseCodes.battlefield_not_found:
                     ProtoWriter.WriteInt32((int)(220), dest);
                     break;
-                case RalreRen.ResponseCodes.SignoffCodesFailed:
+                case RalreRen.ResponseCodes.deploy_location_not_found:
                     ProtoWriter.WriteInt32((int)(221), dest);
                     break;
-                case RalreRen.ResponseCodes.GroupCodesFailed:
+                case RalreRen.ResponseCodes.a_bridge_too_far:
                     ProtoWriter.WriteInt32((int)(222), dest);
                     break;
-                case RalreRen.ResponseCodes.ReasonCodesFailed:
+                case RalreRen.ResponseCodes.message_invalid_recipient:
                     ProtoWriter.WriteInt32((int)(223), dest);
                     break;
-                case RalreRen.ResponseCodes.LocationsFailed:
+                case RalreRen.ResponseCodes.message_invalid_replyTo:
                     ProtoWriter.WriteInt32((int)(224), dest);
                     break;
-                case RalreRen.ResponseCodes.PmReasonCodesFailed:
+                case RalreRen.ResponseCodes.battle_report_not_found:
                     ProtoWriter.WriteInt32((int)(225), dest);
                     break;
-                case RalreRen.ResponseCodes.AlarmReasonCodesFailed:
+                case RalreRen.ResponseCodes.commandnode_queued_for_resources:
                     ProtoWriter.WriteInt32((int)(226), dest);
                     break;
-                case RalreRen.ResponseCodes.MaintenanceAccessFailed:
+                case RalreRen.ResponseCodes.mission_faction_full:
                     ProtoWriter.WriteInt32((int)(227), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataCustomVsProductFailed:
+                case RalreRen.ResponseCodes.offer_expired:
                     ProtoWriter.WriteInt32((int)(228), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataDefaultProductFailed:
+                case RalreRen.ResponseCodes.player_not_premium:
                     ProtoWriter.WriteInt32((int)(229), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataListProductFailed:
+                case RalreRen.ResponseCodes.player_already_premium:
                     ProtoWriter.WriteInt32((int)(230), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataMpextvossFailed:
+                case RalreRen.ResponseCodes.equipment_broken:
                     ProtoWriter.WriteInt32((int)(231), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataPbtFailed:
+                case RalreRen.ResponseCodes.equipment_depleted:
                     ProtoWriter.WriteInt32((int)(232), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataPreferenceFailed:
+                case RalreRen.ResponseCodes.vehicle_broken:
                     ProtoWriter.WriteInt32((int)(233), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataProductFailed:
+                case RalreRen.ResponseCodes.player_not_in_war:
                     ProtoWriter.WriteInt32((int)(234), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataRepressurizeFailed:
+                case RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                     ProtoWriter.WriteInt32((int)(235), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataSmartLoadFailed:
+                case RalreRen.ResponseCodes.weapon_ammo_not_found:
                     ProtoWriter.WriteInt32((int)(236), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataVacuumMonitorFailed:
+                case RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                     ProtoWriter.WriteInt32((int)(237), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataVapReccoFailed:
+                case RalreRen.ResponseCodes.character_already_added:
                     ProtoWriter.WriteInt32((int)(238), dest);
                     break;
-                case RalreRen.ResponseCodes.MasterDataLocationsFailed:
+                case RalreRen.ResponseCodes.operation_not_permitted:
                     ProtoWriter.WriteInt32((int)(239), dest);
                     break;
-                case RalreRen.ResponseCodes.DeviceConfigParametersFailed:
+                case RalreRen.ResponseCodes.invalid_currency:
                     ProtoWriter.WriteInt32((int)(240), dest);
                     break;
-                case RalreRen.ResponseCodes.DownloadLogFailed:
+                case RalreRen.ResponseCodes.not_enough_morale:
                     ProtoWriter.WriteInt32((int)(241), dest);
                     break;
-                case RalreRen.ResponseCodes.DownloadEventLogFailed:
+                case RalreRen.ResponseCodes.membership_mismatch:
                     ProtoWriter.WriteInt32((int)(242), dest);
                     break;
-                case RalreRen.ResponseCodes.UploadLogFailed:
+                case RalreRen.ResponseCodes.steam_not_logged_on:
                     ProtoWriter.WriteInt32((int)(243), dest);
                     break;
-                case RalreRen.ResponseCodes.UploadEventLogFailed:
+                case RalreRen.ResponseCodes.progression_already_unlocked:
                     ProtoWriter.WriteInt32((int)(244), dest);
                     break;
-                case RalreRen.ResponseCodes.InitializeLogFailed:
+                case RalreRen.ResponseCodes.account_locked:
                     ProtoWriter.WriteInt32((int)(245), dest);
                     break;
-                case RalreRen.ResponseCodes.SetupTestFailed:
+                case RalreRen.ResponseCodes.equipment_not_owned_by_character:
                     ProtoWriter.WriteInt32((int)(246), dest);
                     break;
-                case RalreRen.ResponseCodes.ASCInspectionStatusFailed:
+                case RalreRen.ResponseCodes.store_bundle_not_found:
                     ProtoWriter.WriteInt32((int)(247), dest);
                     break;
-                case RalreRen.ResponseCodes.RealTimeInspectionFailed:
+                case RalreRen.ResponseCodes.store_bundle_not_for_sale:
                     ProtoWriter.WriteInt32((int)(248), dest);
                     break;
-                case RalreRen.ResponseCodes.ConditioningStatusFailed:
+                case RalreRen.ResponseCodes.store_discount_not_found:
                     ProtoWriter.WriteInt32((int)(249), dest);
                     break;
-                case RalreRen.ResponseCodes.RefuelingPolicyFailed:
+                case RalreRen.ResponseCodes.store_discount_not_active:
                     ProtoWriter.WriteInt32((int)(250), dest);
                     break;
-                case RalreRen.ResponseCodes.ProtocolSelectionFailed:
+                case RalreRen.ResponseCodes.store_discount_mismatch:
                     ProtoWriter.WriteInt32((int)(251), dest);
                     break;
-                case RalreRen.ResponseCodes.VaporRecoveryMonitoringFailed:
+                case RalreRen.ResponseCodes.pricing_mismatch:
                     ProtoWriter.WriteInt32((int)(252), dest);
                     break;
-                case RalreRen.ResponseCodes.MaintenanceVm3TestsFailed:
+                case RalreRen.ResponseCodes.invite_pending:
                     ProtoWriter.WriteInt32((int)(253), dest);
                     break;
-                case RalreRen.ResponseCodes.MaintenanceFillLinesTestsFailed:
+                case RalreRen.ResponseCodes.invite_accepted:
                     ProtoWriter.WriteInt32((int)(254), dest);
                     break;
-                case RalreRen.ResponseCodes.MassSealMeasureFailed:
+                case RalreRen.ResponseCodes.player_ignored:
                     ProtoWriter.WriteInt32((int)(255), dest);
                     break;
-                case RalreRen.ResponseCodes.ModelsConstantsTestsFailed:
+                case RalreRen.ResponseCodes.not_enough_squad_points:
                     ProtoWriter.WriteInt32((int)(256), dest);
                     break;
-                case RalreRen.ResponseCodes.WadeinSensorsTestsFailed:
+                case RalreRen.ResponseCodes.squad_leader_not_found:
                     ProtoWriter.WriteInt32((int)(257), dest);
                     break;
-                case RalreRen.ResponseCodes.QdSignatureTestFailed:
+                case RalreRen.ResponseCodes.squad_type_not_found:
                     ProtoWriter.WriteInt32((int)(258), dest);
                     break;
-                case RalreRen.ResponseCodes.SetDateFailed:
+                case RalreRen.ResponseCodes.squad_support_slot_not_removable:
                     ProtoWriter.WriteInt32((int)(259), dest);
                     break;
-                case RalreRen.ResponseCodes.SetTimeFailed:
+                case RalreRen.ResponseCodes.squad_does_not_support_resource:
                     ProtoWriter.WriteInt32((int)(260), dest);
                     break;
-                case RalreRen.ResponseCodes.SetRatesFailed:
+                case RalreRen.ResponseCodes.squad_in_locked_state:
                     ProtoWriter.WriteInt32((int)(261), dest);
                     break;
-                case RalreRen.ResponseCodes.SslPinRequired:
+                case RalreRen.ResponseCodes.squad_members_not_ready:
                     ProtoWriter.WriteInt32((int)(262), dest);
                     break;
-                case RalreRen.ResponseCodes.SslPinSet:
+                case RalreRen.ResponseCodes.squad_not_eligible:
                     ProtoWriter.WriteInt32((int)(263), dest);
                     break;
-                case RalreRen.ResponseCodes.SslPinReset:
+                case RalreRen.ResponseCodes.character_id_needed:
                     ProtoWriter.WriteInt32((int)(264), dest);
                     break;
-                case RalreRen.ResponseCodes.SslPinOk:
+                case RalreRen.ResponseCodes.invalid_steam_id:
                     ProtoWriter.WriteInt32((int)(265), dest);
                     break;
-                case RalreRen.ResponseCodes.SslPinInvalid:
+                case RalreRen.ResponseCodes.steam_call_failed:
                     ProtoWriter.WriteInt32((int)(266), dest);
                     break;
-                case RalreRen.ResponseCodes.SslPinUnknownServer:
+                case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                     ProtoWriter.WriteInt32((int)(267), dest);
                     break;
                 default:

@@ -33,744 +33,744 @@ namespace ProtoBuf.Serializers
             // decodes. A new code needs its own case, or it falls into default and throws.
             switch (val)
             {
-                case global::RalreRen.ResponseCodes.NONE:
+                case global::RalreRen.ResponseCodes.fail:
                     // NONE writes 0 and still costs two bytes, 0x10 0x00, because the field is
                     // always written.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::RalreRen.ResponseCodes.IN_QUEUE:
+                case global::RalreRen.ResponseCodes.ok:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_REQUEST_TO_DIR_MASTER:
+                case global::RalreRen.ResponseCodes.add_operation_fail:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_DIR_MASTER_WAITING:
+                case global::RalreRen.ResponseCodes.already_friend:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PING_TO_DIR_MASTER:
+                case global::RalreRen.ResponseCodes.already_in_battle:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_DIR_MASTER_NO_CONNECTION:
+                case global::RalreRen.ResponseCodes.badge_already_selected:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_DIR_MASTER_NO_RESPONSE:
+                case global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_DIR_MASTER_NO_ANSWER:
+                case global::RalreRen.ResponseCodes.cannot_find_commandnode:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SERVER_REJECTED:
+                case global::RalreRen.ResponseCodes.censored:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_REQUEST_TO_HOST:
+                case global::RalreRen.ResponseCodes.channel_already_added:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_HOST_WAITING:
+                case global::RalreRen.ResponseCodes.channel_creation_failed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PING_TO_HOST:
+                case global::RalreRen.ResponseCodes.channel_membership_failed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_HOST_NO_CONNECTION:
+                case global::RalreRen.ResponseCodes.channel_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_HOST_NO_RESPONSE:
+                case global::RalreRen.ResponseCodes.character_locked:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_HOST_NO_ANSWER:
+                case global::RalreRen.ResponseCodes.character_not_controlled_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CONNECTED:
+                case global::RalreRen.ResponseCodes.character_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENT_REQUEST_TO_HOST:
+                case global::RalreRen.ResponseCodes.character_not_in_mission:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_HOST_SERVER_REJECT:
+                case global::RalreRen.ResponseCodes.character_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_HOST_WRONG_UUID:
+                case global::RalreRen.ResponseCodes.character_wrong_faction:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_HOST_REJECTION:
+                case global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_SPAWN_REQUEST:
+                case global::RalreRen.ResponseCodes.commandnode_not_flying_type:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TO_HOST_SPWN_REQUEST_WAITING:
+                case global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PING_TO_HOST_SPWN_REQUEST_WAITING:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NO_CONNECTION_TO_SPWN_REQUESTS:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NO_RESPONSE_TO_SPWN_REQUESTS:
+                case global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NO_ANSWER_TO_SPWN_REQUESTS:
+                case global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                     break;
-                case global::RalreRen.ResponseCodes.FAIL_TO_SPWN_PUCK:
+                case global::RalreRen.ResponseCodes.equipment_already_selected:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SPAWN_REQUEST_DONE:
+                case global::RalreRen.ResponseCodes.equipment_not_equipped:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SPAWN_REQUEST_REJECTED:
+                case global::RalreRen.ResponseCodes.equipment_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NONE_SPAWN:
+                case global::RalreRen.ResponseCodes.equipment_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_RESUPPLY_REQUEST_FROM_HOST:
+                case global::RalreRen.ResponseCodes.equipment_unequipped:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RESUPPLY_REQUEST_FROM_HOST_WAITING:
+                case global::RalreRen.ResponseCodes.faction_has_no_hq:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PING_TO_HOST_RESUPPLY_REQUEST_WAITING:
+                case global::RalreRen.ResponseCodes.faction_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HOST_NO_CONNECTION_TO_RES_REQUEST:
+                case global::RalreRen.ResponseCodes.failure_already_in_transport:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HOST_NO_RESPONSE_TO_RES_REQUEST:
+                case global::RalreRen.ResponseCodes.hosting_center_info_invalid:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HOST_NO_ANSWER_TO_RES_REQUEST:
+                case global::RalreRen.ResponseCodes.info_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                     break;
-                case global::RalreRen.ResponseCodes.FAIL_TO_RESUPPLY:
+                case global::RalreRen.ResponseCodes.invalid_name:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NONE_RESUPPLY:
+                case global::RalreRen.ResponseCodes.invalid_path:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                     break;
-                case global::RalreRen.ResponseCodes.USER_BLOCKED:
+                case global::RalreRen.ResponseCodes.invalid_slot:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                     break;
-                case global::RalreRen.ResponseCodes.USER_NOT_IN_LOBBY:
+                case global::RalreRen.ResponseCodes.last_remaining_character:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                     break;
-                case global::RalreRen.ResponseCodes.USER_IN_LOBBY:
+                case global::RalreRen.ResponseCodes.ldap_connection_error:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LOBBY_SIZE_NOT_EQUAL:
+                case global::RalreRen.ResponseCodes.mission_already_running:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LOBBY_SIZE_ONLY_EQUAL:
+                case global::RalreRen.ResponseCodes.mission_locked:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LOBBY_SIZE_EQUAL:
+                case global::RalreRen.ResponseCodes.mission_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                     break;
-                case global::RalreRen.ResponseCodes.HOST_SECRET_MISMATCH:
+                case global::RalreRen.ResponseCodes.mission_not_initiated:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CLIENT_SECRET_MISMATCH:
+                case global::RalreRen.ResponseCodes.mission_not_running:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SECRETS_MATCHED:
+                case global::RalreRen.ResponseCodes.modifier_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_REQUEST_SENT:
+                case global::RalreRen.ResponseCodes.modifier_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_PING_REQUEST:
+                case global::RalreRen.ResponseCodes.moving_to_same_war:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_REQUEST_WAITING:
+                case global::RalreRen.ResponseCodes.no_compatible_spawn_slot:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_REQUEST_REJECTED:
+                case global::RalreRen.ResponseCodes.no_free_game_server:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_REQUEST_DONE:
+                case global::RalreRen.ResponseCodes.no_free_spawn_slot:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_READY_LET_GO:
+                case global::RalreRen.ResponseCodes.no_info_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_REQUEST:
+                case global::RalreRen.ResponseCodes.no_name:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_RESPONSE:
+                case global::RalreRen.ResponseCodes.no_such_membership_type:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_DATA_RESPONSE:
+                case global::RalreRen.ResponseCodes.no_such_war_bond_type:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_RESPONSE_SENT:
+                case global::RalreRen.ResponseCodes.not_enough_credits:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_FROM_HOST_WAITING:
+                case global::RalreRen.ResponseCodes.not_enough_gold:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_FROM_HOST_NO_CONNECTION:
+                case global::RalreRen.ResponseCodes.not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_FROM_HOST_NO_RESPONSE:
+                case global::RalreRen.ResponseCodes.not_subscribed_to_channel:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_FROM_HOST_NO_ANSWER:
+                case global::RalreRen.ResponseCodes.player_already_in_match_making:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_CANCELLING:
+                case global::RalreRen.ResponseCodes.player_already_joined:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_CANCEL_SENT:
+                case global::RalreRen.ResponseCodes.player_faction_invalid:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DATA_FROM_HOST_SENT:
+                case global::RalreRen.ResponseCodes.player_in_match_making:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_RECEIVED:
+                case global::RalreRen.ResponseCodes.player_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_WAIT_START_LET_GO:
+                case global::RalreRen.ResponseCodes.player_not_friend:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_DATA_RECEIVING:
+                case global::RalreRen.ResponseCodes.player_not_joined:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_START:
+                case global::RalreRen.ResponseCodes.players_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
                     break;
-                case global::RalreRen.ResponseCodes.READY_TO:
+                case global::RalreRen.ResponseCodes.players_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WAITING_FOR_PLAY:
+                case global::RalreRen.ResponseCodes.price_in_credits_negative:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
                     break;
-                case global::RalreRen.ResponseCodes.STARTING_TO_PLAY:
+                case global::RalreRen.ResponseCodes.price_in_gold_negative:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
                     break;
-                case global::RalreRen.ResponseCodes.STARTED_TO_PLAY:
+                case global::RalreRen.ResponseCodes.reconnect:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_REJECT:
+                case global::RalreRen.ResponseCodes.remove_operation_fail:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_SKIPPED:
+                case global::RalreRen.ResponseCodes.series_closed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SYNCED:
+                case global::RalreRen.ResponseCodes.shop_item_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WAITING_START:
+                case global::RalreRen.ResponseCodes.slot_index_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
                     break;
-                case global::RalreRen.ResponseCodes.STARTING_DIR_TRANSITION:
+                case global::RalreRen.ResponseCodes.target_equals_source:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DIRECTORY_TRANSITIONING:
+                case global::RalreRen.ResponseCodes.war_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_REQUEST_STARING_TO_PLAY:
+                case global::RalreRen.ResponseCodes.war_not_running_strategy_side:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TELEPORT_COMPLETE:
+                case global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_SENT:
+                case global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_PING_REQUEST:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_WAITING:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_REJECTED:
+                case global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_DONE:
+                case global::RalreRen.ResponseCodes.weapon_modifier_template_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST:
+                case global::RalreRen.ResponseCodes.weapon_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_RESPONSE:
+                case global::RalreRen.ResponseCodes.weapon_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_PLAYER_STATUS_RESPONSE:
+                case global::RalreRen.ResponseCodes.server_error:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_RESPONSE_SENT:
+                case global::RalreRen.ResponseCodes.too_many_players:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_WAITING_RESPONSE:
+                case global::RalreRen.ResponseCodes.unknown_user:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_NO_CONNECTION:
+                case global::RalreRen.ResponseCodes.no_access:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_NO_RESPONSE:
+                case global::RalreRen.ResponseCodes.user_ban_permanent:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_NO_ANSWER:
+                case global::RalreRen.ResponseCodes.user_ban_temporary:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_STATUS_REQUEST_RECEIVED:
+                case global::RalreRen.ResponseCodes.redirect:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_REQUEST_SENT:
+                case global::RalreRen.ResponseCodes.no_handlers_available:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_PING_REQUEST:
+                case global::RalreRen.ResponseCodes.already_logged_on:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_REQUEST_WAITING:
+                case global::RalreRen.ResponseCodes.challenge:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_REQUEST_REJECTED:
+                case global::RalreRen.ResponseCodes.login_success:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_REQUEST_DONE:
+                case global::RalreRen.ResponseCodes.wrong_password:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_REQUEST:
+                case global::RalreRen.ResponseCodes.unknown_id:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_RESPONSE:
+                case global::RalreRen.ResponseCodes.login_timeout:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_PORTAL_VOTE_RESPONSE:
+                case global::RalreRen.ResponseCodes.no_resupply_in_battle:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_RESPONSE_SENT:
+                case global::RalreRen.ResponseCodes.no_resupply_insufficient_resources:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_REQUEST_WAITING_RESPONSE:
+                case global::RalreRen.ResponseCodes.no_resupply_already_full:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_NO_CONNECTION:
+                case global::RalreRen.ResponseCodes.hq_move_not_allowed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_NO_CONNECTION_TO_DIR_MASTER:
+                case global::RalreRen.ResponseCodes.war_is_over:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_NO_RESPONSE:
+                case global::RalreRen.ResponseCodes.commandnode_template_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_NO_RESPONSE_TO_DIR_MASTER:
+                case global::RalreRen.ResponseCodes.commandnode_war_instance_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_NO_ANSWER:
+                case global::RalreRen.ResponseCodes.commandnode_definition_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_COMM_NO_ANSWER_TO_DIR_MASTER:
+                case global::RalreRen.ResponseCodes.commandnode_in_battle:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
                     break;
-                case global::RalreRen.ResponseCodes.IM_KICKED_BY_VOTE:
+                case global::RalreRen.ResponseCodes.commandnode_already_reset:
                     // This case writes 123, not the next number after 109. The wire number for
                     // this code is kept as written.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)123, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYER_KICKED_BY_VOTE:
+                case global::RalreRen.ResponseCodes.no_armyresource:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SAID_U_VOTE:
+                case global::RalreRen.ResponseCodes.commandnode_not_in_queue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YOU_VOTED_ALREADY:
+                case global::RalreRen.ResponseCodes.commandnode_last_in_queue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)112, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SERVER_SAYS_U_VOTE:
+                case global::RalreRen.ResponseCodes.commandnode_spawn_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)113, dest);
                     break;
-                case global::RalreRen.ResponseCodes.I_COUNT_YOUR_VOTE:
+                case global::RalreRen.ResponseCodes.commandnode_limit_reached:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)114, dest);
                     break;
-                case global::RalreRen.ResponseCodes.I_COUNT_YOUR_VOTE_ALREADY:
+                case global::RalreRen.ResponseCodes.commandnode_parent_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)115, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SERVER_SAYS_VOTE_COUNTED:
+                case global::RalreRen.ResponseCodes.no_resupply_in_transport:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)116, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SOMEONE_HAS_BLOCKED_US:
+                case global::RalreRen.ResponseCodes.no_men:
                     // This case and the one after it write 121 and 122, so the numbers on the wire
                     // jump back after 116.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)121, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SOMEONE_HAS_UNBLOCKED_US:
+                case global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)122, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SOMEONE_HAS_REGISTERED_VOTE:
+                case global::RalreRen.ResponseCodes.no_retreat_position_available:
                     // This case writes 268, the largest number in this switch, even though it sits
                     // among the cases near 120. As a varint, 268 = 0x10C takes two bytes, 0x8C
                     // 0x02.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)268, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_ENDED:
+                case global::RalreRen.ResponseCodes.no_player_commandnodes_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)124, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PORTAL_VOTE_ENDING:
+                case global::RalreRen.ResponseCodes.war_faction_is_full:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)125, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BLOCKED_UNBLOCKED:
+                case global::RalreRen.ResponseCodes.require_new_privacy_policy:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)126, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_NONE_READY:
+                case global::RalreRen.ResponseCodes.commandnode_already_deployed:
                     // This group of related codes starts at 150, so no case writes 127 to 149.
                     // From 128 up, each varint value takes two bytes instead of one. For example,
                     // 150 is written as 0x96 0x01.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_ADDITIONS:
+                case global::RalreRen.ResponseCodes.commandnode_deploy_limit:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_REMOVALS:
+                case global::RalreRen.ResponseCodes.commandnode_not_deployable:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_UPDATES:
+                case global::RalreRen.ResponseCodes.not_enough_warfunds:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_UPDATES_AND_ADDITIONS_AND_REMOVALS:
+                case global::RalreRen.ResponseCodes.equipment_points_exceeded:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PLAYER_REMOVALS:
+                case global::RalreRen.ResponseCodes.equipment_cant_remove_last_item:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PLAYER_UPDATES:
+                case global::RalreRen.ResponseCodes.character_template_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_UPDATES_AND_PLAYER_REMOVALS:
+                case global::RalreRen.ResponseCodes.player_already_in_squad:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_UPDATES_AND_PLAYER_UPDATES:
+                case global::RalreRen.ResponseCodes.squad_slot_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_ADDITIONS_AND_PLAYER_UPDATES:
+                case global::RalreRen.ResponseCodes.player_not_owner:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_REMOVALS_AND_PLAYER_UPDATES:
+                case global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_ADDITIONS_AND_PLAYER_REMOVALS:
+                case global::RalreRen.ResponseCodes.squad_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)161, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_REMOVALS_AND_PLAYER_REMOVALS:
+                case global::RalreRen.ResponseCodes.squad_size_too_small:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)162, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_REMOVALS_AND_PLAYER_UPDATES_AND_ADDITIONS:
+                case global::RalreRen.ResponseCodes.squad_slot_in_use:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)163, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_PUCK_REMOVALS_AND_PLAYER_UPDATES_AND_REMOVALS:
+                case global::RalreRen.ResponseCodes.squad_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)164, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LAST_360_DATA_ALL:
+                case global::RalreRen.ResponseCodes.voucher_invalid_key:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)165, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RSLT_RESUPPLY_SUCCESS:
+                case global::RalreRen.ResponseCodes.voucher_only_valid_at_registration:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)166, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RSLT_RESUPPLY_FAILED:
+                case global::RalreRen.ResponseCodes.voucher_has_been_revoked:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)167, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RSLT_SPAWN_SUCCESS:
+                case global::RalreRen.ResponseCodes.voucher_already_used:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)168, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RSLT_SPAWN_FAILED:
+                case global::RalreRen.ResponseCodes.player_tier_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)169, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RSLT_NETWORK_ERROR:
+                case global::RalreRen.ResponseCodes.company_insufficientPrivileges:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)170, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NEED_TO_SHOW_RESUPPLY_SUCCEEDED:
+                case global::RalreRen.ResponseCodes.company_memberNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)171, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NEED_TO_SHOW_RESUPPLY_FAILED:
+                case global::RalreRen.ResponseCodes.company_playerNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)172, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NEED_TO_SHOW_SPAWN_SUCCEEDED:
+                case global::RalreRen.ResponseCodes.company_cannotKickSelf:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)173, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NEED_TO_SHOW_SPAWN_FAILED:
+                case global::RalreRen.ResponseCodes.company_playerAlreadyInCompany:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)174, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NEED_TO_SHOW_SERVER_ERROR:
+                case global::RalreRen.ResponseCodes.company_playerHasInvitationPending:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)175, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CAN_DO_RESUPPLY:
+                case global::RalreRen.ResponseCodes.company_companyIsFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)176, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DO_SHOW_WINNER_SCORE:
+                case global::RalreRen.ResponseCodes.company_companyNameAlreadyExists:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)177, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TRANSITION_INSTEAD_OF_PLAY:
+                case global::RalreRen.ResponseCodes.company_companyLongNameTooLong:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)178, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SAME_DEST_INSTEAD_OF_PLAY:
+                case global::RalreRen.ResponseCodes.company_companyLongNameTooShort:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)179, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SPAWN_CMD:
+                case global::RalreRen.ResponseCodes.company_companyLongNameInvalid:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)180, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RESUPPLY_CMD:
+                case global::RalreRen.ResponseCodes.company_companyShortNameTooLong:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)181, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CLEAR_ME:
+                case global::RalreRen.ResponseCodes.company_companyShortNameTooShort:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)182, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CLEAR_ME_SPAWN:
+                case global::RalreRen.ResponseCodes.company_companyShortNameInvalid:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)183, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CLEAR_ME_RESUPPLY:
+                case global::RalreRen.ResponseCodes.company_companyDescriptionTooLong:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)184, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CLEAR_ME_VOTE:
+                case global::RalreRen.ResponseCodes.company_invitationNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)185, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CLEAR_ME_BLOCK:
+                case global::RalreRen.ResponseCodes.company_companyNoLongerExists:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)186, dest);
                     break;
-                case global::RalreRen.ResponseCodes.IN_HNG_SERVER:
+                case global::RalreRen.ResponseCodes.notification_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)187, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PAUSED_SINCE_TEAM_IS_FULL:
+                case global::RalreRen.ResponseCodes.incorrect_notification_owner:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)188, dest);
                     break;
-                case global::RalreRen.ResponseCodes.UNPAUSE_SINCE_TEAM_IS_NOT_FULL:
+                case global::RalreRen.ResponseCodes.invalid_owner:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)189, dest);
                     break;
-                case global::RalreRen.ResponseCodes.UNREADY_SINCE_ONE_IS_NOT_READY:
+                case global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)190, dest);
                     break;
-                case global::RalreRen.ResponseCodes.READY_SINCE_ALL_ARE_READY:
+                case global::RalreRen.ResponseCodes.no_flying_armyresource:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)191, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PIG_AND_MEL_SAME_LOBBY:
+                case global::RalreRen.ResponseCodes.not_for_sale:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)192, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PIG_AND_MEL_NOT_SAME_LOBBY:
+                case global::RalreRen.ResponseCodes.price_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)193, dest);
                     break;
-                case global::RalreRen.ResponseCodes.READY_ZONE_PENDING:
+                case global::RalreRen.ResponseCodes.progression_locked:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)194, dest);
                     break;
-                case global::RalreRen.ResponseCodes.READY_ZONE_NOT_PENDING:
+                case global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)195, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LOCAL_HOST:
+                case global::RalreRen.ResponseCodes.vehicle_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)196, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LOCAL_EXCLUSIVE_HOST:
+                case global::RalreRen.ResponseCodes.vehicle_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)197, dest);
                     break;
-                case global::RalreRen.ResponseCodes.ALIEN_NETWORK:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)198, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LOCAL_NETWORK:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)199, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SAME_NETWORK:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
                     break;
-                case global::RalreRen.ResponseCodes.OK_TO_PLAY:
+                case global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
                     break;
-                case global::RalreRen.ResponseCodes.OK_FOR_EVERYBODY:
+                case global::RalreRen.ResponseCodes.ammo_template_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
                     break;
-                case global::RalreRen.ResponseCodes.COUNTED_BY_HOST:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PLAYED_BY_HOST:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
                     break;
-                case global::RalreRen.ResponseCodes.DISCOUNTED_BY_HOST:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SEND_START_COUNT:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)206, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SEND_STOP_COUNT:
+                case global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)207, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SEND_PLAY_COUNT:
+                case global::RalreRen.ResponseCodes.booster_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)208, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SEND_DISCOUNT_COUNT:
+                case global::RalreRen.ResponseCodes.booster_already_activated:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)209, dest);
                     break;
-                case global::RalreRen.ResponseCodes.MARK_DEBUG_VALUES:
+                case global::RalreRen.ResponseCodes.booster_empty:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)210, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PAGE_CHANGE:
+                case global::RalreRen.ResponseCodes.variant_incompatible:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)211, dest);
                     break;
-                case global::RalreRen.ResponseCodes.LOG_TO_SERVER:
+                case global::RalreRen.ResponseCodes.variant_not_equipped:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)212, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PING_SERVER:
+                case global::RalreRen.ResponseCodes.variant_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)213, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SCORE_FOR_BLUE:
+                case global::RalreRen.ResponseCodes.variant_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)214, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SCORE_FREEZE:
+                case global::RalreRen.ResponseCodes.variant_template_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)215, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SCORE_UNFREEZE:
+                case global::RalreRen.ResponseCodes.steam_id_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)216, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TIME_FOR_ALL_SET:
+                case global::RalreRen.ResponseCodes.commandnode_already_equipped:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)217, dest);
                     break;
-                case global::RalreRen.ResponseCodes.READY_FOR_BLUE:
+                case global::RalreRen.ResponseCodes.commandnode_already_unequipped:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)218, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TANK_UP_FOR_BLUE:
+                case global::RalreRen.ResponseCodes.equipment_not_allowed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)219, dest);
                     break;
-                case global::RalreRen.ResponseCodes.TANK_UP_FOR_MYSELF:
+                case global::RalreRen.ResponseCodes.battlefield_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)220, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_STARTING_OP_ADDRESS:
+                case global::RalreRen.ResponseCodes.deploy_location_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)221, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RECEIVING_STARTING_OP_HOST:
+                case global::RalreRen.ResponseCodes.a_bridge_too_far:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)222, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RECEIVING_STARTING_OP_HOST_ALREADY:
+                case global::RalreRen.ResponseCodes.message_invalid_recipient:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)223, dest);
                     break;
-                case global::RalreRen.ResponseCodes.CHECKING_STARTING_OP_HOST:
+                case global::RalreRen.ResponseCodes.message_invalid_replyTo:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)224, dest);
                     break;
-                case global::RalreRen.ResponseCodes.READY_STARTING_OP_HOST:
+                case global::RalreRen.ResponseCodes.battle_report_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)225, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PING_STARTING_OP_ADDRESS:
+                case global::RalreRen.ResponseCodes.commandnode_queued_for_resources:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)226, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WAITING_SECRET_FROM_START_OP:
+                case global::RalreRen.ResponseCodes.mission_faction_full:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)227, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WAITING_SECRET_FROM_STARTING_OP:
+                case global::RalreRen.ResponseCodes.offer_expired:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)228, dest);
                     break;
-                case global::RalreRen.ResponseCodes.WAITED_SECRET_FROM_STARTING_OP:
+                case global::RalreRen.ResponseCodes.player_not_premium:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)229, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NO_CONNECTION_TO_STARTING_OP:
+                case global::RalreRen.ResponseCodes.player_already_premium:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)230, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NO_RESPONSE_TO_STARTING_OP:
+                case global::RalreRen.ResponseCodes.equipment_broken:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)231, dest);
                     break;
-                case global::RalreRen.ResponseCodes.NO_ANSWER_TO_STARTING_OP:
+                case global::RalreRen.ResponseCodes.equipment_depleted:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)232, dest);
                     break;
-                case global::RalreRen.ResponseCodes.FAIL_TO_STARTING_OP:
+                case global::RalreRen.ResponseCodes.vehicle_broken:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)233, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_STARTING_OP_SECRET:
+                case global::RalreRen.ResponseCodes.player_not_in_war:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)234, dest);
                     break;
-                case global::RalreRen.ResponseCodes.RECEIVING_STARTING_OP_SECRET:
+                case global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)235, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PASSED_STARTING_OP:
+                case global::RalreRen.ResponseCodes.weapon_ammo_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)236, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_I_AM_WAITING_INFO:
+                case global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)237, dest);
                     break;
-                case global::RalreRen.ResponseCodes.I_AM_WAITING_INFO_SENT:
+                case global::RalreRen.ResponseCodes.character_already_added:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)238, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_WHOS_WAITING_INFO:
+                case global::RalreRen.ResponseCodes.operation_not_permitted:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)239, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_IS_EXPERIENCED:
+                case global::RalreRen.ResponseCodes.invalid_currency:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)240, dest);
                     break;
-                case global::RalreRen.ResponseCodes.INFO_SEND_TIMEOUT:
+                case global::RalreRen.ResponseCodes.not_enough_morale:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)241, dest);
                     break;
-                case global::RalreRen.ResponseCodes.INFO_RECEIVE_TIMEOUT:
+                case global::RalreRen.ResponseCodes.membership_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)242, dest);
                     break;
-                case global::RalreRen.ResponseCodes.SENDING_BLUE_IS_HERE:
+                case global::RalreRen.ResponseCodes.steam_not_logged_on:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)243, dest);
                     break;
-                case global::RalreRen.ResponseCodes.BLUE_IS_HERE_SENT:
+                case global::RalreRen.ResponseCodes.progression_already_unlocked:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)244, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS:
+                case global::RalreRen.ResponseCodes.account_locked:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)245, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_HOME_SCORE:
+                case global::RalreRen.ResponseCodes.equipment_not_owned_by_character:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)246, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_AWAY_SCORE:
+                case global::RalreRen.ResponseCodes.store_bundle_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)247, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_SCORES:
+                case global::RalreRen.ResponseCodes.store_bundle_not_for_sale:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)248, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_TIMER:
+                case global::RalreRen.ResponseCodes.store_discount_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)249, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_TIM_SCO:
+                case global::RalreRen.ResponseCodes.store_discount_not_active:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)250, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_SECS:
+                case global::RalreRen.ResponseCodes.store_discount_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)251, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_SCO_SEC:
+                case global::RalreRen.ResponseCodes.pricing_mismatch:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)252, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_TIM_SEC:
+                case global::RalreRen.ResponseCodes.invite_pending:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)253, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PS_EVERYTHING:
+                case global::RalreRen.ResponseCodes.invite_accepted:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)254, dest);
                     break;
-                case global::RalreRen.ResponseCodes.PERMISSION_DENIED:
+                case global::RalreRen.ResponseCodes.player_ignored:
                     // 255 still fits in two varint bytes, 0xFF 0x01. Every number in this switch
                     // is at most 268, so the value never takes more than two bytes.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)255, dest);
                     break;
-                case global::RalreRen.ResponseCodes.I_AM_SPEC:
+                case global::RalreRen.ResponseCodes.not_enough_squad_points:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)256, dest);
                     break;
-                case global::RalreRen.ResponseCodes.I_AM_NOT_SPEC:
+                case global::RalreRen.ResponseCodes.squad_leader_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)257, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YOU_ARE_NOT_SPEC:
+                case global::RalreRen.ResponseCodes.squad_type_not_found:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)258, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YOU_ARE_SPEC:
+                case global::RalreRen.ResponseCodes.squad_support_slot_not_removable:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)259, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YOU_ARE_REF:
+                case global::RalreRen.ResponseCodes.squad_does_not_support_resource:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)260, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YOU_ARE_NOT_REF:
+                case global::RalreRen.ResponseCodes.squad_in_locked_state:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)261, dest);
                     break;
-                case global::RalreRen.ResponseCodes.I_AM_REF_TREE:
+                case global::RalreRen.ResponseCodes.squad_members_not_ready:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)262, dest);
                     break;
-                case global::RalreRen.ResponseCodes.I_AM_PRE_REF:
+                case global::RalreRen.ResponseCodes.squad_not_eligible:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)263, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YOU_ARE_NOT_PRE_REF:
+                case global::RalreRen.ResponseCodes.character_id_needed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)264, dest);
                     break;
-                case global::RalreRen.ResponseCodes.I_AM_PAUSER:
+                case global::RalreRen.ResponseCodes.invalid_steam_id:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)265, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YOU_ARE_THIRD_MAN:
+                case global::RalreRen.ResponseCodes.steam_call_failed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)266, dest);
                     break;
-                case global::RalreRen.ResponseCodes.YOU_ARE_NOT_THIRD_MAN:
+                case global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)267, dest);
                     break;
                 // Any value with no case above, such as an integer cast to ResponseCodes that
