@@ -14,14 +14,14 @@ public sealed partial class MySerializer : TypeModel {
       var val1 = obj.missionId;
       // Scalar fields are written even when they are 0, with no default-value skipping. A
       // missionId of 0 still costs two bytes: the header byte 0x08 and a single 0x00.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
       // WriteInt64 uses a plain varint, so a small positive id is short and a negative one is
       // long. For example, 300 takes 2 bytes after the header, while -1 takes 10.
       ProtoWriter.WriteInt64(val1, ctx);
       
       // (field Int64 long winnerFactionTemplateId)
       var val2 = obj.winnerFactionTemplateId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val2, ctx);
       
       // extra data...
@@ -91,7 +91,7 @@ public sealed partial class MySerializer : TypeModel {
       if(obj.GetType() != typeof(global::RalreRen.EndMissionResponse)) {ThrowUnexpectedSubtype(typeof(global::RalreRen.EndMissionResponse), obj.GetType());}
       // (field Int64 long missionId)
       var val1 = obj.missionId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val1, ctx);
       
       // extra data...
@@ -140,7 +140,7 @@ public sealed partial class MySerializer : TypeModel {
   {
         // The enum value is written under field number 1, with the header written here rather than
         // by the caller.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         // EPlayerReportCategory starts its wire numbers at 0, while EPlayerReportStatus and
         // EWeaponType start at 1. Misconduct is therefore the only member in these three enums
         // that is sent as 0.
@@ -176,7 +176,7 @@ public sealed partial class MySerializer : TypeModel {
   // EPlayerReportStatus
   private static void Write(global::RalreRen.EPlayerReportStatus obj, ProtoWriter ctx)
   {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         // Wire numbers run 1 to 4. A member with no branch here, including one whose underlying
         // value is 0, goes to ThrowEnumException and is never written.
         if(obj==global::RalreRen.EPlayerReportStatus.eUnconfirmed)  { ProtoWriter.WriteInt32((int)1, ctx); }
@@ -205,7 +205,7 @@ public sealed partial class MySerializer : TypeModel {
   // EWeaponType
   private static void Write(global::RalreRen.EWeaponType obj, ProtoWriter ctx)
   {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
         // The mapping is explicit, so renumbering the C# enum members does not change the wire
         // format. Only editing these literals does, and the matching switch in Read has to be
         // changed with them. The values run 1 to 11, for example perk is sent as 11.
@@ -254,7 +254,7 @@ public sealed partial class MySerializer : TypeModel {
       if(obj.GetType() != typeof(global::RalreRen.ExperienceLevels)) {ThrowUnexpectedSubtype(typeof(global::RalreRen.ExperienceLevels), obj.GetType());}
       // (field Int64 long id)
       var val1 = obj.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val1, ctx);
       
       // (field String rankXp)
@@ -435,12 +435,12 @@ public sealed partial class MySerializer : TypeModel {
       if(obj.GetType() != typeof(global::RalreRen.faction)) {ThrowUnexpectedSubtype(typeof(global::RalreRen.faction), obj.GetType());}
       // (field Int64 long id)
       var val1 = obj.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val1, ctx);
       
       // (field Int64 long factiontemplateid)
       var val2 = obj.factiontemplateid;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val2, ctx);
       
       // (field Int64 long supremecommand)
@@ -448,12 +448,12 @@ public sealed partial class MySerializer : TypeModel {
       // The field number jumps from 2 to 4 here, so nothing is written under 3. On read, a field 3
       // falls to the default branch and is kept as extension data, so giving 3 a new meaning would
       // change how existing payloads are read.
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val3, ctx);
       
       // (field Int64 long war)
       var val4 = obj.war;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val4, ctx);
       
       // (field Single float underdogBonusXpMultiplier)
@@ -562,27 +562,27 @@ public sealed partial class MySerializer : TypeModel {
       if(obj.GetType() != typeof(global::RalreRen.FactionResourceConsumption)) {ThrowUnexpectedSubtype(typeof(global::RalreRen.FactionResourceConsumption), obj.GetType());}
       // (field Int64 long id)
       var val1 = obj.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val1, ctx);
       
       // (field Int64 long factionId)
       var val2 = obj.factionId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val2, ctx);
       
       // (field Int64 long warId)
       var val3 = obj.warId;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val3, ctx);
       
       // (field Int64 long factionHQCommandNodeWarInstanceId)
       var val4 = obj.factionHQCommandNodeWarInstanceId;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val4, ctx);
       
       // (field Int64 long armyResourceCategoryId)
       var val5 = obj.armyResourceCategoryId;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val5, ctx);
       
       // (field String previousConsumptionTimeStamp)
@@ -596,7 +596,7 @@ public sealed partial class MySerializer : TypeModel {
       
       // (field Int32 int previousConsumptionValue)
       var val7 = obj.previousConsumptionValue;
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, ctx);
       // WriteInt32 is a plain varint, not zigzag, so a negative previousConsumptionValue is
       // sign-extended to 10 bytes. For example, -1 takes 10 bytes after the header, while 5 takes
       // 1.
@@ -604,14 +604,14 @@ public sealed partial class MySerializer : TypeModel {
       
       // (field Int32 int supplyQueueHead)
       var val8 = obj.supplyQueueHead;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, ctx);
       // supplyQueueHead and supplyQueueTail are sent separately with no check between them. The
       // encoder places no ordering rule on the two.
       ProtoWriter.WriteInt32(val8, ctx);
       
       // (field Int32 int supplyQueueTail)
       var val9 = obj.supplyQueueTail;
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, ctx);
       ProtoWriter.WriteInt32(val9, ctx);
       
       // extra data...
@@ -746,34 +746,34 @@ public sealed partial class MySerializer : TypeModel {
       if(obj.GetType() != typeof(global::RalreRen.FactionResourceProduction)) {ThrowUnexpectedSubtype(typeof(global::RalreRen.FactionResourceProduction), obj.GetType());}
       // (field Int64 long id)
       var val1 = obj.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val1, ctx);
       
       // (field Int64 long factionId)
       var val2 = obj.factionId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val2, ctx);
       
       // (field Int64 long warId)
       var val3 = obj.warId;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val3, ctx);
       
       // (field Int64 long factionHQCommandNodeWarInstanceId)
       var val4 = obj.factionHQCommandNodeWarInstanceId;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val4, ctx);
       
       // (field Int64 long armyResourceCategoryId)
       var val5 = obj.armyResourceCategoryId;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val5, ctx);
       
       // (field Int64 long armyResourceProductionTemplateId)
       var val6 = obj.armyResourceProductionTemplateId;
       // Field 6 is a long template id here, while in FactionResourceConsumption field 6 is a
       // string. This is a different wire type under the same number.
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, ctx);
       ProtoWriter.WriteInt64(val6, ctx);
       
       // (field String nextRunTimeStamp)
@@ -786,13 +786,13 @@ public sealed partial class MySerializer : TypeModel {
       
       // (field Int32 int nextProductionValue)
       var val8 = obj.nextProductionValue;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, ctx);
       ProtoWriter.WriteInt32(val8, ctx);
       
       // (field Int32 int warStartValue)
       var val9 = obj.warStartValue;
       // warStartValue is an int32 varint, so a negative value takes 10 bytes.
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, ctx);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, ctx);
       ProtoWriter.WriteInt32(val9, ctx);
       
       // extra data...

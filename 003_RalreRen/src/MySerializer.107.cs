@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model. Each Write method fixes the field numbers and the
 /// enum-to-wire-number mapping for its type.
 /// </summary>
-public sealed class MySerializer : TypeModel {
+public sealed partial class MySerializer : TypeModel {
 	/// <summary>
 	/// Writes one GetAssaultTeamStatsResponse as fields 1 to 7 in ascending order, all as varints:
 	/// the result code, rank, xp, nextLevelUpXp, battles, battlesWon and commandNodeDefinitionId.

@@ -11,7 +11,7 @@ using ProtoBuf;
 #pragma warning disable CS3021
 #pragma warning disable IDE1006
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
 	private static void Write(RalreRen.GetBattleReportRequest obj, ProtoWriter writer)
 	{
@@ -22,7 +22,7 @@ public sealed class MySerializer : TypeModel
 			foreach (long item in list2)
 			{
 				// Written unpacked: one header per element, so an empty list writes nothing.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(item, writer);
 			}
 		}
@@ -56,7 +56,7 @@ public sealed class MySerializer : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list2.Add(reader.ReadInt64());
 					}

@@ -11,7 +11,7 @@ public sealed partial class MySerializer : TypeModel {
     if (((object)obj).GetType() != typeof(global::RalreRen.GetBattleReportResponse))
         TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.GetBattleReportResponse), ((object)obj).GetType());
     global::RalreRen.ResponseCodes val2 = obj.result;
-    ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
     // The field header is already written, so an undefined code throws mid-message instead of
     // emitting a value readers cannot map.
     if (Enum.IsDefined(typeof(global::RalreRen.ResponseCodes), val2))

@@ -299,7 +299,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         }
         int tmp = actual.dummy;
         if (tmp != default(int)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(actual, dest);

@@ -24,7 +24,7 @@ public sealed partial class MySerializer : TypeModel
         // Field 1 is the status code as a varint. The header is written before the value is
         // checked. So when the default branch throws, the header has already gone out and dest
         // holds a partial message. Callers must discard dest after an exception, never flush it.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
         val = obj.response;
         // Each enum member maps to an explicit wire number. The wire number is not the member's
         // underlying value, and the case order follows neither. Moving or renumbering a member in

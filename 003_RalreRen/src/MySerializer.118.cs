@@ -12,7 +12,7 @@ public sealed partial class MySerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (global::RalreRen.GetMissionListRequest), obj.GetType());
     long num = obj.characterId;
     // Written even when zero, so the field is always present on the wire as field 1, varint.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(num, writer);
     // Unknown fields captured on read are re-emitted after the known ones, so a message passes
     // through without losing them.
@@ -141,7 +141,7 @@ public sealed partial class MySerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (global::RalreRen.GreenlightMissionRequest), obj.GetType());
     int num = obj.greenlight;
     // This message uses field number 3; the peer's schema must use the same number.
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num, writer);
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }

@@ -73,7 +73,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		long num = obj.id;
 		// The id is written even when it is zero, but a null address is left out entirely.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 		string text = obj.pingServiceConnect;
 		if (text != null)

@@ -13,7 +13,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {   // hostingCenterId
             long val = obj.hostingCenterId;
             
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Fields are written even when zero, so the receiver always sees them. A negative id
             // is encoded as a 10-byte varint, because Int64 is sign-extended rather than
             // zigzag-encoded, while 150 takes two bytes (0x96 0x01).
@@ -22,7 +22,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {   // ping
             int val = obj.ping;
             
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // With header byte 0x10 (field 2 << 3 | varint 0), a ping of 150 goes out as 10 96 01.
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
@@ -78,13 +78,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         {   // id
             long val = obj.id;
             
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         {   // ignorerid
             long val = obj.ignorerid;
             
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         {   // ignoredname
@@ -144,7 +144,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // When the enum is written as a message of its own, its value goes in field 1, header byte
         // 0x08. The numbers 0 and 1 are fixed wire values and must not follow any later
         // renumbering of the C# enum members.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case RalreRen.IgnorePlayerAction.Add:
@@ -191,7 +191,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             RalreRen.IgnorePlayerAction val = obj.ignoreAction;
             // The header is written before the value is checked, so an invalid enum throws partway
             // through the message and leaves the output unusable.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
                 case RalreRen.IgnorePlayerAction.Add:
@@ -254,7 +254,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             RalreRen.IgnorePlayerChangeResponseCode val = obj.response;
             // The codes go on the wire as 0 to 3: Added 0, Removed 1, FailedAdd 2, FailedRemove 3.
             // Both directions and the standalone enum serializer must keep this same table.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
                 case RalreRen.IgnorePlayerChangeResponseCode.Ok:
@@ -314,7 +314,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         // This standalone form writes the code as field 1 and uses the same 0 to 3 table as the
         // response message.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case RalreRen.IgnorePlayerChangeResponseCode.Ok:
@@ -364,7 +364,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
         {   // partId
             long val = obj.partId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         {   // fieldId
@@ -449,7 +449,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             // The invitee id is always sent, so 0 is transmitted rather than left out.
             long val = obj.playerToInvite;
             
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

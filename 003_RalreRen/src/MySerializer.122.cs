@@ -1,4 +1,4 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Builds or fills an InviteToCompanyResponse from a protobuf stream. Field 1 is the result

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// field numbers and wire types used here must match what the other side expects, or messages will
 /// fail to decode or lose data.
 /// </summary>
-public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Decodes a JoinMatchMakingResponse, whose only known field is 1, the response code. Any other

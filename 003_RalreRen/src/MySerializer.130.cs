@@ -21,7 +21,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			// The header for field 1 is written before the value is looked up. If the switch
 			// reaches the default branch and throws, the header is already in the destination, so
 			// the caller must discard the partly written output.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			// Each enum member is mapped to its wire number explicitly rather than cast. The
 			// number on the wire is therefore whatever the matching case writes, not the member's
 			// position in this list. A member with no case here throws instead of being sent.
@@ -783,7 +783,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			// The mission id is written on every call, even when it is 0. A reader always finds
 			// field 2.
 			System.Int64 val = obj.missionId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			// Int64 is written as a plain varint, not zigzag. A negative id therefore always takes
 			// 10 bytes, while a small positive id such as 5 takes one byte.
 			ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -792,7 +792,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			// The session id follows the same rules as missionId: it is always written, and
 			// negative values take 10 bytes.
 			System.Int64 val = obj.missionSessionId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 		}
 		// A null connect string leaves field 4 out entirely, so the reader sees it as absent. An

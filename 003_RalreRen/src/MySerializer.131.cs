@@ -3,7 +3,7 @@
 /// methods is bound to a wire field number, so a number must keep its meaning on both ends of the
 /// connection.
 /// </summary>
-public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 {
 /// <summary>
 /// Reads a JoinMissionResponse by merging fields into obj, or into a new instance when obj is null.
@@ -820,7 +820,7 @@ private static void Write(global::RalreRen.KickFromCompanyRequest obj, global::P
 if ((object)((object)obj).GetType() != (object)typeof(global::RalreRen.KickFromCompanyRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.KickFromCompanyRequest), ((object)obj).GetType());
             // Field 1 is always written, even when playerToKick is 0. Readers therefore always see
             // the field. A zero costs one varint byte, so field 1 takes two bytes in total.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             long __playerToKick = obj.playerToKick;
             // The value is written as a signed 64-bit varint, with no zigzag encoding. A negative
             // id therefore takes ten bytes, while, for example, 300 takes two.

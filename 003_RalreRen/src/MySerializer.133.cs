@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
     /// Writes one KickFromCompanyResponse: the result code as field 1 (varint), then any extension

@@ -2,7 +2,7 @@ using RalreRen;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
 	private static KickFromCompanyResponse Read(KickFromCompanyResponse obj, ProtoReader source)
 	{

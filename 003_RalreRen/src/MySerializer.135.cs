@@ -1,5 +1,4 @@
 using RalreRen;
-using ZenmeRo_Stuct;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

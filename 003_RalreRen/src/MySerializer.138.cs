@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// method fills the instance it is given, or creates one on demand, and returns the instance that
 /// was filled.
 /// </summary>
-public sealed class MySerializer : TypeModel {
+public sealed partial class MySerializer : TypeModel {
     /// <summary>
     /// Reads a LeaveSupplyQueueResponse. Only field 2 is decoded, as the status code. Every other
     /// field number, including 1, is kept as extension data, so unknown fields survive a read and

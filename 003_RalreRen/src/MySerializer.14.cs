@@ -2,7 +2,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(global::RalreRen.AddCharacterStatisticsResponse obj, ProtoBuf.ProtoWriter dest) {
     if (obj.GetType() != typeof(global::RalreRen.AddCharacterStatisticsResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.AddCharacterStatisticsResponse), obj.GetType());
     global::RalreRen.ResponseCodes tmp5 = obj.response;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch (((int)(tmp5))) {
       case 0 : ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), dest); break;
       case 1 : ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), dest); break;
@@ -249,19 +249,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
       default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp5); break;
     }
     long tmp6 = obj.characterId;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt64(tmp6, dest);
     int tmp7 = obj.characterXP;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp7, dest);
     long tmp8 = obj.ribbonTemplateId;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt64(tmp8, dest);
     int tmp9 = obj.ribbonValue;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
     int tmp10 = obj.ribbonLevel;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }

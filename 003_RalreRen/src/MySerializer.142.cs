@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Its field numbers, wire types and enum numbers must match whatever the peer uses to read the
 /// message.
 /// </summary>
-public sealed class MySerializer : TypeModel {
+public sealed partial class MySerializer : TypeModel {
     /// <summary>
     /// The method writes field 1 (the session number), then field 2 (the result code), then any
     /// retained extension data, in that order. It rejects subtypes and result codes missing from
@@ -26,7 +26,7 @@ public sealed class MySerializer : TypeModel {
             long val = obj.sessionid;
             // The header for field 1 with varint wire type is the single byte (1 << 3) | 0 = 0x08.
             // Together with the value, a session number of 300 is written as 0x08 0xAC 0x02.
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The value is written as a plain signed varint, not zigzag encoded. A negative
             // session number therefore takes the full ten bytes, while small positive values take
             // one or two.
@@ -37,7 +37,7 @@ public sealed class MySerializer : TypeModel {
             // The header for field 2 with varint wire type is the single byte (2 << 3) | 0 = 0x10.
             // It is written before the switch, so it is already emitted when an unknown code makes
             // the default branch throw.
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Each enum member is mapped to its wire number explicitly, so the bytes depend on
             // this table and not on the enum's underlying values. The peer decodes these numbers,
             // so changing any of them breaks messages already exchanged. The numbers are positions

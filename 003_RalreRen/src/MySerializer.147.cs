@@ -6,16 +6,16 @@ private static void Write(global::RalreRen.LoginQueueUpdate obj, ProtoWriter des
 {
 if(obj.GetType() != typeof(global::RalreRen.LoginQueueUpdate)) ThrowUnexpectedSubtype(typeof(global::RalreRen.LoginQueueUpdate), obj.GetType());
 int tmp = obj.positionInQueue;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 bool tmp2 = obj.mayProceed;
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteBoolean(tmp2, dest);
 int tmp3 = obj.originalId;
-ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
 global::RalreRen.ResponseCodes tmp4 = obj.result;
-ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 switch (tmp4)
 {
 case global::RalreRen.ResponseCodes.fail: ProtoBuf.ProtoWriter.WriteInt32((int)tmp4, dest); break;

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// LoginQueueUpdate from a ProtoReader without reflection, so any change to the message's field
 /// numbers or wire types must be mirrored here by hand.
 /// </summary>
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
 #pragma warning disable 1591, 0612
     /// <summary>

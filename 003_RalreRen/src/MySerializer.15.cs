@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : TypeModel	// generated
+public sealed partial class MySerializer : TypeModel	// generated
 {
 	static RalreRen.AddCharacterStatisticsResponse Read(RalreRen.AddCharacterStatisticsResponse r, ProtoBuf.ProtoReader source)
 	{
@@ -114,17 +114,4 @@ public sealed class MySerializer : TypeModel	// generated
 		return r;
 	}
 
-	static bool IsKnownResponseCode(int value)
-	{
-		// Accepted codes are 0–116, 121–126 and 150–268; 117–120 and 127–149 are rejected.
-		if (value >= 0 && value <= 116)
-		{
-			return true;
-		}
-		if (value >= 121 && value <= 126)
-		{
-			return true;
-		}
-		return value >= 150 && value <= 268;
-	}
 }

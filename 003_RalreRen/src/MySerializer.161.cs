@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net serializer for two message types; each Read keeps fields it does not
 /// recognise as extension data, and each Write appends that data back.
 /// </summary>
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
     /// Reads a playerresponse. Field 1 is the status code as an Int32 varint; all other fields are
@@ -323,7 +323,7 @@ public sealed class MySerializer : TypeModel
 		{
 			// Field number 1 with Varint wire type must match the case 1 / ReadInt32 pair in the
 			// Read method below, or round trips fail.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		// Written last, after the known field, so the unknown fields from a read are passed on

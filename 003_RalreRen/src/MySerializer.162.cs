@@ -7,7 +7,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     private  static void Write(RalreRen.PlayerVerificationStatusResponse obj, ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(RalreRen.PlayerVerificationStatusResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.PlayerVerificationStatusResponse), obj.GetType());
-        RalreRen.ResponseCodes toWrite0;toWrite0 = obj.msg;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);switch(toWrite0)
+        RalreRen.ResponseCodes toWrite0;toWrite0 = obj.msg;ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);switch(toWrite0)
         {
             case RalreRen.ResponseCodes.fail : ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest); break;
             case RalreRen.ResponseCodes.ok : ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest); break;

@@ -70,7 +70,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(RalreRen.QueryBannedMachineResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.QueryBannedMachineResponse), instance.GetType());
         bool isBanned =  instance.isBanned;
         // isBanned is written even when false, so field 1 is always present on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isBanned, writer);
         string banReason =  instance.banReason;
         // A null reason leaves field 2 out entirely, and the reader then leaves banReason
@@ -139,7 +139,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         long battlefieldId =  instance.BattlefieldID;
         // This is a plain varint, not zigzag. A negative ID such as -1 takes ten bytes, where 1
         // takes one.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(battlefieldId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }

@@ -1,4 +1,4 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Builds a RedeemVoucherResponse from a protobuf stream, or fills the instance passed in. The
 	/// reader only knows field 1, the result code. Every other field is kept as extension data so
@@ -1052,7 +1052,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel {
 		// The header for field 1 with wire type Varint is the single byte 0x08. For example,
 		// channel_id 300 encodes as 08 AC 02. A negative id is sign-extended to 64 bits and always
 		// takes 10 varint bytes.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
 		// Unknown fields kept from an earlier read are written after the known field, so they pass
 		// through unchanged.

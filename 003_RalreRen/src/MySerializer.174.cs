@@ -8,7 +8,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		if (((object)a).GetType() != (object)typeof(RalreRen.remove_chatchannel_response)) { TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.remove_chatchannel_response), ((object)a).GetType()); }
 		var c = a.response;
 
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 
 		switch (c)
 		{

@@ -229,7 +229,7 @@ public sealed partial class MySerializer : TypeModel
             long val = obj.player_id;
             // Field number 2 and the varint wire type must match case 2 in Read. Changing either
             // breaks messages already in use.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val, writer);
         }
         bool val1 = obj.addToIgnoreList;
@@ -237,7 +237,7 @@ public sealed partial class MySerializer : TypeModel
         // false, so both sides agree without the field being sent.
         if (val1 != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val1, writer);
         }
         // Extension data captured by Read is written back last. This is what lets unknown fields

@@ -2,13 +2,13 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using RalreRen;
 
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::RalreRen.RemoveFromFriendsListResponse a, ProtoWriter b)
     {
         if (a.GetType() != typeof(global::RalreRen.RemoveFromFriendsListResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.RemoveFromFriendsListResponse), a.GetType());
         global::RalreRen.ResponseCodes c = a.response;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         switch (c)
         {
             default:

@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
 /// <summary>
 /// Reads a RemoveFromFriendsListResponse from the stream, filling the instance passed in or
@@ -313,7 +313,7 @@ if(((object)obj.GetType() != (object)typeof(global::RalreRen.RemoveInsigniaReque
 long value3 = obj.insigniaId;
 // Field 1 as a varint. A negative id costs ten bytes, since int64 varints are not zig-zag encoded;
 // for example -1 takes ten bytes while 1 takes one.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 // Extension data goes after the known field so unknown fields read earlier are echoed back
 // unchanged.
 ProtoWriter.WriteInt64(value3, dest);ProtoWriter.AppendExtensionData((IExtensible)obj, dest);

@@ -11,7 +11,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     
         RalreRen.RemoveInsigniaResponse.RemoveInsigniaStatus status = obj.status;
         // Field 1 is always written, even when the status was never set.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Wire codes REMOVED=1, ERROR=2, BAD_REQUEST=3 are fixed and need not match the enum's own
         // numbers; the Read methods use the same table, and changing it breaks existing peers.
         switch (status)
@@ -112,7 +112,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(RalreRen.RemoveInsigniaResponse.RemoveInsigniaStatus value, ProtoBuf.ProtoWriter writer)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case RalreRen.RemoveInsigniaResponse.RemoveInsigniaStatus.REMOVED:
@@ -181,7 +181,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     
         long sessionId = obj.squadMemberSessionId;
         // Plain varint int64: 300 takes 2 bytes, but any negative id such as -1 takes 10.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(sessionId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }

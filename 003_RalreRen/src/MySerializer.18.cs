@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// AddPlayerReportRequest. Each method handles a single concrete type and does not dispatch on
 /// subtypes.
 /// </summary>
-public sealed class MySerializer : TypeModel {
+public sealed partial class MySerializer : TypeModel {
 	/// <summary>
 	/// Reads fields until ReadFieldHeader returns 0 at the end of the message. The value passed in
 	/// may be null, and a new instance is created on first need. The method always returns a
@@ -815,13 +815,13 @@ public sealed class MySerializer : TypeModel {
 			// The reported player is written even when it is 0, so the field is always present on
 			// the wire.
 			long tmp = value.reportedplayer;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		{
 			// The category is always written, including Unknown, which goes out as 0.
 			RalreRen.EPlayerReportCategory tmp = value.category;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			RalreRen.EPlayerReportCategory tmp2 = tmp;
 			// Each enum member is mapped to a fixed wire number. Renumbering the enum in code
 			// therefore does not change what is sent. For example, MatchmakingMisconduct is always
@@ -855,7 +855,7 @@ public sealed class MySerializer : TypeModel {
 		if(value.actiongamesession != 0)
 		{
 			long tmp = value.actiongamesession;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		// Both null and empty chat logs are omitted. The reader therefore cannot tell an empty log
@@ -870,7 +870,7 @@ public sealed class MySerializer : TypeModel {
 		if(value.reporter != 0)
 		{
 			long tmp = value.reporter;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		// Written last, so unknown fields kept from an earlier read follow the known fields on the

@@ -1,4 +1,4 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     private static RalreRen.RemoveSquadResponse Read(RalreRen.RemoveSquadResponse value, ProtoBuf.ProtoReader source)
     {

@@ -835,7 +835,7 @@ public sealed partial class MySerializer : TypeModel
 		long num1 = value.weaponId;
 		// The header byte is (1 << 3) | 0 = 0x08. For example, weaponId 300 goes on the wire as 08
 		// AC 02.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// This is a plain int64 varint, not zigzag. A negative id therefore always takes the full
 		// 10 bytes on the wire.
 		ProtoWriter.WriteInt64(num1, writer);
@@ -852,13 +852,13 @@ public sealed partial class MySerializer : TypeModel
 		// pricingId is always sent as field 3, with header 0x18, even when it is 0. A value of 0
 		// still costs two bytes, 18 00.
 		long num2 = value.pricingId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num2, writer);
 		// discountId is always sent as field 4, with header 0x20, and also goes out when it is 0.
 		// The receiver cannot tell "no discount" from an explicit 0 unless it gives 0 that meaning
 		// itself.
 		long num3 = value.discountId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num3, writer);
 		// Extension data is written last, after the known fields. Unknown fields captured when
 		// this object was read are passed on unchanged, each with its original field number.

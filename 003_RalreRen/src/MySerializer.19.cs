@@ -69,7 +69,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         var value = obj.response;
         // The header is written before the value is checked, so an out-of-range value throws after
         // the header is already in the output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Only values 0 to 2 are written; anything else throws rather than emitting an unknown
         // number.
         switch((value)){
@@ -114,17 +114,17 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(RalreRen.AddProgressionUnlockRequest obj, ProtoWriter writer) {
         if ((object)((object)obj).GetType()!=(object)typeof(RalreRen.AddProgressionUnlockRequest))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AddProgressionUnlockRequest), ((object)obj).GetType());
         var value = obj.progressionUnlockId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The value is written as a plain varint, not ZigZag, so a negative id takes ten bytes.
         ProtoWriter.WriteInt64((long)(value), writer);
         var value1 = obj.characterId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64((long)(value1), writer);
         var value2 = obj.pricingId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt64((long)(value2), writer);
         var value3 = obj.discountId;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64((long)(value3), writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }

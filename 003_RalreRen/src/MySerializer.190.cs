@@ -800,7 +800,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
          tmp = obj.vehicleAmmoId;
          // Field 1 with wire type Varint gives the header byte (1 << 3) | 0 = 0x08. A
          // vehicleAmmoId of 300 then follows as the two bytes 0xAC 0x02.
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
       }
       {
@@ -809,7 +809,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
          // The header for field 2 is 0x10. WriteInt32 sign-extends, so a negative
          // repairToCondition such as -1 takes ten bytes on the wire, while a value like 100 takes
          // one byte, 0x64.
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
       }
       {
@@ -817,7 +817,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
          tmp = obj.maxConditionRepairPricingId;
          // The header for field 3 is 0x18. A pricing id of 0 is still sent, as 0x18 0x00, and the
          // receiver sees it as present with the value zero.
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
       }
       {
@@ -826,7 +826,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
          // The header for field 4 is 0x20. As with the other fields, a storeDiscountId of zero is
          // written out rather than skipped, so the receiver cannot tell "no discount" from
          // "discount id 0" by absence.
-         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
          global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
       }
       // Written last so that fields preserved from an earlier read follow the known ones. Field

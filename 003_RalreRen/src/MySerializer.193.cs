@@ -827,20 +827,20 @@ public sealed partial class MySerializer : TypeModel
 		long vehicleId = obj.vehicleId;
 		// The header byte is (field << 3) | wire type. For field 2 as varint that is (2 << 3) | 0
 		// = 16, or 0x10. A vehicleId of 300 then follows as 0xAC 0x02.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(vehicleId, dest);
 		int repairToCondition = obj.repairToCondition;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		// Written as a signed int32 varint, so a negative condition is encoded in 10 bytes.
 		ProtoWriter.WriteInt32(repairToCondition, dest);
 		long maxConditionRepairPricingId = obj.maxConditionRepairPricingId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(maxConditionRepairPricingId, dest);
 		int overrideCondition = obj.overrideCondition;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(overrideCondition, dest);
 		long storeDiscountId = obj.storeDiscountId;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(storeDiscountId, dest);
 		// Must come last so that unknown fields captured on read are re-emitted after the known
 		// ones. Duplicates of fields 2 to 6 inside the extension data would override the values

@@ -2,14 +2,14 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
 	private static void Write(global::RalreRen.RepairVehicleUpgradeResponse obj, ProtoWriter dest)
 	{
 		if(obj.GetType()!=typeof(global::RalreRen.RepairVehicleUpgradeResponse))
 			ThrowUnexpectedSubtype(typeof(global::RalreRen.RepairVehicleUpgradeResponse), obj.GetType());
 		var tmp = obj.response;
-	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	switch (tmp)
 	{
 		case RalreRen.ResponseCodes.fail: ProtoWriter.WriteInt32(0, dest); break;

@@ -722,7 +722,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         long tmp = value.weaponAmmoId;
         // A header for field 1 with varint wire type encodes as the single byte 0x08, which is (1
         // << 3) | 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt64 as a varint encodes negative values in ten bytes, because they are not
         // zigzag-encoded. Small positive IDs take one or two bytes; for example, 300 encodes as AC
         // 02.
@@ -731,18 +731,18 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // sign-extended to 64 bits and so also takes ten bytes.
         int tmp2 = value.repairToCondition;
         // Header byte 0x10, which is (2 << 3) | 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
         // maxConditionRepairPricingId goes out as field 3, the pricing entry used for the repair.
         long tmp3 = value.maxConditionRepairPricingId;
         // Header byte 0x18, which is (3 << 3) | 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
         // storeDiscountId goes out as field 4. It is written even when no discount applies, so the
         // receiver always sees the field.
         long tmp4 = value.storeDiscountId;
         // Header byte 0x20, which is (4 << 3) | 0.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(tmp4, dest);
         // Unknown fields captured at read time are written after the known ones. This keeps a
         // round trip lossless, and a reader that meets a field number twice keeps the last value.

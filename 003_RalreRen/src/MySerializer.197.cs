@@ -1,4 +1,4 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a RepairWeaponAmmoResponse as protobuf: field 1 holds the response code as a varint,

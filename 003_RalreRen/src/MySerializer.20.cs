@@ -12,7 +12,7 @@ public sealed partial class MySerializer : TypeModel
         ResponseCodes result = a.result;
         // Header precedes the value check, so an unknown code fails after field 1's header is
         // already written.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         int value = (int) result;
         // Only values in these three ranges are written; any other result code, including ones in
         // the gaps such as 117 or 130, throws instead of reaching the wire.

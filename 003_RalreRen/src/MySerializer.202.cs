@@ -1,8 +1,8 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(RalreRen.RepairWeaponResponse obj, ProtoBuf.ProtoWriter dest) {
     if ((object)(obj.GetType()) != (object)(typeof(RalreRen.RepairWeaponResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.RepairWeaponResponse), obj.GetType());
     RalreRen.ResponseCodes val = obj.response;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     switch (val) {
       case RalreRen.ResponseCodes.fail:  ProtoBuf.ProtoWriter.WriteInt32(((int)RalreRen.ResponseCodes.fail), dest); break;
       case RalreRen.ResponseCodes.ok:  ProtoBuf.ProtoWriter.WriteInt32(((int)RalreRen.ResponseCodes.ok), dest); break;

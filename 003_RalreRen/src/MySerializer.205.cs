@@ -17,7 +17,7 @@ using RalreRen;
             // written. A null value never reaches that throw: calling GetType on it raises a
             // NullReferenceException on this line instead.
             if (((object)(value).GetType()) != typeof(global::RalreRen.RequestBattleReportVeteranBonusResponse)) {
-                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.RequestBattleReportVeteranBonusResponse), (object)(value).GetType());
+                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.RequestBattleReportVeteranBonusResponse), (value).GetType());
             }
             // The code is read once into a local, so the value that is checked and the value that
             // is written are the same even if the field changes during the call.

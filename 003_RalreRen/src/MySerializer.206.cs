@@ -6,7 +6,7 @@ public sealed partial class MySerializer : TypeModel {
     private static void Write(RalreRen.ResetPlayerResponse obj, ProtoWriter dest) {
         if (((object)obj).GetType() != typeof(RalreRen.ResetPlayerResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.ResetPlayerResponse), ((object)obj).GetType());
         RalreRen.ResponseCodes val1 = obj.response;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (val1) {
             case RalreRen.ResponseCodes.fail: ProtoWriter.WriteInt32((int)0, dest); break;
             case RalreRen.ResponseCodes.ok: ProtoWriter.WriteInt32((int)1, dest); break;

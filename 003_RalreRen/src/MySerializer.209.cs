@@ -822,7 +822,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             long val = obj.notificationId;
             // The field number and wire type here must match case 1 in the Read method below, or a
             // round trip would send the value to the extension data instead.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         {
@@ -831,7 +831,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             int val = obj.notificationResponseCode;
             // The header for field 2 must stay in step with case 2 in Read. Negative Int32 values
             // are sign-extended to ten varint bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         // This re-emits unknown fields that Read buffered through AppendExtensionData, after the

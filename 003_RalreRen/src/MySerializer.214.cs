@@ -1,4 +1,4 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Maps a varint read from the wire to a ResponseCodes value. Only the listed numbers are
     /// accepted: 0 to 116, 121 to 126, and 150 to 268. Any other number, including 117 to 120, 127

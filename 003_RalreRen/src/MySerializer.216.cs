@@ -7,7 +7,7 @@ public sealed partial class MySerializer : TypeModel
 		// Subtypes are rejected because this writer emits only this type's fields.
 		if(obj.GetType() != typeof(RalreRen.RetreatCommandNodeResponse)) ThrowUnexpectedSubtype(typeof(RalreRen.RetreatCommandNodeResponse), obj.GetType());
 		ResponseCodes local = obj.msg;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		int value = (int)local;
 		// Only codes 0-116, 121-126 and 150-268 are written; anything else, such as 120 or 200000,
 		// throws instead of producing an undefined value on the wire.

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// This type model holds the hand-written per-type writers used by protobuf-net.
 /// </summary>
-public sealed class MySerializer : TypeModel {
+public sealed partial class MySerializer : TypeModel {
   /// <summary>
   /// Writes a SearchPlayersResponse as field 2 (result code), then field 3 (each found tag), then
   /// any carried extension data, in that fixed order. A null obj fails at the GetType call below

@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
 	/// <summary>
 	/// Fills obj from the stream, or creates it on the first field seen; fields arriving in any

@@ -1060,13 +1060,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     // therefore takes the full ten varint bytes on the wire, and a reader must decode it as a
     // 64-bit value to get the sign back.
     long valueOfId = (long)obj.id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt64(valueOfId, dest);
     // The type is sent as its underlying int value with no range check, so a value outside the
     // declared enum members is written unchanged. A reader such as the response reader above,
     // which rejects unknown numbers, would fail on it.
     int valueOfType = (int)obj.type;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(valueOfType, dest);
     string valueOfStartTime = obj.startTime;
     if (valueOfStartTime != null) {

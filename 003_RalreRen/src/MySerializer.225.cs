@@ -1,4 +1,4 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one set_combatbadge_response as protobuf: field 1 holds the result code, followed by
@@ -21,7 +21,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 			// The header goes out before the value is validated. Field 1 with wire type Varint is
 			// the single tag byte 0x08. If the code is unknown, the throw below leaves this header
 			// in the writer with no value after it, so the output cannot be used.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Each case fixes the wire number explicitly. The number a code receives comes from
 			// its case here, not from its position in the list, so reordering or inserting cases
 			// changes nothing on the wire. Changing a number changes what peers read.

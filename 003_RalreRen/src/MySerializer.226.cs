@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 using RalreRen;
 using ProtoBuf;
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
     /// Reads one set_combatbadge_response. The object is created only when the first field arrives,
@@ -829,19 +829,19 @@ public sealed class MySerializer : TypeModel
         // when its value is zero, so a zero still takes a header byte and a value byte on the
         // wire. Example: characterid 0 becomes the two bytes 0x08 0x00.
         long num = ((global::RalreRen.set_equipmentselection)value).characterid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
         // A negative long is not zigzag-encoded, so it always takes 10 bytes. A small positive
         // value such as 300 takes 2 bytes after the header.
         ProtoBuf.ProtoWriter.WriteInt64(num, source);
         // equipmentid is field 2, also varint-encoded as a 64-bit value. Its header byte is (2 <<
         // 3) | 0 = 0x10.
         long num2 = ((global::RalreRen.set_equipmentselection)value).equipmentid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
         ProtoBuf.ProtoWriter.WriteInt64(num2, source);
         // equipmentslot is field 3, written as a 32-bit varint. Its header byte is (3 << 3) | 0 =
         // 0x18.
         int num3 = ((global::RalreRen.set_equipmentselection)value).equipmentslot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, source);
         // A negative int is sign-extended to 64 bits before varint encoding, so a slot of -1 takes
         // 10 bytes, not 5. Values from 0 to 127 take a single byte.
         ProtoBuf.ProtoWriter.WriteInt32(num3, source);

@@ -7,7 +7,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         if ((object)(obj.GetType()) != (object)typeof(global::RalreRen.set_equipmentselection_response)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::RalreRen.set_equipmentselection_response), obj.GetType());
         global::RalreRen.ResponseCodes val = obj.msg;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (val)
         {
             case global::RalreRen.ResponseCodes.fail: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;

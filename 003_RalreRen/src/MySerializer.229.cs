@@ -1,4 +1,4 @@
-public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads a set_equipmentselection_response from the stream. When instance is null, an object is

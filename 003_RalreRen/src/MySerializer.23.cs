@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Writes messages field by field with fixed wire numbers, so the numbers in these methods must
 /// stay in step with whatever reads the messages on the other side.
 /// </summary>
-public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 {
     
     /// <summary>
@@ -26,7 +26,7 @@ public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
         // default, the header is already in the writer and the exception leaves a partly written
         // message, so a caller must not reuse that output after a failure. Field 1 with wire type
         // Varint gives the header byte (1 << 3) | 0 = 0x08.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Each enum member is mapped to its wire number by name, not by casting the enum to int.
         // Reordering or renumbering members in ResponseCodes therefore does not change what goes
         // on the wire. Only the case bodies below decide the wire numbers, and the reading side

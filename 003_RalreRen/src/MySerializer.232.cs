@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class MySerializer : TypeModel {
+public sealed partial class MySerializer : TypeModel {
   private static RalreRen.SetCommandNodeEquipmentResponse Read(RalreRen.SetCommandNodeEquipmentResponse object1, ProtoReader source){
     RalreRen.ResponseCodes _msg = default(RalreRen.ResponseCodes);
     int num;

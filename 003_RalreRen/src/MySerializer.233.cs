@@ -9,7 +9,7 @@ private static void Write(global::RalreRen.SetInventoryItemToCharacterResponse a
 		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SetInventoryItemToCharacterResponse), ((object)(a)).GetType());
 	}
 	global::RalreRen.ResponseCodes msg = a.msg;
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 	int value = (int)msg;
 	// Known response codes: 0-116, 121-126 and 150-268.
 	if ((value >= 0 && value <= 116) || (value >= 121 && value <= 126) || (value >= 150 && value <= 268)) {

@@ -28,7 +28,7 @@ public sealed partial class MySerializer : TypeModel
 				List<long> list = obj.messageRecipientIds;
 				if (list == null)
 				{
-					list = (obj.messageRecipientIds = new List<long>());
+					list = (new List<long>());
 				}
 				// Field 1 accepts both encodings: a length-delimited packed block, or separate
 				// entries, where the loop also takes directly following entries with the same

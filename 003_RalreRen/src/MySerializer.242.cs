@@ -3,7 +3,7 @@ using RalreRen;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
     private static SetPlayerSteamIdResponse Read(SetPlayerSteamIdResponse value, ProtoReader source)
     {
@@ -68,7 +68,7 @@ public sealed class MySerializer : TypeModel
         }
         long squadSessionId = value.squadSessionId;
         // squadSessionId has no default check, so field 1 is written even when it is zero.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, sink);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, sink);
         ProtoWriter.WriteInt64(squadSessionId, sink);
         string squadName = value.squadName;
         // Null and empty names are both omitted, so a reader cannot tell them apart.
@@ -80,13 +80,13 @@ public sealed class MySerializer : TypeModel
         long pricingId = value.pricingId;
         if (pricingId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, sink);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, sink);
             ProtoWriter.WriteInt64(pricingId, sink);
         }
         bool saveSessionState = value.saveSessionState;
         if (saveSessionState)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, sink);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, sink);
             ProtoWriter.WriteBoolean(saveSessionState, sink);
         }
         ProtoWriter.AppendExtensionData(value, sink);

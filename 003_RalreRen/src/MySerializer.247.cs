@@ -823,18 +823,18 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Field 1 is a signed 64-bit varint. A negative value takes the full ten bytes on the
         // wire, because Int64 varints are not zigzag-encoded.
         long squadSlotId = obj.SquadSlotId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(squadSlotId, dest);
         // Field 2 uses the same Int64 varint encoding as field 1, so a negative id also takes ten
         // bytes.
         long memberCharacterId = obj.memberCharacterId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(memberCharacterId, dest);
         // The status is sent as a raw Int32, not as an enum. The writer does no range check, so
         // any integer the caller sets goes out as is. With plain Int32 varint encoding, a negative
         // value is also sign-extended to ten bytes.
         int squadMemberSessionStatus = obj.squadMemberSessionStatus;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(squadMemberSessionStatus, dest);
         // Extension data kept from an earlier read is appended after the known fields. Unknown
         // fields therefore survive a read-then-write round trip.

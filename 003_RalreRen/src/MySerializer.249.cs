@@ -18,7 +18,7 @@ public sealed partial class MySerializer : TypeModel {
 	ThrowUnexpectedSubtype(typeof(global::RalreRen.SetSquadMemberStatusResponse), obj.GetType());global::RalreRen.ResponseCodes val = obj.response;
             // The header is written before the switch and no matter what the value is, so field 1
             // is always present, even for the default-like 0 (success).
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, ctx);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, ctx);
             // Wire numbers are mapped by hand and do not come from the enum's own values, so the
             // reading side must use this same table. Changing a number, or reusing one, makes
             // peers read a different code. The numbers run 0 to 116, then 121 to 126, then 150 to

@@ -10,7 +10,7 @@ using ProtoBuf.Meta;
 /// table and not on the numeric values of the ResponseCodes members. Changing a member's value in
 /// the enum does not change what goes on the wire, and the reverse also holds.
 /// </summary>
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one AddUserMetricResponse as a single field 1 holding a varint status number, then
@@ -30,7 +30,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
         // branch and throws, the header is already in the stream with no value after it. A caller
         // that catches the exception must discard the partial output rather than keep writing to
         // it.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each known member maps to a fixed int through WriteInt32, which emits a plain varint.
         // Values 0 to 127 take one byte after the tag. Values 128 and above take two, for example
         // 150 becomes 0x96 0x01 and 268 becomes 0x8C 0x02. Every case writes its value, zero

@@ -93,7 +93,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		int tutorial = message.tutorial;
 		// Field 1 is always emitted, even when tutorial is 0.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(tutorial, writer);
 		ProtoWriter.AppendExtensionData(message, writer);
 	}

@@ -303,14 +303,14 @@ public sealed partial class MySerializer : TypeModel
 		// them. With wire type Varint, field 1's header byte is (1 << 3) | 0 = 0x08, so
 		// characterId 5 is written as 08 05.
 		long queryField0 = (long)obj.characterId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// A negative value is written as a 64-bit two's-complement varint, which takes 10 bytes.
 		// For example, -1 costs 10 bytes rather than 1.
 		ProtoBuf.ProtoWriter.WriteInt64(queryField0, dest);
 		long queryField1 = (long)obj.variantId;
 		// Field 2's header byte is (2 << 3) | 0 = 0x10. For example, variantId 300 is written as
 		// 10 AC 02.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(queryField1, dest);
 		// Extension data goes after the known fields, so unknown fields kept by Read are sent back
 		// unchanged. The cast requires the type to implement IExtensible.

@@ -33,10 +33,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::RalreRen.SetVehicleAmmoAutoRepairRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SetVehicleAmmoAutoRepairRequest), obj.GetType());
         long x2 = obj.vehicleAmmoId;
         // Both fields are written unconditionally, even when zero, so the reader always sees them.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(x2, dest);
         int x9 = obj.autoRepair;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(x9, dest);
         // Unknown fields kept during reading are written back after the known ones, so they
         // survive a round trip.

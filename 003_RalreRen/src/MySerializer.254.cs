@@ -1,6 +1,5 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-using HnG_HotpGame;
 using RalreRen;
 public sealed partial class MySerializer : TypeModel {
 	private static void Write(SetVehicleAmmoAutoRepairResponse obj, ProtoWriter writer) {

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// protobuf-net's ProtoReader and ProtoWriter. The field numbers used here are the wire contract
 /// for these messages.
 /// </summary>
-public sealed class MySerializer : TypeModel {
+public sealed partial class MySerializer : TypeModel {
 
     /// <summary>
     /// Reads a SetVehicleAmmoResponse. Field 1 carries the result code, and every other field is

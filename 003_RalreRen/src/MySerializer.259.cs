@@ -3,7 +3,7 @@
 /// the protobuf wire format, so the numbers it writes form a wire contract with any peer that reads
 /// them.
 /// </summary>
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Emits field 2, the response code, then any extension data. A null message fails at the first

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 
     /// <summary>
     /// Decodes an AddUserMetricResponse. If obj is null, a new instance is created, so the method
@@ -813,7 +813,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel {
             // Every field is written, even when its value is 0, so the wire always carries all
             // three fields. For example, warBondTemplateId 0 is written as bytes 0x08 0x00.
             long val = obj.warBondTemplateId;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         {
@@ -821,12 +821,12 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel {
             // The header is (field number << 3) | wire type, so field 2 as a varint gives 0x10.
             // For example, pricingId 300 is written as 0x10 0xAC 0x02. A negative value takes 10
             // bytes as a varint.
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         {
             long val = obj.discountId;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         // Extension fields picked up when the object was read are written after the known fields.

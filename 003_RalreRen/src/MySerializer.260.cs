@@ -1,4 +1,4 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// This reads a SetVehicleAutoRepairResponse from the stream. When value is not null, it is
@@ -561,20 +561,20 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
 		// default values, so every message carries all three fields. A negative Int64 written as a
 		// plain varint takes the full ten bytes, for example -1 encodes as ten bytes, while 300
 		// encodes as two.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(__val__, dest);
 		// Field
 		global::System.Int64 __val1__ = value.vehicleId;
 		// Field 2 follows the same rule as field 1. vehicleId is always present on the wire, even
 		// when its value is zero.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(__val1__, dest);
 		// Field
 		global::System.Boolean __val2__ = value.doEquip;
 		// The flag is written as a varint, 1 for true and 0 for false. It is written even when
 		// false, so the reader on the other end always sees an explicit value for the equip or
 		// unequip choice.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(__val2__, dest);
 		// Extension data goes after the known fields. Any unknown fields captured when the object
 		// was read are written back out, so a round trip keeps them.

@@ -1,9 +1,9 @@
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(RalreRen.SetVehicleEquipmentResponse value, ProtoBuf.ProtoWriter writer) {
 		if(((object)(value.GetType())) != ((object)(typeof(RalreRen.SetVehicleEquipmentResponse))))
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.SetVehicleEquipmentResponse), ((object)(value.GetType())));
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.SetVehicleEquipmentResponse), ((value.GetType())));
 		RalreRen.ResponseCodes code = value.msg;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(code) {
 			case RalreRen.ResponseCodes.fail: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
 			case RalreRen.ResponseCodes.ok: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;

@@ -23,7 +23,7 @@ public sealed partial class MySerializer : TypeModel
         // already holds a field-1 varint header with no value after it, so that writer should not
         // be used for further output once the exception is raised. For field 1 with wire type
         // Varint the header is the single byte (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // This switch acts as an allow-list for ResponseCodes. Only the listed numeric values are
         // written, and every one is written as its own number, with no remapping. The accepted set
         // is 0 through 116, 121 through 126, and 150 through 268. The values 117 to 120 and 127 to

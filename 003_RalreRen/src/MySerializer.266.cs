@@ -19,13 +19,4 @@ public sealed partial class MySerializer : TypeModel {
     ProtoWriter.AppendExtensionData(response, writer);
   }
 
-  /// <summary>
-  /// Gaps 117–120 and 127–149 count as unknown.
-  /// </summary>
-  private static bool IsKnownResponseCode(int value) {
-    return (value >= 0 && value <= 116)
-        || (value >= 121 && value <= 126)
-        || (value >= 150 && value <= 268);
-  }
-
 }

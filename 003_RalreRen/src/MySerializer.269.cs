@@ -280,16 +280,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         if (!object.ReferenceEquals(value.GetType(), typeof(RalreRen.SetWeaponAmmoRequest))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.SetWeaponAmmoRequest), value.GetType()); }
         long weaponId = value.weaponId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(weaponId, writer);
         long weaponAmmoId = value.weaponAmmoId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(weaponAmmoId, writer);
         int slotIndex = value.slotIndex;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(slotIndex, writer);
         bool doEquip = value.doEquip;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(doEquip, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }

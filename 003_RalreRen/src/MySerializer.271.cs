@@ -5,7 +5,7 @@
 /// discovered by reflection at run time. Any change to the message or enum contracts must be
 /// mirrored by hand.
 /// </summary>
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one SetWeaponAmmoResponse as a single varint field, field 1 holding the status code,

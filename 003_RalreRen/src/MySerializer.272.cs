@@ -6,7 +6,7 @@ using global::ProtoBuf.Meta;
 /// per message type. The field numbers used here are the wire contract. The Write and the Read for
 /// the same type must use the same numbers, or values are silently dropped as unknown fields.
 /// </summary>
-public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Decodes a SetWeaponAmmoResponse from the reader. If obj is non-null it is filled in place;
@@ -831,13 +831,13 @@ public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
         // weaponId is written as a 64-bit varint. Small positive ids take few bytes, for example
         // 300 encodes in 2 bytes. Negative values always take 10 bytes.
         long weaponId = obj.weaponId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(weaponId, writer);
         // autoRepair is an int on the wire, not a bool, so any int32 value is carried as is.
         // Negative values are sign-extended to a 10-byte varint, which ReadInt32 on the reading
         // side turns back into the same int.
         int autoRepair = obj.autoRepair;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(autoRepair, writer);
         // Unknown fields captured by a previous Read are written back after the known ones. This
         // lets a message pass through this code without losing fields it does not understand.

@@ -1041,12 +1041,12 @@ public sealed partial class MySerializer : TypeModel {
         long equipmentId = obj.equipmentId;
         // Both fields are written even when they are zero, so a zero clip count is still sent
         // explicitly.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(equipmentId, writer);
         int clipCount = obj.clipCount;
         // A negative clipCount is written as a plain int32 varint rather than zigzag. Each
         // negative value therefore takes ten bytes on the wire.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(clipCount, writer);
         // Unknown fields captured on read are appended after the known fields. This lets a message
         // that was read and then written keep data this code does not model.

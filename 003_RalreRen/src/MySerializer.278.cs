@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Methods for serializing and deserializing custom types
 /// </summary>
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
     /// Reads a SetWeaponModifierResponse whose only known field is 2, the result code sent as a

@@ -21,7 +21,7 @@ public sealed partial class MySerializer : TypeModel
         // The header comes before the value, as protobuf requires. Field 2 with wire type Varint
         // encodes as the tag byte (2 << 3) | 0 = 0x10. For example, code 1 goes on the wire as
         // 0x10 0x01, and code 150 needs two varint bytes, giving 0x10 0x96 0x01.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // Each accepted code is written as its own integer value, so the wire number always equals
         // the enum's numeric value. The accepted set is 0 to 116, 121 to 126 and 150 to 268. Codes
         // 117 to 120, 127 to 149, anything above 268 and any negative value fall to the default

@@ -1,5 +1,4 @@
 using RalreRen;
-using Hunt;
 using ProtoBuf;
 
 public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel

@@ -827,7 +827,7 @@ public sealed partial class MySerializer : TypeModel
         long id = ((global::RalreRen.ShopCharacterPacks)_object).id;
         // Field 1 varint key is (1 << 3) | 0 = 8. It is a single byte, as are all keys for fields
         // 1 to 15.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // A non-negative long takes one byte per 7 bits. For example, 300 is encoded as two bytes,
         // AC 02. A negative id is sign-extended and takes ten bytes.
         global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
@@ -844,31 +844,31 @@ public sealed partial class MySerializer : TypeModel
         }
         // Field 3, the faction template, is always written. Its key byte is 24.
         long FactionTemplateId = ((global::RalreRen.ShopCharacterPacks)_object).FactionTemplateId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(FactionTemplateId, dest);
         // Field 4, the character template, is always written. Its key byte is 32.
         long CharacterTemplateId = ((global::RalreRen.ShopCharacterPacks)_object).CharacterTemplateId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(CharacterTemplateId, dest);
         // The three weapon slots go out as fields 5, 6 and 7, in that fixed order. Each is written
         // even when 0, so a reader cannot tell an empty slot from a slot holding template 0 by
         // absence.
         long weaponTemplateIdSlot1 = ((global::RalreRen.ShopCharacterPacks)_object).weaponTemplateIdSlot1;
         // Field 5 key byte is (5 << 3) | 0 = 40.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(weaponTemplateIdSlot1, dest);
         long weaponTemplateIdSlot2 = ((global::RalreRen.ShopCharacterPacks)_object).weaponTemplateIdSlot2;
         // Field 6 key byte is 48.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(weaponTemplateIdSlot2, dest);
         long weaponTemplateIdSlot3 = ((global::RalreRen.ShopCharacterPacks)_object).weaponTemplateIdSlot3;
         // Field 7 key byte is 56.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(weaponTemplateIdSlot3, dest);
         // The rank is a 32-bit int on field 8, key byte 64. A negative rank is sign-extended to 64
         // bits for the varint and takes ten bytes, the same size as a negative long.
         int rank = ((global::RalreRen.ShopCharacterPacks)_object).rank;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         // This uses plain varint, not zigzag. Small positive ranks stay one byte: for example,
         // rank 5 is a single byte, 05.
         global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);

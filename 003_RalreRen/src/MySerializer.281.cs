@@ -133,7 +133,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                 typeof(global::RalreRen.ShopMembershipItems), instance.GetType());
         // Tag 1 with the varint wire type is the single byte 0x08, and tag 2 with the string wire
         // type is 0x12.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
         string identifier = instance.Identifier;
         // A null string writes no field at all. The reader then leaves that member as a new
@@ -143,11 +143,11 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(identifier, dest);
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.DurationDays, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.membershipBenefitTemplateId, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         // forSale is a signed Int32 written as a varint, so a negative value also takes ten bytes
         // on the wire.
         global::ProtoBuf.ProtoWriter.WriteInt32(instance.forSale, dest);
@@ -235,11 +235,11 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::RalreRen.ShopWarBondItem))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                 typeof(global::RalreRen.ShopWarBondItem), instance.GetType());
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.TemplateId, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.SerialNumber, dest);
         string gamerTag = instance.GamerTag;
         if (gamerTag != null)
@@ -259,7 +259,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(lastInterestDate, dest);
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         // A boolean goes out as a one-byte varint, 0 or 1, and is always written, including when
         // it is false.
         global::ProtoBuf.ProtoWriter.WriteBoolean(instance.IsExpired, dest);
@@ -362,11 +362,11 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::RalreRen.ShopWarBondItemCounter))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                 typeof(global::RalreRen.ShopWarBondItemCounter), instance.GetType());
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.TemplateId, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         // Counter is unsigned, so values above Int32.MaxValue still fit in a varint of at most
         // five bytes.
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.Counter, dest);
@@ -432,7 +432,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::RalreRen.ShopWarBondItemTemplate))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                 typeof(global::RalreRen.ShopWarBondItemTemplate), instance.GetType());
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
         string series = instance.Series;
         if (series != null)
@@ -440,15 +440,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(series, dest);
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.SeriesSize, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.DurationMonths, dest);
         // Field 5 is not used in this record. Fields 6 and 7 keep their numbers so that data
         // already stored stays readable.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.GoldNominalValue, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.InterestPerMonth, dest);
         string identifier = instance.identifier;
         // An empty identifier is left out as well as a null one, unlike the other string fields in
@@ -561,11 +561,11 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::RalreRen.Squad))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                 typeof(global::RalreRen.Squad), instance.GetType());
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.playerId, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.characterId, dest);
         string name = instance.name;
         if (name != null)
@@ -573,22 +573,22 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.supportSlotTemplateId1, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.supportSlotTemplateId2, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.supportSlotTemplateId3, dest);
         // Field 8 is skipped here and in the reader's switch. A field 8 that comes from another
         // encoder therefore goes into extension data and is written back out unchanged.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(instance.matchMakeWarMissionFlag, dest);
         // A null list writes nothing, and so does an empty list. Either way a reader sees no field
         // 10 and cannot tell the two apart.
         if (instance.matchMakeStagedMissionPresetList != null)
             { List<long> matchMakeStagedMissionPresetList = instance.matchMakeStagedMissionPresetList; foreach (long val in matchMakeStagedMissionPresetList)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             } }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -698,7 +698,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                         // until that block runs out and then the reader is moved back past its
                         // end. For example, the three values 1, 2 and 3 come as a length of 3
                         // followed by one byte each.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             matchMakeStagedMissionPresetList.Add(source.ReadInt64());
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
@@ -739,18 +739,18 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::RalreRen.SquadInvitePlayerRequest))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
                 typeof(global::RalreRen.SquadInvitePlayerRequest), instance.GetType());
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.ownerCharacterId, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(instance.friendPlayerId, dest);
         // Field 3 is skipped, and values that arrive with that number are kept as extension data.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         // The flag is always written, even when it is false.
         global::ProtoBuf.ProtoWriter.WriteBoolean(instance.matchMakeWarMissionFlag, dest);
         if (instance.matchMakeStagedMissionPresetList != null)
             { List<long> matchMakeStagedMissionPresetList = instance.matchMakeStagedMissionPresetList; foreach (long val in matchMakeStagedMissionPresetList)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             } }
         // Field 6 is written the same way as field 5, one header per value, and is omitted when
@@ -758,7 +758,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.matchMakeSquadVehicleFilterArmyResourceTemplateIds != null)
             { List<long> matchMakeSquadVehicleFilterArmyResourceTemplateIds = instance.matchMakeSquadVehicleFilterArmyResourceTemplateIds; foreach (long val in matchMakeSquadVehicleFilterArmyResourceTemplateIds)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             } }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

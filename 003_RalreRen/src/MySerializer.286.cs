@@ -565,7 +565,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // squadId is always written, even when it is 0. It goes out as field 1 in varint form. A
         // negative id takes ten bytes, because WriteInt64 does not use zigzag encoding.
         long value2 = obj.squadId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
         RalreRen.ActionGameSquadDefinition value3 = obj.squadDefinition;
         // squadDefinition is optional. When it is null, field 2 is left out entirely and nothing

@@ -86,31 +86,31 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SquadSession), obj.GetType());
         }
         long token = a.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token, b);
         long token2 = a.ownerPlayerId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token2, b);
         long token3 = a.characterTemplateId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token3, b);
         long token4 = a.factionTemplateId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token4, b);
         long token5 = a.supportSlotTemplateId1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token5, b);
         long token6 = a.supportSlotTemplateId2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token6, b);
         long token7 = a.supportSlotTemplateId3;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token7, b);
         int token8 = a.totalCustomizationPoints;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(token8, b);
         int token9 = a.usedCustomizationPoints;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(token9, b);
         // A null name writes nothing, so Read leaves the target's name untouched. An empty string
         // is still written and read back as empty.
@@ -122,7 +122,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         // The number sequence goes from 10 to 12. Reusing 11 for a new member would clash with any
         // data stored for that number under extension data.
         bool token10 = a.matchMakeWarMissionFlag;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteBoolean(token10, b);
         // Repeated longs are written unpacked: one header per element. An empty or null list
         // writes nothing, and Read then leaves the existing list as it was.
@@ -134,7 +134,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     long current = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt64(current, b);
                 }
             }
@@ -147,7 +147,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     long current3 = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt64(current3, b);
                 }
             }
@@ -178,28 +178,28 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     long current5 = enumerator.Current;
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt64(current5, b);
                 }
             }
         }
         long token13 = a.missionId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token13, b);
         long token14 = a.squadId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token14, b);
         int token15 = a.actionGamesEntered;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(token15, b);
         bool token16 = a.isLockedForMembers;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteBoolean(token16, b);
         bool token17 = a.isLockedForCustomization;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteBoolean(token17, b);
         bool token18 = a.forceReady;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteBoolean(token18, b);
         // Extension data is appended last, so fields kept from an earlier Read go back out after
         // the known fields.
@@ -360,7 +360,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                                                                             // block adds nothing and leaves the reader just past
                                                                             // it.
                                                                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                                                                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                                                                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                                                                             {
                                                                                 list.Add(b.ReadInt64());
                                                                             }
@@ -428,7 +428,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                                                                 else
                                                                 {
                                                                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                                                                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                                                                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                                                                     {
                                                                         list4.Add(b.ReadInt64());
                                                                     }
@@ -463,7 +463,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                                                             else
                                                             {
                                                                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                                                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                                                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                                                                 {
                                                                     list5.Add(b.ReadInt64());
                                                                 }
@@ -609,7 +609,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         int num = a.dummy;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -667,13 +667,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(a.statType, b);
         }
         long token = a.meta1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token, b);
         long token2 = a.meta2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token2, b);
         long token3 = a.value;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token3, b);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
@@ -766,7 +766,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SteamFinalizeTransactionRequest), obj.GetType());
         }
         long token = a.orderId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt64(token, b);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }

@@ -854,7 +854,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         long num2 = value.characterId;
         // Field 1 uses the varint wire type, which matches ReadInt64 on the reading side. A
         // negative id encodes as ten bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
         // Extension data goes after the known field, so unknown fields picked up on read are sent
         // back out after characterId.

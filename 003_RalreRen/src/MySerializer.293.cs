@@ -6,7 +6,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     {
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::RalreRen.SteamQueryBundlesResponse), ((object)obj).GetType());
     }
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 global::RalreRen.ResponseCodes typedVal1 = obj.response;
 int keyVal1 = (int)(typedVal1);
 // Only enum values in these three ranges are written; any other value, even one cast into the
@@ -20,7 +20,7 @@ if((keyVal1 >= 0 && keyVal1 <= 116) || (keyVal1 >= 121 && keyVal1 <= 126) || (ke
 
 // int steamResponseCode
 int val2 = obj.steamResponseCode;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 
 // repeated VoucherPackInfo infos

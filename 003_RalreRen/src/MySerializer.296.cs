@@ -9,11 +9,11 @@ private static void Write(RalreRen.train obj, ProtoBuf.ProtoWriter dest)
  if (((object)obj).GetType() != typeof(RalreRen.train)) ThrowUnexpectedSubtype(typeof(RalreRen.train), ((object)obj).GetType());
 long val;
  val = obj.id;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 uint val1;
  val1 = obj.railwayId;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
 string val2;
  val2 = obj.vehicleIds;
@@ -79,11 +79,11 @@ private static void Write(RalreRen.transport_commandnode obj, ProtoBuf.ProtoWrit
  if (((object)obj).GetType() != typeof(RalreRen.transport_commandnode)) ThrowUnexpectedSubtype(typeof(RalreRen.transport_commandnode), ((object)obj).GetType());
 long val;
  val = obj.commandNodeWarInstanceId;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 long val1;
  val1 = obj.targetId;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
 string val2;
  val2 = obj.targetType;
@@ -100,7 +100,7 @@ long val3;
  // value, e.g. 0 writes nothing while 5 writes field 4.
  if (val3 != default(long))
  {
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
 }
 bool val4;
@@ -108,7 +108,7 @@ bool val4;
  // False is omitted for the same reason, so only true ever appears on the wire for field 5.
  if (val4 != default(bool))
  {
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
 }
  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -171,19 +171,19 @@ private static void Write(RalreRen.transport_commandnode_destination obj, ProtoB
  if (((object)obj).GetType() != typeof(RalreRen.transport_commandnode_destination)) ThrowUnexpectedSubtype(typeof(RalreRen.transport_commandnode_destination), ((object)obj).GetType());
 long val;
  val = obj.id;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 long val1;
  val1 = obj.commandNodeWarInstanceId;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
 long val2;
  val2 = obj.battlefieldid;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val2, dest);
 long val3;
  val3 = obj.accesspointid;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val3, dest);
 string val4;
  val4 = obj.cachedpath;
@@ -196,12 +196,12 @@ string val4;
 // whether a field may be skipped.
 long val5;
  val5 = obj.warid;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteInt64(val5, dest);
 bool val6;
  // The retreat flag is written even when false, so every destination message carries field 7.
  val6 = obj.retreatFlag;
- ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, ProtoBuf.WireType.Varint, dest);
+ ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
 float val7;
  val7 = obj.timeEstimate;

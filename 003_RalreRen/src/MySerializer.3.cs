@@ -3,7 +3,7 @@
 /// rather than reflection. Every wire number below is part of the message format shared with the
 /// readers of these replies.
 /// </summary>
-public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Serializes one ActivateBoosterResponse into b. The output is field 1, holding the mapped
@@ -32,7 +32,7 @@ public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
 		// type Varint is the single byte 0x08 (1 << 3 | 0). The field is written on every call,
 		// even when the value is 0, so readers always see it. For example, RC_OUT_OF_ENERGY goes
 		// out as the two bytes 08 00.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		// Each case writes an explicit wire number rather than the enum's own underlying value.
 		// That decouples the bytes on the wire from the member order in ResponseCodes. The numbers
 		// here are the contract with whoever reads the message. Changing one of them makes old and

@@ -68,7 +68,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // zero. This keeps an empty request down to its extension data only.
         if (value != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         // The unknown fields captured during Read are written back here after the known ones.
@@ -116,7 +116,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = instance.dummy;
         if (value != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -217,7 +217,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = instance.dummy;
         if (value != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -262,7 +262,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = instance.dummy;
         if (value != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -307,7 +307,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = instance.dummy;
         if (value != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -352,7 +352,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = instance.dummy;
         if (value != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -397,7 +397,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         int value = instance.dummy;
         if (value != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -446,7 +446,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         long sessionId = instance.squadSessionId;
         // The session id is written even when it is zero, unlike the dummy fields elsewhere. A
         // reader that sees no field 1 leaves the default, so both forms decode to the same value.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(sessionId, writer);
         List<RalreRen.UpdateSquadResourceRequest.SquadResourcePurchaseSet> list = instance.resourcePurchaseList;
         // Both a null list and an empty list write nothing for field 2, so the reader cannot tell
@@ -546,10 +546,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         long categoryId = instance.armyResourceCategoryId;
         // Both ids are always written, zero included, so every entry carries exactly fields 1 and
         // 2 plus any extension data.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(categoryId, writer);
         long pricingId = instance.resourcePricingId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(pricingId, writer);
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }

@@ -546,21 +546,21 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 		// Every field below is written unconditionally, with no skip for zero, so a default
 		// Vehicle still produces all eight fields on the wire.
 		long num = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Int64 values are written as varints; a negative id takes the full ten-byte varint form,
 		// since no zigzag encoding is used.
 		ProtoWriter.WriteInt64(num, writer);
 		long num2 = value.vehicleVariantTemplateId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num2, writer);
 		long num3 = value.playerId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num3, writer);
 		long num4 = value.characterId;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num4, writer);
 		long num5 = value.equippedInSlot;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num5, writer);
 		float num6 = value.condition;
 		// Condition is a float and is written as a fixed four-byte field, so its size on the wire
@@ -570,10 +570,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 		int num7 = value.autoRepair;
 		// The auto-repair value is an int written as an Int32 varint, so any integer is sent as-is
 		// and nothing limits it to zero or one.
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num7, writer);
 		long num8 = value.equippedVehicleVariantId;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(num8, writer);
 		// Extension data goes last, after the known fields, so any unknown fields read earlier are
 		// sent back with the record.

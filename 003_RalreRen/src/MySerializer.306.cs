@@ -182,26 +182,26 @@ public sealed partial class MySerializer : TypeModel
 		long id = instance.id;
 		// Each value is preceded by its header: field number and wire type. For example field 1 as
 		// Varint is the single byte 0x08, since (1 << 3) | 0 is 8.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(id, writer);
 		long ammoTemplateId = instance.ammoTemplateId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(ammoTemplateId, writer);
 		long vehicleId = instance.vehicleId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(vehicleId, writer);
 		long equippedVehicleAmmoStorageId = instance.equippedVehicleAmmoStorageId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(equippedVehicleAmmoStorageId, writer);
 		// The slot index is written as a 32-bit varint; negative values still take ten bytes.
 		int equippedAmmoSlotIndex = instance.equippedAmmoSlotIndex;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(equippedAmmoSlotIndex, writer);
 		long playerId = instance.playerId;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(playerId, writer);
 		long characterId = instance.characterId;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(characterId, writer);
 		float condition = instance.condition;
 		// Fixed32 matches the float written by WriteSingle; using Varint here would make the
@@ -209,7 +209,7 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(condition, writer);
 		int autoRepair = instance.autoRepair;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(autoRepair, writer);
 		// Fields read earlier under numbers this method does not know are written back here, after
 		// the known fields, so a round trip keeps them.
@@ -387,29 +387,29 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.VehicleUpgrade), instance.GetType());
 		}
 		long id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(id, writer);
 		long vehicleUpgradeTemplateId = instance.vehicleUpgradeTemplateId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(vehicleUpgradeTemplateId, writer);
 		long vehicleId = instance.vehicleId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(vehicleId, writer);
 		long equippedVehicleUpgradeSlotId = instance.equippedVehicleUpgradeSlotId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(equippedVehicleUpgradeSlotId, writer);
 		long playerId = instance.playerId;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(playerId, writer);
 		long characterId = instance.characterId;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(characterId, writer);
 		float condition = instance.condition;
 		// Field 7 holds the float condition, so its wire type must be Fixed32.
 		ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(condition, writer);
 		int autoRepair = instance.autoRepair;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(autoRepair, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -573,19 +573,19 @@ public sealed partial class MySerializer : TypeModel
 		}
 		// Even a zero id is written, as two bytes: the header 0x08 and the value 0x00.
 		long id = instance.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(id, writer);
 		long playerId = instance.playerId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(playerId, writer);
 		long characterId = instance.characterId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(characterId, writer);
 		long vehicleId = instance.vehicleId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(vehicleId, writer);
 		long vehicleVariantTemplateId = instance.vehicleVariantTemplateId;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(vehicleVariantTemplateId, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -713,7 +713,7 @@ public sealed partial class MySerializer : TypeModel
 		bool hasDummy = dummy != 0;
 		if (hasDummy)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dummy, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);

@@ -17,7 +17,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     // single byte (1 << 3) | 0 = 0x08. An unknown code therefore throws after this byte is already
     // in dest, so the caller should not reuse a writer that threw here. Field 1 is always written,
     // even when the code is 0.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The enum is switched on its int value, and the same int is written, so the wire
             // value equals the numeric enum value. The accepted set is 0 to 116, 121 to 126 and
             // 150 to 268. The values 117 to 120 and 127 to 149 have no case and reach the default

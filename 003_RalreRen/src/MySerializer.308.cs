@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Write emits a ViewHandlerPulse. Each method handles only the fields it names and passes anything
 /// else through extension data.
 /// </summary>
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
     /// Reads one VerifyPremiumStatusResponse. When obj is null, an instance is created lazily and

@@ -204,15 +204,15 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolModifyRibbonLevelRequest), obj.GetType());
 		}
 		long characterId = obj.characterId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(characterId, dest);
 		long ribbonTemplateId = obj.ribbonTemplateId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(ribbonTemplateId, dest);
 		// deltaXP is a signed int32 written as a plain varint. A value of 150 takes two bytes, but
 		// any negative value such as -5 takes ten bytes.
 		int deltaXP = obj.deltaXP;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(deltaXP, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -290,7 +290,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		// The result header is always written, and its value must be one of the four codes below.
 		RalreRen.AdminToolResponseCode result = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Maps each response code to an explicit wire number from 1 to 4. This switch and the one
 		// in every matching Read must stay in step.
 		switch (result)
@@ -448,7 +448,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolPerformActionResponse), obj.GetType());
 		}
 		RalreRen.AdminToolResponseCode result = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (result)
 		{
 		case RalreRen.AdminToolResponseCode.AdminToolOk:
@@ -556,7 +556,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		// playerId is always written, even when it is zero, so the request has at least one field.
 		long playerId = obj.playerId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(playerId, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -605,7 +605,7 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolPlayerStatResponse), obj.GetType());
 		}
 		RalreRen.AdminToolResponseCode result = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (result)
 		{
 		case RalreRen.AdminToolResponseCode.AdminToolOk:

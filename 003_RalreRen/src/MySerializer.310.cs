@@ -449,7 +449,7 @@ public sealed partial class MySerializer : TypeModel
             var val = obj.id;
             // Numeric fields are always written, even when zero. A zero id costs two bytes (tag
             // 0x08, value 0x00). Only null strings and a null list are left out.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         { 
@@ -474,37 +474,37 @@ public sealed partial class MySerializer : TypeModel
             var val = obj.pointsNeededForVictory;
             // Int32 values are written as varints. 300 takes two bytes (0xAC 0x02), while any
             // negative value is sign-extended to 64 bits and takes ten bytes.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.winningFactionId;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         {
             var val = obj.battlefieldcount;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.assaultteamcount;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.playercount;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.generalcount;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.infantrycount;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             // Fields 10 to 12 are written as UInt32 and read back with ReadUInt32 in the matching
             // Read. The writer and reader must keep the same integer type for each field number,
             // or values outside the shared range come back changed.
@@ -512,17 +512,17 @@ public sealed partial class MySerializer : TypeModel
         }
         {
             var val = obj.tankcount;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         {
             var val = obj.planecount;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(val, dest);
         }
         {
             var val = obj.sequelWarId;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         // A null list writes no field 14, and an empty list also writes none, so the two look the
@@ -792,12 +792,12 @@ public sealed partial class MySerializer : TypeModel
         if (obj.GetType() != typeof(global::RalreRen.war_catalogue_faction)) TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.war_catalogue_faction), obj.GetType());
         {
             var val = obj.factionId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         {
             var val = obj.factionTemplateId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         { 
@@ -810,32 +810,32 @@ public sealed partial class MySerializer : TypeModel
         }
         {
             var val = obj.factionVictoryPoints;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.factionPlayerCount;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.factionMinPlayerCount;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.factionMaxPlayerCount;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.factionPlayerOnlineCount;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             var val = obj.factionBonus;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 

@@ -14,7 +14,7 @@ static void Write(RalreRen.war_create_response instance, ProtoWriter dest)
 	}
 	var __comtemp_slot_0 = instance.response;
 	
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		var __enm_0 = __comtemp_slot_0;
 		int __enm_value = (int)__enm_0;
 		// Only result codes in 0–116, 121–126 or 150–268 are written; any other value throws

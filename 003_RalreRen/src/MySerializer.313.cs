@@ -19,7 +19,7 @@ public sealed partial class MySerializer : TypeModel
         long value = obj.id;
         // Numeric fields are always written, even when zero, so a weapon with all-default numbers
         // still costs one header and value per field.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // For a plain Int64 varint, a negative id takes the full ten bytes, while small positive
         // ids take one or two bytes, for example 300 encodes in two.
         ProtoWriter.WriteInt64(value, dest);
@@ -33,19 +33,19 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteString(value2, dest);
         }
         long value3 = obj.weapontemplateid;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value3, dest);
         long value4 = obj.playerid;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value4, dest);
         long value5 = obj.characterId;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value5, dest);
         int value6 = obj.posx;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value6, dest);
         int value7 = obj.posy;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value7, dest);
         string value8 = obj.decals;
         bool flag3 = null != value8;
@@ -62,23 +62,23 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteString(value9, dest);
         }
         long value10 = obj.containerId;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value10, dest);
         int value11 = obj.containerSlot;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value11, dest);
         float value12 = obj.condition;
         // Floats use Fixed32 and always take four bytes plus the header, whatever the value.
         ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(value12, dest);
         int value13 = obj.autoRepair;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value13, dest);
         int value14 = obj.clipCount;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value14, dest);
         long value15 = obj.equippedWeaponVariantId;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value15, dest);
         // Unknown fields kept from an earlier read are written back after the known ones. This
         // lets data from newer versions pass through unchanged.
@@ -397,22 +397,22 @@ public sealed partial class MySerializer : TypeModel
         }
         // Field numbers 1 to 8 must stay in step with the Read(WeaponAmmo) branches below.
         long value = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value, dest);
         long value2 = obj.ammoTemplateId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value2, dest);
         long value3 = obj.playerId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value3, dest);
         long value4 = obj.characterId;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value4, dest);
         long value5 = obj.weaponId;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value5, dest);
         int value6 = obj.equippedAmmoSlotIndex;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value6, dest);
         float value7 = obj.condition;
         // condition goes on the wire as a four-byte Fixed32 float, and the reader expects
@@ -420,7 +420,7 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(value7, dest);
         int value8 = obj.autoRepair;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value8, dest);
         // Unknown fields kept by an earlier read are written last, after all known fields.
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -598,26 +598,26 @@ public sealed partial class MySerializer : TypeModel
         }
         // Numbers 1 to 7 and their wire types must match the branches in Read(WeaponModifier).
         long value = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value, dest);
         long template_id = obj.template_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(template_id, dest);
         long player_id = obj.player_id;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(player_id, dest);
         long value2 = obj.characterId;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value2, dest);
         long weapon_id = obj.weapon_id;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt64(weapon_id, dest);
         float value3 = obj.condition;
         // condition is written as Fixed32, so it always takes four bytes.
         ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(value3, dest);
         int value4 = obj.autoRepair;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value4, dest);
         // Extension data collected on read is appended after the known fields, which keeps newer
         // fields through a round trip.
@@ -780,7 +780,7 @@ public sealed partial class MySerializer : TypeModel
         // new field must avoid every number already used, and the matching reader must use the
         // same numbers and wire types.
         long value = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value, dest);
         string value2 = obj.name;
         // A null name is skipped, so the reader keeps its existing value rather than reading an
@@ -849,7 +849,7 @@ public sealed partial class MySerializer : TypeModel
         // forSale is written as an Int32 varint even when zero, so its absence on the wire always
         // comes from another writer, never from this one.
         int value20 = obj.forSale;
-        ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value20, dest);
         string value21 = obj.imageName;
         // A null imageName leaves out field 27 entirely.
@@ -860,13 +860,13 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteString(value21, dest);
         }
         int weaponModCategoryId = obj.weaponModCategoryId;
-        ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
         ProtoWriter.WriteInt32(weaponModCategoryId, dest);
         int value22 = obj.masterId;
-        ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value22, dest);
         int value23 = obj.subMasterId;
-        ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value23, dest);
         float value24 = obj.sightMagnification;
         ProtoWriter.WriteFieldHeader(31, WireType.Fixed32, dest);
@@ -874,13 +874,13 @@ public sealed partial class MySerializer : TypeModel
         // The sight distances are integers sent as varints. A negative value would use the full
         // ten bytes, as with any Int32 written this way.
         int value25 = obj.sightDistMin;
-        ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value25, dest);
         int value26 = obj.sightDistMax;
-        ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value26, dest);
         int value27 = obj.sightDistIncrement;
-        ProtoWriter.WriteFieldHeader(34, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value27, dest);
         // Unknown fields kept from an earlier read are written last, after field 34.
         ProtoWriter.AppendExtensionData(obj, dest);

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Serializer model for the weapon template records. Each data reader turns protocol-buffer fields
 /// into object members, matching them by field number only.
 /// </summary>
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     #region Data readers
     /// <summary>

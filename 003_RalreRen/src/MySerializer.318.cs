@@ -96,7 +96,7 @@ static void Write(global::System.Collections.Generic.KeyValuePair<long,RalreRen.
 {
 {
 long __key = obj.Key;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt64(__key, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt64(__key, dest);
 }
 {
 global::RalreRen.air_transport __val = obj.Value; if(__val != null) {
@@ -138,7 +138,7 @@ static void Write(global::System.Collections.Generic.KeyValuePair<long,RalreRen.
 {
 {
 long __key = obj.Key;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt64(__key, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt64(__key, dest);
 }
 {
 global::RalreRen.commandnodetemplate __val = obj.Value; if(__val != null) {
@@ -173,7 +173,7 @@ static void Write(global::System.Collections.Generic.KeyValuePair<long,RalreRen.
 {
 {
 long __key = obj.Key;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt64(__key, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt64(__key, dest);
 }
 {
 global::RalreRen.supplyline __val = obj.Value; if(__val != null) {
@@ -205,7 +205,7 @@ static void Write(global::System.Collections.Generic.KeyValuePair<long,RalreRen.
 {
 {
 long __key = obj.Key;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt64(__key, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt64(__key, dest);
 }
 {
 global::RalreRen.transport_commandnode_destination __val = obj.Value; if(__val != null) {
@@ -236,7 +236,7 @@ static void Write(global::System.Collections.Generic.KeyValuePair<long,RalreRen.
 {
 {
 long __key = obj.Key;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt64(__key, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt64(__key, dest);
 }
 {
 global::RalreRen.transport_commandnode_segment __val = obj.Value; if(__val != null) {

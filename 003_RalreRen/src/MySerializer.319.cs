@@ -13,7 +13,7 @@ public sealed partial class MySerializer : TypeModel
     /// branch meant for another type. The method only writes into dest and neither flushes nor
     /// disposes it, so the caller keeps ownership of the writer.
     /// </summary>
-    protected internal override void Serialize(int key, object value,  ProtoWriter dest)
+    protected override void Serialize(int key, object value,  ProtoWriter dest)
     {
         // There is no default branch. A key outside 0 to 615, negative ones included, leaves the
         // switch without writing anything to dest and without throwing. A wrong key is therefore

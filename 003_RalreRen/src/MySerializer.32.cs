@@ -49,7 +49,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     }
     // A message with no fields still yields a new, registered instance, so this method never
     // returns null.
-    return (object)obj == null ? (RalreRen.AdminToolQueryRequest)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest(), reader); return obj;
   }
   /// <summary>
   /// Writes a bare FilterType as field 1. Wire numbers are tied to member names (Where=1 through
@@ -184,7 +184,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolQueryRequest.QuerySet)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest.QuerySet(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest.QuerySet(), reader); return obj;
   }
   private static void Write(RalreRen.AdminToolQueryResponse obj, ProtoBuf.ProtoWriter writer) {
     if ((obj.GetType() != typeof(RalreRen.AdminToolQueryResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolQueryResponse), obj.GetType());
@@ -269,7 +269,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolQueryResponse)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse(), reader); return obj;
   }
   /// <summary>
   /// DbField holds three optional strings (name, value, type), each skipped when null.
@@ -322,7 +322,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolQueryResponse.DbField)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbField(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbField(), reader); return obj;
   }
   private static void Write(RalreRen.AdminToolQueryResponse.DbObject obj, ProtoBuf.ProtoWriter writer) {
     if ((obj.GetType() != typeof(RalreRen.AdminToolQueryResponse.DbObject))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolQueryResponse.DbObject), obj.GetType());
@@ -381,7 +381,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolQueryResponse.DbObject)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbObject(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbObject(), reader); return obj;
   }
   /// <summary>
   /// Writes a bare response code as field 1 with fixed numbers: InvalidQuery=1, Success=2,
@@ -494,7 +494,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolStatQueryRequest)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolStatQueryRequest(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolStatQueryRequest(), reader); return obj;
   }
   /// <summary>
   /// Writes result, then characterId, then each StatElement as a length-prefixed field 3 entry with

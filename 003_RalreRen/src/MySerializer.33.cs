@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-	public sealed class MySerializer : TypeModel {
+	public sealed partial class MySerializer : TypeModel {
 		private static global::RalreRen.AdminToolStatQueryResponse Read(global::RalreRen.AdminToolStatQueryResponse obj, ProtoReader reader) {
 			global::RalreRen.AdminToolResponseCode result = default;
 			int field;

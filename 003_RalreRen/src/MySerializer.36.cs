@@ -14,7 +14,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         // Field 1 is written as a varint. The header goes out before the value is validated, so if
         // the default branch throws, the header is already in the stream and the output is
         // incomplete.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         // Each member is mapped by name to a fixed wire number, so the enum's own numeric values
         // never reach the wire. Changing a number here changes what every reader decodes, so
         // existing numbers must stay as they are and new members need unused numbers.

@@ -553,7 +553,7 @@ if((object)obj.GetType()!=(object)typeof(RalreRen.CancelJoinMatchMakingRequest))
 long characterId=obj.characterId;
 // characterId is always written, even when it is 0. Field 1 uses varint wire type with int64
 // encoding, so a negative id takes ten bytes on the wire, while for example 5 takes one.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);ProtoBuf.ProtoWriter.WriteInt64(characterId,writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);ProtoBuf.ProtoWriter.WriteInt64(characterId,writer);
 // Written last, so unknown fields captured by Read are emitted after field 1 and carried along
 // unchanged.
 ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj,writer);}

@@ -23,7 +23,7 @@ public sealed partial class MySerializer : TypeModel
         // (varint), which encodes as the single byte 0x08 (1 << 3 | 0). If the default branch
         // throws, the header is already in the writer's buffer with no value after it. A writer
         // that has seen that exception should therefore be discarded rather than reused.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The switch acts as a whitelist of the ResponseCodes values this serializer knows about.
         // Each case writes the same integer it matched, so the number on the wire is always the
         // enum's underlying value. Renumbering a ResponseCodes member changes what peers receive,

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using System.Runtime.CompilerServices;
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
 	/// <summary>
 	/// Reads a CancelJoinMatchMakingResponse, filling obj when one is passed in and creating it

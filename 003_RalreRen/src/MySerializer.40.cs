@@ -24,7 +24,7 @@ public sealed partial class MySerializer : TypeModel
 		// The header is written before the value is validated. If the default branch throws, dest
 		// already holds a field-2 header with no value after it, and the output must not be used.
 		// The field is always written, even for ServerError (0); no default value is skipped.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// Each case maps an enum member to a fixed wire number. These numbers are the contract
 		// with the peer that reads the message, not the enum's own underlying values. Renumbering
 		// a case, or reordering the enum and assuming the numbers follow, changes what the peer

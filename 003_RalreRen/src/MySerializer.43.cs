@@ -56,22 +56,22 @@ public sealed partial class MySerializer : TypeModel {
     if(obj.GetType() != typeof(global::RalreRen.capital)) TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.capital), obj.GetType());
       { // id
         long val = obj.id;
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoWriter.WriteInt64(val, dest);
       }
     { // battlefieldId
       long val = obj.battlefieldId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoWriter.WriteInt64(val, dest);
     }
     { // defaultFactionTemplateId
       long val = obj.defaultFactionTemplateId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
           ProtoWriter.WriteInt64(val, dest);
     }
     { // victoryPoints
       int val = obj.victoryPoints;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
           ProtoWriter.WriteInt32(val, dest);
     }
     // Extension data is written after the known fields 1-4, so any fields read and kept as unknown

@@ -2,7 +2,7 @@
 /// Type model whose Write methods turn each message type into protobuf bytes. Each writer handles
 /// exactly one concrete type and writes its fields in a fixed order.
 /// </summary>
-public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a ChangeCharacterTemplateResponse as field 1 (the result code as a varint), followed

@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : TypeModel {
+public sealed partial class MySerializer : TypeModel {
     /// <summary>
     /// Reads one ChangeTierResponse from the reader and returns it. The instance passed in is
     /// filled in place when it is not null. Otherwise a new one is created the first time any field

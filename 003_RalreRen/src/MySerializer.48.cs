@@ -15,7 +15,7 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var id = value.id;
-      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(id,writer);
     }
     {
@@ -30,59 +30,59 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var playerId = value.playerid;
-      pb::ProtoWriter.WriteFieldHeader(3,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(3,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(playerId,writer);
     }
     {
       var characterTemplateId = value.charactertemplateid;
-      pb::ProtoWriter.WriteFieldHeader(4,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(4,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(characterTemplateId,writer);
     }
     {
       var factionTemplateId = value.factiontemplateid;
-      pb::ProtoWriter.WriteFieldHeader(5,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(5,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(factionTemplateId,writer);
     }
     {
       var combatBadgeSlot0 = value.combatbadgeslot0;
       // Field numbers skip 6 to 9 and 12; new fields must not reuse those numbers, or data still
       // holding them in extension data would be misread.
-      pb::ProtoWriter.WriteFieldHeader(10,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(10,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(combatBadgeSlot0,writer);
     }
     {
       var combatBadgeSlot1 = value.combatbadgeslot1;
-      pb::ProtoWriter.WriteFieldHeader(11,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(11,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(combatBadgeSlot1,writer);
     }
     {
       var rank = value.rank;
-      pb::ProtoWriter.WriteFieldHeader(13,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(13,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(rank,writer);
     }
     {
       var markedDeleted = value.markedDeleted;
-      pb::ProtoWriter.WriteFieldHeader(14,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(14,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteBoolean(markedDeleted,writer);
     }
     {
       var firstBloodStatus = value.firstBloodStatus;
-      pb::ProtoWriter.WriteFieldHeader(15,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(15,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(firstBloodStatus,writer);
     }
     {
       var specialCharacterFlag = value.specialCharacterFlag;
-      pb::ProtoWriter.WriteFieldHeader(16,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(16,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteBoolean(specialCharacterFlag,writer);
     }
     {
       var uniformVariantId = value.uniformVariantId;
-      pb::ProtoWriter.WriteFieldHeader(17,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(17,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(uniformVariantId,writer);
     }
     {
       var previousCharacterTemplateId = value.previousCharacterTemplateId;
-      pb::ProtoWriter.WriteFieldHeader(18,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(18,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(previousCharacterTemplateId,writer);
     }
     {
@@ -91,7 +91,7 @@ sealed public partial class MySerializer : pbm::TypeModel
       // constructed value, so zero round-trips only if that value is also zero.
       if (statUpdateTimeStamp!=default(long))
       {
-        pb::ProtoWriter.WriteFieldHeader(19,pb::WireType.Varint,writer);
+        pb::ProtoWriter.WriteFieldHeader(19,pb::WireType.Variant,writer);
         pb::ProtoWriter.WriteInt64(statUpdateTimeStamp,writer);
       }
     }
@@ -105,7 +105,7 @@ sealed public partial class MySerializer : pbm::TypeModel
         for (int index = 0, count = list.Count;index < count;++index)
         {
           var bit = list[index];
-          pb::ProtoWriter.WriteFieldHeader(20,pb::WireType.Varint,writer);
+          pb::ProtoWriter.WriteFieldHeader(20,pb::WireType.Variant,writer);
           pb::ProtoWriter.WriteBoolean(bit,writer);
         }
       }
@@ -333,7 +333,7 @@ sealed public partial class MySerializer : pbm::TypeModel
                 // Packed form: the token must be handed back to EndSubItem, and HasSubValue stops
                 // at the block's length, so reading never runs into the next field.
                 var t = pb::ProtoReader.StartSubItem(reader);
-                for(;pb::ProtoReader.HasSubValue(pb::WireType.Varint,reader);)
+                for(;pb::ProtoReader.HasSubValue(pb::WireType.Variant,reader);)
                 {
                   x.Add(reader.ReadBoolean());
                 }
@@ -366,7 +366,7 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var id = value.id;
-      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(id,writer);
     }
     {
@@ -387,7 +387,7 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var factionTemplateId = value.factionTemplateId;
-      pb::ProtoWriter.WriteFieldHeader(4,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(4,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(factionTemplateId,writer);
     }
     pb::ProtoWriter.AppendExtensionData(value,writer);
@@ -482,7 +482,7 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var characterId = value.characterId;
-      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(characterId,writer);
     }
     {
@@ -587,7 +587,7 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var id = value.id;
-      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(id,writer);
     }
     {
@@ -600,32 +600,32 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var cost = value.cost;
-      pb::ProtoWriter.WriteFieldHeader(3,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(3,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteUInt32(cost,writer);
     }
     {
       var actionId = value.actionid;
-      pb::ProtoWriter.WriteFieldHeader(4,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(4,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteUInt32(actionId,writer);
     }
     {
       var geDefaultUniformTemplateId = value.GEDefaultUniformTemplateId;
-      pb::ProtoWriter.WriteFieldHeader(5,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(5,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(geDefaultUniformTemplateId,writer);
     }
     {
       var usDefaultUniformTemplateId = value.USDefaultUniformTemplateId;
-      pb::ProtoWriter.WriteFieldHeader(6,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(6,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(usDefaultUniformTemplateId,writer);
     }
     {
       var ruDefaultUniformTemplateId = value.RUDefaultUniformTemplateId;
-      pb::ProtoWriter.WriteFieldHeader(7,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(7,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(ruDefaultUniformTemplateId,writer);
     }
     {
       var equipmentPoints = value.equipmentPoints;
-      pb::ProtoWriter.WriteFieldHeader(8,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(8,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteUInt32(equipmentPoints,writer);
     }
     pb::ProtoWriter.AppendExtensionData(value,writer);
@@ -760,17 +760,17 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var id = value.id;
-      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(id,writer);
     }
     {
       var fromCharacterTemplateId = value.fromCharacterTemplateId;
-      pb::ProtoWriter.WriteFieldHeader(2,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(2,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(fromCharacterTemplateId,writer);
     }
     {
       var toCharacterTemplateId = value.toCharacterTemplateId;
-      pb::ProtoWriter.WriteFieldHeader(3,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(3,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(toCharacterTemplateId,writer);
     }
     pb::ProtoWriter.AppendExtensionData(value,writer);
@@ -844,7 +844,7 @@ sealed public partial class MySerializer : pbm::TypeModel
     }
     {
       var id = value.id;
-      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(id,writer);
     }
     {
@@ -899,7 +899,7 @@ sealed public partial class MySerializer : pbm::TypeModel
       var owner = value.owner;
       // owner is written unconditionally, so a channel with no owner set still carries field 8
       // with value zero.
-      pb::ProtoWriter.WriteFieldHeader(8,pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(8,pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt64(owner,writer);
     }
     pb::ProtoWriter.AppendExtensionData(value,writer);

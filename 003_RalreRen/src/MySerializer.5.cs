@@ -15,12 +15,12 @@ sealed public partial class MySerializer : TypeModel {
             // Scalar fields are always written, even when zero, so a zero template or team still
             // costs two bytes on the wire. For example, a value of 300 is written as the header
             // plus two varint bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
         }
         {
             uint val = @this.team;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
         }
         // Unknown fields that were kept by Read are written back after the known fields, so a
@@ -246,14 +246,14 @@ sealed public partial class MySerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.add_chatchannel_request), @this.GetType());
         {
             uint val = @this.createNewChannel;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val, writer);
         }
         {
             // channel_id is a plain signed varint, not zigzag. A negative id such as -1 takes ten
             // bytes, while 300 takes two.
             long val = @this.channel_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val, writer);
         }
         if(@this.channel_name != null) {

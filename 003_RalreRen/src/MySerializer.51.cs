@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
     /// Reads one response from the reader into obj, or into a new instance when obj is null, and

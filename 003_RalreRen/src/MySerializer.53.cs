@@ -148,7 +148,7 @@ default: if(value == null)
             long val = value.factionId;
             // Header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. Scalars are
             // always written, even when zero, so a reader cannot tell zero from absent.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         // A null list writes nothing, and so does an empty list. Both read back as an absent
@@ -295,7 +295,7 @@ default: if(value == null)
         if(type != typeof (global::RalreRen.ClientBattleReportPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof (global::RalreRen.ClientBattleReportPlayer), type);
         {
             long val = value.playerId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         // A null tag is omitted entirely. An empty string is still written as a header with length
@@ -308,30 +308,30 @@ default: if(value == null)
         }
         {
             bool val = value.veteranMember;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // A boolean goes out as a one-byte varint, 0 or 1.
             ProtoWriter.WriteBoolean(val, dest);
         }
         {
             int val = value.playerScore;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // Int32 uses plain varint, not zigzag. A negative score such as -1 is sign-extended
             // and takes 10 bytes, while values 0 to 127 take 1 byte.
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.playerCaptures;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.playerKills;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.playerDeaths;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         if(value.squadName != null)
@@ -498,13 +498,13 @@ default: if(value == null)
         if(type != typeof (global::RalreRen.ClientBattleReportResourceStats)) TypeModel.ThrowUnexpectedSubtype(typeof (global::RalreRen.ClientBattleReportResourceStats), type);
         {
             long val = value.armyResourceCategoryId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // The category id is a 64-bit varint. The count beside it in field 2 is 32-bit.
             ProtoWriter.WriteInt64(val, dest);
         }
         {
             int val = value.value;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -562,42 +562,42 @@ default: if(value == null)
         if(type != typeof (global::RalreRen.ClientBattleReportRibbon)) TypeModel.ThrowUnexpectedSubtype(typeof (global::RalreRen.ClientBattleReportRibbon), type);
         {
             long val = value.ribbonTemplateId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         {
             int val = value.startValue;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.endValue;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.xpVeteranBonus;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.xpBoosterBonus;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.xpCampaignBonus;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.xpUnderdogBonus;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
             int val = value.xpSquadVetBonus;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         // Each stat requirement is nested as its own length-delimited message under field 9. The
@@ -755,12 +755,12 @@ default: if(value == null)
         if(type != typeof (global::RalreRen.ClientBattleStatRequirement)) TypeModel.ThrowUnexpectedSubtype(typeof (global::RalreRen.ClientBattleStatRequirement), type);
         {
             long val = value.statRequirementId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         {
             int val = value.statValue;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {

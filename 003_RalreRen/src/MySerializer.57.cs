@@ -399,9 +399,8 @@ public sealed partial class MySerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Every field is treated as unknown and kept as extension data. When obj is null, the instance
-	/// created is a CommandNodeWarInstance, so callers receive that type through the
-	/// CommandNodeInfo reference.
+	/// Every field is treated as unknown and kept as extension data. When obj is null, a new
+	/// CommandNodeInfo is created.
 	/// </summary>
 	private static CommandNodeInfo Read(CommandNodeInfo obj, ProtoReader reader)
 	{
@@ -410,16 +409,16 @@ public sealed partial class MySerializer : TypeModel
 		{
 			if (obj == null)
 			{
-				CommandNodeWarInstance instance = new CommandNodeWarInstance();
+				CommandNodeInfo instance = new CommandNodeInfo();
 				ProtoReader.NoteObject(instance, reader);
 				obj = instance;
 			}
 			reader.AppendExtensionData((IExtensible)obj);
 		}
-		// With no fields at all, a CommandNodeWarInstance is still returned, never null.
+		// With no fields at all, a CommandNodeInfo is still returned, never null.
 		if (obj == null)
 		{
-			CommandNodeWarInstance instance = new CommandNodeWarInstance();
+			CommandNodeInfo instance = new CommandNodeInfo();
 			ProtoReader.NoteObject(instance, reader);
 			obj = instance;
 		}

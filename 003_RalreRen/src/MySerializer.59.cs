@@ -96,10 +96,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// The three flags are written on every call, even when false, so a reader always sees them
 		// explicitly rather than relying on defaults.
 		var value2 = instance.hidden;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(value2, dest);
 		var value3 = instance.password_required;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(value3, dest);
 		string value4 = instance.password;
 		if (value4 != null)
@@ -108,7 +108,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(value4, dest);
 		}
 		var value5 = instance.invitation_only;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(value5, dest);
 		string value6 = instance.channelTab;
 		if (value6 != null)

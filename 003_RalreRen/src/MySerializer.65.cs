@@ -2,7 +2,7 @@
 /// Serializer type model that writes each message field by hand, using fixed protobuf field numbers
 /// and fixed wire values for enum members.
 /// </summary>
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one CreateCommandNodeResponse as a single protobuf field (field 1, the result

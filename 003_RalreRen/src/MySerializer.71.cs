@@ -1,4 +1,4 @@
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads a CreateUniformVariantRequest field by field; fields 1, 2 and 4 to 7 are 64-bit

@@ -269,16 +269,16 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(RalreRen.CreateVehicleAmmoRequest obj, ProtoWriter dest)
 	{		if(obj.GetType()!=typeof(RalreRen.CreateVehicleAmmoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.CreateVehicleAmmoRequest), obj.GetType());
 		long val = obj.ammoTemplateId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val, dest);
 		val = obj.vehicleId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val, dest);
 		val = obj.pricingId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val, dest);
 		val = obj.discountId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(val, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	} 

@@ -321,19 +321,19 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         long num = request.modifier_template_id;
         // Every id is written even when it is zero; nothing is skipped as a default. Because each
         // is a varint, a small id such as 300 takes two bytes, while any negative value takes ten.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, proBuff);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, proBuff);
         long num2 = request.characterId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, proBuff);
         global::ProtoBuf.ProtoWriter.WriteInt64(num2, proBuff);
         long num3 = request.weaponId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, proBuff);
         global::ProtoBuf.ProtoWriter.WriteInt64(num3, proBuff);
         long num4 = request.pricingId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, proBuff);
         global::ProtoBuf.ProtoWriter.WriteInt64(num4, proBuff);
         long num5 = request.discountId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, proBuff);
         global::ProtoBuf.ProtoWriter.WriteInt64(num5, proBuff);
         // Extension data goes last, after the known fields, so unknown fields read earlier go back
         // out unchanged.

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf.Meta; 
 using ProtoBuf; 
 
-public sealed class MySerializer: TypeModel { 
+public sealed partial class MySerializer: TypeModel { 
 
  /// <summary>
  /// Reads a CreateWeaponModifierResponse until end of message; value may be null, and an instance
@@ -62,23 +62,23 @@ private static void Write(RalreRen.CreateWeaponVariantRequest value, ProtoWriter
     if(value.GetType() != typeof(RalreRen.CreateWeaponVariantRequest)) {
     TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.CreateWeaponVariantRequest), value.GetType());
     }
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(value.characterId, writer);
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt64(value.weaponId, writer);
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt64(value.weaponTemplateId, writer);
     if(value.weaponName != null) {
     ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
     ProtoWriter.WriteString(value.weaponName, writer);
     }
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt64(value.weaponPricingId, writer);
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt64(value.weaponVariantTemplateId, writer);
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt64(value.variantPricingId, writer);
-    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
     ProtoWriter.WriteInt64(value.discountId, writer);
     // Preserved unknown fields go after the known ones.
     ProtoWriter.AppendExtensionData(value, writer);

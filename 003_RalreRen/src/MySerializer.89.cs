@@ -7,7 +7,7 @@ using RalreRen;
 /// Prebuilt TypeModel whose writers encode fixed wire numbers directly, so the output depends only
 /// on the mappings written here and not on runtime reflection over the message types.
 /// </summary>
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
     /// Writes one CreateWeaponVariantResponse as a protobuf message. The order is type check, then
@@ -25,7 +25,7 @@ public sealed class MySerializer : TypeModel
             // The header is always written, even for Success (0). Field 1 is therefore always
             // present on the wire, and a reader never has to fall back to a default. With field 1
             // and wire type Varint the tag byte is (1 << 3) | 0 = 0x08.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Every member maps to an explicit wire number. That number is the contract with the
             // peer, not the enum's position in this list. Renaming a member leaves the bytes
             // unchanged, but changing a number here breaks any reader that decodes with the old

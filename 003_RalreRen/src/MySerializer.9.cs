@@ -1321,34 +1321,34 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         
         // The header byte is (1 << 3) | 0 = 0x08. For characterId 300 the varint body is 0xAC
         // 0x02, giving three bytes in total. A negative long always takes ten body bytes.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(member_characterId, dest);
         bool member_isBundle = value.isBundle;
         
         // A bool is a varint holding 0 or 1, always one body byte. The header for field 2 is 0x10.
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(member_isBundle, dest);
         long member_boosterId = value.boosterId;
         
         // The header for field 3 is 0x18. boosterId uses the same plain varint encoding as
         // characterId, with no zigzag, so negative ids cost ten bytes.
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(member_boosterId, dest);
         bool member_activateNow = value.activateNow;
         
         // The header for field 4 is 0x20. false is still emitted as 0x20 0x00 and not omitted.
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(member_activateNow, dest);
         long member_pricingId = value.pricingId;
         
         // The header for field 5 is 0x28. A pricingId of 0 still writes two bytes, 0x28 0x00.
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(member_pricingId, dest);
         long member_discountId = value.discountId;
         
         // The header for field 6 is 0x30. The field numbers here must stay in step with the
         // reading side of this message, or values land in the wrong members.
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(member_discountId, dest);
         // Re-emits any unknown fields kept from an earlier read, after the known fields. Readers
         // match fields by number, so placing them last does not change how the known fields are

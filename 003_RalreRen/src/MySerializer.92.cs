@@ -14,14 +14,14 @@ public sealed partial class MySerializer : TypeModel
             long tmp = obj.ribbonTemplateId;
             // Field numbers and wire types are the contract with the other side. Changing one
             // makes older messages land in the wrong member or fail to read.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // This is written even when zero. As a plain int64 varint, a negative value such as -1
             // takes ten bytes.
             ProtoWriter.WriteInt64(tmp, writer);
         }
         {
             long tmp = obj.ribbonXP;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmp, writer);
         }
         // Unknown fields kept by the reader are written back after the known ones. This lets a
@@ -87,7 +87,7 @@ public sealed partial class MySerializer : TypeModel
                     {
                         long subItem = en.Current;
                         // Each value gets its own header, so the list is written unpacked.
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                         ProtoWriter.WriteInt64(subItem, writer);
                     }
                 }
@@ -121,7 +121,7 @@ public sealed partial class MySerializer : TypeModel
                     if ((reader.WireType) == WireType.String)
                     {
                         SubItemToken tok = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt64());
                         }
@@ -155,7 +155,7 @@ public sealed partial class MySerializer : TypeModel
         {
             bool tmp = obj.success;
             // The flag is written even when false, so the receiver always sees field 1.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmp, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -183,17 +183,17 @@ public sealed partial class MySerializer : TypeModel
         if (obj.GetType() != typeof(RalreRen.DebugSetMapEntityOwnerEntry)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugSetMapEntityOwnerEntry), obj.GetType());
         {
             long tmp = obj.mapEntityId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmp, writer);
         }
         {
             long tmp = obj.mapEntityTypeId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmp, writer);
         }
         {
             long tmp = obj.ownerFactionId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmp, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -311,7 +311,7 @@ public sealed partial class MySerializer : TypeModel
         if (obj.GetType() != typeof(RalreRen.DebugSetMapEntityOwnerResponse)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugSetMapEntityOwnerResponse), obj.GetType());
         {
             bool tmp = obj.success;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmp, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -370,7 +370,7 @@ public sealed partial class MySerializer : TypeModel
         if (obj.GetType() != typeof(RalreRen.DebugSetPlayerGoldResponse)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugSetPlayerGoldResponse), obj.GetType());
         {
             bool tmp = obj.success;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(tmp, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -406,7 +406,7 @@ public sealed partial class MySerializer : TypeModel
         }
         {
             int tmp = obj.playerTier;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // A negative tier is sign-extended to 64 bits and takes ten bytes, like a negative
             // int64.
             ProtoWriter.WriteInt32(tmp, writer);

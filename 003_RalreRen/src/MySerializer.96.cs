@@ -3,7 +3,7 @@
 /// apart only by the type of their first parameter, so callers select the message type through that
 /// argument, which may be null.
 /// </summary>
-public sealed class MySerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads a delete-mission reply whose only known field, number 1, holds a ResponseCodes value.
@@ -318,7 +318,7 @@ public sealed class MySerializer : ProtoBuf.Meta.TypeModel
         // gives the header byte 0x08 ((1 << 3) | 0 for varint), then 0xAC 0x02 (low seven bits
         // 0x2C with the continuation bit set, then 300 >> 7 = 2). A negative id takes the full ten
         // varint bytes.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         // Unknown fields captured when the object was read are written after field 1. This lets
         // them survive a read-then-write round trip.

@@ -20,7 +20,7 @@ public sealed partial class MySerializer : TypeModel
             long num1 = uc.player_id;
             // Field number 2 and the Varint wire type must match the case in the matching Read, or
             // the reader will route the value to extension data instead of player_id.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             // As a varint, a negative id is sign-extended to 64 bits and takes the full 10 bytes.
             // Non-negative ids take between 1 and 9 bytes.
             ProtoWriter.WriteInt64(num1, b);

@@ -19,18 +19,18 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         // silently, so it is rejected before any bytes are written.
         if (obj.GetType() != typeof(RalreRen.accesspoint)) ThrowUnexpectedSubtype(typeof(RalreRen.accesspoint), obj.GetType());
         long val = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative int64 written as a plain varint costs 10 bytes. Small non-negative ids take 1
         // to 3 bytes.
         ProtoWriter.WriteInt64(val, dest);
         long val0 = obj.mapid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val0, dest);
         long val1 = obj.template;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val1, dest);
         long val2 = obj.battlefield;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val2, dest);
         // Unknown fields captured when the object was read are written back after the known
         // fields. This lets data from a newer schema survive a read-and-write pass through this
@@ -79,10 +79,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     static void Write(RalreRen.AccesspointFactionInfo obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(RalreRen.AccesspointFactionInfo)) ThrowUnexpectedSubtype(typeof(RalreRen.AccesspointFactionInfo), obj.GetType());
         long val = obj.AccesspointID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val, dest);
         long val0 = obj.FactionID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val0, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -107,18 +107,18 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     static void Write(RalreRen.accesspointinfo obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(RalreRen.accesspointinfo)) ThrowUnexpectedSubtype(typeof(RalreRen.accesspointinfo), obj.GetType());
         long val = obj.accesspointowner;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val, dest);
         long val0 = obj.accesspointid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val0, dest);
         // Here the template is a uint32, while accesspoint.template is an int64. Both are varints
         // on the wire, so their encodings agree for values from 0 up to uint.MaxValue.
         uint val1 = obj.accesspointtemplate;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val1, dest);
         long val2 = obj.accesspointbattlefieldid;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val2, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -161,13 +161,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, dest);
         ProtoWriter.WriteInt64(val, dest);
         long val0 = obj.warid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val0, dest);
         long val1 = obj.accesspointid;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val1, dest);
         long val2 = obj.factionid;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val2, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -202,10 +202,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     static void Write(RalreRen.accesspointtemplate obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(RalreRen.accesspointtemplate)) ThrowUnexpectedSubtype(typeof(RalreRen.accesspointtemplate), obj.GetType());
         long val = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val, dest);
         long val0 = obj.gamemap;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val0, dest);
         float val1 = obj.posx;
         // Positions use Fixed32 floats, always 4 bytes each, so any float value round-trips bit
@@ -221,7 +221,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         if (val3 != null) {ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
         ProtoWriter.WriteString(val3, dest);}
         uint val4 = obj.actionid;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val4, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -265,22 +265,22 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     static void Write(RalreRen.ActionGameArmyResourceDefinition obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(RalreRen.ActionGameArmyResourceDefinition)) ThrowUnexpectedSubtype(typeof(RalreRen.ActionGameArmyResourceDefinition), obj.GetType());
         long val = obj.factionTemplateId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val, dest);
         long val0 = obj.accesspointtemplate;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val0, dest);
         long val1 = obj.resourceCategoryId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val1, dest);
         bool val2 = obj.spawnInAir;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         // A bool is written as a one-byte varint of 0 or 1.
         ProtoWriter.WriteBoolean(val2, dest);
         // count is unsigned, so the wire can carry up to uint.MaxValue.
         // ActionGameDedicatedResource.count, by contrast, is a signed int32.
         uint val3 = obj.count;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(val3, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -314,12 +314,12 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     static void Write(RalreRen.ActionGameDedicatedResource obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(RalreRen.ActionGameDedicatedResource)) ThrowUnexpectedSubtype(typeof(RalreRen.ActionGameDedicatedResource), obj.GetType());
         long val = obj.resourceCategoryId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val, dest);
         // A negative signed int32 is sign-extended to 64 bits before varint encoding and takes 10
         // bytes. For example, -1 is written as ten bytes.
         int val0 = obj.count;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -348,13 +348,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     static void Write(RalreRen.ActionGameSquadDefinition obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(RalreRen.ActionGameSquadDefinition)) ThrowUnexpectedSubtype(typeof(RalreRen.ActionGameSquadDefinition), obj.GetType());
         long val = obj.missionSquadId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val, dest);
         long val0 = obj.squadTemplateId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val0, dest);
         long val1 = obj.factionTemplateId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val1, dest);
         string val2 = obj.name;
         // A null name is omitted, the same rule as abbr.
@@ -392,10 +392,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             ProtoWriter.EndSubItem(token, dest);
         }}
         long val6 = obj.ownerCharacterId;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val6, dest);
         long val7 = obj.squadleaderCharacterId;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val7, dest);
         // Extension data goes last, after the repeated lists, so the known fields of a squad are
         // laid out first in ascending field order.

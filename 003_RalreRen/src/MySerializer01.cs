@@ -821,13 +821,13 @@ public sealed partial class MySerializer : TypeModel
             long __val = obj.vehicleId;
             // Field 1 uses the Varint wire type, and it must match the reader's ReadInt64 on case
             // 1. Changing the number or type here without changing Read breaks round-tripping.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(__val, writer);
         }
         {
             // Field 2 follows the same rule as field 1 and must stay paired with case 2 in Read.
             long __val = obj.variantId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(__val, writer);
         }
         // Unknown fields captured during an earlier read are re-emitted after the known ones. A

@@ -20,7 +20,7 @@ public sealed partial class MySerializer : TypeModel
         // default and throws, dest already holds the field 2 tag with no value after it. The field
         // is written for every code, Success included, so field 2 is always present in the output.
         // The tag byte is (2 << 3) | 0 = 0x10.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // Wire numbers come from this explicit mapping, not from the enum's underlying values, so
         // changing a member's numeric value in ResponseCodes does not change what is sent. The
         // numbers in this switch run 0 to 126, then 150 to 268. In this switch, no member is

@@ -203,7 +203,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                                     // Throws through the reader, so a reply carrying an unknown
                                     // result code fails the whole message rather than leaving
                                     // result at its default.
-                                    source.ThrowEnumException(typeof(global::RalreRen.ResponseCodes), tmp);
+                                    source.ThrowEnumException(typeof(global::RalreRen.ResponseCodes), (int)tmp);
                                 }
                                 break;
                         }continue;

@@ -25,7 +25,7 @@ public sealed partial class MySerializer : TypeModel
 		// 0x08. Varint suits these small non-negative codes: 0 to 127 take one byte and 128 to 268
 		// take two. For example, 268 is written as 08 8C 02, because 268 & 127 = 12 becomes 0x8C
 		// with the continuation bit set, and 268 >> 7 = 2.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		// The value written is always identical to the case label, so this switch acts as a
 		// whitelist, not a translation. Accepted codes are 0 to 116, 121 to 126 and 150 to 268.
 		// Codes 117 to 120, 127 to 149, anything above 268 and any negative value fall to the

@@ -52,7 +52,7 @@ public sealed partial class MySerializer : TypeModel {
                     } else {
                         var token = ProtoReader.StartSubItem(source);
                         // Reads varints until the sub-item's declared length is used up.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) {
                             list_.Add(source.ReadInt64());
                         }
                         ProtoReader.EndSubItem(token, source);

@@ -1,5 +1,3 @@
-namespace MySerializer
-{
     public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     {
         private static void Write(RalreRen.SetWeaponModifierResponse message, ProtoBuf.ProtoWriter writer)
@@ -30,4 +28,3 @@ namespace MySerializer
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
         }
     }
-}

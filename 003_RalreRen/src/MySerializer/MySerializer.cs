@@ -1,5 +1,3 @@
-namespace MySerializer
-{
     using ProtoBuf;
     using ProtoBuf.Meta;
     
@@ -56,13 +54,6 @@ namespace MySerializer
             return value;
         }
         
-        private static bool IsKnownResponseCode(int code)
-        {
-            return (code >= 0 && code <= 116)
-                || (code >= 121 && code <= 126)
-                || (code >= 150 && code <= 268);
-        }
-        
         /// <summary>
         /// Only item types 1-5 are written. The field header is written first, so any other value
         /// fails partway through the write.
@@ -94,4 +85,3 @@ namespace MySerializer
             return ((RalreRen.EItemType)(num));
         }
     }
-}

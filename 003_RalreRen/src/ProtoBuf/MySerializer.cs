@@ -1,6 +1,5 @@
 #pragma warning disable CS0612, CS0618, CS1591, CS3021, IDE0079, IDE1006
-namespace ProtoBuf
-{
+using ProtoBuf;
     using global::ProtoBuf.Meta;
 
     public sealed partial class MySerializer : TypeModel
@@ -332,12 +331,12 @@ namespace ProtoBuf
             var __pbn__vehicleUpgradeId = obj.vehicleUpgradeId;
             // Field 1 uses varint wire type. Its value is written as a signed 64-bit integer, so a
             // negative id costs ten bytes on the wire.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(__pbn__vehicleUpgradeId, writer);
             var __pbn__autoRepair = obj.autoRepair;
             // Field 2 is also a varint. autoRepair is an int32, not a bool, so values other than 0
             // and 1 pass through unchanged in both directions.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // A negative int32 is sign-extended to 64 bits by the protobuf varint encoding. For
             // example, -1 is written as ten bytes, not five.
             ProtoWriter.WriteInt32(__pbn__autoRepair, writer);
@@ -404,4 +403,3 @@ namespace ProtoBuf
     }
 
 
-}

@@ -1,5 +1,4 @@
-namespace RalreRen
-{
+using RalreRen;
     public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static void Write(global::RalreRen.ModifySquadResponse obj, global::ProtoBuf.ProtoWriter writer)
@@ -23,4 +22,3 @@ namespace RalreRen
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
     }
-}

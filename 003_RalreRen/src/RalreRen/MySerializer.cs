@@ -1,7 +1,7 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, CS0169, CS9035
 
 using global::System;
-namespace RalreRen {
+using RalreRen;
 	public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		/// <summary>
 		/// Fills an existing instance, or makes one only when a field or the end of input shows it
@@ -324,7 +324,7 @@ namespace RalreRen {
 				long val = instance.ammoTemplateId;
 				// The header is the field number shifted left by 3 and combined with wire type 0.
 				// Field 1 gives 0x08, and fields 2, 3 and 4 give 0x10, 0x18 and 0x20.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				// WriteInt64 uses a plain varint, not zigzag encoding. A value of 300 becomes the
 				// two bytes AC 02, while any negative id always takes the full 10 bytes.
 				global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
@@ -334,21 +334,21 @@ namespace RalreRen {
 				// matches fields by number, so these numbers must stay aligned with the reader of
 				// this request.
 				long val = instance.weaponId;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 			}
 			{
 				// The pricing id goes in field 3. Changing the number would make an existing
 				// reader see it as an unknown field.
 				long val = instance.pricingId;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 			}
 			{
 				// The discount id goes in field 4. It is written even when it is 0, so "no
 				// discount" still costs two bytes on the wire.
 				long val = instance.discountId;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 			}
 			// Extension data is appended after the known fields. Unknown fields captured on read
@@ -357,5 +357,4 @@ namespace RalreRen {
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, writer);
 		}
 	}
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006, CS0169, CS9035

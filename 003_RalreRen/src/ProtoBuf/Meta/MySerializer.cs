@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     using global::System;
     public sealed partial class MySerializer : TypeModel
     {
@@ -27,7 +27,7 @@ namespace ProtoBuf.Meta
             // dest already holds a field-1 header with no value after it, so a caller that catches
             // the exception must discard the partial output. Field 1 with wire type Varint (0)
             // gives the tag byte (1 << 3) | 0 = 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Each case maps a member to an explicit wire number instead of casting the enum to
             // int. Renaming or reordering the enum members therefore leaves the wire format alone.
             // Changing a literal here, though, changes what existing readers decode. The numbers
@@ -796,5 +796,4 @@ namespace ProtoBuf.Meta
         }
 
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,5 +1,4 @@
-namespace ProtoBuf.Serializers
-{
+using ProtoBuf;
     #pragma warning disable CS1591, CS0612, CS3021, IDE1006
     using global::System;
     
@@ -25,7 +24,7 @@ namespace ProtoBuf.Serializers
             // The reader therefore always sees field 2 explicitly and never has to fall back on a
             // default. Tag byte example: (2 << 3) | 0 for varint gives 16, written as 0x10, so an
             // OK reply begins with 0x10 0x00.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // The value is copied once into a local so that the switch and the error path in the
             // default case both report the same value.
             global::RalreRen.ResponseCodes tmp = obj.response;
@@ -1032,5 +1031,4 @@ namespace ProtoBuf.Serializers
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

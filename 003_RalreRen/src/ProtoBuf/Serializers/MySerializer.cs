@@ -1,11 +1,10 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Serializers
-{
+using ProtoBuf;
     /// <summary>
     /// Holds a writer for one message type, which puts its single status field on the wire as a
     /// varint and then adds any extension data the object carries.
     /// </summary>
-    public sealed class MySerializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Writes obj to dest as field 2, then any extension data. obj must be exactly
@@ -788,5 +787,4 @@ namespace ProtoBuf.Serializers
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
