@@ -873,4 +873,236 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteInt32(available, b);
 		ProtoWriter.AppendExtensionData(a, b);
 	}
+
+	private static global::RalreRen.missionpreset Read(global::RalreRen.missionpreset a, ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				ProtoReader.NoteObject(a = new global::RalreRen.missionpreset(), b);
+			}
+			switch (field)
+			{
+			case 1:
+				a.id = b.ReadInt64();
+				break;
+			case 2:
+				a.gamemap = b.ReadInt64();
+				break;
+			case 3:
+				a.missiontype = b.ReadInt64();
+				break;
+			case 4:
+				a.missioninfo = b.ReadString();
+				break;
+			case 5:
+				a.timelimit = b.ReadUInt32();
+				break;
+			case 6:
+				a.spawnmode = b.ReadString();
+				break;
+			case 7:
+				a.available = b.ReadInt32();
+				break;
+			default:
+				b.AppendExtensionData(a);
+				break;
+			}
+		}
+		if (a == null)
+		{
+			ProtoReader.NoteObject(a = new global::RalreRen.missionpreset(), b);
+		}
+		return a;
+	}
+
+	private static void Write(global::RalreRen.missionresource a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(global::RalreRen.missionresource))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.missionresource), a.GetType());
+		}
+		long id = a.id;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteInt64(id, b);
+		long missionid = a.missionid;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+		ProtoWriter.WriteInt64(missionid, b);
+		long warid = a.warid;
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+		ProtoWriter.WriteInt64(warid, b);
+		long factionId = a.factionId;
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+		ProtoWriter.WriteInt64(factionId, b);
+		long commandNodeWarInstanceId = a.commandNodeWarInstanceId;
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+		ProtoWriter.WriteInt64(commandNodeWarInstanceId, b);
+		long commandNodeTemplateId = a.commandNodeTemplateId;
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
+		ProtoWriter.WriteInt64(commandNodeTemplateId, b);
+		long accesspointTemplateId = a.accesspointTemplateId;
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
+		ProtoWriter.WriteInt64(accesspointTemplateId, b);
+		uint locked = a.locked;
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
+		ProtoWriter.WriteUInt32(locked, b);
+		bool allowedToLobby = a.allowedToLobby;
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
+		ProtoWriter.WriteBoolean(allowedToLobby, b);
+		bool spawnInAir = a.spawnInAir;
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
+		ProtoWriter.WriteBoolean(spawnInAir, b);
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static global::RalreRen.missionresource Read(global::RalreRen.missionresource a, ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				ProtoReader.NoteObject(a = new global::RalreRen.missionresource(), b);
+			}
+			switch (field)
+			{
+			case 1:
+				a.id = b.ReadInt64();
+				break;
+			case 2:
+				a.missionid = b.ReadInt64();
+				break;
+			case 3:
+				a.warid = b.ReadInt64();
+				break;
+			case 4:
+				a.factionId = b.ReadInt64();
+				break;
+			case 5:
+				a.commandNodeWarInstanceId = b.ReadInt64();
+				break;
+			case 6:
+				a.commandNodeTemplateId = b.ReadInt64();
+				break;
+			case 7:
+				a.accesspointTemplateId = b.ReadInt64();
+				break;
+			case 8:
+				a.locked = b.ReadUInt32();
+				break;
+			case 9:
+				a.allowedToLobby = b.ReadBoolean();
+				break;
+			case 10:
+				a.spawnInAir = b.ReadBoolean();
+				break;
+			default:
+				b.AppendExtensionData(a);
+				break;
+			}
+		}
+		if (a == null)
+		{
+			ProtoReader.NoteObject(a = new global::RalreRen.missionresource(), b);
+		}
+		return a;
+	}
+
+	private static void Write(global::RalreRen.MissionSquadState a, ProtoWriter b)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		if (a == global::RalreRen.MissionSquadState.Open) { ProtoWriter.WriteInt32(1, b); }
+		else if (a == global::RalreRen.MissionSquadState.SpawnsDepleted) { ProtoWriter.WriteInt32(2, b); }
+		else if (a == global::RalreRen.MissionSquadState.AccessPointLost) { ProtoWriter.WriteInt32(3, b); }
+		else { ProtoWriter.ThrowEnumException(b, a); }
+	}
+
+	private static global::RalreRen.MissionSquadState Read(global::RalreRen.MissionSquadState a, ProtoReader b)
+	{
+		global::RalreRen.MissionSquadState s = default(global::RalreRen.MissionSquadState);
+		int num = b.ReadInt32();
+		if (num == 1) { s = global::RalreRen.MissionSquadState.Open; }
+		else if (num == 2) { s = global::RalreRen.MissionSquadState.SpawnsDepleted; }
+		else if (num == 3) { s = global::RalreRen.MissionSquadState.AccessPointLost; }
+		else { b.ThrowEnumException(typeof(global::RalreRen.MissionSquadState), num); }
+		return s;
+	}
+
+	private static void Write(global::RalreRen.MissionStatus a, ProtoWriter b)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		if (a == global::RalreRen.MissionStatus.MissionOpen) { ProtoWriter.WriteInt32(1, b); }
+		else if (a == global::RalreRen.MissionStatus.MissionRunning) { ProtoWriter.WriteInt32(2, b); }
+		else if (a == global::RalreRen.MissionStatus.MissionEnding) { ProtoWriter.WriteInt32(3, b); }
+		else { ProtoWriter.ThrowEnumException(b, a); }
+	}
+
+	private static global::RalreRen.MissionStatus Read(global::RalreRen.MissionStatus a, ProtoReader b)
+	{
+		global::RalreRen.MissionStatus s = default(global::RalreRen.MissionStatus);
+		int num = b.ReadInt32();
+		if (num == 1) { s = global::RalreRen.MissionStatus.MissionOpen; }
+		else if (num == 2) { s = global::RalreRen.MissionStatus.MissionRunning; }
+		else if (num == 3) { s = global::RalreRen.MissionStatus.MissionEnding; }
+		else { b.ThrowEnumException(typeof(global::RalreRen.MissionStatus), num); }
+		return s;
+	}
+
+	private static void Write(global::RalreRen.ModifySquadRequest a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(global::RalreRen.ModifySquadRequest))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.ModifySquadRequest), a.GetType());
+		}
+		long squadSessionId = a.squadSessionId;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteInt64(squadSessionId, b);
+		int removeSquadSupportSlot = a.removeSquadSupportSlot;
+		if (removeSquadSupportSlot != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+			ProtoWriter.WriteInt32(removeSquadSupportSlot, b);
+		}
+		long addSquadSupportSlotTemplateId = a.addSquadSupportSlotTemplateId;
+		if (addSquadSupportSlotTemplateId != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+			ProtoWriter.WriteInt64(addSquadSupportSlotTemplateId, b);
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	private static global::RalreRen.ModifySquadRequest Read(global::RalreRen.ModifySquadRequest a, ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				ProtoReader.NoteObject(a = new global::RalreRen.ModifySquadRequest(), b);
+			}
+			switch (field)
+			{
+			case 1:
+				a.squadSessionId = b.ReadInt64();
+				break;
+			case 2:
+				a.removeSquadSupportSlot = b.ReadInt32();
+				break;
+			case 3:
+				a.addSquadSupportSlotTemplateId = b.ReadInt64();
+				break;
+			default:
+				b.AppendExtensionData(a);
+				break;
+			}
+		}
+		if (a == null)
+		{
+			ProtoReader.NoteObject(a = new global::RalreRen.ModifySquadRequest(), b);
+		}
+		return a;
+	}
 }

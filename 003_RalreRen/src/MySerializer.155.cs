@@ -631,4 +631,287 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     // Unknown fields held on this instance are written last, after field 4.
     ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
+    private static global::RalreRen.MonitorLoadResponse.MonitorResource Read(global::RalreRen.MonitorLoadResponse.MonitorResource a, ProtoBuf.ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            if (a == null)
+            {
+                ProtoBuf.ProtoReader.NoteObject(a = new global::RalreRen.MonitorLoadResponse.MonitorResource(), b);
+            }
+            switch (field)
+            {
+            case 1:
+                a.factionTemplateId = b.ReadInt64();
+                break;
+            case 2:
+                a.armyResourceCategoryId = b.ReadInt64();
+                break;
+            case 3:
+                a.count = b.ReadInt64();
+                break;
+            case 4:
+                a.hq = b.ReadBoolean();
+                break;
+            default:
+                b.AppendExtensionData(a);
+                break;
+            }
+        }
+        if (a == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(a = new global::RalreRen.MonitorLoadResponse.MonitorResource(), b);
+        }
+        return a;
+    }
+    private static void Write(global::RalreRen.MonitorLoadResponse.MonitorWaitingTime a, ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::RalreRen.MonitorLoadResponse.MonitorWaitingTime))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.MonitorLoadResponse.MonitorWaitingTime), a.GetType());
+        }
+        long characterTemplateId = a.characterTemplateId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt64(characterTemplateId, b);
+        long factionTemplateId = a.factionTemplateId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt64(factionTemplateId, b);
+        long commandTemplateId = a.commandTemplateId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt64(commandTemplateId, b);
+        int missionTypeMask = a.missionTypeMask;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(missionTypeMask, b);
+        long missionPresetId = a.missionPresetId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt64(missionPresetId, b);
+        int playerTier = a.playerTier;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(playerTier, b);
+        float averageWaitingTime = a.averageWaitingTime;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, b);
+        ProtoBuf.ProtoWriter.WriteSingle(averageWaitingTime, b);
+        float peakWaitingTime = a.peakWaitingTime;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, b);
+        ProtoBuf.ProtoWriter.WriteSingle(peakWaitingTime, b);
+        long hostingCenterId = a.hostingCenterId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt64(hostingCenterId, b);
+        bool onlyWarMissions = a.onlyWarMissions;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteBoolean(onlyWarMissions, b);
+        int count = a.count;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(count, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::RalreRen.MonitorLoadResponse.MonitorWaitingTime Read(global::RalreRen.MonitorLoadResponse.MonitorWaitingTime a, ProtoBuf.ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            if (a == null)
+            {
+                ProtoBuf.ProtoReader.NoteObject(a = new global::RalreRen.MonitorLoadResponse.MonitorWaitingTime(), b);
+            }
+            switch (field)
+            {
+            case 1:
+                a.characterTemplateId = b.ReadInt64();
+                break;
+            case 2:
+                a.factionTemplateId = b.ReadInt64();
+                break;
+            case 3:
+                a.commandTemplateId = b.ReadInt64();
+                break;
+            case 4:
+                a.missionTypeMask = b.ReadInt32();
+                break;
+            case 5:
+                a.missionPresetId = b.ReadInt64();
+                break;
+            case 6:
+                a.playerTier = b.ReadInt32();
+                break;
+            case 7:
+                a.averageWaitingTime = b.ReadSingle();
+                break;
+            case 8:
+                a.peakWaitingTime = b.ReadSingle();
+                break;
+            case 9:
+                a.hostingCenterId = b.ReadInt64();
+                break;
+            case 10:
+                a.onlyWarMissions = b.ReadBoolean();
+                break;
+            case 11:
+                a.count = b.ReadInt32();
+                break;
+            default:
+                b.AppendExtensionData(a);
+                break;
+            }
+        }
+        if (a == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(a = new global::RalreRen.MonitorLoadResponse.MonitorWaitingTime(), b);
+        }
+        return a;
+    }
+    private static void Write(global::RalreRen.MonitorLoadResponse.MonitorWar a, ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::RalreRen.MonitorLoadResponse.MonitorWar))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.MonitorLoadResponse.MonitorWar), a.GetType());
+        }
+        string name = a.name;
+        if (name != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+            ProtoBuf.ProtoWriter.WriteString(name, b);
+        }
+        global::System.Collections.Generic.List<global::RalreRen.MonitorLoadResponse.MonitorWarFaction> factions = a.factions;
+        if (factions != null)
+        {
+            foreach (global::RalreRen.MonitorLoadResponse.MonitorWarFaction item in factions)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
+                Write(item, b);
+                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        global::System.Collections.Generic.List<global::RalreRen.MonitorLoadResponse.MonitorResource> resources = a.resources;
+        if (resources != null)
+        {
+            foreach (global::RalreRen.MonitorLoadResponse.MonitorResource item in resources)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
+                Write(item, b);
+                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        int totalSkirmishMissions = a.totalSkirmishMissions;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(totalSkirmishMissions, b);
+        int activeSkirmishMissions = a.activeSkirmishMissions;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(activeSkirmishMissions, b);
+        int totalAssaulthMissions = a.totalAssaulthMissions;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(totalAssaulthMissions, b);
+        int activeAssaultMissions = a.activeAssaultMissions;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(activeAssaultMissions, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::RalreRen.MonitorLoadResponse.MonitorWar Read(global::RalreRen.MonitorLoadResponse.MonitorWar a, ProtoBuf.ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            if (a == null)
+            {
+                ProtoBuf.ProtoReader.NoteObject(a = new global::RalreRen.MonitorLoadResponse.MonitorWar(), b);
+            }
+            switch (field)
+            {
+            case 1:
+                a.name = b.ReadString();
+                break;
+            case 2:
+                {
+                    global::System.Collections.Generic.List<global::RalreRen.MonitorLoadResponse.MonitorWarFaction> factions = a.factions;
+                    int num = b.FieldNumber;
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                        factions.Add(Read((global::RalreRen.MonitorLoadResponse.MonitorWarFaction)null, b));
+                        ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    }
+                    while (b.TryReadFieldHeader(num));
+                    break;
+                }
+            case 4:
+                {
+                    global::System.Collections.Generic.List<global::RalreRen.MonitorLoadResponse.MonitorResource> resources = a.resources;
+                    int num = b.FieldNumber;
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                        resources.Add(Read((global::RalreRen.MonitorLoadResponse.MonitorResource)null, b));
+                        ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    }
+                    while (b.TryReadFieldHeader(num));
+                    break;
+                }
+            case 5:
+                a.totalSkirmishMissions = b.ReadInt32();
+                break;
+            case 6:
+                a.activeSkirmishMissions = b.ReadInt32();
+                break;
+            case 7:
+                a.totalAssaulthMissions = b.ReadInt32();
+                break;
+            case 8:
+                a.activeAssaultMissions = b.ReadInt32();
+                break;
+            default:
+                b.AppendExtensionData(a);
+                break;
+            }
+        }
+        if (a == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(a = new global::RalreRen.MonitorLoadResponse.MonitorWar(), b);
+        }
+        return a;
+    }
+    private static void Write(global::RalreRen.MonitorLoadResponse.MonitorWarFaction a, ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::RalreRen.MonitorLoadResponse.MonitorWarFaction))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.MonitorLoadResponse.MonitorWarFaction), a.GetType());
+        }
+        long factionTemplateId = a.factionTemplateId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt64(factionTemplateId, b);
+        int playersOnline = a.playersOnline;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(playersOnline, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::RalreRen.MonitorLoadResponse.MonitorWarFaction Read(global::RalreRen.MonitorLoadResponse.MonitorWarFaction a, ProtoBuf.ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            if (a == null)
+            {
+                ProtoBuf.ProtoReader.NoteObject(a = new global::RalreRen.MonitorLoadResponse.MonitorWarFaction(), b);
+            }
+            switch (field)
+            {
+            case 1:
+                a.factionTemplateId = b.ReadInt64();
+                break;
+            case 2:
+                a.playersOnline = b.ReadInt32();
+                break;
+            default:
+                b.AppendExtensionData(a);
+                break;
+            }
+        }
+        if (a == null)
+        {
+            ProtoBuf.ProtoReader.NoteObject(a = new global::RalreRen.MonitorLoadResponse.MonitorWarFaction(), b);
+        }
+        return a;
+    }
 }

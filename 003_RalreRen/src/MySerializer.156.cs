@@ -4,6 +4,160 @@ using ProtoBuf.Meta;
 using System.Collections.Generic;
 
 public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
+	private static void Write(global::RalreRen.Notification obj, ProtoBuf.ProtoWriter writer) {
+		if (obj.GetType() != typeof(global::RalreRen.Notification)) {
+			ThrowUnexpectedSubtype(typeof(global::RalreRen.Notification), obj.GetType());
+		}
+		long id = obj.id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+		long playerId = obj.playerId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
+		int type = obj.type;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+		long typeId = obj.typeId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(typeId, writer);
+		int readStatus = obj.readStatus;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(readStatus, writer);
+		string timestamp = obj.timestamp;
+		if (timestamp != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(timestamp, writer);
+		}
+		string expires = obj.expires;
+		if (expires != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(expires, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static global::RalreRen.Notification Read(global::RalreRen.Notification obj, ProtoBuf.ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (obj == null) {
+				ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.Notification(), reader);
+			}
+			switch (field) {
+			case 1:
+				obj.id = reader.ReadInt64();
+				break;
+			case 2:
+				obj.playerId = reader.ReadInt64();
+				break;
+			case 3:
+				obj.type = reader.ReadInt32();
+				break;
+			case 4:
+				obj.typeId = reader.ReadInt64();
+				break;
+			case 5:
+				obj.readStatus = reader.ReadInt32();
+				break;
+			case 6:
+				obj.timestamp = reader.ReadString();
+				break;
+			case 7:
+				obj.expires = reader.ReadString();
+				break;
+			default:
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null) {
+			ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.Notification(), reader);
+		}
+		return obj;
+	}
+	private static void Write(global::RalreRen.Notification_CurrencyReceivedReason obj, ProtoBuf.ProtoWriter writer) {
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		switch(obj) {
+		case global::RalreRen.Notification_CurrencyReceivedReason.LoyaltyReward:
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+			break;
+		case global::RalreRen.Notification_CurrencyReceivedReason.Refund:
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+			break;
+		case global::RalreRen.Notification_CurrencyReceivedReason.LoyaltyRewardSpecial:
+			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+			break;
+		case global::RalreRen.Notification_CurrencyReceivedReason.PlayerLevel:
+			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+			break;
+		default:
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
+			break;
+		}
+	}
+	private static global::RalreRen.Notification_CurrencyReceivedReason Read(global::RalreRen.Notification_CurrencyReceivedReason obj, ProtoBuf.ProtoReader reader) {
+		int value = reader.ReadInt32();
+		switch(value) {
+		case 1:
+			return global::RalreRen.Notification_CurrencyReceivedReason.LoyaltyReward;
+		case 2:
+			return global::RalreRen.Notification_CurrencyReceivedReason.Refund;
+		case 3:
+			return global::RalreRen.Notification_CurrencyReceivedReason.LoyaltyRewardSpecial;
+		case 4:
+			return global::RalreRen.Notification_CurrencyReceivedReason.PlayerLevel;
+		default:
+			reader.ThrowEnumException(typeof(global::RalreRen.Notification_CurrencyReceivedReason), value);
+			return default(global::RalreRen.Notification_CurrencyReceivedReason);
+		}
+	}
+	private static void Write(global::RalreRen.NotificationData obj, ProtoBuf.ProtoWriter writer) {
+		if (obj.GetType() != typeof(global::RalreRen.NotificationData)) {
+			ThrowUnexpectedSubtype(typeof(global::RalreRen.NotificationData), obj.GetType());
+		}
+		long id = obj.id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+		long notificationId = obj.notificationId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(notificationId, writer);
+		string key = obj.key;
+		if (key != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(key, writer);
+		}
+		long value = obj.value;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(value, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static global::RalreRen.NotificationData Read(global::RalreRen.NotificationData obj, ProtoBuf.ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (obj == null) {
+				ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.NotificationData(), reader);
+			}
+			switch (field) {
+			case 1:
+				obj.id = reader.ReadInt64();
+				break;
+			case 2:
+				obj.notificationId = reader.ReadInt64();
+				break;
+			case 3:
+				obj.key = reader.ReadString();
+				break;
+			case 4:
+				obj.value = reader.ReadInt64();
+				break;
+			default:
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null) {
+			ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.NotificationData(), reader);
+		}
+		return obj;
+	}
 		/// <summary>
 		/// Writes a NotificationReadStatus as one varint under field 1. The numbers written here
 		/// are what stored and sent data holds, so renaming a member is harmless but changing its

@@ -4,6 +4,19 @@ using ProtoBuf;
 public sealed partial class MySerializer : TypeModel
 {
     /// <summary>
+    /// Writes field 1, the response code, then any extension data. A code that names no member
+    /// throws after the field header is written.
+    /// </summary>
+    static void Write(global::RalreRen.remove_equipmentselection_response obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::RalreRen.remove_equipmentselection_response)) ThrowUnexpectedSubtype(typeof(global::RalreRen.remove_equipmentselection_response), obj.GetType());
+        global::RalreRen.ResponseCodes msg = obj.msg;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (IsKnownResponseCode((int)msg)) ProtoWriter.WriteInt32((int)msg, writer);
+        else ProtoWriter.ThrowEnumException(writer, msg);
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
     /// Reads a remove_equipmentselection_response from the stream. If obj is null, a new instance
     /// is made on the first field or at the end, so the method never returns null. Field 1 is the
     /// response code. Every other field is kept as extension data.

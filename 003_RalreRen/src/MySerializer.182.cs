@@ -1,5 +1,18 @@
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
+    private static void Write(RalreRen.RemoveSquadResponse value, ProtoBuf.ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(RalreRen.RemoveSquadResponse))
+            ThrowUnexpectedSubtype(typeof(RalreRen.RemoveSquadResponse), value.GetType());
+        RalreRen.ResponseCodes code = value.response;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        int rawCode = (int)code;
+        if ((rawCode >= 0 && rawCode <= 116) || (rawCode >= 121 && rawCode <= 126) || (rawCode >= 150 && rawCode <= 268))
+            ProtoBuf.ProtoWriter.WriteInt32(rawCode, dest);
+        else
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+    }
     private static RalreRen.RemoveSquadResponse Read(RalreRen.RemoveSquadResponse value, ProtoBuf.ProtoReader source)
     {
         RalreRen.ResponseCodes code = default(RalreRen.ResponseCodes);

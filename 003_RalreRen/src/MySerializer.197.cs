@@ -779,4 +779,29 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// message is written again.
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
 	}
+	/// <summary>
+	/// Reads field 1 as the response code; only the codes the writer above maps are accepted.
+	/// Every other field is kept as extension data.
+	/// </summary>
+	private static global::RalreRen.RepairWeaponAmmoResponse Read(global::RalreRen.RepairWeaponAmmoResponse message, global::ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if ((object) message == null)
+				ProtoBuf.ProtoReader.NoteObject(message = new global::RalreRen.RepairWeaponAmmoResponse(), reader);
+			if (field == 1)
+			{
+				int value = reader.ReadInt32();
+				if (!IsKnownResponseCode(value))
+					reader.ThrowEnumException(typeof (global::RalreRen.ResponseCodes), value);
+				message.response = (global::RalreRen.ResponseCodes) value;
+			}
+			else
+				reader.AppendExtensionData((ProtoBuf.IExtensible) message);
+		}
+		if ((object) message == null)
+			ProtoBuf.ProtoReader.NoteObject(message = new global::RalreRen.RepairWeaponAmmoResponse(), reader);
+		return message;
+	}
 }

@@ -5,6 +5,19 @@
 #pragma warning disable CS1734
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
+    private static void Write(global::RalreRen.RepairWeaponModifierRequest obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::RalreRen.RepairWeaponModifierRequest)) ThrowUnexpectedSubtype(typeof(global::RalreRen.RepairWeaponModifierRequest), obj.GetType());
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.weaponModifierId, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.repairToCondition, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.maxConditionRepairPricingId, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.storeDiscountId, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
     /// <summary>
     /// Fills obj from the reader until the message ends, creating it only when a field arrives or
     /// the stream is empty. Fields may come in any order, and a repeated field overwrites the

@@ -2,6 +2,20 @@
 
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
+    // Writer implementation for RalreRen.RepairVehicleUpgradeRequest
+    private static void Write(RalreRen.RepairVehicleUpgradeRequest obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(RalreRen.RepairVehicleUpgradeRequest)) ThrowUnexpectedSubtype(typeof(RalreRen.RepairVehicleUpgradeRequest), obj.GetType());
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.vehicleUpgradeId, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.repairToCondition, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.maxConditionRepairPricingId, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.storeDiscountId, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
     // Reader implementation for RalreRen.RepairVehicleUpgradeRequest
     private static RalreRen.RepairVehicleUpgradeRequest Read(RalreRen.RepairVehicleUpgradeRequest obj, ProtoBuf.ProtoReader reader)
     {

@@ -34,626 +34,626 @@ value = obj.result;
             // The field is required, so SUCCESS is written even though it is zero. It encodes as
             // 08 00.
             case global::RalreRen.ResponseCodes
-.SUCCESS:
+.fail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SUCCESS_BIND:
+.ok:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SUCCESS_CREATE:
+.add_operation_fail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
 
             // This member is declared before SUCCESS_UPDATE, but it writes 5, not 3.
             case global::RalreRen.ResponseCodes
-.FAIL_DB_ERROR:
+.badge_already_selected:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SUCCESS_UPDATE:
+.already_friend:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SUCCESS_DELETE:
+.already_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.UPDATE_FAILED:
+.badge_slot_only_for_premium_members:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.RECORD_EXISTS:
+.cannot_find_commandnode:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.RECORD_DOES_NOT_EXIST:
+.censored:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.DELETE_FAILED:
+.channel_already_added:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BIND_FAILED:
+.channel_creation_failed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PARENT_NOT_FOUND:
+.channel_membership_failed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CREATE_FAILED:
+.channel_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INPUT_ERROR:
+.character_locked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USERNAME_EXISTS:
+.character_not_controlled_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PASSWORD_MISMATCH:
+.character_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_NOT_FOUND:
+.character_not_in_mission:
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BIND_ERROR:
+.character_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.DVR_START_STOP:
+.character_wrong_faction:
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CLIENT_SERVER_MISMATCH:
+.commandnode_cannot_attack_stationary_supply:
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.DATABASE_ERROR:
+.commandnode_not_flying_type:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.COMPANY_DOES_NOT_EXIST:
+.commandnode_relocating_to_new_airbase:
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ALREADY_IN_COMPANY:
+.commandnode_transporting_to_attack_supply:
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_IS_NOT_IN_COMPANY:
+.commandnode_transporting_to_join_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.LINK_FAILED:
+.commandnode_transporting_to_join_ongoing_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.UNLINK_FAILED:
+.condition_repair_to_less_than_condition:
                 global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.RECORDS_ARE_LINKED:
+.equipment_already_selected:
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.RECORDS_ARE_NOT_LINKED:
+.equipment_not_equipped:
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CLIENT_SERVER_IN_USE:
+.equipment_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.GAMETYPE_IN_USE:
+.equipment_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SYSTEM_ADMIN_REQUIRED:
+.equipment_unequipped:
                 global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SERVER_LIMIT_REACHED:
+.faction_has_no_hq:
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CLIENT_LIMIT_REACHED:
+.faction_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.COMPANY_LIMIT_REACHED:
+.failure_already_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_ROLE_CANNOT_BE_FOUND:
+.hosting_center_info_invalid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_ROLE_LIMIT_REACHED:
+.info_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_ROLE_LIMIT_EXCEEDED:
+.invalid_name:
                 global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_ALREADY_HAS_NONADMIN_ROLE:
+.invalid_path:
                 global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_ROLE_NOT_ALLOWED:
+.invalid_slot:
                 global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_HAS_NO_ROLES:
+.last_remaining_character:
                 global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.LIMITS_REACHED_COMPANY_DELETE:
+.ldap_connection_error:
                 global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PERKS_ACTIVE:
+.mission_already_running:
                 global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.GAMEPLAY_DATA_IN_USE:
+.mission_locked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CLIENT_GAMEPLAY_DATA_IN_USE:
+.mission_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SERVER_GAMEPLAY_DATA_IN_USE:
+.mission_not_initiated:
                 global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SERVER_LIMIT_ALREADY_MET:
+.mission_not_running:
                 global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CLIENT_LIMIT_ALREADY_MET:
+.modifier_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.COMPANY_LIMIT_ALREADY_MET:
+.modifier_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_USERNAME:
+.moving_to_same_war:
                 global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_TERM:
+.no_compatible_spawn_slot:
                 global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_SUBSTRING:
+.no_free_game_server:
                 global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BYPASSED_SUBSTRING:
+.no_free_spawn_slot:
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_SUBSTRING_EXCEPTION:
+.no_info_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_EXACT_TERM:
+.no_name:
                 global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_ALREADY_IN_TUTORIAL:
+.no_such_membership_type:
                 global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                 break;
 
             // This member is declared among the 50s but writes 123, its own value. 123 still fits
             // in one varint byte.
             case global::RalreRen.ResponseCodes
-.REMOVE_ROLE_FAILED:
+.commandnode_already_reset:
                 global::ProtoBuf.ProtoWriter.WriteInt32(123, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_IS_NOT_IN_TUTORIAL:
+.no_such_war_bond_type:
                 global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_COMMON_ERROR:
+.not_enough_credits:
                 global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_TOO_LONG:
+.not_enough_gold:
                 global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_TOO_SHORT:
+.not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_INVALID_CHARACTER:
+.not_subscribed_to_channel:
                 global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_FROM_SITE:
+.player_already_in_match_making:
                 global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_INVALID_STATE:
+.player_already_joined:
                 global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_INVALID_TERRITORY:
+.player_faction_invalid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_EMAIL_INVALID_COMMON:
+.player_in_match_making:
                 global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_EMAIL_INVALID_STRUCTURE:
+.player_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_EMAIL_INVALID_HOSTNAME:
+.player_not_friend:
                 global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_EMAIL_RESERVED_TAGS:
+.player_not_joined:
                 global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_EMAIL_DISPOSABLE:
+.players_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_EMAIL_EXISTS:
+.players_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_USER_INPUT:
+.price_in_credits_negative:
                 global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_IP:
+.price_in_gold_negative:
                 global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_IP_INVALID:
+.reconnect:
                 global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PASSWORD_INVALID:
+.remove_operation_fail:
                 global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_FIRSTNAME_INVALID:
+.series_closed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_LASTNAME_INVALID:
+.shop_item_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_USERNAME_INVALID:
+.slot_index_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_USERNAME_STARTLETTER_DEFICIENCY:
+.target_equals_source:
                 global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_USERNAME_ALLCAPITALS_DEFICIENCY:
+.war_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_USERNAME_MEDIA_NOT_ALLOWED:
+.war_not_running_strategy_side:
                 global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_MEDIA:
+.warning_cannot_switch_while_current_war_running:
                 global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.COMPANY_NAME_CHANGES_RESTRICTED:
+.weapon_modifier_incompatible_with_weapon:
                 global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.COMPANY_NAME_CHANGE_LIMITED:
+.weapon_modifier_not_equipped_on_weapon:
                 global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_COMPANY_NAME_INVALID:
+.weapon_modifier_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_COMPANY_NAME_STARTLETTER_DEFICIENCY:
+.weapon_modifier_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_COMPANY_NAME_ALLCAPITALS_DEFICIENCY:
+.weapon_modifier_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_COMPANY_NAME_MEDIA_NOT_ALLOWED:
+.weapon_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_DISPLAY_NAME_INVALID:
+.weapon_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_DISPLAY_NAME_STARTLETTER_DEFICIENCY:
+.server_error:
                 global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_DISPLAY_NAME_ALLCAPITALS_DEFICIENCY:
+.too_many_players:
                 global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_DISPLAY_NAME_MEDIA_NOT_ALLOWED:
+.unknown_user:
                 global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.RESERVED_USERNAME:
+.no_access:
                 global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_USERNAME_ENCLOSED_QUOTES:
+.user_ban_permanent:
                 global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_DISPLAY_NAME_ENCLOSED_QUOTES:
+.user_ban_temporary:
                 global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_COMPANY_NAME_ENCLOSED_QUOTES:
+.redirect:
                 global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.RESERVED_COMPANY_NAME:
+.no_handlers_available:
                 global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_TWOFA_TOKEN:
+.already_logged_on:
                 global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BANNED_IP_LIST_FULL:
+.challenge:
                 global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.USER_HAS_NO_JEDI_ROLE:
+.login_success:
                 global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MODDABLE_EXISTS:
+.wrong_password:
                 global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VERIFIER_MISMATCH:
+.unknown_id:
                 global::ProtoBuf.ProtoWriter.WriteInt32(99, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BIND_FAILED_JEDI_REQUIRED:
+.login_timeout:
                 global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BIND_FAILED_BAD_SERVER_SECRET:
+.no_resupply_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VARIANT_EXISTS:
+.no_resupply_insufficient_resources:
                 global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MISSING_PARENT_VARIANT:
+.no_resupply_already_full:
                 global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.TUTORIAL_NOT_REQUIRED:
+.hq_move_not_allowed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.WORLD_NOT_LOCKED:
+.war_is_over:
                 global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.DATE_OUT_OF_RANGE:
+.commandnode_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MESSAGE_WOULD_DELIVER:
+.commandnode_war_instance_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MEMBER_IS_NOT_IN_COMPANY_GROUP:
+.commandnode_definition_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MESSAGE_IS_NOT_QUEUING:
+.commandnode_in_battle:
                 global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PASSWORD_TOO_SHORT:
+.no_armyresource:
                 global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PASSWORD_TOO_LONG:
+.commandnode_not_in_queue:
                 global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_CONFIRM_MISMATCH:
+.commandnode_last_in_queue:
                 global::ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PASSWORD_COMMON:
+.commandnode_spawn_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(113, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PASSWORD_INVALID_CHARACTER:
+.commandnode_limit_reached:
                 global::ProtoBuf.ProtoWriter.WriteInt32(114, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PASSWORD_INSECURE:
+.commandnode_parent_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(115, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PASSWORD_CHARACTER_DEFICIENCY:
+.no_resupply_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteInt32(116, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_USERNAME_TOO_SHORT:
+.no_men:
                 global::ProtoBuf.ProtoWriter.WriteInt32(121, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_USERNAME_TOO_LONG:
+.no_resupply_commandnode_in_transport:
                 global::ProtoBuf.ProtoWriter.WriteInt32(122, writer);
                 break;
 
             // This member is declared among the 120s but carries 268, which encodes as 0x8C 0x02.
             case global::RalreRen.ResponseCodes
-.VALIDATED_COMPANY_NAME_TOO_LONG:
+.no_retreat_position_available:
                 global::ProtoBuf.ProtoWriter.WriteInt32(268, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.LINK_FAILED_DUPLICATE_TYPE:
+.no_player_commandnodes_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(124, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INITIALIZATION_FAILED:
+.war_faction_is_full:
                 global::ProtoBuf.ProtoWriter.WriteInt32(125, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CLIENT_LEADERBOARD_IN_USE:
+.require_new_privacy_policy:
                 global::ProtoBuf.ProtoWriter.WriteInt32(126, writer);
                 break;
 
@@ -661,592 +661,592 @@ value = obj.result;
             // take two bytes. For example, 150 encodes as 0x96 0x01, making the whole field 08 96
             // 01.
             case global::RalreRen.ResponseCodes
-.BATTLE_POINTS_TRANSFERRED:
+.commandnode_already_deployed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(150, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BATTLE_POINTS_NOT_TRANSFERRED:
+.commandnode_deploy_limit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(151, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BATTLE_POINTS_ALREADY_MIGRATED:
+.commandnode_not_deployable:
                 global::ProtoBuf.ProtoWriter.WriteInt32(152, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BATTLE_POINTS_INVALID:
+.not_enough_warfunds:
                 global::ProtoBuf.ProtoWriter.WriteInt32(153, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BATTLE_RANK_INVALID:
+.equipment_points_exceeded:
                 global::ProtoBuf.ProtoWriter.WriteInt32(154, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BATTLE_POINTS_ALREADY_TRANSFERRED:
+.equipment_cant_remove_last_item:
                 global::ProtoBuf.ProtoWriter.WriteInt32(155, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_PASSERBY_GAME:
+.character_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(156, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_PASSERBY_GAME_DATA:
+.player_already_in_squad:
                 global::ProtoBuf.ProtoWriter.WriteInt32(157, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_PASSERBY_PLAYER_DATA:
+.squad_slot_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(158, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_PASSERBY_PROFILING_DATA:
+.player_not_owner:
                 global::ProtoBuf.ProtoWriter.WriteInt32(159, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_PASSERBY_CHAT_DATA:
+.weapon_clip_count_not_adjustable:
                 global::ProtoBuf.ProtoWriter.WriteInt32(160, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_SUBSCRIPTION_CODE:
+.squad_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(161, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_SUBSCRIPTION_CODE_TOO_SHORT:
+.squad_size_too_small:
                 global::ProtoBuf.ProtoWriter.WriteInt32(162, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CONTAINER_DATA_EXISTS:
+.squad_slot_in_use:
                 global::ProtoBuf.ProtoWriter.WriteInt32(163, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_SUBSCRIPTION_CODE_TOO_LONG:
+.squad_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(164, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_TIER_LOCK_NOT_OVERRIDDEN:
+.voucher_invalid_key:
                 global::ProtoBuf.ProtoWriter.WriteInt32(165, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_TIER_LOCK_NOT_ESTABLISHED:
+.voucher_only_valid_at_registration:
                 global::ProtoBuf.ProtoWriter.WriteInt32(166, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_POB_LOCK_NOT_OVERRIDDEN:
+.voucher_has_been_revoked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(167, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_POB_LOCK_NOT_ESTABLISHED:
+.voucher_already_used:
                 global::ProtoBuf.ProtoWriter.WriteInt32(168, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_API_VERSION:
+.player_tier_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(169, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PRESENCE_CONVERSION_NEEDED:
+.company_insufficientPrivileges:
                 global::ProtoBuf.ProtoWriter.WriteInt32(170, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.COMBATSTATECONVERSION_NEEDED:
+.company_memberNotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(171, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CAPTURE_DATA_EXISTS:
+.company_playerNotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(172, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_CSR_SETTING_ERROR:
+.company_cannotKickSelf:
                 global::ProtoBuf.ProtoWriter.WriteInt32(173, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.GAME_CARD_ID_ALREADY_EXISTS:
+.company_playerAlreadyInCompany:
                 global::ProtoBuf.ProtoWriter.WriteInt32(174, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.POSTCARD_USER_UNBLOCKED_DAILY:
+.company_playerHasInvitationPending:
                 global::ProtoBuf.ProtoWriter.WriteInt32(175, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.POSTCARD_USER_NOT_BLOCKED_DAILY:
+.company_companyIsFull:
                 global::ProtoBuf.ProtoWriter.WriteInt32(176, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_LOYALTY_CODE_TOO_SHORT:
+.company_companyNameAlreadyExists:
                 global::ProtoBuf.ProtoWriter.WriteInt32(177, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_LOYALTY_CODE_TOO_LONG:
+.company_companyLongNameTooLong:
                 global::ProtoBuf.ProtoWriter.WriteInt32(178, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_LOYALTY_CODE_INVALID:
+.company_companyLongNameTooShort:
                 global::ProtoBuf.ProtoWriter.WriteInt32(179, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_RENAMETOKEN_CODE_TOO_SHORT:
+.company_companyLongNameInvalid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(180, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_RENAMETOKEN_CODE_TOO_LONG:
+.company_companyShortNameTooLong:
                 global::ProtoBuf.ProtoWriter.WriteInt32(181, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_RENAMETOKEN_CODE_INVALID:
+.company_companyShortNameTooShort:
                 global::ProtoBuf.ProtoWriter.WriteInt32(182, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_FACTION_INVALID:
+.company_companyShortNameInvalid:
                 global::ProtoBuf.ProtoWriter.WriteInt32(183, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_FACTION_NEXT_CHANGE_TIME_INVALID:
+.company_companyDescriptionTooLong:
                 global::ProtoBuf.ProtoWriter.WriteInt32(184, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PREFIX_INVALID:
+.company_invitationNotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(185, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PREFIX_NEXT_CHANGE_TIME_INVALID:
+.company_companyNoLongerExists:
                 global::ProtoBuf.ProtoWriter.WriteInt32(186, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_NEXT_FREE_RENAME_TIME_INVALID:
+.notification_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(187, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SINGLE_PLAYER_ACCOUNT:
+.incorrect_notification_owner:
                 global::ProtoBuf.ProtoWriter.WriteInt32(188, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BATTLE_SHIP_EXISTS:
+.invalid_owner:
                 global::ProtoBuf.ProtoWriter.WriteInt32(189, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_CITIZENSHIP_NEXT_CHANGE_TIME_INVALID:
+.weapon_clip_count_out_of_bounds:
                 global::ProtoBuf.ProtoWriter.WriteInt32(190, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PROFESSION_CHANGE_REQUIRES_CITIZENSHIP_CHANGE:
+.no_flying_armyresource:
                 global::ProtoBuf.ProtoWriter.WriteInt32(191, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VALIDATED_PROFESSIONLOCK_NEXT_CHANGE_TIME_INVALID:
+.not_for_sale:
                 global::ProtoBuf.ProtoWriter.WriteInt32(192, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MULTIPLE_COOKIE_JEDI_ROLE:
+.price_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(193, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.UNUSED_BALANCED_FACTION_CHANGES_MISMATCH:
+.progression_locked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(194, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_RECIPIENT:
+.squad_slot_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(195, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PET_HAS_NO_CONNECTIONS:
+.vehicle_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(196, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BLUEPRINTS_PAGE_ALREADY_AWARDED:
+.vehicle_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(197, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BLUEPRINT_ALREADY_UNLOCKED:
+.vehicle_upgrade_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(198, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_TOTAL_RETRACTION_COUNT:
+.vehicle_upgrade_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(199, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_NEXT_RETRACTION_ALLOWED:
+.vehicle_upgrade_slot_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.NOTIFICATION_ALREADY_EXISTS:
+.vehicle_upgrade_slot_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SOFT_LOCKED:
+.ammo_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CHARACTER_CUSTOMIZATION_EXCEEDS_SIZE_LIMITS:
+.vehicle_ammo_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CLIENT_INTEREST_LIST_NOT_INITIALIZED:
+.vehicle_ammo_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_QUALITY_VALUE_ON_SALVAGED_COMPONENT:
+.vehicle_ammo_storage_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_QUALITY_VALUE_ON_UPLINK_CORPSE:
+.vehicle_ammo_slot_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.APC2_CONSTRUCTION_ITEM_ALREADY_EXISTS:
+.vehicle_ammo_mapping_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ARCUS_BAD_START_NAME:
+.booster_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ARCUS_BAD_SERVER_INFO:
+.booster_already_activated:
                 global::ProtoBuf.ProtoWriter.WriteInt32(209, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_ACCOUNT_STATUS:
+.booster_empty:
                 global::ProtoBuf.ProtoWriter.WriteInt32(210, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ARCUS_EXPIRED_TICKET:
+.variant_incompatible:
                 global::ProtoBuf.ProtoWriter.WriteInt32(211, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MISSING_SPAWN_INFO:
+.variant_not_equipped:
                 global::ProtoBuf.ProtoWriter.WriteInt32(212, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.FRS_OBJECT_MISSING:
+.variant_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(213, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ARCHERY_SCORE_EXCEEDS_SVR_MAX:
+.variant_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(214, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SCOUTING_ACHIEVEMENT_NOT_MET:
+.variant_template_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(215, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ESTABLISH_PRIVILEGE_FAILED:
+.steam_id_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(216, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PRIVILEGE_NOT_FOUND:
+.commandnode_already_equipped:
                 global::ProtoBuf.ProtoWriter.WriteInt32(217, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.FLEET_ALREADY_ASSOCIATED_WITH_VEHICLE:
+.commandnode_already_unequipped:
                 global::ProtoBuf.ProtoWriter.WriteInt32(218, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BEASTHOOD_OFFERING_ALREADY_PAID:
+.equipment_not_allowed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(219, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.RACIAL_FACTOR_LOCKED:
+.battlefield_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(220, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.STORYTELLER_ALREADY_EXISTS:
+.deploy_location_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(221, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.DEPRECATED_API_CALL:
+.a_bridge_too_far:
                 global::ProtoBuf.ProtoWriter.WriteInt32(222, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.REMOVE_TUTORIAL_STARTING_LOCATION_FAILED:
+.message_invalid_recipient:
                 global::ProtoBuf.ProtoWriter.WriteInt32(223, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.REMOVE_GAME_FEATURE_FAILED:
+.message_invalid_replyTo:
                 global::ProtoBuf.ProtoWriter.WriteInt32(224, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ADD_TUTORIAL_STARTING_LOCATION_FAILED:
+.battle_report_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(225, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ADD_GAME_FEATURE_FAILED:
+.commandnode_queued_for_resources:
                 global::ProtoBuf.ProtoWriter.WriteInt32(226, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.TELLER_DATE_OUT_OF_RANGE:
+.mission_faction_full:
                 global::ProtoBuf.ProtoWriter.WriteInt32(227, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MUSIC_ERA_ALREADY_ADDED:
+.offer_expired:
                 global::ProtoBuf.ProtoWriter.WriteInt32(228, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MUSIC_QUEUE_FULL:
+.player_not_premium:
                 global::ProtoBuf.ProtoWriter.WriteInt32(229, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_MUSIC_PRIORITY:
+.player_already_premium:
                 global::ProtoBuf.ProtoWriter.WriteInt32(230, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PLAYER_DOES_NOT_MEET_PREMIUM_REQS:
+.equipment_broken:
                 global::ProtoBuf.ProtoWriter.WriteInt32(231, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ENERGY_BAND_NOT_ALLOWED:
+.equipment_depleted:
                 global::ProtoBuf.ProtoWriter.WriteInt32(232, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CRITTER_HIDE_FAILED:
+.vehicle_broken:
                 global::ProtoBuf.ProtoWriter.WriteInt32(233, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INTRUSION_FAILED:
+.player_not_in_war:
                 global::ProtoBuf.ProtoWriter.WriteInt32(234, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.NO_THEATER_DATA:
+.weapon_ammo_mapping_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(235, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MEDIA_ALREADY_EXISTS:
+.weapon_ammo_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(236, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.APC_TAKEN_OVER_FAILED:
+.weapon_ammo_not_owned_by_player:
                 global::ProtoBuf.ProtoWriter.WriteInt32(237, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.FRS_CHARACTER_NOT_FOUND:
+.character_already_added:
                 global::ProtoBuf.ProtoWriter.WriteInt32(238, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.WRONG_RECORD_TYPE:
+.operation_not_permitted:
                 global::ProtoBuf.ProtoWriter.WriteInt32(239, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CHAT_ID_TOO_SHORT:
+.invalid_currency:
                 global::ProtoBuf.ProtoWriter.WriteInt32(240, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CHAT_ID_TOO_LONG:
+.not_enough_morale:
                 global::ProtoBuf.ProtoWriter.WriteInt32(241, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_COSTUME_LIST:
+.membership_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(242, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CHARACTER_SECURITY_EXISTS:
+.steam_not_logged_on:
                 global::ProtoBuf.ProtoWriter.WriteInt32(243, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.TRADER_ACHIEVEMENT_NOT_MET:
+.progression_already_unlocked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(244, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SCOUTING_ENABLEMENT_U16_INVALID:
+.account_locked:
                 global::ProtoBuf.ProtoWriter.WriteInt32(245, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ADDITIVE_ACCOUNT_INSUFFICIENT_NDA:
+.equipment_not_owned_by_character:
                 global::ProtoBuf.ProtoWriter.WriteInt32(246, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ADDITIVE_ACCOUNT_INSUFFICIENT_NICKNAMES:
+.store_bundle_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(247, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ADDITIVE_ACCOUNT_RENAME_INVALIDNAME:
+.store_bundle_not_for_sale:
                 global::ProtoBuf.ProtoWriter.WriteInt32(248, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ADDITIVE_ACCOUNT_RENAME_TAKENNAME:
+.store_discount_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(249, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ADDITIVE_ACCOUNT_RENAME_TOO_SHORT:
+.store_discount_not_active:
                 global::ProtoBuf.ProtoWriter.WriteInt32(250, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ADDITIVE_ACCOUNT_RENAME_TOO_LONG:
+.store_discount_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(251, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.BAKED_DATE_ALREADY_EXISTS:
+.pricing_mismatch:
                 global::ProtoBuf.ProtoWriter.WriteInt32(252, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.VOUCHER_CANNOT_BE_RELEASED:
+.invite_pending:
                 global::ProtoBuf.ProtoWriter.WriteInt32(253, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PVP_ENEMY_QUEST_FAILED_TO_UPDATE:
+.invite_accepted:
                 global::ProtoBuf.ProtoWriter.WriteInt32(254, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INSUFFICIENT_CREDITS_FOR_PURCHASE:
+.player_ignored:
                 global::ProtoBuf.ProtoWriter.WriteInt32(255, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ITEM_DETAILS_NOT_FOUND:
+.not_enough_squad_points:
                 global::ProtoBuf.ProtoWriter.WriteInt32(256, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CHARACTER_NOT_CURRENTLY_LOGGED_IN:
+.squad_leader_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(257, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.CHARACTER_ALREADY_LOGGED_IN:
+.squad_type_not_found:
                 global::ProtoBuf.ProtoWriter.WriteInt32(258, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.DUPLICATE_STATE_REQUEST:
+.squad_support_slot_not_removable:
                 global::ProtoBuf.ProtoWriter.WriteInt32(259, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.INVALID_STATION_ID:
+.squad_does_not_support_resource:
                 global::ProtoBuf.ProtoWriter.WriteInt32(260, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SCHEMATIC_LOCATION_INVALID:
+.squad_in_locked_state:
                 global::ProtoBuf.ProtoWriter.WriteInt32(261, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SCHEMATIC_LOOTABLE_QUANTITY_INVALID:
+.squad_members_not_ready:
                 global::ProtoBuf.ProtoWriter.WriteInt32(262, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.SCHEMATIC_LOOTABLE_NOT_FOUND:
+.squad_not_eligible:
                 global::ProtoBuf.ProtoWriter.WriteInt32(263, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.ERROR_SERIALIZING_OBJECT:
+.character_id_needed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(264, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MISSING_PARENT_ACCOUNT_LINK:
+.invalid_steam_id:
                 global::ProtoBuf.ProtoWriter.WriteInt32(265, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.PST_ENTRY_NOT_FOUND:
+.steam_call_failed:
                 global::ProtoBuf.ProtoWriter.WriteInt32(266, writer);
                 break;
 
             case global::RalreRen.ResponseCodes
-.MASTER_ITEM_WRONG_TYPE:
+.equipment_slot_only_for_premium_members:
                 global::ProtoBuf.ProtoWriter.WriteInt32(267, writer);
                 break;
 

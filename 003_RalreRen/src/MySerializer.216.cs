@@ -21,5 +21,25 @@ public sealed partial class MySerializer : TypeModel
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
+    private static RetreatCommandNodeResponse Read(RetreatCommandNodeResponse obj, ProtoBuf.ProtoReader source)
+    {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.RetreatCommandNodeResponse(), source);
+			if (field == 1)
+			{
+				int value = source.ReadInt32();
+				if (!IsKnownResponseCode(value)) source.ThrowEnumException(typeof(ResponseCodes), value);
+				obj.msg = (ResponseCodes)value;
+			}
+			else
+			{
+				source.AppendExtensionData(obj);
+			}
+		}
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.RetreatCommandNodeResponse(), source);
+		return obj;
+    }
 
 }

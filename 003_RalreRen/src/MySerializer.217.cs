@@ -1,4 +1,23 @@
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
+    private static void Write(RalreRen.RibbonBooster obj, ProtoBuf.ProtoWriter writer) {
+        if (obj.GetType() != typeof(RalreRen.RibbonBooster)) {
+            ThrowUnexpectedSubtype(typeof(RalreRen.RibbonBooster), obj.GetType());
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.id, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.playerId, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.ribbonBoosterTemplateId, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteUInt32(obj.itemsAccumulated, writer);
+        string expirationTime = obj.expirationTime;
+        if (expirationTime != null) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(expirationTime, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
     /// <summary>
     /// Merges one RibbonBooster from the stream into obj, or into a new instance when obj is null.
     /// Fields 1 to 5 map to id, playerId, ribbonBoosterTemplateId, itemsAccumulated and

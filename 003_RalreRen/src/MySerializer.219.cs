@@ -129,4 +129,39 @@ public sealed partial class MySerializer : TypeModel {
 		// are passed on.
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
+
+	private static global::RalreRen.SearchPlayersRequest Read(global::RalreRen.SearchPlayersRequest instance, ProtoBuf.ProtoReader source)
+	{
+		int field;
+		while((field = source.ReadFieldHeader()) > 0)
+		{
+			if(instance == null)
+			{
+				instance = new global::RalreRen.SearchPlayersRequest();
+				ProtoReader.NoteObject(instance, source);
+			}
+			switch(field)
+			{
+				case 2:
+					string value = source.ReadString();
+					if(value != null)
+					{
+						instance.search_keyword = value;
+					}
+					break;
+				case 3:
+					instance.searchByEmail = source.ReadBoolean();
+					break;
+				default:
+					source.AppendExtensionData(instance);
+					break;
+			}
+		}
+		if(instance == null)
+		{
+			instance = new global::RalreRen.SearchPlayersRequest();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
 }

@@ -99,4 +99,56 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
     }
 
+    private static RalreRen.SetMessageRecipientsReadRequest Read(RalreRen.SetMessageRecipientsReadRequest obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                RalreRen.SetMessageRecipientsReadRequest val;
+                ProtoReader.NoteObject(val = new RalreRen.SetMessageRecipientsReadRequest(), reader);
+                obj = val;
+            }
+            switch (field)
+            {
+                case 1:
+                    System.Collections.Generic.List<long> messageRecipientIds = obj.messageRecipientIds;
+                    // Both encodings are accepted: separate varint entries, or one packed block.
+                    if (reader.WireType != ProtoBuf.WireType.String)
+                    {
+                        int num = reader.FieldNumber;
+                        do
+                        {
+                            messageRecipientIds.Add(reader.ReadInt64());
+                        }
+                        while (reader.TryReadFieldHeader(num));
+                    }
+                    else
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
+                        {
+                            messageRecipientIds.Add(reader.ReadInt64());
+                        }
+                        ProtoReader.EndSubItem(token, reader);
+                    }
+                    break;
+                case 2:
+                    obj.isRead = reader.ReadBoolean();
+                    break;
+                default:
+                    reader.AppendExtensionData((IExtensible)(object)obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            RalreRen.SetMessageRecipientsReadRequest val;
+            ProtoReader.NoteObject(val = new RalreRen.SetMessageRecipientsReadRequest(), reader);
+            obj = val;
+        }
+
+        return obj;
+    }
 }

@@ -257,4 +257,23 @@ public sealed partial class MySerializer : TypeModel
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
+    private static global::RalreRen.SetMessageRecipientsReadResponse Read(global::RalreRen.SetMessageRecipientsReadResponse a, ProtoReader b)
+    {
+        int f;
+        while ((f = b.ReadFieldHeader()) > 0)
+        {
+            if (a == null) { ProtoReader.NoteObject(a = new global::RalreRen.SetMessageRecipientsReadResponse(), b); }
+            switch (f)
+            {
+                case 1:
+                    int d = b.ReadInt32();
+                    if (!IsKnownResponseCode(d)) { b.ThrowEnumException(typeof(global::RalreRen.ResponseCodes), d); }
+                    a.response = (global::RalreRen.ResponseCodes)d;
+                    break;
+                default: b.AppendExtensionData(a); break;
+            }
+        }
+        if (a == null) { ProtoReader.NoteObject(a = new global::RalreRen.SetMessageRecipientsReadResponse(), b); }
+        return a;
+    }
 }

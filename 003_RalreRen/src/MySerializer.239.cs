@@ -5,6 +5,26 @@ using ProtoBuf.Meta;
 
 public sealed partial class MySerializer : TypeModel
 {
+    private static void Write(RalreRen.SetNotificationsReadRequest obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != typeof(RalreRen.SetNotificationsReadRequest)) ThrowUnexpectedSubtype(typeof(RalreRen.SetNotificationsReadRequest), obj.GetType());
+        List<long> list = obj.notificationIds;
+        if (list != null) {
+            foreach (long id in list) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt64(id, writer);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        switch (obj.readStatus) {
+            case RalreRen.NotificationReadStatus.Unread: ProtoWriter.WriteInt32(0, writer); break;
+            case RalreRen.NotificationReadStatus.ReadButKeep: ProtoWriter.WriteInt32(1, writer); break;
+            case RalreRen.NotificationReadStatus.Read: ProtoWriter.WriteInt32(2, writer); break;
+            case RalreRen.NotificationReadStatus.Seen: ProtoWriter.WriteInt32(3, writer); break;
+            default: ProtoWriter.ThrowEnumException(writer, obj.readStatus); break;
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
     /// <summary>
     /// The obj parameter may be null; it is created and registered with the reader on the first
     /// field seen.

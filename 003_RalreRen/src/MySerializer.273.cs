@@ -2,6 +2,18 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class MySerializer : TypeModel {
+    private static void Write(RalreRen.SetWeaponAutoRepairResponse obj, ProtoWriter writer) {
+        if (obj.GetType() != typeof(RalreRen.SetWeaponAutoRepairResponse)) {
+            ThrowUnexpectedSubtype(typeof(RalreRen.SetWeaponAutoRepairResponse), obj.GetType());
+        }
+        RalreRen.ResponseCodes response = obj.response;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        if (!IsKnownResponseCode((int)response)) {
+            ProtoWriter.ThrowEnumException(writer, response);
+        }
+        ProtoWriter.WriteInt32((int)response, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
     /// <summary>
     /// Reads a SetWeaponAutoRepairResponse. Field 2 is the response code. Every other field is kept
     /// as extension data so it survives a later write. If obj is passed in, fields found in the

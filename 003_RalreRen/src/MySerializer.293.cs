@@ -38,4 +38,39 @@ if(obj.infos != null) {global::System.Collections.Generic.List<global::RalreRen.
 }}
   global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
+  private static global::RalreRen.SteamQueryBundlesResponse Read(global::RalreRen.SteamQueryBundlesResponse obj, global::ProtoBuf.ProtoReader source)
+  {
+    int field;
+    while((field = source.ReadFieldHeader()) > 0)
+    {
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.SteamQueryBundlesResponse(), source);
+      switch(field)
+      {
+        case 1:
+          int keyVal1 = source.ReadInt32();
+          if(!IsKnownResponseCode(keyVal1)) source.ThrowEnumException(typeof(global::RalreRen.ResponseCodes), keyVal1);
+          obj.response = (global::RalreRen.ResponseCodes)keyVal1;
+          break;
+        case 2:
+          obj.steamResponseCode = source.ReadInt32();
+          break;
+        case 3:
+          global::System.Collections.Generic.List<global::RalreRen.VoucherPackInfo> arr2 = obj.infos;
+          int fieldNumber = source.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken subToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            arr2.Add(Read((global::RalreRen.VoucherPackInfo)null, source));
+            global::ProtoBuf.ProtoReader.EndSubItem(subToken2, source);
+          }
+          while(source.TryReadFieldHeader(fieldNumber));
+          break;
+        default:
+          source.AppendExtensionData(obj);
+          break;
+      }
+    }
+    if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.SteamQueryBundlesResponse(), source);
+    return obj;
+  }
 }

@@ -3,6 +3,23 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 public sealed partial class MySerializer : TypeModel {
+  private static void Write(global::RalreRen.SteamTransactionItem instance, global::ProtoBuf.ProtoWriter dest)
+  {
+    if (instance.GetType() != typeof(global::RalreRen.SteamTransactionItem)) ThrowUnexpectedSubtype(typeof(global::RalreRen.SteamTransactionItem), instance.GetType());
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    switch (instance.type)
+    {
+      case global::RalreRen.SteamTransactionItemType.gold:
+        ProtoWriter.WriteInt32(1, dest);
+        break;
+      default:
+        ProtoWriter.ThrowEnumException(dest, instance.type);
+        break;
+    }
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(instance.quantity, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
+  }
   /// <summary>
   /// Reads a SteamTransactionItem from the current message, field by field, until ReadFieldHeader
   /// returns 0 at the end of the message. The instance is created lazily and registered with

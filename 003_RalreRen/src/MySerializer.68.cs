@@ -28,4 +28,40 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.AppendExtensionData(a, b);
     }
 	
+	private static global::RalreRen.CreateCompanyResponse Read(global::RalreRen.CreateCompanyResponse a, ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            if (a == null)
+            {
+                a = new global::RalreRen.CreateCompanyResponse();
+                ProtoReader.NoteObject(a, b);
+            }
+            if (field == 1)
+            {
+                int d = b.ReadInt32();
+                // Same check as the writer: a number that names no member is rejected.
+                if (Enum.IsDefined(typeof(global::RalreRen.ResponseCodes), d))
+                {
+                    a.result = (global::RalreRen.ResponseCodes)d;
+                }
+                else
+                {
+                    b.ThrowEnumException(typeof(global::RalreRen.ResponseCodes), d);
+                }
+            }
+            else
+            {
+                b.AppendExtensionData(a);
+            }
+        }
+        if (a == null)
+        {
+            a = new global::RalreRen.CreateCompanyResponse();
+            ProtoReader.NoteObject(a, b);
+        }
+        return a;
+    }
+	
 }

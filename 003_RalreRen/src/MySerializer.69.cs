@@ -1,6 +1,38 @@
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
+	/// Writes each part as a length-prefixed sub-message in field 1, then each pricing id as its
+	/// own field 2 varint, then any extension data.
+	/// </summary>
+	private static void Write(RalreRen.CreateInsigniaRequest obj, ProtoBuf.ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(RalreRen.CreateInsigniaRequest))
+		{
+			ThrowUnexpectedSubtype(typeof(RalreRen.CreateInsigniaRequest), obj.GetType());
+		}
+		System.Collections.Generic.List<RalreRen.InsigniaPart> parts = obj.parts;
+		if (parts != null)
+		{
+			foreach (RalreRen.InsigniaPart part in parts)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(part, writer);
+				Write(part, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		System.Collections.Generic.List<long> pricingIds = obj.pricingIds;
+		if (pricingIds != null)
+		{
+			foreach (long pricingId in pricingIds)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(pricingId, writer);
+			}
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	/// <summary>
 	/// Builds a CreateInsigniaRequest from the reader. The object is made on the first field
 	/// header, so a message with no fields still returns a fresh instance from the check after the
 	/// loop.

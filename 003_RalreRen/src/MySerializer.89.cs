@@ -801,4 +801,30 @@ public sealed partial class MySerializer : TypeModel
         // field still comes first.
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
+
+    /// <summary>
+    /// Reads field 1 as the response code; the codes the writer accepts are the ones accepted
+    /// here, and any other number throws. Other fields are kept as extension data.
+    /// </summary>
+    static RalreRen.CreateWeaponVariantResponse Read(RalreRen.CreateWeaponVariantResponse obj, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.CreateWeaponVariantResponse(), source);
+            switch (field)
+            {
+                case 1:
+                    int value = source.ReadInt32();
+                    if (!IsKnownResponseCode(value)) source.ThrowEnumException(typeof(RalreRen.ResponseCodes), value);
+                    obj.response = (RalreRen.ResponseCodes)value;
+                    break;
+                default:
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.CreateWeaponVariantResponse(), source);
+        return obj;
+    }
 }

@@ -1,6 +1,68 @@
 public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
+		/// This table has no serialized members. After the exact-type check nothing is written.
+		/// </summary>
+		private static void Write(RalreRen.dbtAccessPoints value, ProtoBuf.ProtoWriter dest)
+		{
+			global::System.Type type = value.GetType();
+			if (type != typeof(RalreRen.dbtAccessPoints))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.dbtAccessPoints), type);
+				return;
+			}
+		}
+		private static RalreRen.dbtAccessPoints Read(RalreRen.dbtAccessPoints value, ProtoBuf.ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null)
+				{
+					RalreRen.dbtAccessPoints obj = new RalreRen.dbtAccessPoints();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+					value = obj;
+				}
+				source.SkipField();
+			}
+			if (value == null)
+			{
+				RalreRen.dbtAccessPoints obj2 = new RalreRen.dbtAccessPoints();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				value = obj2;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes each accesspointtemplate as a nested record in field 1. A null Items writes
+		/// nothing.
+		/// </summary>
+		private static void Write(RalreRen.dbtAccessPointTemplates value, ProtoBuf.ProtoWriter dest)
+		{
+			global::System.Type type = value.GetType();
+			if (type != typeof(RalreRen.dbtAccessPointTemplates))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.dbtAccessPointTemplates), type);
+			}
+			global::System.Collections.Generic.HashSet<RalreRen.accesspointtemplate> items = value.Items;
+			if (items == null)
+			{
+				return;
+			}
+			global::System.Collections.Generic.HashSet<RalreRen.accesspointtemplate> collection = items;
+			using (global::System.Collections.Generic.HashSet<RalreRen.accesspointtemplate>.Enumerator enumerator = collection.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					RalreRen.accesspointtemplate current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+					MySerializer.Write(current, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		/// <summary>
 		/// Reads field 1 as repeated nested accesspointtemplate records. Every other field is
 		/// skipped.
 		/// </summary>
@@ -956,5 +1018,429 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
+		}
+		/// <summary>
+		/// Reads field 1 as repeated nested gamemap records. Every other field is skipped.
+		/// </summary>
+		private static RalreRen.dbtGameMaps Read(RalreRen.dbtGameMaps value, ProtoBuf.ProtoReader source)
+		{
+			int field = source.ReadFieldHeader();
+			while (field > 0)
+			{
+				switch (field)
+				{
+				case 1:
+					{
+						if (value == null)
+						{
+							RalreRen.dbtGameMaps obj = new RalreRen.dbtGameMaps();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
+							value = obj;
+						}
+						global::System.Collections.Generic.HashSet<RalreRen.gamemap> items = value.Items;
+						if (items == null)
+						{
+							items = new global::System.Collections.Generic.HashSet<RalreRen.gamemap>();
+						}
+						int num = source.FieldNumber;
+						do
+						{
+							global::System.Collections.Generic.HashSet<RalreRen.gamemap> set = items;
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+							RalreRen.gamemap item = MySerializer.Read((RalreRen.gamemap)null, source);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							set.Add(item);
+						}
+						while (source.TryReadFieldHeader(num));
+						field = source.ReadFieldHeader();
+						continue;
+					}
+				}
+				if (value == null)
+				{
+					RalreRen.dbtGameMaps obj2 = new RalreRen.dbtGameMaps();
+					ProtoBuf.ProtoReader.NoteObject(obj2, source);
+					value = obj2;
+				}
+				source.SkipField();
+				field = source.ReadFieldHeader();
+			}
+			if (value == null)
+			{
+				RalreRen.dbtGameMaps obj3 = new RalreRen.dbtGameMaps();
+				ProtoBuf.ProtoReader.NoteObject(obj3, source);
+				value = obj3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes each player as a nested record in field 1. A null Items writes nothing.
+		/// </summary>
+		private static void Write(RalreRen.dbtPlayers value, ProtoBuf.ProtoWriter dest)
+		{
+			global::System.Type type = value.GetType();
+			if (type != typeof(RalreRen.dbtPlayers))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.dbtPlayers), type);
+			}
+			global::System.Collections.Generic.HashSet<RalreRen.player> items = value.Items;
+			if (items == null)
+			{
+				return;
+			}
+			global::System.Collections.Generic.HashSet<RalreRen.player> collection = items;
+			using (global::System.Collections.Generic.HashSet<RalreRen.player>.Enumerator enumerator = collection.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					RalreRen.player current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+					MySerializer.Write(current, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		/// <summary>
+		/// Same layout as the other set-based tables: field 1 holds repeated nested records, and
+		/// unknown fields are skipped.
+		/// </summary>
+		private static RalreRen.dbtPlayers Read(RalreRen.dbtPlayers value, ProtoBuf.ProtoReader source)
+		{
+			int field = source.ReadFieldHeader();
+			while (field > 0)
+			{
+				switch (field)
+				{
+				case 1:
+					{
+						if (value == null)
+						{
+							RalreRen.dbtPlayers obj = new RalreRen.dbtPlayers();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
+							value = obj;
+						}
+						global::System.Collections.Generic.HashSet<RalreRen.player> items = value.Items;
+						if (items == null)
+						{
+							items = new global::System.Collections.Generic.HashSet<RalreRen.player>();
+						}
+						int num = source.FieldNumber;
+						do
+						{
+							global::System.Collections.Generic.HashSet<RalreRen.player> set = items;
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+							RalreRen.player item = MySerializer.Read((RalreRen.player)null, source);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							set.Add(item);
+						}
+						while (source.TryReadFieldHeader(num));
+						field = source.ReadFieldHeader();
+						continue;
+					}
+				}
+				if (value == null)
+				{
+					RalreRen.dbtPlayers obj2 = new RalreRen.dbtPlayers();
+					ProtoBuf.ProtoReader.NoteObject(obj2, source);
+					value = obj2;
+				}
+				source.SkipField();
+				field = source.ReadFieldHeader();
+			}
+			if (value == null)
+			{
+				RalreRen.dbtPlayers obj3 = new RalreRen.dbtPlayers();
+				ProtoBuf.ProtoReader.NoteObject(obj3, source);
+				value = obj3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes each key/value pair of ItemsDict as a nested record in field 1. Because a pair
+		/// has no identity, null is passed to StartSubItem.
+		/// </summary>
+		private static void Write(RalreRen.dbtSupplyLines value, ProtoBuf.ProtoWriter dest)
+		{
+			global::System.Type type = value.GetType();
+			if (type != typeof(RalreRen.dbtSupplyLines))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.dbtSupplyLines), type);
+			}
+			global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.supplyline> items = value.ItemsDict;
+			if (items == null)
+			{
+				return;
+			}
+			global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.supplyline> collection = items;
+			using (global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<long, RalreRen.supplyline>> enumerator = collection.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					global::System.Collections.Generic.KeyValuePair<long, RalreRen.supplyline> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+					MySerializer.Write(current, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		/// <summary>
+		/// Repeated field-1 key/value records are added to the dictionary, and a repeated key
+		/// throws during the add.
+		/// </summary>
+		private static RalreRen.dbtSupplyLines Read(RalreRen.dbtSupplyLines value, ProtoBuf.ProtoReader source)
+		{
+			int field = source.ReadFieldHeader();
+			while (field > 0)
+			{
+				switch (field)
+				{
+				case 1:
+					{
+						if (value == null)
+						{
+							RalreRen.dbtSupplyLines obj = new RalreRen.dbtSupplyLines();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
+							value = obj;
+						}
+						global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.supplyline> items = value.ItemsDict;
+						if (items == null)
+						{
+							items = new global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.supplyline>();
+						}
+						int num = source.FieldNumber;
+						do
+						{
+							global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.supplyline> dict = items;
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.supplyline> keyValuePair = default(global::System.Collections.Generic.KeyValuePair<long, RalreRen.supplyline>);
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.supplyline> value2 = keyValuePair;
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.supplyline> pair = MySerializer.Read(value2, source);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<long, RalreRen.supplyline>>)dict).Add(pair);
+						}
+						while (source.TryReadFieldHeader(num));
+						field = source.ReadFieldHeader();
+						continue;
+					}
+				}
+				if (value == null)
+				{
+					RalreRen.dbtSupplyLines obj2 = new RalreRen.dbtSupplyLines();
+					ProtoBuf.ProtoReader.NoteObject(obj2, source);
+					value = obj2;
+				}
+				source.SkipField();
+				field = source.ReadFieldHeader();
+			}
+			if (value == null)
+			{
+				RalreRen.dbtSupplyLines obj3 = new RalreRen.dbtSupplyLines();
+				ProtoBuf.ProtoReader.NoteObject(obj3, source);
+				value = obj3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes each key/value pair of ItemsDict as a nested record in field 1.
+		/// </summary>
+		private static void Write(RalreRen.dbtTransportCommandNodeDestinations value, ProtoBuf.ProtoWriter dest)
+		{
+			global::System.Type type = value.GetType();
+			if (type != typeof(RalreRen.dbtTransportCommandNodeDestinations))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.dbtTransportCommandNodeDestinations), type);
+			}
+			global::ThreadSafeDictionary<long, RalreRen.transport_commandnode_destination> items = value.ItemsDict;
+			if (items == null)
+			{
+				return;
+			}
+			global::ThreadSafeDictionary<long, RalreRen.transport_commandnode_destination> collection = items;
+			using (global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_destination>> enumerator = collection.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_destination> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+					MySerializer.Write(current, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		/// <summary>
+		/// Repeated field-1 key/value records are added to the dictionary.
+		/// </summary>
+		private static RalreRen.dbtTransportCommandNodeDestinations Read(RalreRen.dbtTransportCommandNodeDestinations value, ProtoBuf.ProtoReader source)
+		{
+			int field = source.ReadFieldHeader();
+			while (field > 0)
+			{
+				switch (field)
+				{
+				case 1:
+					{
+						if (value == null)
+						{
+							RalreRen.dbtTransportCommandNodeDestinations obj = new RalreRen.dbtTransportCommandNodeDestinations();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
+							value = obj;
+						}
+						global::ThreadSafeDictionary<long, RalreRen.transport_commandnode_destination> items = value.ItemsDict;
+						if (items == null)
+						{
+							items = new global::ThreadSafeDictionary<long, RalreRen.transport_commandnode_destination>();
+						}
+						int num = source.FieldNumber;
+						do
+						{
+							global::ThreadSafeDictionary<long, RalreRen.transport_commandnode_destination> dict = items;
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_destination> keyValuePair = default(global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_destination>);
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_destination> value2 = keyValuePair;
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_destination> pair = MySerializer.Read(value2, source);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_destination>>)dict).Add(pair);
+						}
+						while (source.TryReadFieldHeader(num));
+						field = source.ReadFieldHeader();
+						continue;
+					}
+				}
+				if (value == null)
+				{
+					RalreRen.dbtTransportCommandNodeDestinations obj2 = new RalreRen.dbtTransportCommandNodeDestinations();
+					ProtoBuf.ProtoReader.NoteObject(obj2, source);
+					value = obj2;
+				}
+				source.SkipField();
+				field = source.ReadFieldHeader();
+			}
+			if (value == null)
+			{
+				RalreRen.dbtTransportCommandNodeDestinations obj3 = new RalreRen.dbtTransportCommandNodeDestinations();
+				ProtoBuf.ProtoReader.NoteObject(obj3, source);
+				value = obj3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes each key/value pair of ItemsDict as a nested record in field 1.
+		/// </summary>
+		private static void Write(RalreRen.dbtTransportCommandNodeSegments value, ProtoBuf.ProtoWriter dest)
+		{
+			global::System.Type type = value.GetType();
+			if (type != typeof(RalreRen.dbtTransportCommandNodeSegments))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.dbtTransportCommandNodeSegments), type);
+			}
+			global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.transport_commandnode_segment> items = value.ItemsDict;
+			if (items == null)
+			{
+				return;
+			}
+			global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.transport_commandnode_segment> collection = items;
+			using (global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_segment>> enumerator = collection.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_segment> current = enumerator.Current;
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+					MySerializer.Write(current, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		/// <summary>
+		/// Repeated field-1 key/value records are added to the dictionary.
+		/// </summary>
+		private static RalreRen.dbtTransportCommandNodeSegments Read(RalreRen.dbtTransportCommandNodeSegments value, ProtoBuf.ProtoReader source)
+		{
+			int field = source.ReadFieldHeader();
+			while (field > 0)
+			{
+				switch (field)
+				{
+				case 1:
+					{
+						if (value == null)
+						{
+							RalreRen.dbtTransportCommandNodeSegments obj = new RalreRen.dbtTransportCommandNodeSegments();
+							ProtoBuf.ProtoReader.NoteObject(obj, source);
+							value = obj;
+						}
+						global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.transport_commandnode_segment> items = value.ItemsDict;
+						if (items == null)
+						{
+							items = new global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.transport_commandnode_segment>();
+						}
+						int num = source.FieldNumber;
+						do
+						{
+							global::System.Collections.Concurrent.ConcurrentDictionary<long, RalreRen.transport_commandnode_segment> dict = items;
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_segment> keyValuePair = default(global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_segment>);
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_segment> value2 = keyValuePair;
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+							global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_segment> pair = MySerializer.Read(value2, source);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
+							((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<long, RalreRen.transport_commandnode_segment>>)dict).Add(pair);
+						}
+						while (source.TryReadFieldHeader(num));
+						field = source.ReadFieldHeader();
+						continue;
+					}
+				}
+				if (value == null)
+				{
+					RalreRen.dbtTransportCommandNodeSegments obj2 = new RalreRen.dbtTransportCommandNodeSegments();
+					ProtoBuf.ProtoReader.NoteObject(obj2, source);
+					value = obj2;
+				}
+				source.SkipField();
+				field = source.ReadFieldHeader();
+			}
+			if (value == null)
+			{
+				RalreRen.dbtTransportCommandNodeSegments obj3 = new RalreRen.dbtTransportCommandNodeSegments();
+				ProtoBuf.ProtoReader.NoteObject(obj3, source);
+				value = obj3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// This table has no serialized members and writes nothing after the type check.
+		/// </summary>
+		private static void Write(RalreRen.dbtWars value, ProtoBuf.ProtoWriter dest)
+		{
+			global::System.Type type = value.GetType();
+			if (type != typeof(RalreRen.dbtWars))
+			{
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.dbtWars), type);
+				return;
+			}
+		}
+		private static RalreRen.dbtWars Read(RalreRen.dbtWars value, ProtoBuf.ProtoReader source)
+		{
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
+			{
+				if (value == null)
+				{
+					RalreRen.dbtWars obj = new RalreRen.dbtWars();
+					ProtoBuf.ProtoReader.NoteObject(obj, source);
+					value = obj;
+				}
+				source.SkipField();
+			}
+			if (value == null)
+			{
+				RalreRen.dbtWars obj2 = new RalreRen.dbtWars();
+				ProtoBuf.ProtoReader.NoteObject(obj2, source);
+				value = obj2;
+			}
+			return value;
 		}
 	}

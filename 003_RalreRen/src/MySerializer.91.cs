@@ -6,6 +6,185 @@ using System.Collections.Generic;
 public sealed partial class MySerializer : TypeModel
 {
     #pragma warning disable 0169, 0649, 1591
+    private static void Write(RalreRen.DebugAddCharacterRibbonXPRequest obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(RalreRen.DebugAddCharacterRibbonXPRequest)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugAddCharacterRibbonXPRequest), obj.GetType());
+        string code = obj.code;
+        if (code != null) {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(code, writer);
+        }
+        long characterId = obj.characterId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(characterId, writer);
+        List<RalreRen.DebugRibbonXP> ribbonXP = obj.ribbonXP;
+        if (ribbonXP != null)
+        {
+            List<RalreRen.DebugRibbonXP>.Enumerator en = ribbonXP.GetEnumerator();
+            try
+            {
+                while (en.MoveNext())
+                {
+                    RalreRen.DebugRibbonXP entry = en.Current;
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(entry, writer);
+                    Write(entry, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            finally
+            {
+                en.Dispose();
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static RalreRen.DebugAddCharacterRibbonXPRequest Read(RalreRen.DebugAddCharacterRibbonXPRequest obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                {
+                    if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugAddCharacterRibbonXPRequest(), reader);
+                    string code = reader.ReadString();
+                    if (code != null) obj.code = code;
+                    break;
+                }
+                case 2:
+                {
+                    if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugAddCharacterRibbonXPRequest(), reader);
+                    obj.characterId = reader.ReadInt64();
+                    break;
+                }
+                case 3:
+                {
+                    if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugAddCharacterRibbonXPRequest(), reader);
+                    List<RalreRen.DebugRibbonXP> ribbonXP = obj.ribbonXP;
+                    int num = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        RalreRen.DebugRibbonXP item = Read((RalreRen.DebugRibbonXP)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        ribbonXP.Add(item);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    break;
+                }
+                default:
+                {
+                    if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugAddCharacterRibbonXPRequest(), reader);
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugAddCharacterRibbonXPRequest(), reader);
+        return obj;
+    }
+    private static void Write(RalreRen.DebugAddCharacterRibbonXPResponse obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(RalreRen.DebugAddCharacterRibbonXPResponse)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugAddCharacterRibbonXPResponse), obj.GetType());
+        bool success = obj.success;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(success, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static RalreRen.DebugAddCharacterRibbonXPResponse Read(RalreRen.DebugAddCharacterRibbonXPResponse obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                {
+                    if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugAddCharacterRibbonXPResponse(), reader);
+                    obj.success = reader.ReadBoolean();
+                    break;
+                }
+                default:
+                {
+                    if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugAddCharacterRibbonXPResponse(), reader);
+                    reader.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugAddCharacterRibbonXPResponse(), reader);
+        return obj;
+    }
+    /// <summary>
+    /// The AT debug messages below carry no known fields: only extension data is written, and
+    /// every field read is kept as extension data.
+    /// </summary>
+    private static void Write(RalreRen.DebugEquipATRequest obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(RalreRen.DebugEquipATRequest)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugEquipATRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static RalreRen.DebugEquipATRequest Read(RalreRen.DebugEquipATRequest obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugEquipATRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugEquipATRequest(), reader);
+        return obj;
+    }
+    private static void Write(RalreRen.DebugEquipATResponse obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(RalreRen.DebugEquipATResponse)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugEquipATResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static RalreRen.DebugEquipATResponse Read(RalreRen.DebugEquipATResponse obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugEquipATResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugEquipATResponse(), reader);
+        return obj;
+    }
+    private static void Write(RalreRen.DebugGetAtsRequest obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(RalreRen.DebugGetAtsRequest)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugGetAtsRequest), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static RalreRen.DebugGetAtsRequest Read(RalreRen.DebugGetAtsRequest obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugGetAtsRequest(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugGetAtsRequest(), reader);
+        return obj;
+    }
+    private static void Write(RalreRen.DebugGetAtsResponse obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != (object)typeof(RalreRen.DebugGetAtsResponse)) ThrowUnexpectedSubtype(typeof(RalreRen.DebugGetAtsResponse), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static RalreRen.DebugGetAtsResponse Read(RalreRen.DebugGetAtsResponse obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugGetAtsResponse(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.DebugGetAtsResponse(), reader);
+        return obj;
+    }
     /// <summary>
     /// Each message type below has a Write and Read pair. Write lays out known fields in
     /// field-number order and ends with any kept unknown fields. Read accepts fields in any order.

@@ -1,6 +1,21 @@
 public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
+    /// Writes field 1 as the result code. The codes written are those the reader below accepts;
+    /// any other value throws after the field header is written.
+    /// </summary>
+    private static void Write(global::RalreRen.DebugSetPlayerTierResponse obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::RalreRen.DebugSetPlayerTierResponse))
+            ThrowUnexpectedSubtype(typeof(global::RalreRen.DebugSetPlayerTierResponse), obj.GetType());
+        global::RalreRen.ResponseCodes resultCode = obj.result;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        if (!IsKnownResponseCode((int)resultCode))
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode);
+        global::ProtoBuf.ProtoWriter.WriteInt32((int)resultCode, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
     /// Reads a DebugSetPlayerTierResponse from the stream. When obj is null, a new instance is
     /// created on first use and registered with the reader. An empty message still yields a new
     /// object with result unset.

@@ -797,4 +797,29 @@ public sealed partial class MySerializer : TypeModel
         // written back out this way, so they survive a round trip through this type.
         ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
+    /// <summary>
+    /// Reads field 2 as the response code and keeps every other field as extension data. The
+    /// codes accepted are the ones the writer above maps; any other number throws.
+    /// </summary>
+    private static global::RalreRen.RepairVehicleResponse Read(global::RalreRen.RepairVehicleResponse obj, ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoReader.NoteObject(obj = new global::RalreRen.RepairVehicleResponse(), source);
+            switch (field)
+            {
+                case 2:
+                    int val = source.ReadInt32();
+                    if (!IsKnownResponseCode(val)) source.ThrowEnumException(typeof(global::RalreRen.ResponseCodes), val);
+                    obj.response = (global::RalreRen.ResponseCodes)val;
+                    break;
+                default:
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    break;
+            }
+        }
+        if (obj == null) ProtoReader.NoteObject(obj = new global::RalreRen.RepairVehicleResponse(), source);
+        return obj;
+    }
 }

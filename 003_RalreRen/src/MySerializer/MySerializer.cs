@@ -6,6 +6,26 @@
     {
         
         /// <summary>
+        /// Writes EditChatChannelResponse: field 1 is the response code, then any extension data.
+        /// A code outside the known ranges throws after the field header is written.
+        /// </summary>
+        private static void Write(RalreRen.EditChatChannelResponse value, ProtoBuf.ProtoWriter writer)
+        {
+            if ((value.GetType() != typeof(RalreRen.EditChatChannelResponse)))
+            {
+                ThrowUnexpectedSubtype(typeof(RalreRen.EditChatChannelResponse), value.GetType());
+            }
+            int code = ((int)(value.response));
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            if (!IsKnownResponseCode(code))
+            {
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value.response);
+            }
+            ProtoBuf.ProtoWriter.WriteInt32(code, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+        }
+        
+        /// <summary>
         /// Reads EditChatChannelResponse fields until the end of the message. Field 1 is the
         /// response code and any other field is kept as extension data, so an empty message still
         /// yields a new object.
