@@ -7,7 +7,7 @@ public sealed partial class MySerializer : TypeModel
 		// Subtypes are rejected because this writer emits only this type's fields.
 		if(obj.GetType() != typeof(RalreRen.RetreatCommandNodeResponse)) ThrowUnexpectedSubtype(typeof(RalreRen.RetreatCommandNodeResponse), obj.GetType());
 		ResponseCodes local = obj.msg;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		int value = (int)local;
 		// Only codes 0-116, 121-126 and 150-268 are written; anything else, such as 120 or 200000,
 		// throws instead of producing an undefined value on the wire.
@@ -20,6 +20,26 @@ public sealed partial class MySerializer : TypeModel
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, local);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static RetreatCommandNodeResponse Read(RetreatCommandNodeResponse obj, ProtoBuf.ProtoReader source)
+    {
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		{
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.RetreatCommandNodeResponse(), source);
+			if (field == 1)
+			{
+				int value = source.ReadInt32();
+				if (!IsKnownResponseCode(value)) source.ThrowEnumException(typeof(ResponseCodes), value);
+				obj.msg = (ResponseCodes)value;
+			}
+			else
+			{
+				source.AppendExtensionData(obj);
+			}
+		}
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.RetreatCommandNodeResponse(), source);
+		return obj;
     }
 
 }

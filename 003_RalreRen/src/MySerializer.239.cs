@@ -3,8 +3,28 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class MySerializer : TypeModel
+public sealed partial class MySerializer : TypeModel
 {
+    private static void Write(RalreRen.SetNotificationsReadRequest obj, ProtoWriter writer)
+    {
+        if ((object)obj.GetType() != typeof(RalreRen.SetNotificationsReadRequest)) ThrowUnexpectedSubtype(typeof(RalreRen.SetNotificationsReadRequest), obj.GetType());
+        List<long> list = obj.notificationIds;
+        if (list != null) {
+            foreach (long id in list) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt64(id, writer);
+            }
+        }
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        switch (obj.readStatus) {
+            case RalreRen.NotificationReadStatus.Unread: ProtoWriter.WriteInt32(0, writer); break;
+            case RalreRen.NotificationReadStatus.ReadButKeep: ProtoWriter.WriteInt32(1, writer); break;
+            case RalreRen.NotificationReadStatus.Read: ProtoWriter.WriteInt32(2, writer); break;
+            case RalreRen.NotificationReadStatus.Seen: ProtoWriter.WriteInt32(3, writer); break;
+            default: ProtoWriter.ThrowEnumException(writer, obj.readStatus); break;
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
     /// <summary>
     /// The obj parameter may be null; it is created and registered with the reader on the first
     /// field seen.
@@ -39,10 +59,10 @@ public sealed class MySerializer : TypeModel
                         if ((object)obj == null) ProtoReader.NoteObject((object)(obj = new RalreRen.SetNotificationsReadRequest()), reader);
                         int num;
                         switch (num = reader.ReadInt32()) {
-                            case 0: newEnumVal = RalreRen.NotificationReadStatus.UNKNOWN; break;
-                            case 1: newEnumVal = RalreRen.NotificationReadStatus.UNREAD; break;
-                            case 2: newEnumVal = RalreRen.NotificationReadStatus.READ_ACKED; break;
-                            case 3: newEnumVal = RalreRen.NotificationReadStatus.READ_PRESENTED; break;
+                            case 0: newEnumVal = RalreRen.NotificationReadStatus.Unread; break;
+                            case 1: newEnumVal = RalreRen.NotificationReadStatus.ReadButKeep; break;
+                            case 2: newEnumVal = RalreRen.NotificationReadStatus.Read; break;
+                            case 3: newEnumVal = RalreRen.NotificationReadStatus.Seen; break;
                             // A number outside 0 to 3 throws instead of being stored as an unnamed
                             // enum value.
                             default: reader.ThrowEnumException(typeof(RalreRen.NotificationReadStatus), num); break;
