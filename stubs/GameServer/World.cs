@@ -404,6 +404,7 @@ namespace GameServer
 				mapEntityId = fight.mapEntityId,
 				mapEntityTypeId = fight.mapEntityTypeId,
 				defenderFactionId = Owner(fight.warid, field.id),
+				status = MissionStatus.MissionRunning,
 				activationTimeStamp = fight.activationTimeStamp
 			};
 			var nodes = NodesAt(fight.warid, field.id).ToList();
