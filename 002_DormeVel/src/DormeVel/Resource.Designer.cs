@@ -383,6 +383,207 @@ namespace DormeVel
 			// aapt resource value: 0x7f02005f
 			public const int warfundsSymbolSmall = 2130837599;
 			
+			// aapt resource value: 0x7f020060
+			public const int batman_asylum_top = 2130837600;
+			
+			// aapt resource value: 0x7f020061
+			public const int batman_docks_top = 2130837601;
+			
+			// aapt resource value: 0x7f020062
+			public const int batman_skyscraper_top = 2130837602;
+			
+			// aapt resource value: 0x7f020063
+			public const int blue_button = 2130837603;
+			
+			// aapt resource value: 0x7f020064
+			public const int blue_button128x48 = 2130837604;
+			
+			// aapt resource value: 0x7f020065
+			public const int blue_button_pressed128x48 = 2130837605;
+			
+			// aapt resource value: 0x7f020066
+			public const int brass_background = 2130837606;
+			
+			// aapt resource value: 0x7f020067
+			public const int button_normal = 2130837607;
+			
+			// aapt resource value: 0x7f020068
+			public const int button_pressed = 2130837608;
+			
+			// aapt resource value: 0x7f020069
+			public const int ButtonBlue = 2130837609;
+			
+			// aapt resource value: 0x7f02006a
+			public const int ButtonBluePressed = 2130837610;
+			
+			// aapt resource value: 0x7f02006b
+			public const int ButtonSelected = 2130837611;
+			
+			// aapt resource value: 0x7f02006c
+			public const int ButtonUnselected = 2130837612;
+			
+			// aapt resource value: 0x7f02006d
+			public const int chatToggle_up_focus = 2130837613;
+			
+			// aapt resource value: 0x7f02006e
+			public const int chatToggle_up_normal = 2130837614;
+			
+			// aapt resource value: 0x7f02006f
+			public const int color_button = 2130837615;
+			
+			// aapt resource value: 0x7f020070
+			public const int color_button_off = 2130837616;
+			
+			// aapt resource value: 0x7f020071
+			public const int color_button_on = 2130837617;
+			
+			// aapt resource value: 0x7f020072
+			public const int darkrect512x318 = 2130837618;
+			
+			// aapt resource value: 0x7f020073
+			public const int defaultButton_up_focus = 2130837619;
+			
+			// aapt resource value: 0x7f020074
+			public const int defaultButton_up_normal = 2130837620;
+			
+			// aapt resource value: 0x7f020075
+			public const int explosion_strip30 = 2130837621;
+			
+			// aapt resource value: 0x7f020076
+			public const int gold_button = 2130837622;
+			
+			// aapt resource value: 0x7f020077
+			public const int HnG_Background9 = 2130837623;
+			
+			// aapt resource value: 0x7f020078
+			public const int infodialog_3DBeveledDark = 2130837624;
+			
+			// aapt resource value: 0x7f020079
+			public const int jungle_01 = 2130837625;
+			
+			// aapt resource value: 0x7f02007a
+			public const int mapnine_patch = 2130837626;
+			
+			// aapt resource value: 0x7f02007b
+			public const int maze_01 = 2130837627;
+			
+			// aapt resource value: 0x7f02007c
+			public const int maze_03 = 2130837628;
+			
+			// aapt resource value: 0x7f02007d
+			public const int maze_06 = 2130837629;
+			
+			// aapt resource value: 0x7f02007e
+			public const int radialDialogBackground = 2130837630;
+			
+			// aapt resource value: 0x7f02007f
+			public const int riddler_asylum_top = 2130837631;
+			
+			// aapt resource value: 0x7f020080
+			public const int riddler_bruce_tower_top = 2130837632;
+			
+			// aapt resource value: 0x7f020081
+			public const int riddler_cmall_top = 2130837633;
+			
+			// aapt resource value: 0x7f020082
+			public const int riddler_docks_top = 2130837634;
+			
+			// aapt resource value: 0x7f020083
+			public const int small_button_halftransp = 2130837635;
+			
+			// aapt resource value: 0x7f020084
+			public const int smallbutton = 2130837636;
+			
+			// aapt resource value: 0x7f020085
+			public const int squareButton = 2130837637;
+			
+			// aapt resource value: 0x7f020086
+			public const int squareButtonPressed = 2130837638;
+			
+			// aapt resource value: 0x7f020087
+			public const int T01M01 = 2130837639;
+			
+			// aapt resource value: 0x7f020088
+			public const int T01M01_tn = 2130837640;
+			
+			// aapt resource value: 0x7f020089
+			public const int T01M01m = 2130837641;
+			
+			// aapt resource value: 0x7f02008a
+			public const int T01M03m = 2130837642;
+			
+			// aapt resource value: 0x7f02008b
+			public const int T01M04m = 2130837643;
+			
+			// aapt resource value: 0x7f02008c
+			public const int T02M01 = 2130837644;
+			
+			// aapt resource value: 0x7f02008d
+			public const int T02M01_tn = 2130837645;
+			
+			// aapt resource value: 0x7f02008e
+			public const int T02M01m = 2130837646;
+			
+			// aapt resource value: 0x7f02008f
+			public const int T02M02 = 2130837647;
+			
+			// aapt resource value: 0x7f020090
+			public const int T02M02_tn = 2130837648;
+			
+			// aapt resource value: 0x7f020091
+			public const int T02M03 = 2130837649;
+			
+			// aapt resource value: 0x7f020092
+			public const int T02M03_tn = 2130837650;
+			
+			// aapt resource value: 0x7f020093
+			public const int T02M03m = 2130837651;
+			
+			// aapt resource value: 0x7f020094
+			public const int T02M04 = 2130837652;
+			
+			// aapt resource value: 0x7f020095
+			public const int T02M04_tn = 2130837653;
+			
+			// aapt resource value: 0x7f020096
+			public const int T02M04m = 2130837654;
+			
+			// aapt resource value: 0x7f020097
+			public const int T02M05m = 2130837655;
+			
+			// aapt resource value: 0x7f020098
+			public const int T02M08 = 2130837656;
+			
+			// aapt resource value: 0x7f020099
+			public const int terminius_dialog = 2130837657;
+			
+			// aapt resource value: 0x7f02009a
+			public const int tortenstar_blau = 2130837658;
+			
+			// aapt resource value: 0x7f02009b
+			public const int tortenstar_grau = 2130837659;
+			
+			// aapt resource value: 0x7f02009c
+			public const int tortenstar_rot = 2130837660;
+			
+			// aapt resource value: 0x7f02009d
+			public const int ttg_01 = 2130837661;
+			
+			// aapt resource value: 0x7f02009e
+			public const int ttg_02 = 2130837662;
+			
+			// aapt resource value: 0x7f02009f
+			public const int ttg_03 = 2130837663;
+			
+			// aapt resource value: 0x7f0200a0
+			public const int ttg_04 = 2130837664;
+			
+			// aapt resource value: 0x7f0200a1
+			public const int ttg_05 = 2130837665;
+			
+			// aapt resource value: 0x7f0200a2
+			public const int ttg_06 = 2130837666;
+			
 			static Drawable()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues ();
@@ -666,6 +867,240 @@ namespace DormeVel
 			// aapt resource value: 0x7f07004a
 			public const int tableRow3 = 2131165258;
 			
+			// aapt resource value: 0x7f07005a
+			public const int assaultteamAbbreviation = 2131165274;
+			
+			// aapt resource value: 0x7f07005b
+			public const int assaultteamImageView = 2131165275;
+			
+			// aapt resource value: 0x7f07005c
+			public const int assaultteamlistview = 2131165276;
+			
+			// aapt resource value: 0x7f07005d
+			public const int assaultteammoralefield = 2131165277;
+			
+			// aapt resource value: 0x7f07005e
+			public const int buttonResupplyCommandNodeInfo = 2131165278;
+			
+			// aapt resource value: 0x7f07005f
+			public const int buttonRetreatCommandNodeInfo = 2131165279;
+			
+			// aapt resource value: 0x7f070060
+			public const int ChatChannelListLayout = 2131165280;
+			
+			// aapt resource value: 0x7f070061
+			public const int ChatChannelListView = 2131165281;
+			
+			// aapt resource value: 0x7f070062
+			public const int ChatEditChannelsButton = 2131165282;
+			
+			// aapt resource value: 0x7f070063
+			public const int ChatHideMapButton = 2131165283;
+			
+			// aapt resource value: 0x7f070064
+			public const int ChatLayoutScrollView = 2131165284;
+			
+			// aapt resource value: 0x7f070065
+			public const int ChatUserListLayout = 2131165285;
+			
+			// aapt resource value: 0x7f070066
+			public const int ChatUserListView = 2131165286;
+			
+			// aapt resource value: 0x7f070067
+			public const int commandNodeInfo_resupplyButtonContainer = 2131165287;
+			
+			// aapt resource value: 0x7f070068
+			public const int commandNodeInfo_resupplyNowButton = 2131165288;
+			
+			// aapt resource value: 0x7f070069
+			public const int commandNodeInfo_resupplyQueued = 2131165289;
+			
+			// aapt resource value: 0x7f07006a
+			public const int confirmAction_cancelButton = 2131165290;
+			
+			// aapt resource value: 0x7f07006b
+			public const int confirmAction_confirmButton = 2131165291;
+			
+			// aapt resource value: 0x7f07006c
+			public const int confirmAction_message = 2131165292;
+			
+			// aapt resource value: 0x7f07006d
+			public const int confirmAction_title = 2131165293;
+			
+			// aapt resource value: 0x7f07006e
+			public const int confirmResupplyWarfundsTextView = 2131165294;
+			
+			// aapt resource value: 0x7f07006f
+			public const int CreateAccountHTag = 2131165295;
+			
+			// aapt resource value: 0x7f070070
+			public const int dlgLayout = 2131165296;
+			
+			// aapt resource value: 0x7f070071
+			public const int dlgOkButton = 2131165297;
+			
+			// aapt resource value: 0x7f070072
+			public const int dlgTextView = 2131165298;
+			
+			// aapt resource value: 0x7f070073
+			public const int error_dialog_box = 2131165299;
+			
+			// aapt resource value: 0x7f070074
+			public const int error_ok_button = 2131165300;
+			
+			// aapt resource value: 0x7f070075
+			public const int error_text = 2131165301;
+			
+			// aapt resource value: 0x7f070076
+			public const int factionFlags = 2131165302;
+			
+			// aapt resource value: 0x7f070077
+			public const int factionNameOne = 2131165303;
+			
+			// aapt resource value: 0x7f070078
+			public const int factionNameThree = 2131165304;
+			
+			// aapt resource value: 0x7f070079
+			public const int factionNameTwo = 2131165305;
+			
+			// aapt resource value: 0x7f07007a
+			public const int factionNameView = 2131165306;
+			
+			// aapt resource value: 0x7f07007b
+			public const int InfoCountsFIResourceTitle = 2131165307;
+			
+			// aapt resource value: 0x7f07007c
+			public const int InfoCountsFIWrapper = 2131165308;
+			
+			// aapt resource value: 0x7f07007d
+			public const int InfoCountsResourceSumWrapper = 2131165309;
+			
+			// aapt resource value: 0x7f07007e
+			public const int InfoCountsSingleName = 2131165310;
+			
+			// aapt resource value: 0x7f07007f
+			public const int linLayoutContainer = 2131165311;
+			
+			// aapt resource value: 0x7f070080
+			public const int LoginDialog_PWCheckButton = 2131165312;
+			
+			// aapt resource value: 0x7f070081
+			public const int LoginDialogButton = 2131165313;
+			
+			// aapt resource value: 0x7f070082
+			public const int LoginDialogHeader = 2131165314;
+			
+			// aapt resource value: 0x7f070083
+			public const int LoginDialogpwEdit = 2131165315;
+			
+			// aapt resource value: 0x7f070084
+			public const int LoginDialogpwText = 2131165316;
+			
+			// aapt resource value: 0x7f070085
+			public const int LoginDialogRetrieveText = 2131165317;
+			
+			// aapt resource value: 0x7f070086
+			public const int LoginDialogUsernameEdit = 2131165318;
+			
+			// aapt resource value: 0x7f070087
+			public const int LoginDialogUsernameText = 2131165319;
+			
+			// aapt resource value: 0x7f070088
+			public const int okButton = 2131165320;
+			
+			// aapt resource value: 0x7f070089
+			public const int playerCountOne = 2131165321;
+			
+			// aapt resource value: 0x7f07008a
+			public const int playerCountThree = 2131165322;
+			
+			// aapt resource value: 0x7f07008b
+			public const int playerCountTitle = 2131165323;
+			
+			// aapt resource value: 0x7f07008c
+			public const int playerCountTwo = 2131165324;
+			
+			// aapt resource value: 0x7f07008d
+			public const int progressBar = 2131165325;
+			
+			// aapt resource value: 0x7f07008e
+			public const int resourceCounts = 2131165326;
+			
+			// aapt resource value: 0x7f07008f
+			public const int scrollPropertiesRecentAssaultStats = 2131165327;
+			
+			// aapt resource value: 0x7f070090
+			public const int selectFaction_button_ge = 2131165328;
+			
+			// aapt resource value: 0x7f070091
+			public const int selectFaction_button_ok = 2131165329;
+			
+			// aapt resource value: 0x7f070092
+			public const int selectFaction_button_us = 2131165330;
+			
+			// aapt resource value: 0x7f070093
+			public const int selectFaction_button_ussr = 2131165331;
+			
+			// aapt resource value: 0x7f070094
+			public const int selectFaction_description = 2131165332;
+			
+			// aapt resource value: 0x7f070095
+			public const int selectFaction_label_ge = 2131165333;
+			
+			// aapt resource value: 0x7f070096
+			public const int selectFaction_label_geMax = 2131165334;
+			
+			// aapt resource value: 0x7f070097
+			public const int selectFaction_label_us = 2131165335;
+			
+			// aapt resource value: 0x7f070098
+			public const int selectFaction_label_usMax = 2131165336;
+			
+			// aapt resource value: 0x7f070099
+			public const int selectFaction_label_ussr = 2131165337;
+			
+			// aapt resource value: 0x7f07009a
+			public const int selectFaction_label_ussrMax = 2131165338;
+			
+			// aapt resource value: 0x7f07009b
+			public const int selectFaction_title = 2131165339;
+			
+			// aapt resource value: 0x7f07009c
+			public const int selectWarDescriptionLabel = 2131165340;
+			
+			// aapt resource value: 0x7f07009d
+			public const int selectWarLabel = 2131165341;
+			
+			// aapt resource value: 0x7f07009e
+			public const int startupText = 2131165342;
+			
+			// aapt resource value: 0x7f07009f
+			public const int textViewCommandNodeInfoRecentStatsLabel = 2131165343;
+			
+			// aapt resource value: 0x7f0700a0
+			public const int textViewCommandNodeInfoTitle = 2131165344;
+			
+			// aapt resource value: 0x7f0700a1
+			public const int textViewResupplyPriceCommandNodeInfo = 2131165345;
+			
+			// aapt resource value: 0x7f0700a2
+			public const int titlePlayerCount = 2131165346;
+			
+			// aapt resource value: 0x7f0700a3
+			public const int troopContainer = 2131165347;
+			
+			// aapt resource value: 0x7f0700a4
+			public const int troopLabel = 2131165348;
+			
+			// aapt resource value: 0x7f0700a5
+			public const int troopLabelLine = 2131165349;
+			
+			// aapt resource value: 0x7f0700a6
+			public const int WarfundsCountTextView = 2131165350;
+			
+			// aapt resource value: 0x7f0700a7
+			public const int warName = 2131165351;
+			
 			static Id()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues ();
@@ -734,6 +1169,72 @@ namespace DormeVel
 			
 			// aapt resource value: 0x7f030012
 			public const int StartLayout = 2130903058;
+			
+			// aapt resource value: 0x7f030013
+			public const int ar_faction_count_layout = 2130903059;
+			
+			// aapt resource value: 0x7f030014
+			public const int ar_stats_main = 2130903060;
+			
+			// aapt resource value: 0x7f030015
+			public const int chat = 2130903061;
+			
+			// aapt resource value: 0x7f030016
+			public const int chatChannelListItem = 2130903062;
+			
+			// aapt resource value: 0x7f030017
+			public const int command_node_list_item = 2130903063;
+			
+			// aapt resource value: 0x7f030018
+			public const int CommandNodeInfoPopup = 2130903064;
+			
+			// aapt resource value: 0x7f030019
+			public const int CommandNodeItemView = 2130903065;
+			
+			// aapt resource value: 0x7f03001a
+			public const int confirm_resupply_dialog = 2130903066;
+			
+			// aapt resource value: 0x7f03001b
+			public const int Dialog_ConfirmAction = 2130903067;
+			
+			// aapt resource value: 0x7f03001c
+			public const int Dialog_Layout = 2130903068;
+			
+			// aapt resource value: 0x7f03001d
+			public const int Dialog_SelectFaction = 2130903069;
+			
+			// aapt resource value: 0x7f03001e
+			public const int errordialog = 2130903070;
+			
+			// aapt resource value: 0x7f03001f
+			public const int FactionNamesView = 2130903071;
+			
+			// aapt resource value: 0x7f030020
+			public const int InfoCountPanel = 2130903072;
+			
+			// aapt resource value: 0x7f030021
+			public const int InfoCountSingleFaction = 2130903073;
+			
+			// aapt resource value: 0x7f030022
+			public const int logindialog = 2130903074;
+			
+			// aapt resource value: 0x7f030023
+			public const int SelectWarActivityLayout = 2130903075;
+			
+			// aapt resource value: 0x7f030024
+			public const int SideDrawerRowView = 2130903076;
+			
+			// aapt resource value: 0x7f030025
+			public const int SideDrawerView = 2130903077;
+			
+			// aapt resource value: 0x7f030026
+			public const int startup = 2130903078;
+			
+			// aapt resource value: 0x7f030027
+			public const int TextListRow = 2130903079;
+			
+			// aapt resource value: 0x7f030028
+			public const int TroopsDescriptionView = 2130903080;
 			
 			static Layout()
 			{
@@ -883,6 +1384,69 @@ namespace DormeVel
 			// aapt resource value: 0x7f050002
 			public const int ZoomToSelf = 2131034114;
 			
+			// aapt resource value: 0x7f05002d
+			public const int activity_landscape_login_toast_conntext = 2131034157;
+			
+			// aapt resource value: 0x7f05002e
+			public const int activity_landscape_login_toast_text = 2131034158;
+			
+			// aapt resource value: 0x7f05002f
+			public const int assaultConfirmText = 2131034159;
+			
+			// aapt resource value: 0x7f050030
+			public const int autologin = 2131034160;
+			
+			// aapt resource value: 0x7f050031
+			public const int cancel = 2131034161;
+			
+			// aapt resource value: 0x7f050032
+			public const int confirm_move = 2131034162;
+			
+			// aapt resource value: 0x7f050033
+			public const int connecting_authenticating = 2131034163;
+			
+			// aapt resource value: 0x7f050034
+			public const int deploy = 2131034164;
+			
+			// aapt resource value: 0x7f050035
+			public const int deploy_confirm_message = 2131034165;
+			
+			// aapt resource value: 0x7f050036
+			public const int fastAttackDescription = 2131034166;
+			
+			// aapt resource value: 0x7f050037
+			public const int generalOverviewDescription = 2131034167;
+			
+			// aapt resource value: 0x7f050038
+			public const int noconnectionstring = 2131034168;
+			
+			// aapt resource value: 0x7f050039
+			public const int possibleSelectionLabel = 2131034169;
+			
+			// aapt resource value: 0x7f05003a
+			public const int resupply = 2131034170;
+			
+			// aapt resource value: 0x7f05003b
+			public const int resupply_confirm_message = 2131034171;
+			
+			// aapt resource value: 0x7f05003c
+			public const int retreat = 2131034172;
+			
+			// aapt resource value: 0x7f05003d
+			public const int retreat_confirm = 2131034173;
+			
+			// aapt resource value: 0x7f05003e
+			public const int retreat_message = 2131034174;
+			
+			// aapt resource value: 0x7f05003f
+			public const int selectAccessPointHeadline = 2131034175;
+			
+			// aapt resource value: 0x7f050040
+			public const int server_error = 2131034176;
+			
+			// aapt resource value: 0x7f050041
+			public const int tab_external_link = 2131034177;
+			
 			static String()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues ();
@@ -897,6 +1461,9 @@ namespace DormeVel
 		{
 			// aapt resource value: 0x7f060000
 			public const int ThemeDialogCustom = 2131099648;
+			
+			// aapt resource value: 0x7f060001
+			public const int NoTitleDialog = 2131099649;
 			
 			static Style()
 			{

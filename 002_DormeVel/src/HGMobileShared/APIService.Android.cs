@@ -1,7 +1,6 @@
 using System;
 using System.Net.Sockets;
 using System.Xml.Linq;
-using mtanksXmlSockClient.Helpers;
 using System.Timers;
 using System.IO;
 using Ionic.Zlib;
@@ -20,7 +19,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using common_net.utility;
 using System.Reflection;
-using common_net.datastruct;
 namespace HGMobileShared
 {
    
@@ -856,7 +854,7 @@ namespace HGMobileShared
             catch (Exception ex)
             {
                 DebugException("Login2 exception", ex);
-                FireLoginError(ResponseCodes.InternalServerError);
+                FireLoginError(ResponseCodes.server_error);
 				
             }
         }
@@ -870,7 +868,7 @@ namespace HGMobileShared
         {
             ResponseCodes responseCode = challenge.response_code;
 
-            if (responseCode != ResponseCodes.OK_REQUEST_SUCCEEDED)
+            if (responseCode != ResponseCodes.ok)
             {
                 FireLoginError(responseCode);
                 return;
@@ -936,7 +934,7 @@ namespace HGMobileShared
             catch (Exception ex)
             {
                 DebugException("Login2_response exception", ex);
-                FireLoginError(ResponseCodes.InternalServerError);
+                FireLoginError(ResponseCodes.server_error);
                 
             }
         }
@@ -959,7 +957,7 @@ namespace HGMobileShared
 
         public static void Login2_Result(login2_result result)
         {
-            if (result.response == ResponseCodes.HASH_VERIFICATION_SUCCEEDED)
+            if (result.response == ResponseCodes.login_success)
             {
                 if (LoginCredentialsValid != null)
                 {
@@ -1016,7 +1014,7 @@ namespace HGMobileShared
             catch (Exception ex)
             {
                 DebugException("StartLogin exception", ex);
-                FireLoginError(ResponseCodes.InternalServerError);
+                FireLoginError(ResponseCodes.server_error);
             }
         }
 
@@ -3426,7 +3424,7 @@ namespace HGMobileShared
                                                                                                     login2_challenge)) as
                                                                         login2_challenge;
                                             Debug("Login2 challenge: " + challenge.redirect_srv);
-                                            if (challenge.response_code == ResponseCodes.PERFORM_SERVER_REDIRECT)
+                                            if (challenge.response_code == ResponseCodes.redirect)
                                                 // Redirect
                                             {
                                                 Debug("Redirect received from server: " + challenge.redirect_srv);
@@ -3482,7 +3480,7 @@ namespace HGMobileShared
                                     case "HandlerErrorResponse":
                                         if (LoginError != null && IsDoingLogin)
                                         {
-                                            LoginError(null, new LoginErrorEventArgs(ResponseCodes.INVALID_SERVER_RESPONSE));
+                                            LoginError(null, new LoginErrorEventArgs(ResponseCodes.server_error));
                                         }
                                         Debug("\tHandlerErrorResponse : " + c[0][0].GetText());
                                         break;
@@ -3694,7 +3692,7 @@ namespace HGMobileShared
         private static void HandleLoginQueueUpdate(LoginQueueUpdate loginQueueUpdate)
         {
             Debug("LoginQueueUpdate: " + loginQueueUpdate.result.ToString());
-            if ((loginQueueUpdate.result == ResponseCodes.LOGIN_QUEUE_IN_PROCESS) && !hasSentPostLogin)
+            if ((loginQueueUpdate.result == ResponseCodes.ok) && !hasSentPostLogin)
             {
                 hasSentPostLogin = true;
                 SendPostLogin();
@@ -3714,7 +3712,7 @@ namespace HGMobileShared
             catch (Exception ex)
             {
                 DebugException("login2_postlogin exception", ex);
-                FireLoginError(ResponseCodes.InternalServerError);
+                FireLoginError(ResponseCodes.server_error);
             }
         }
 

@@ -8,8 +8,8 @@ using Android.Media;
 using Android.Graphics.Drawables;
 
 using HGMobileShared;
+using RalreRen;
 using Android.Views;
-using DormeVel.UI;
 using Android.Text;
 
 namespace HGMobileShared
@@ -86,6 +86,16 @@ namespace HGMobileShared
 		public IdEventArgs (long id)
 		{
 			this.id = id;
+		}
+	}
+
+	public class LoginErrorEventArgs : EventArgs
+	{
+		public ResponseCodes response;
+		
+		public LoginErrorEventArgs (ResponseCodes response)
+		{
+			this.response = response;
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using HGMobileShared.HGDataBaseModels;
+using HGDataBaseModels;
 using RalreRen;
 
 namespace HGMobileShared

@@ -15,7 +15,6 @@ namespace DormeVel.Classes.Activities
     using Android.Content.Res;
     using DormeVel.Classes.Util;
     using System.Threading;
-    using RemoteControls;
     using DormeVel.RemoteLogging;
     using Android.Text;
     using Android.Util;
@@ -24,15 +23,8 @@ namespace DormeVel.Classes.Activities
     using HGMobileShared;
     using DormeVel.Classes.Application;
     using DormeVel.Classes.Views;
-    using Com.Android.Vending.Billing;
-    using DormeVel.BezelControl;
-    using DormeVel.Classes.Views.Graphs;
-    using DormeVel.Classes.Views.Animations;
-    using DormeVel.Classes.Views.TouchHandling;
     using DormeVel.Classes.Chat;
     using Android.Graphics.Drawables;
-    using EvlaLor__House_N_Garden_.Classes;
-    using DormeVel.Classes.Services;
     using System.Web;
     using Android.Graphics.Drawables.Shapes;
     using Java.Lang;

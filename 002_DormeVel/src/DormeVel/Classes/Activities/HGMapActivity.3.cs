@@ -428,9 +428,9 @@ namespace DormeVel.Classes.Activities
             AppSettings.DebugWriteLine("Received resupply response: " + stringEventArgs.msg); 
             APIService.ResupplyRequestResponse -= APIService_ResupplyRequestResponse;
 
-            // The server answers battleDisabled when no supply path exists. The player is told
+            // The server answers invalid_path when no supply path exists. The player is told
             // why, and the button is re-enabled in every case.
-            if (stringEventArgs.msg.Equals(ResponseCodes.battleDisabled.ToString()))
+            if (stringEventArgs.msg.Equals(ResponseCodes.invalid_path.ToString()))
             {
                 RunOnUiThread(() => Toast.MakeText(this, "Your faction must own a path of supply lines leading to the Assault Team", ToastLength.Long).Show());
             }

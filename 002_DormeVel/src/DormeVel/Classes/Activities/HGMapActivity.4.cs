@@ -20,11 +20,8 @@ using DormeVel.Classes.Util;
 using DormeVel.RemoteLogging;
 using HGMobileShared;
 using RalreRen;
-using PUSH_Lib;
 using Debug = System.Diagnostics.Debug;
 using DormeVel.Classes.Views;
-using DormeVel.Maps;
-using Nooor.Android.FlingableGallery;
 using System.Net.Security;
 using System.Security;
 using Android.Graphics.Drawables;
@@ -691,7 +688,7 @@ namespace DormeVel.Classes.Activities
         {
             APIService.GetMissionDetailsResponseEvent -= APIService_GetMissionDetailsResponseEvent;
             // A missing mission shows nothing, and the previous response stays stored.
-            if (obj.response == ResponseCodes.MISSION_NOT_FOUND) {//mission not found
+            if (obj.response == ResponseCodes.mission_not_found) {//mission not found
                 return;
             }
             _missionDetailsResponse = obj;

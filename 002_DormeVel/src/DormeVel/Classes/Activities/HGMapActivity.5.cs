@@ -10,7 +10,6 @@ namespace DormeVel.Classes.Activities {
     using Android.Widget;
     using DormeVel.Classes.Application;
     using DormeVel.Classes.Chat;
-    using Adapters;
     using HGMobileShared;
     using RalreRen;
     using Java.IO;
@@ -26,12 +25,12 @@ namespace DormeVel.Classes.Activities {
         public void GetStaticDataThreadEntry(Object state) {
             AppSettings.IS_FETCHING_STATIC_DATA = true;
             AppSettings.DebugWriteLine("Getting static data on thread with id " + System.Threading.Thread.CurrentThread.ManagedThreadId);
-            APIService.GetStaticData("http://" + AppSettings.CURRENT_SERVER + "/settings.js");
+            APIService.GetStaticData(AppSettings.CURRENT_SERVER + "/settings.js");
         }
 
         public void ConnectThreadEntry(Object state) {
             AppSettings.DebugWriteLine("Connecting on thread with id " + System.Threading.Thread.CurrentThread.ManagedThreadId);
-            APIService.Connect(AppSettings.CURRENT_SERVER);
+            APIService.Connect(AppSettings.CURRENT_SERVER, false);
         }
 
         #endregion
@@ -94,13 +93,13 @@ namespace DormeVel.Classes.Activities {
             _pendingMoves--;
             RunOnUiThread(() => {
                 switch (e.Response.msg) {
-                    case ResponseCodes.NO_ERROR:
-                    case ResponseCodes.CONFIRM_ATTACK:
+                    case ResponseCodes.ok:
+                    case ResponseCodes.commandnode_transporting_to_join_battle:
                         if (_pendingMoves <= 0) {
                             Toast.MakeText(this, "Moving forces...", ToastLength.Short).Show();
                         }
                         break;
-                    case ResponseCodes.NOT_ENOUGH_OPEN_TRANSPORTS:
+                    case ResponseCodes.no_flying_armyresource:
                     default:
                         Toast.MakeText(this, "Could not move the selected forces", ToastLength.Long).Show();
                         break;

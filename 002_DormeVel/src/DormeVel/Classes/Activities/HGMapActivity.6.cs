@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Android.Runtime;
 using Android.Content;
-using Android.Os;
 using Android.Util;
 using Android.Webkit;
 using Android.Widget;
@@ -18,9 +17,7 @@ using RalreRen;
 using DormeVel.Classes.Util;
 using DormeVel.Classes.ListenersWithEvents;
 using Android.Locations;
-using Security_Lib;
 using System.Security.Cryptography;
-using System.Web.Services.Description;
 using Android.Views.Animations;
 using Android.Animation;
 using DormeVel.Classes.Chat;
@@ -31,11 +28,8 @@ using Android.Text.Util;
 using Android.Graphics;
 using Android.Content.PM;
 using Android.Text.Method;
-using DormeVel.Classes.Services;
 using DormeVel.RemoteLogging;
 using DormeVel;
-using DormeVel.Classes.HelperClasses;
-using HGMapLib;
 
 
 namespace DormeVel.Classes.Activities
@@ -51,12 +45,12 @@ namespace DormeVel.Classes.Activities
 				{						
 			    // No action is taken for a pending confirmation. The response is still logged
 			    // below.
-			    case ResponseCodes.ConfirmationIsPending:
+			    case ResponseCodes.account_locked:
 				{
 					break;
 				}
-                case ResponseCodes.InvalidUsername:
-                case ResponseCodes.InvalidPassword:
+                case ResponseCodes.unknown_user:
+                case ResponseCodes.wrong_password:
 				{
 					mApplication.IsPasswordHashed = false;
 					HashedSessionPassword = null;
@@ -75,7 +69,7 @@ namespace DormeVel.Classes.Activities
                     }
                     break;
 				}
-				case ResponseCodes.WrongServerVersion:
+				case ResponseCodes.no_handlers_available:
 				{
 					// Unsubscribe before disconnecting so the state-change handler does not react
 					// to this deliberate disconnect.
@@ -246,7 +240,7 @@ namespace DormeVel.Classes.Activities
 		
 		void HandleCreateChatChannelResponseEvent (ResponseCodes response)
 		{
-			if (response == ResponseCodes.success) {
+			if (response == ResponseCodes.ok) {
 				
 				this.RunOnUiThread (() => {
                         try
@@ -285,7 +279,7 @@ namespace DormeVel.Classes.Activities
 
 		void HandleAddChatChannelResponseEvent (ResponseCodes response)
 		{
-			if (response == ResponseCodes.success) {
+			if (response == ResponseCodes.ok) {
 					
 				this.RunOnUiThread (() => {
                         try

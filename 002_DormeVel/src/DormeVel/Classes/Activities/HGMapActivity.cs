@@ -17,10 +17,8 @@ using DormeVel.Classes.Util;
 using DormeVel.Classes.Views;
 using HGMobileShared;
 using RalreRen;
-using HNG_Serializer;
 using System.Threading;
 using Android.Views.Animations;
-using IntentFactory = HGMobileShared.IntentFactory;
 
 namespace DormeVel.Classes.Activities
 {

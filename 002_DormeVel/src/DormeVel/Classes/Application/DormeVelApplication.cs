@@ -15,12 +15,7 @@ using Android.Runtime;
 
 using DormeVel.Classes.Chat;
 using DormeVel.Classes.Dialogs;
-using DormeVel.Classes.Localized_Strings;
-using DormeVel.Classes.Map;
-using DormeVel.Classes.Menus;
 using DormeVel.Classes.Util;
-using DormeVel.Classes.TipView;
-using DormeVel.Classes.Tutorial;
 using DormeVel.RemoteLogging;
 using HGMobileShared;
 using Android.Webkit;

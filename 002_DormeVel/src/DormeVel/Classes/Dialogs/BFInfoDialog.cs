@@ -258,7 +258,7 @@ namespace DormeVel.Classes.Dialogs {
 		/// </summary>
 		public void AccessPointDeselected() {
 			Dictionary<long, CommandNodeInfo> commandNodes = DbTables.GetCommandNodesForBattleField (Battlefield.id);
-			List<accesspoint> accessPointsForBattleField = DbTables.GetAccessPointsForBattleField (Battlefield.id);
+			HashSet<accesspoint> accessPointsForBattleField = DbTables.GetAccessPointsForBattleField (Battlefield.id);
 			foreach (accesspoint ap in accessPointsForBattleField) {
 				Dictionary<long, CommandNodeInfo> cns2 = DbTables.GetCommandNodesForAccessPoint(ap.id);
 				foreach (KeyValuePair<long, CommandNodeInfo> cn in cns2) {

@@ -13,7 +13,6 @@ using HGMobileShared;
 
 using DormeVel.Classes.Activities;
 using DormeVel.Classes.Chat;
-using DormeVel.Classes.Models;
 using DormeVel.Classes.Util;
 
 

@@ -17,7 +17,6 @@ using RalreRen;
 
 using DormeVel.Classes.Activities;
 using DormeVel.Classes.Chat;
-using DormeVel.Classes.Models;
 using DormeVel.Classes.Util;
 
 

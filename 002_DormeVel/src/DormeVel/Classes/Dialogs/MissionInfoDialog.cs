@@ -30,10 +30,8 @@ using Java.Util.Concurrent;
 using Java.Util.Zip;
 using System.Xml.Serialization;
 using RalreRen;
-using DormeVel.Classes.Snackbar;
 using DormeVel.Classes.ListenersWithEvents;
 using DormeVel.RemoteLogging;
-using DormeVel.Operations;
 
 
 namespace DormeVel.Classes.Dialogs

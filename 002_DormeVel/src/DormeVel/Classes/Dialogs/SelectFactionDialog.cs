@@ -17,7 +17,6 @@ using DormeVel.Classes.Util;
 using HGMobileShared;
 using RalreRen;
 
-using HGSharedClasses;
 
 namespace DormeVel.Classes.Dialogs
 {

@@ -4,11 +4,9 @@ using Android.Graphics;
 using RalreRen;
 using HGMobileShared;
 using Android.Util;
-using DormeVel.Classes.Data.Repositories;
 using DormeVel.Classes.Interfaces;
 using Android.Preferences;
 using Android.Content;
-using DormeVel.Classes.Data.Entities;
 
 
 
@@ -47,7 +45,9 @@ namespace DormeVel.Classes.Util
         public static bool IS_LOGGED_IN_TO_IRC = false;
         public static bool HAS_INTERNET_CONNECTION = false;
 
-		public static String CURRENT_SERVER = "http://game.example"; // preference
+		public static readonly String PACKAGE = "dormevel.map";
+
+		public static String CURRENT_SERVER = System.Environment.GetEnvironmentVariable("DORMEVEL_SERVER") ?? "http://game.example"; // preference
 		
 		//file locations
 		public static Java.IO.File DORMEVEL_TILES_PATH;

@@ -1,5 +1,4 @@
 using System;
-using DormeVel.Classes.Data.Entities;
 using DormeVel.Classes.Interfaces;
 using HGMobileShared;
 using System.IO;

@@ -1,7 +1,6 @@
 using Android.Graphics.Drawables;
 using System.Collections;
 using System.Collections.Generic;
-using DormeVel.Classes.Data.Entities;
 using System.Linq;
 using System.Threading;
 
@@ -14,7 +13,7 @@ namespace DormeVel.Classes.Util
 	{
 	 	ReaderWriterLockSlim dictionaryLock = L.GetLockInstance(LockRecursionPolicy.NoRecursion);
 
-        private TSDictionary<MapTile, BitmapDrawable> dict = new TSDictionary<MapTile, BitmapDrawable>();
+        private ThreadSafeDictionary<MapTile, BitmapDrawable> dict = new ThreadSafeDictionary<MapTile, BitmapDrawable>();
 		private int mCapacity;
 			
 	    public LRUMapTileCache(int maxCacheSize)

@@ -16,7 +16,7 @@ namespace DormeVel.Classes.Util
 	/// </summary>
 	public class MapTileProvider : DormeVel.Classes.Interfaces.IMapTileProviderCallback
 	{
-		private readonly TSDictionary<MapTileRequestState, MapTile> mWorking;
+		private readonly ThreadSafeDictionary<MapTileRequestState, MapTile> mWorking;
 		readonly protected MapTileCache mTileCache;
 		
 		protected Handler mTileRequestCompleteHandler;
@@ -37,7 +37,7 @@ namespace DormeVel.Classes.Util
 			mTileCache = new MapTileCache(AppSettings.CACHE_MAPTILECOUNT_DEFAULT);
 			this.mTileRequestCompleteHandler = downloadHandler;
 			
-			mWorking = new TSDictionary<MapTileRequestState, MapTile>();
+			mWorking = new ThreadSafeDictionary<MapTileRequestState, MapTile>();
 			
 			TileWriter fileSystemCache = new TileWriter();
 			// Leaves one core free for the UI thread, with at least one download thread.

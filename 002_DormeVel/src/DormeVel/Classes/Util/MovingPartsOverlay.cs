@@ -477,7 +477,7 @@ namespace DormeVel.Classes.Util
 				if(cnt == null)
 					continue;
 
-				uint templateViewRange = cnt.viewRange;
+				int templateViewRange = cnt.viewRange;
 				battlefield _battlefield = null;
 
 				// Other entity types fall through and keep the previous unit's fog point.
