@@ -92,7 +92,7 @@ namespace Android.App
 
 		public Activity()
 		{
-			Decor = new DecorView(this);
+			Decor = new DecorView(this, this);
 		}
 
 		public Application Application
@@ -281,7 +281,7 @@ namespace Android.App
 		{
 			this.context = context;
 			Theme = theme;
-			Decor = new DecorView(context);
+			Decor = new DecorView(context, this);
 		}
 
 		public Context Context

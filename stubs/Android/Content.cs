@@ -146,6 +146,13 @@ namespace Android.Content
 			}
 		}
 
+		// Forgets the stores read so far (after the data directory was cleared).
+		internal static void Forget()
+		{
+			lock (stores)
+				stores.Clear();
+		}
+
 		internal static SharedPreferences Get(string name)
 		{
 			lock (stores) {

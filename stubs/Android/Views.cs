@@ -86,7 +86,7 @@ namespace Android.Views
 					continue;
 				if (!decor.attached)
 					decor.DispatchAttachedToWindow();
-				int mode = decor.Context is Android.App.Activity && decor == ((Android.App.Activity)decor.Context).Decor ? View.Exactly : View.AtMost;
+				int mode = decor.Owner is Android.App.Activity ? View.Exactly : View.AtMost;
 				decor.Measure(View.MakeSpec(Display.Width, mode), View.MakeSpec(Display.Height, mode));
 				decor.DrawTree();
 				decor.UpdateSurfaces();
@@ -101,9 +101,12 @@ namespace Android.Views
 		}
 
 		internal readonly IBinder WindowToken = new Token();
+		// The activity or dialog whose window this is.
+		internal readonly object Owner;
 
-		public DecorView(Context context) : base(context)
+		public DecorView(Context context, object owner) : base(context)
 		{
+			Owner = owner;
 		}
 	}
 
@@ -968,6 +971,16 @@ namespace Android.Views
 				isDoubleTapping = false;
 				deferConfirmSingleTap = false;
 				gesture++;
+				break;
+			case MotionEventActions.PointerDown:
+				// A second finger: no tap, long press or double tap comes of this gesture.
+				alwaysInTapRegion = false;
+				tapPending = false;
+				isDoubleTapping = false;
+				gesture++;
+				break;
+			case MotionEventActions.PointerUp:
+				lastSample = e;
 				break;
 			case MotionEventActions.Cancel:
 				stillDown = false;

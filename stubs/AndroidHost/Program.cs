@@ -1,8 +1,25 @@
-// Stand-in for the Android host (the system that starts an app): filled by the host issue.
-public static class Program
+// Stand-in for the Android host (the system that starts an app): reads commands from standard input,
+// one a line, and writes what each command shows; "help" lists them.
+using System;
+
+namespace AndroidHost
 {
-	public static int Main(string[] args)
+	public static class Program
 	{
-		return 0;
+		public static int Main(string[] args)
+		{
+			Device device = Device.Start(Array.IndexOf(args, "--clear-data") >= 0);
+			Console.Write(device.Run("screen"));
+			string line;
+			while (!device.Finished && (line = Console.ReadLine()) != null) {
+				if (line.Trim().Length == 0 || line.TrimStart().StartsWith("#", StringComparison.Ordinal))
+					continue;
+				Console.WriteLine("> " + line);
+				Console.Write(device.Run(line));
+			}
+			if (!device.Finished)
+				device.Quit();
+			return 0;
+		}
 	}
 }
