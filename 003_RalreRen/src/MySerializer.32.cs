@@ -49,7 +49,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     }
     // A message with no fields still yields a new, registered instance, so this method never
     // returns null.
-    return (object)obj == null ? (RalreRen.AdminToolQueryRequest)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest(), reader); return obj;
   }
   /// <summary>
   /// Writes a bare FilterType as field 1. Wire numbers are tied to member names (Where=1 through
@@ -184,20 +184,20 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolQueryRequest.QuerySet)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest.QuerySet(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest.QuerySet(), reader); return obj;
   }
   private static void Write(RalreRen.AdminToolQueryResponse obj, ProtoBuf.ProtoWriter writer) {
     if ((obj.GetType() != typeof(RalreRen.AdminToolQueryResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolQueryResponse), obj.GetType());
     RalreRen.AdminToolResponseCode result = obj.result;
     // result is always written. Example: Success becomes 0x08 0x02.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    if (result == RalreRen.AdminToolResponseCode.InvalidQuery) {
+    if (result == RalreRen.AdminToolResponseCode.AdminToolOk) {
       ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.Success) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn) {
       ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.ErrorNotFound) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges) {
       ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.BadRights) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolError) {
       ProtoBuf.ProtoWriter.WriteInt32(4, writer);
     } else {
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
@@ -235,13 +235,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse(), reader);
           int raw = reader.ReadInt32();
           if (raw == 1) {
-            obj.result = RalreRen.AdminToolResponseCode.InvalidQuery;
+            obj.result = RalreRen.AdminToolResponseCode.AdminToolOk;
           } else if (raw == 2) {
-            obj.result = RalreRen.AdminToolResponseCode.Success;
+            obj.result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
           } else if (raw == 3) {
-            obj.result = RalreRen.AdminToolResponseCode.ErrorNotFound;
+            obj.result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
           } else if (raw == 4) {
-            obj.result = RalreRen.AdminToolResponseCode.BadRights;
+            obj.result = RalreRen.AdminToolResponseCode.AdminToolError;
           } else {
             // An unmapped code throws and leaves result unchanged.
             reader.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), raw);
@@ -269,7 +269,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolQueryResponse)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse(), reader); return obj;
   }
   /// <summary>
   /// DbField holds three optional strings (name, value, type), each skipped when null.
@@ -322,7 +322,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolQueryResponse.DbField)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbField(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbField(), reader); return obj;
   }
   private static void Write(RalreRen.AdminToolQueryResponse.DbObject obj, ProtoBuf.ProtoWriter writer) {
     if ((obj.GetType() != typeof(RalreRen.AdminToolQueryResponse.DbObject))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolQueryResponse.DbObject), obj.GetType());
@@ -381,7 +381,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolQueryResponse.DbObject)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbObject(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbObject(), reader); return obj;
   }
   /// <summary>
   /// Writes a bare response code as field 1 with fixed numbers: InvalidQuery=1, Success=2,
@@ -389,13 +389,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(RalreRen.AdminToolResponseCode value, ProtoBuf.ProtoWriter writer) {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    if (value == RalreRen.AdminToolResponseCode.InvalidQuery) {
+    if (value == RalreRen.AdminToolResponseCode.AdminToolOk) {
       ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-    } else if (value == RalreRen.AdminToolResponseCode.Success) {
+    } else if (value == RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn) {
       ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-    } else if (value == RalreRen.AdminToolResponseCode.ErrorNotFound) {
+    } else if (value == RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges) {
       ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-    } else if (value == RalreRen.AdminToolResponseCode.BadRights) {
+    } else if (value == RalreRen.AdminToolResponseCode.AdminToolError) {
       ProtoBuf.ProtoWriter.WriteInt32(4, writer);
     } else {
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
@@ -409,13 +409,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     RalreRen.AdminToolResponseCode result;
     int raw = reader.ReadInt32();
     if (raw == 1) {
-      result = RalreRen.AdminToolResponseCode.InvalidQuery;
+      result = RalreRen.AdminToolResponseCode.AdminToolOk;
     } else if (raw == 2) {
-      result = RalreRen.AdminToolResponseCode.Success;
+      result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
     } else if (raw == 3) {
-      result = RalreRen.AdminToolResponseCode.ErrorNotFound;
+      result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
     } else if (raw == 4) {
-      result = RalreRen.AdminToolResponseCode.BadRights;
+      result = RalreRen.AdminToolResponseCode.AdminToolError;
     } else {
       reader.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), raw);
       result = default(RalreRen.AdminToolResponseCode);
@@ -494,7 +494,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    return (object)obj == null ? (RalreRen.AdminToolStatQueryRequest)ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolStatQueryRequest(), reader) : obj;
+    if ((object)obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolStatQueryRequest(), reader); return obj;
   }
   /// <summary>
   /// Writes result, then characterId, then each StatElement as a length-prefixed field 3 entry with
@@ -504,13 +504,13 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     if ((obj.GetType() != typeof(RalreRen.AdminToolStatQueryResponse))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolStatQueryResponse), obj.GetType());
     RalreRen.AdminToolResponseCode result = obj.result;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-    if (result == RalreRen.AdminToolResponseCode.InvalidQuery) {
+    if (result == RalreRen.AdminToolResponseCode.AdminToolOk) {
       ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.Success) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn) {
       ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.ErrorNotFound) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges) {
       ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-    } else if (result == RalreRen.AdminToolResponseCode.BadRights) {
+    } else if (result == RalreRen.AdminToolResponseCode.AdminToolError) {
       ProtoBuf.ProtoWriter.WriteInt32(4, writer);
     } else {
       ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);

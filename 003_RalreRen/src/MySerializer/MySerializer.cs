@@ -1,11 +1,29 @@
-namespace MySerializer
-{
     using ProtoBuf;
     using ProtoBuf.Meta;
     
     
     public sealed partial class MySerializer : TypeModel
     {
+        
+        /// <summary>
+        /// Writes EditChatChannelResponse: field 1 is the response code, then any extension data.
+        /// A code outside the known ranges throws after the field header is written.
+        /// </summary>
+        private static void Write(RalreRen.EditChatChannelResponse value, ProtoBuf.ProtoWriter writer)
+        {
+            if ((value.GetType() != typeof(RalreRen.EditChatChannelResponse)))
+            {
+                ThrowUnexpectedSubtype(typeof(RalreRen.EditChatChannelResponse), value.GetType());
+            }
+            int code = ((int)(value.response));
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            if (!IsKnownResponseCode(code))
+            {
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value.response);
+            }
+            ProtoBuf.ProtoWriter.WriteInt32(code, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+        }
         
         /// <summary>
         /// Reads EditChatChannelResponse fields until the end of the message. Field 1 is the
@@ -56,13 +74,6 @@ namespace MySerializer
             return value;
         }
         
-        private static bool IsKnownResponseCode(int code)
-        {
-            return (code >= 0 && code <= 116)
-                || (code >= 121 && code <= 126)
-                || (code >= 150 && code <= 268);
-        }
-        
         /// <summary>
         /// Only item types 1-5 are written. The field header is written first, so any other value
         /// fails partway through the write.
@@ -94,4 +105,3 @@ namespace MySerializer
             return ((RalreRen.EItemType)(num));
         }
     }
-}
