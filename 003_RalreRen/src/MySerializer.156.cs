@@ -4,6 +4,160 @@ using ProtoBuf.Meta;
 using System.Collections.Generic;
 
 public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
+	private static void Write(global::RalreRen.Notification obj, ProtoBuf.ProtoWriter writer) {
+		if (obj.GetType() != typeof(global::RalreRen.Notification)) {
+			ThrowUnexpectedSubtype(typeof(global::RalreRen.Notification), obj.GetType());
+		}
+		long id = obj.id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+		long playerId = obj.playerId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
+		int type = obj.type;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+		long typeId = obj.typeId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(typeId, writer);
+		int readStatus = obj.readStatus;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(readStatus, writer);
+		string timestamp = obj.timestamp;
+		if (timestamp != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(timestamp, writer);
+		}
+		string expires = obj.expires;
+		if (expires != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(expires, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static global::RalreRen.Notification Read(global::RalreRen.Notification obj, ProtoBuf.ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (obj == null) {
+				ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.Notification(), reader);
+			}
+			switch (field) {
+			case 1:
+				obj.id = reader.ReadInt64();
+				break;
+			case 2:
+				obj.playerId = reader.ReadInt64();
+				break;
+			case 3:
+				obj.type = reader.ReadInt32();
+				break;
+			case 4:
+				obj.typeId = reader.ReadInt64();
+				break;
+			case 5:
+				obj.readStatus = reader.ReadInt32();
+				break;
+			case 6:
+				obj.timestamp = reader.ReadString();
+				break;
+			case 7:
+				obj.expires = reader.ReadString();
+				break;
+			default:
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null) {
+			ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.Notification(), reader);
+		}
+		return obj;
+	}
+	private static void Write(global::RalreRen.Notification_CurrencyReceivedReason obj, ProtoBuf.ProtoWriter writer) {
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		switch(obj) {
+		case global::RalreRen.Notification_CurrencyReceivedReason.LoyaltyReward:
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+			break;
+		case global::RalreRen.Notification_CurrencyReceivedReason.Refund:
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+			break;
+		case global::RalreRen.Notification_CurrencyReceivedReason.LoyaltyRewardSpecial:
+			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+			break;
+		case global::RalreRen.Notification_CurrencyReceivedReason.PlayerLevel:
+			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+			break;
+		default:
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
+			break;
+		}
+	}
+	private static global::RalreRen.Notification_CurrencyReceivedReason Read(global::RalreRen.Notification_CurrencyReceivedReason obj, ProtoBuf.ProtoReader reader) {
+		int value = reader.ReadInt32();
+		switch(value) {
+		case 1:
+			return global::RalreRen.Notification_CurrencyReceivedReason.LoyaltyReward;
+		case 2:
+			return global::RalreRen.Notification_CurrencyReceivedReason.Refund;
+		case 3:
+			return global::RalreRen.Notification_CurrencyReceivedReason.LoyaltyRewardSpecial;
+		case 4:
+			return global::RalreRen.Notification_CurrencyReceivedReason.PlayerLevel;
+		default:
+			reader.ThrowEnumException(typeof(global::RalreRen.Notification_CurrencyReceivedReason), value);
+			return default(global::RalreRen.Notification_CurrencyReceivedReason);
+		}
+	}
+	private static void Write(global::RalreRen.NotificationData obj, ProtoBuf.ProtoWriter writer) {
+		if (obj.GetType() != typeof(global::RalreRen.NotificationData)) {
+			ThrowUnexpectedSubtype(typeof(global::RalreRen.NotificationData), obj.GetType());
+		}
+		long id = obj.id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+		long notificationId = obj.notificationId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(notificationId, writer);
+		string key = obj.key;
+		if (key != null) {
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(key, writer);
+		}
+		long value = obj.value;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(value, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	private static global::RalreRen.NotificationData Read(global::RalreRen.NotificationData obj, ProtoBuf.ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (obj == null) {
+				ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.NotificationData(), reader);
+			}
+			switch (field) {
+			case 1:
+				obj.id = reader.ReadInt64();
+				break;
+			case 2:
+				obj.notificationId = reader.ReadInt64();
+				break;
+			case 3:
+				obj.key = reader.ReadString();
+				break;
+			case 4:
+				obj.value = reader.ReadInt64();
+				break;
+			default:
+				reader.AppendExtensionData(obj);
+				break;
+			}
+		}
+		if (obj == null) {
+			ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.NotificationData(), reader);
+		}
+		return obj;
+	}
 		/// <summary>
 		/// Writes a NotificationReadStatus as one varint under field 1. The numbers written here
 		/// are what stored and sent data holds, so renaming a member is harmless but changing its
@@ -16,13 +170,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 			case global::RalreRen.NotificationReadStatus.Unread:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::RalreRen.NotificationReadStatus.ReadBefore:
+			case global::RalreRen.NotificationReadStatus.ReadButKeep:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::RalreRen.NotificationReadStatus.OpenedBefore:
+			case global::RalreRen.NotificationReadStatus.Read:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::RalreRen.NotificationReadStatus.Count:
+			case global::RalreRen.NotificationReadStatus.Seen:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
@@ -41,11 +195,11 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		case 0:
 			return global::RalreRen.NotificationReadStatus.Unread;
 		case 1:
-			return global::RalreRen.NotificationReadStatus.ReadBefore;
+			return global::RalreRen.NotificationReadStatus.ReadButKeep;
 		case 2:
-			return global::RalreRen.NotificationReadStatus.OpenedBefore;
+			return global::RalreRen.NotificationReadStatus.Read;
 		case 3:
-			return global::RalreRen.NotificationReadStatus.Count;
+			return global::RalreRen.NotificationReadStatus.Seen;
 		default:
 			// The return after ThrowEnumException only gives every path a value for the compiler;
 			// the unmapped number itself is reported through the reader.
@@ -60,22 +214,22 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		private static void Write(global::RalreRen.NotificationResponseCode obj, ProtoBuf.ProtoWriter writer) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(obj) {
-			case global::RalreRen.NotificationResponseCode.Rejected:
+			case global::RalreRen.NotificationResponseCode.Notification_OK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.InvalidParameters:
+			case global::RalreRen.NotificationResponseCode.NoActionNeededFromUser:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.InvalidUserID:
+			case global::RalreRen.NotificationResponseCode.NeedActionFromUser:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.InvalidNotificationID:
+			case global::RalreRen.NotificationResponseCode.AcceptRankUnlock:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.Accepted:
+			case global::RalreRen.NotificationResponseCode.DeclineRankUnlock:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::RalreRen.NotificationResponseCode.AlreadyAccepted:
+			case global::RalreRen.NotificationResponseCode.TrialRankUnlock:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			default:
@@ -91,17 +245,17 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		int value = reader.ReadInt32();
 		switch(value) {
 		case 0:
-			return global::RalreRen.NotificationResponseCode.Rejected;
+			return global::RalreRen.NotificationResponseCode.Notification_OK;
 		case 1:
-			return global::RalreRen.NotificationResponseCode.InvalidParameters;
+			return global::RalreRen.NotificationResponseCode.NoActionNeededFromUser;
 		case 2:
-			return global::RalreRen.NotificationResponseCode.InvalidUserID;
+			return global::RalreRen.NotificationResponseCode.NeedActionFromUser;
 		case 3:
-			return global::RalreRen.NotificationResponseCode.InvalidNotificationID;
+			return global::RalreRen.NotificationResponseCode.AcceptRankUnlock;
 		case 4:
-			return global::RalreRen.NotificationResponseCode.Accepted;
+			return global::RalreRen.NotificationResponseCode.DeclineRankUnlock;
 		case 5:
-			return global::RalreRen.NotificationResponseCode.AlreadyAccepted;
+			return global::RalreRen.NotificationResponseCode.TrialRankUnlock;
 		default:
 			reader.ThrowEnumException(typeof(global::RalreRen.NotificationResponseCode), value);
 			return default(global::RalreRen.NotificationResponseCode);
@@ -114,49 +268,49 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		private static void Write(global::RalreRen.NotificationType obj, ProtoBuf.ProtoWriter writer) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(obj) {
-			case global::RalreRen.NotificationType.Experience:
+			case global::RalreRen.NotificationType.Default:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::RalreRen.NotificationType.Promotion_Squadron:
+			case global::RalreRen.NotificationType.NewMessageReceived:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::RalreRen.NotificationType.Promotion_Battalion:
+			case global::RalreRen.NotificationType.AssaultTeamDefeated:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::RalreRen.NotificationType.Promotion_Brigade:
+			case global::RalreRen.NotificationType.AssaultTeamResupplied:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::RalreRen.NotificationType.Promotion_Company:
+			case global::RalreRen.NotificationType.NewBattleReport:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::RalreRen.NotificationType.KR_Daily:
+			case global::RalreRen.NotificationType.ItemMaintenance:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::RalreRen.NotificationType.KR_Monthly:
+			case global::RalreRen.NotificationType.CurrencyReceived:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::RalreRen.NotificationType.Admin_Warning:
+			case global::RalreRen.NotificationType.CharacterTemplateUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::RalreRen.NotificationType.Admin_Announcement:
+			case global::RalreRen.NotificationType.MissionTypeUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::RalreRen.NotificationType.Resupply:
+			case global::RalreRen.NotificationType.ShopMembershipItemReceived:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case global::RalreRen.NotificationType.Radar:
+			case global::RalreRen.NotificationType.WeaponGroupUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case global::RalreRen.NotificationType.MissionAward:
+			case global::RalreRen.NotificationType.WarUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case global::RalreRen.NotificationType.Friendiversary:
+			case global::RalreRen.NotificationType.MatchmakingGroupUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case global::RalreRen.NotificationType.WarTrophies:
+			case global::RalreRen.NotificationType.FactionsUnlocked:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case global::RalreRen.NotificationType.Count:
+			case global::RalreRen.NotificationType.ReferredPlayerSignup:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
 			default:
@@ -170,35 +324,35 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 		// than decoding to a default.
 		switch(value) {
 		case 1:
-			return global::RalreRen.NotificationType.Experience;
+			return global::RalreRen.NotificationType.Default;
 		case 2:
-			return global::RalreRen.NotificationType.Promotion_Squadron;
+			return global::RalreRen.NotificationType.NewMessageReceived;
 		case 3:
-			return global::RalreRen.NotificationType.Promotion_Battalion;
+			return global::RalreRen.NotificationType.AssaultTeamDefeated;
 		case 4:
-			return global::RalreRen.NotificationType.Promotion_Brigade;
+			return global::RalreRen.NotificationType.AssaultTeamResupplied;
 		case 5:
-			return global::RalreRen.NotificationType.Promotion_Company;
+			return global::RalreRen.NotificationType.NewBattleReport;
 		case 6:
-			return global::RalreRen.NotificationType.KR_Daily;
+			return global::RalreRen.NotificationType.ItemMaintenance;
 		case 7:
-			return global::RalreRen.NotificationType.KR_Monthly;
+			return global::RalreRen.NotificationType.CurrencyReceived;
 		case 8:
-			return global::RalreRen.NotificationType.Admin_Warning;
+			return global::RalreRen.NotificationType.CharacterTemplateUnlocked;
 		case 9:
-			return global::RalreRen.NotificationType.Admin_Announcement;
+			return global::RalreRen.NotificationType.MissionTypeUnlocked;
 		case 10:
-			return global::RalreRen.NotificationType.Resupply;
+			return global::RalreRen.NotificationType.ShopMembershipItemReceived;
 		case 11:
-			return global::RalreRen.NotificationType.Radar;
+			return global::RalreRen.NotificationType.WeaponGroupUnlocked;
 		case 12:
-			return global::RalreRen.NotificationType.MissionAward;
+			return global::RalreRen.NotificationType.WarUnlocked;
 		case 13:
-			return global::RalreRen.NotificationType.Friendiversary;
+			return global::RalreRen.NotificationType.MatchmakingGroupUnlocked;
 		case 14:
-			return global::RalreRen.NotificationType.WarTrophies;
+			return global::RalreRen.NotificationType.FactionsUnlocked;
 		case 15:
-			return global::RalreRen.NotificationType.Count;
+			return global::RalreRen.NotificationType.ReferredPlayerSignup;
 		default:
 			reader.ThrowEnumException(typeof(global::RalreRen.NotificationType), value);
 			return default(global::RalreRen.NotificationType);

@@ -204,15 +204,15 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolModifyRibbonLevelRequest), obj.GetType());
 		}
 		long characterId = obj.characterId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(characterId, dest);
 		long ribbonTemplateId = obj.ribbonTemplateId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(ribbonTemplateId, dest);
 		// deltaXP is a signed int32 written as a plain varint. A value of 150 takes two bytes, but
 		// any negative value such as -5 takes ten bytes.
 		int deltaXP = obj.deltaXP;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(deltaXP, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -290,21 +290,21 @@ public sealed partial class MySerializer : TypeModel
 		}
 		// The result header is always written, and its value must be one of the four codes below.
 		RalreRen.AdminToolResponseCode result = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Maps each response code to an explicit wire number from 1 to 4. This switch and the one
 		// in every matching Read must stay in step.
 		switch (result)
 		{
-		case RalreRen.AdminToolResponseCode.rsp_RequestFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolOk:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryResult:
+		case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_Ok:
+		case RalreRen.AdminToolResponseCode.AdminToolError:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		// Any value outside the four named codes throws instead of being written. A new code needs
@@ -338,16 +338,16 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					result = RalreRen.AdminToolResponseCode.rsp_RequestFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolOk;
 					break;
 				case 2:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
 					break;
 				case 3:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryResult;
+					result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
 					break;
 				case 4:
-					result = RalreRen.AdminToolResponseCode.rsp_Ok;
+					result = RalreRen.AdminToolResponseCode.AdminToolError;
 					break;
 				default:
 					source.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), num);
@@ -448,19 +448,19 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolPerformActionResponse), obj.GetType());
 		}
 		RalreRen.AdminToolResponseCode result = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (result)
 		{
-		case RalreRen.AdminToolResponseCode.rsp_RequestFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolOk:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryResult:
+		case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_Ok:
+		case RalreRen.AdminToolResponseCode.AdminToolError:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:
@@ -497,16 +497,16 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					result = RalreRen.AdminToolResponseCode.rsp_RequestFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolOk;
 					break;
 				case 2:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
 					break;
 				case 3:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryResult;
+					result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
 					break;
 				case 4:
-					result = RalreRen.AdminToolResponseCode.rsp_Ok;
+					result = RalreRen.AdminToolResponseCode.AdminToolError;
 					break;
 				default:
 					source.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), num);
@@ -556,7 +556,7 @@ public sealed partial class MySerializer : TypeModel
 		}
 		// playerId is always written, even when it is zero, so the request has at least one field.
 		long playerId = obj.playerId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(playerId, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -605,19 +605,19 @@ public sealed partial class MySerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.AdminToolPlayerStatResponse), obj.GetType());
 		}
 		RalreRen.AdminToolResponseCode result = obj.result;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (result)
 		{
-		case RalreRen.AdminToolResponseCode.rsp_RequestFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolOk:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryFailed:
+		case RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_QueryResult:
+		case RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case RalreRen.AdminToolResponseCode.rsp_Ok:
+		case RalreRen.AdminToolResponseCode.AdminToolError:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:
@@ -665,16 +665,16 @@ public sealed partial class MySerializer : TypeModel
 				switch (num)
 				{
 				case 1:
-					result = RalreRen.AdminToolResponseCode.rsp_RequestFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolOk;
 					break;
 				case 2:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryFailed;
+					result = RalreRen.AdminToolResponseCode.AdminToolUserNotLoggedIn;
 					break;
 				case 3:
-					result = RalreRen.AdminToolResponseCode.rsp_QueryResult;
+					result = RalreRen.AdminToolResponseCode.AdminToolInsufficientPrivileges;
 					break;
 				case 4:
-					result = RalreRen.AdminToolResponseCode.rsp_Ok;
+					result = RalreRen.AdminToolResponseCode.AdminToolError;
 					break;
 				default:
 					source.ThrowEnumException(typeof(RalreRen.AdminToolResponseCode), num);
