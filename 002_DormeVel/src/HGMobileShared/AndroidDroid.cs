@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.Widget;
 using Android.OS;
 using Android.Runtime;
-using Android.Media;
 using Android.Graphics.Drawables;
 
 using HGMobileShared;
