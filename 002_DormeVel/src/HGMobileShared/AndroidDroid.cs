@@ -4,12 +4,11 @@ using Android.Graphics;
 using Android.Widget;
 using Android.OS;
 using Android.Runtime;
-using Android.Media;
 using Android.Graphics.Drawables;
 
 using HGMobileShared;
+using RalreRen;
 using Android.Views;
-using DormeVel.UI;
 using Android.Text;
 
 namespace HGMobileShared
@@ -86,6 +85,16 @@ namespace HGMobileShared
 		public IdEventArgs (long id)
 		{
 			this.id = id;
+		}
+	}
+
+	public class LoginErrorEventArgs : EventArgs
+	{
+		public ResponseCodes response;
+		
+		public LoginErrorEventArgs (ResponseCodes response)
+		{
+			this.response = response;
 		}
 	}
 }
