@@ -313,7 +313,7 @@ namespace Android.App
 		public void SetContentView(View view)
 		{
 			Decor.RemoveAllViews();
-			Decor.AddView(view, new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
+			Decor.AddView(view, new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
 		}
 
 		public void SetContentView(int layoutResID)

@@ -239,7 +239,7 @@ namespace Android.Content
 							map.Add(new XElement("string", new XAttribute("name", v.Key), v.Value));
 					}
 					Directory.CreateDirectory(Path.GetDirectoryName(store.file));
-					new XDocument(map).Save(store.file);
+					File.WriteAllText(store.file, "<?xml version='1.0' encoding='utf-8' standalone='yes' ?>\n" + map + "\n");
 				}
 				return true;
 			}

@@ -43,6 +43,8 @@ namespace Android.Views
 
 		internal static void AddWindow(DecorView decor)
 		{
+			if (!MainThread.IsCurrent)
+				throw new CalledFromWrongThreadException();
 			Windows.Remove(decor);
 			Windows.Add(decor);
 			Schedule();

@@ -118,7 +118,7 @@ namespace AndroidHost
 
 		const string Help =
 			"screen                 the windows shown (views with #id, class, text), toasts and the map's text\n" +
-			"click <id|text>        click a view, found by id name or by its text\n" +
+			"click <id|text>        click a view, found by id name or by its text (<Window>/<id> looks in one window)\n" +
 			"type <id> <text>       replace the text of an EditText\n" +
 			"enter <id>             the keyboard's action (Send/Enter) on an EditText\n" +
 			"pick <id> <row>        tap row <row> (from 0) of a list\n" +
@@ -210,7 +210,7 @@ namespace AndroidHost
 				return "the activity has ended\n";
 			string result = MainThread.Invoke(action);
 			Settle();
-			return result;
+			return Finished ? result + "the activity finished\n" : result;
 		}
 
 		static float F(string s)
@@ -238,10 +238,18 @@ namespace AndroidHost
 			return view;
 		}
 
-		// A shown view, top window first: by id name, else by its text.
+		// A shown view, top window first: by id name, else by its text. "Window/name" looks only in the
+		// window of that activity or dialog class.
 		static View Find(string name)
 		{
-			IEnumerable<View> shown = ViewRoot.Windows.AsEnumerable().Reverse().SelectMany(w => Shown(w));
+			IEnumerable<DecorView> windows = ViewRoot.Windows.AsEnumerable().Reverse();
+			int slash = name.IndexOf('/');
+			if (slash > 0) {
+				string window = name.Substring(0, slash);
+				windows = windows.Where(w => w.Owner.GetType().Name == window);
+				name = name.Substring(slash + 1);
+			}
+			IEnumerable<View> shown = windows.SelectMany(w => Shown(w));
 			View view = shown.FirstOrDefault(v => IdName(v) == name)
 				?? shown.FirstOrDefault(v => v is TextView && ((TextView)v).Text == name);
 			if (view == null)
