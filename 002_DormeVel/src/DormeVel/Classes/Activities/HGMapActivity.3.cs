@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Locations;
-using Android.Media;
 using Android.OS;
 using Android.Views;
 using Android.Views.Animations;

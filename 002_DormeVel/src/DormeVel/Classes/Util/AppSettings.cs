@@ -5,7 +5,6 @@ using RalreRen;
 using HGMobileShared;
 using Android.Util;
 using DormeVel.Classes.Interfaces;
-using Android.Preferences;
 using Android.Content;
 
 

@@ -3,9 +3,7 @@ using Android.Graphics;
 using Android.Graphics.Drawables.Shapes;
 using Android.OS;
 using DormeVel.Classes.Application;
-using Java.Security.Acl;
 using Java.Lang;
-using Android.Media;
 
 namespace DormeVel.Classes.Util
 {

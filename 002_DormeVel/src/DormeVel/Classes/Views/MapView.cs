@@ -21,7 +21,6 @@ using DormeVel.Classes.Util;
 #if NONCODEGEN
 using NonCodeGenSerialization;
 #else
-using CreateSerializerDLL;
 #endif
 using ProtoBuf;
 using ProtoBuf.Meta;
