@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Locations;
-using Android.Media;
 using Android.OS;
 using Android.Views;
 using Android.Views.Animations;
@@ -428,9 +426,9 @@ namespace DormeVel.Classes.Activities
             AppSettings.DebugWriteLine("Received resupply response: " + stringEventArgs.msg); 
             APIService.ResupplyRequestResponse -= APIService_ResupplyRequestResponse;
 
-            // The server answers battleDisabled when no supply path exists. The player is told
+            // The server answers invalid_path when no supply path exists. The player is told
             // why, and the button is re-enabled in every case.
-            if (stringEventArgs.msg.Equals(ResponseCodes.battleDisabled.ToString()))
+            if (stringEventArgs.msg.Equals(ResponseCodes.invalid_path.ToString()))
             {
                 RunOnUiThread(() => Toast.MakeText(this, "Your faction must own a path of supply lines leading to the Assault Team", ToastLength.Long).Show());
             }

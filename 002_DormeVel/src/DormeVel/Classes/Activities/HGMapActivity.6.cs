@@ -4,38 +4,29 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Android.Runtime;
 using Android.Content;
-using Android.Os;
 using Android.Util;
 using Android.Webkit;
 using Android.Widget;
 using Android.Views;
 using Android.Views.InputMethods;
-using Android.Provider;
 using Android.Net;
 using Android.Graphics.Drawables;
 using DormeVel.Classes.Application;
 using RalreRen;
 using DormeVel.Classes.Util;
 using DormeVel.Classes.ListenersWithEvents;
-using Android.Locations;
-using Security_Lib;
 using System.Security.Cryptography;
-using System.Web.Services.Description;
 using Android.Views.Animations;
 using Android.Animation;
 using DormeVel.Classes.Chat;
 using HGMobileShared;
 using Android.Text;
 using Android.Text.Style;
-using Android.Text.Util;
 using Android.Graphics;
 using Android.Content.PM;
 using Android.Text.Method;
-using DormeVel.Classes.Services;
 using DormeVel.RemoteLogging;
 using DormeVel;
-using DormeVel.Classes.HelperClasses;
-using HGMapLib;
 
 
 namespace DormeVel.Classes.Activities
@@ -51,12 +42,12 @@ namespace DormeVel.Classes.Activities
 				{						
 			    // No action is taken for a pending confirmation. The response is still logged
 			    // below.
-			    case ResponseCodes.ConfirmationIsPending:
+			    case ResponseCodes.account_locked:
 				{
 					break;
 				}
-                case ResponseCodes.InvalidUsername:
-                case ResponseCodes.InvalidPassword:
+                case ResponseCodes.unknown_user:
+                case ResponseCodes.wrong_password:
 				{
 					mApplication.IsPasswordHashed = false;
 					HashedSessionPassword = null;
@@ -75,7 +66,7 @@ namespace DormeVel.Classes.Activities
                     }
                     break;
 				}
-				case ResponseCodes.WrongServerVersion:
+				case ResponseCodes.no_handlers_available:
 				{
 					// Unsubscribe before disconnecting so the state-change handler does not react
 					// to this deliberate disconnect.
@@ -246,7 +237,7 @@ namespace DormeVel.Classes.Activities
 		
 		void HandleCreateChatChannelResponseEvent (ResponseCodes response)
 		{
-			if (response == ResponseCodes.success) {
+			if (response == ResponseCodes.ok) {
 				
 				this.RunOnUiThread (() => {
                         try
@@ -285,7 +276,7 @@ namespace DormeVel.Classes.Activities
 
 		void HandleAddChatChannelResponseEvent (ResponseCodes response)
 		{
-			if (response == ResponseCodes.success) {
+			if (response == ResponseCodes.ok) {
 					
 				this.RunOnUiThread (() => {
                         try

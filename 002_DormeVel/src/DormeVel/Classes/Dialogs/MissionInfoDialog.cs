@@ -25,15 +25,10 @@ using DormeVel.Classes.Views;
 using Ionic.Zlib;
 using Java.IO;
 using Java.Net;
-using Java.Util;
-using Java.Util.Concurrent;
-using Java.Util.Zip;
 using System.Xml.Serialization;
 using RalreRen;
-using DormeVel.Classes.Snackbar;
 using DormeVel.Classes.ListenersWithEvents;
 using DormeVel.RemoteLogging;
-using DormeVel.Operations;
 
 
 namespace DormeVel.Classes.Dialogs
