@@ -49,6 +49,18 @@ namespace Android.Content
 			get { return packageManager; }
 		}
 
+		// The package named in the app's manifest.
+		public string PackageName
+		{
+			get { return AppPackage.Manifest.Root.Attribute("package").Value; }
+		}
+
+		// <data dir>/cache, made when first asked for, as on Android.
+		public Java.IO.File CacheDir
+		{
+			get { return new Java.IO.File(Directory.CreateDirectory(Path.Combine(AppPackage.DataDir, "cache")).FullName); }
+		}
+
 		public string GetString(int resId)
 		{
 			return resources.GetString(resId);
@@ -339,6 +351,36 @@ namespace Android.Content.PM
 		{
 			return name.StartsWith("android.hardware.touchscreen", StringComparison.Ordinal);
 		}
+
+		// The app's own package only, read from its manifest.
+		public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
+		{
+			System.Xml.Linq.XElement manifest = Android.Content.Res.AppPackage.Manifest.Root;
+			if (manifest.Attribute("package").Value != packageName)
+				throw new NameNotFoundException(packageName);
+			PackageInfo info = new PackageInfo();
+			info.PackageName = packageName;
+			info.VersionName = (string)manifest.Attribute(Android.Content.Res.AppPackage.AndroidNs + "versionName");
+			return info;
+		}
+
+		public class NameNotFoundException : Exception
+		{
+			public NameNotFoundException(string name) : base(name)
+			{
+			}
+		}
+	}
+
+	public class PackageInfo : Java.Lang.Object
+	{
+		public string PackageName;
+		public string VersionName;
+	}
+
+	[Flags]
+	public enum PackageInfoFlags
+	{
 	}
 }
 
@@ -384,6 +426,14 @@ namespace Android.Content.Res
 		internal static string Dir
 		{
 			get { return Path.GetDirectoryName(Assembly.Location); }
+		}
+
+		internal static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
+
+		// The app's manifest, copied beside it as Properties/AndroidManifest.xml.
+		internal static XDocument Manifest
+		{
+			get { return XDocument.Load(Path.Combine(Dir, "Properties", "AndroidManifest.xml")); }
 		}
 
 		// The app's private data directory (/data/data/<package> on a device).
