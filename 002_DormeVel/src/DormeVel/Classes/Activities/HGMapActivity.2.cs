@@ -187,7 +187,7 @@ namespace DormeVel.Classes.Activities
                 {
                     resupplyButtonContainer.Visibility = ViewStates.Visible;
                     _resupplyPrice.Text = resupplyPriceWarfunds.ToString();
-                    var resupplyButton = FindViewById<Button>(Resource.Id.commandNodeInfo_resupplyNowButton);
+                    var resupplyButton = FindViewById<Button>(Resource.Id.buttonResupplyCommandNodeInfo);
                     // isDeployed is compared with 1 here but with 0 and with "> 0" elsewhere. Any
                     // value other than 1 gets the deploy label.
                     if (commandNode.isDeployed == 1)
