@@ -7,9 +7,7 @@ namespace Android.Views.Animations
 {
 	public enum Dimension
 	{
-		Absolute = 0,
-		RelativeToSelf = 1,
-		RelativeToParent = 2
+		RelativeToSelf = 1
 	}
 
 	public abstract class Animation : Java.Lang.Object

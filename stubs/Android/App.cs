@@ -46,18 +46,11 @@ namespace Android.App
 		public string Label { get; set; }
 		public string Icon { get; set; }
 		public string Theme { get; set; }
-		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
-		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
 	}
 
 	public class Application : ContextWrapper
 	{
 		internal static Application Current;
-
-		public Application()
-		{
-			Current = this;
-		}
 
 		public Application(IntPtr javaReference, JniHandleOwnership transfer)
 		{
@@ -105,7 +98,7 @@ namespace Android.App
 			get { return LayoutInflater.From(this); }
 		}
 
-		public bool IsFinishing { get; private set; }
+		internal bool IsFinishing { get; private set; }
 
 		public void Finish()
 		{
@@ -294,7 +287,7 @@ namespace Android.App
 			get { return LayoutInflater.From(context); }
 		}
 
-		public bool IsShowing { get; private set; }
+		internal bool IsShowing { get; private set; }
 
 		public bool RequestWindowFeature(int featureId)
 		{

@@ -263,9 +263,9 @@ namespace Android.Content
 			Data = uri;
 		}
 
-		public string Action { get; set; }
+		public string Action { get; private set; }
 
-		public Android.Net.Uri Data { get; private set; }
+		internal Android.Net.Uri Data { get; private set; }
 
 		public Intent SetData(Android.Net.Uri data)
 		{
@@ -273,7 +273,7 @@ namespace Android.Content
 			return this;
 		}
 
-		public Intent PutExtra(string name, bool value)
+		internal Intent PutExtra(string name, bool value)
 		{
 			extras[name] = value;
 			return this;
@@ -294,11 +294,6 @@ namespace Android.Content
 		{
 			Actions.Add(action);
 		}
-
-		public void AddAction(string action)
-		{
-			Actions.Add(action);
-		}
 	}
 
 	public abstract class BroadcastReceiver : Java.Lang.Object
@@ -314,24 +309,6 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
-	public enum ScreenOrientation
-	{
-		Unspecified = -1,
-		Landscape = 0,
-		Portrait = 1,
-		Sensor = 4,
-		SensorLandscape = 6
-	}
-
-	[Flags]
-	public enum ConfigChanges
-	{
-		Keyboard = 16,
-		KeyboardHidden = 32,
-		Orientation = 128,
-		ScreenSize = 1024
-	}
-
 	public class PackageManager : Java.Lang.Object
 	{
 		// A touch screen that takes several fingers, as on the phones the app was made for.
@@ -445,7 +422,7 @@ namespace Android.Content.Res
 
 	public class Resources : Java.Lang.Object
 	{
-		public class NotFoundException : Exception
+		internal sealed class NotFoundException : Exception
 		{
 			public NotFoundException(string message) : base(message)
 			{

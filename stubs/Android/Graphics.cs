@@ -26,15 +26,10 @@ namespace Android.Graphics
 			argb = (a & 0xff) << 24 | (r & 0xff) << 16 | (g & 0xff) << 8 | (b & 0xff);
 		}
 
-		public byte A { get { return (byte)(argb >> 24); } }
-		public byte R { get { return (byte)(argb >> 16); } }
-		public byte G { get { return (byte)(argb >> 8); } }
-		public byte B { get { return (byte)argb; } }
-
-		public int ToArgb()
-		{
-			return argb;
-		}
+		internal byte A { get { return (byte)(argb >> 24); } }
+		internal byte R { get { return (byte)(argb >> 16); } }
+		internal byte G { get { return (byte)(argb >> 8); } }
+		internal byte B { get { return (byte)argb; } }
 
 		public static Color Argb(int a, int r, int g, int b)
 		{
@@ -92,7 +87,6 @@ namespace Android.Graphics
 
 	public enum Format
 	{
-		Rgba8888 = 1,
 		Rgb565 = 4
 	}
 
@@ -105,8 +99,7 @@ namespace Android.Graphics
 
 		public enum CompressFormat
 		{
-			Jpeg,
-			Png
+			Jpeg
 		}
 
 		readonly int width;
@@ -383,9 +376,7 @@ namespace Android.Graphics
 	{
 		public enum TileMode
 		{
-			Clamp,
-			Repeat,
-			Mirror
+			Clamp
 		}
 	}
 
@@ -411,10 +402,7 @@ namespace Android.Graphics
 	{
 		public enum ScaleToFit
 		{
-			Fill,
-			Start,
-			Center,
-			End
+			Center = 1
 		}
 
 		public bool PostRotate(float degrees, float px, float py)
@@ -436,8 +424,7 @@ namespace Android.Graphics
 	{
 		public enum Direction
 		{
-			Cw,
-			Ccw
+			Cw
 		}
 
 		public void AddCircle(float x, float y, float radius, Direction dir)
@@ -469,8 +456,7 @@ namespace Android.Graphics
 	public enum PaintFlags
 	{
 		AntiAlias = 1,
-		FilterBitmap = 2,
-		Dither = 4
+		FilterBitmap = 2
 	}
 
 	public class Paint : Java.Lang.Object
@@ -485,12 +471,10 @@ namespace Android.Graphics
 		public enum Style
 		{
 			Fill,
-			Stroke,
-			FillAndStroke
+			Stroke
 		}
 
 		Color color = Color.Black;
-		Style style = Style.Fill;
 
 		public Paint()
 		{
@@ -500,7 +484,6 @@ namespace Android.Graphics
 		{
 			AntiAlias = (flags & PaintFlags.AntiAlias) != 0;
 			FilterBitmap = (flags & PaintFlags.FilterBitmap) != 0;
-			Dither = (flags & PaintFlags.Dither) != 0;
 		}
 
 		public bool AntiAlias { get; set; }
@@ -509,7 +492,7 @@ namespace Android.Graphics
 		public float StrokeWidth { get; set; }
 		public Align TextAlign { get; set; }
 		public float TextSize { get; set; } = 12f;
-		public Typeface Typeface { get; private set; }
+		internal Typeface Typeface { get; private set; }
 
 		public Color Color
 		{
@@ -557,7 +540,6 @@ namespace Android.Graphics
 
 		public void SetStyle(Style style)
 		{
-			this.style = style;
 		}
 
 		public Typeface SetTypeface(Typeface typeface)
@@ -738,9 +720,7 @@ namespace Android.Graphics
 	public enum TypefaceStyle
 	{
 		Normal = 0,
-		Bold = 1,
-		Italic = 2,
-		BoldItalic = 3
+		Bold = 1
 	}
 
 	public class Typeface : Java.Lang.Object

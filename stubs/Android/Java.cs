@@ -162,8 +162,7 @@ namespace Java.Net
 {
 	public enum HttpStatus
 	{
-		Ok = 200,
-		NotFound = 404
+		Ok = 200
 	}
 
 	public class URL : Java.Lang.Object
@@ -242,7 +241,7 @@ namespace Java.Net
 
 namespace Java.Lang
 {
-	public class RuntimeException : System.Exception
+	internal sealed class RuntimeException : System.Exception
 	{
 		public RuntimeException(string message) : base(message)
 		{

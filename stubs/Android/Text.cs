@@ -22,24 +22,11 @@ namespace Android.Text
 
 	public class TextChangedEventArgs : EventArgs
 	{
-		public TextChangedEventArgs(string text, int start, int before, int after)
-		{
-			Text = text;
-			Start = start;
-			BeforeCount = before;
-			AfterCount = after;
-		}
-
-		public string Text { get; private set; }
-		public int Start { get; private set; }
-		public int BeforeCount { get; private set; }
-		public int AfterCount { get; private set; }
 	}
 
 	public enum SpanTypes
 	{
-		InclusiveInclusive = 18,
-		ExclusiveExclusive = 33
+		InclusiveInclusive = 18
 	}
 
 	public class SpannableStringBuilder : Java.Lang.Object
@@ -84,24 +71,16 @@ namespace Android.Text
 	{
 		public enum TruncateAt
 		{
-			Start,
-			Middle,
-			End
+			Middle = 1
 		}
 
-		// The text if it fits in avail, else the text with an ellipsis for the part that does not fit.
+		// The text if it fits in avail, else its start and end with an ellipsis in the middle.
 		public static string Ellipsize(string text, TextPaint p, float avail, TruncateAt where)
 		{
 			if (p.MeasureText(text) <= avail)
 				return text;
 			for (int keep = text.Length - 1; keep > 0; keep--) {
-				string s;
-				if (where == TruncateAt.Start)
-					s = "\u2026" + text.Substring(text.Length - keep);
-				else if (where == TruncateAt.End)
-					s = text.Substring(0, keep) + "\u2026";
-				else
-					s = text.Substring(0, (keep + 1) / 2) + "\u2026" + text.Substring(text.Length - keep / 2);
+				string s = text.Substring(0, (keep + 1) / 2) + "\u2026" + text.Substring(text.Length - keep / 2);
 				if (p.MeasureText(s) <= avail)
 					return s;
 			}

@@ -16,10 +16,8 @@ namespace Android.Util
 	public class DisplayMetrics : Java.Lang.Object
 	{
 		public float Density = Android.Views.Display.Density;
-		public float ScaledDensity = Android.Views.Display.Density;
 		public int WidthPixels = Android.Views.Display.Width;
 		public int HeightPixels = Android.Views.Display.Height;
-		public int DensityDpi = (int)(160 * Android.Views.Display.Density);
 	}
 
 	public interface IAttributeSet
@@ -75,18 +73,11 @@ namespace Android.Views.InputMethods
 	public enum ImeAction
 	{
 		Unspecified = 0,
-		None = 1,
-		Go = 2,
-		Search = 3,
-		Send = 4,
-		Next = 5,
-		Done = 6
+		Send = 4
 	}
 
 	public enum HideSoftInputFlags
 	{
-		None = 0,
-		ImplicitOnly = 1,
 		NotAlways = 2
 	}
 

@@ -122,21 +122,14 @@ namespace Android.Views
 	[Flags]
 	public enum GravityFlags
 	{
-		NoGravity = 0,
 		CenterHorizontal = 1,
 		Left = 3,
-		Right = 5,
 		CenterVertical = 16,
-		Center = 17,
-		Top = 48,
-		Bottom = 80
+		Center = 17
 	}
 
 	public enum FocusSearchDirection
 	{
-		Left = 17,
-		Up = 33,
-		Right = 66,
 		Down = 130
 	}
 
@@ -225,7 +218,7 @@ namespace Android.Views
 			get { return context; }
 		}
 
-		public int Id { get; set; }
+		internal int Id { get; set; }
 
 		public ViewGroup.LayoutParams LayoutParameters
 		{
@@ -412,12 +405,6 @@ namespace Android.Views
 			return false;
 		}
 
-		public bool Post(Action action)
-		{
-			MainThread.Post(action, 0);
-			return true;
-		}
-
 		public bool PostDelayed(Action action, long delayMillis)
 		{
 			MainThread.Post(action, delayMillis);
@@ -585,12 +572,12 @@ namespace Android.Views
 		{
 		}
 
-		public int ChildCount
+		internal int ChildCount
 		{
 			get { return children.Count; }
 		}
 
-		public View GetChildAt(int index)
+		internal View GetChildAt(int index)
 		{
 			return index >= 0 && index < children.Count ? children[index] : null;
 		}
@@ -612,7 +599,7 @@ namespace Android.Views
 			AddView(child, -1, @params);
 		}
 
-		public virtual void AddView(View child, int index, LayoutParams @params)
+		internal virtual void AddView(View child, int index, LayoutParams @params)
 		{
 			if (child.parent != null)
 				throw new InvalidOperationException("The specified child already has a parent. You must call removeView() on the child's parent first.");
@@ -716,7 +703,7 @@ namespace Android.Views
 
 	public class WindowManagerLayoutParams : ViewGroup.LayoutParams
 	{
-		public WindowManagerLayoutParams() : base(MatchParent, MatchParent)
+		WindowManagerLayoutParams() : base(MatchParent, MatchParent)
 		{
 		}
 	}
@@ -759,20 +746,20 @@ namespace Android.Views
 			return new MotionEvent(downTime, eventTime, action, xs, ys);
 		}
 
-		public long DownTime { get; private set; }
-		public long EventTime { get; private set; }
+		internal long DownTime { get; private set; }
+		internal long EventTime { get; private set; }
 
 		public MotionEventActions Action
 		{
 			get { return action; }
 		}
 
-		public MotionEventActions ActionMasked
+		internal MotionEventActions ActionMasked
 		{
 			get { return action & MotionEventActions.Mask; }
 		}
 
-		public int PointerCount
+		internal int PointerCount
 		{
 			get { return xs.Length; }
 		}
@@ -787,12 +774,12 @@ namespace Android.Views
 			return ys[0];
 		}
 
-		public float GetX(int pointerIndex)
+		internal float GetX(int pointerIndex)
 		{
 			return xs[pointerIndex];
 		}
 
-		public float GetY(int pointerIndex)
+		internal float GetY(int pointerIndex)
 		{
 			return ys[pointerIndex];
 		}
@@ -800,19 +787,17 @@ namespace Android.Views
 
 	public enum KeyEventActions
 	{
-		Down = 0,
-		Up = 1
+		Down = 0
 	}
 
 	public enum Keycode
 	{
-		Back = 4,
 		Enter = 66
 	}
 
 	public class KeyEvent : Java.Lang.Object
 	{
-		public KeyEvent(KeyEventActions action, Keycode code)
+		internal KeyEvent(KeyEventActions action, Keycode code)
 		{
 			Action = action;
 			KeyCode = code;

@@ -10,7 +10,6 @@ namespace Android.Webkit
 {
 	public enum ClientError
 	{
-		Unknown = -1
 	}
 
 	public class HttpAuthHandler : Java.Lang.Object

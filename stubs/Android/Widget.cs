@@ -21,9 +21,7 @@ namespace Android.Widget
 	{
 		public enum BufferType
 		{
-			Normal,
-			Spannable,
-			Editable
+			Spannable = 1
 		}
 
 		public class EditorActionEventArgs : EventArgs
@@ -71,11 +69,10 @@ namespace Android.Widget
 					if (length != null && next.Length > length.Max)
 						next = next.Substring(0, length.Max);
 				}
-				int before = text.Length;
 				text = next;
 				Invalidate();
 				if (TextChanged != null)
-					TextChanged(this, new TextChangedEventArgs(text, 0, before, text.Length));
+					TextChanged(this, new TextChangedEventArgs());
 			}
 		}
 
@@ -230,7 +227,7 @@ namespace Android.Widget
 
 		internal Drawable Drawable { get; private set; }
 
-		public void SetImageDrawable(Drawable drawable)
+		internal void SetImageDrawable(Drawable drawable)
 		{
 			Drawable = drawable;
 			Invalidate();
@@ -271,7 +268,7 @@ namespace Android.Widget
 		{
 		}
 
-		public int Max { get; set; } = 100;
+		internal int Max { get; set; } = 100;
 
 		public int Progress
 		{
@@ -337,18 +334,10 @@ namespace Android.Widget
 		}
 	}
 
+	// The app names CenterVertical; its other rules are numbers (11 AlignParentRight, 12 AlignParentBottom,
+	// 14 CenterHorizontal).
 	public enum LayoutRules
 	{
-		LeftOf = 0,
-		RightOf = 1,
-		Above = 2,
-		Below = 3,
-		AlignParentLeft = 9,
-		AlignParentTop = 10,
-		AlignParentRight = 11,
-		AlignParentBottom = 12,
-		CenterInParent = 13,
-		CenterHorizontal = 14,
 		CenterVertical = 15
 	}
 
@@ -365,11 +354,6 @@ namespace Android.Widget
 			public void AddRule(LayoutRules verb)
 			{
 				Rules[verb] = -1;
-			}
-
-			public void AddRule(LayoutRules verb, int anchor)
-			{
-				Rules[verb] = anchor;
 			}
 		}
 
@@ -422,7 +406,7 @@ namespace Android.Widget
 		{
 		}
 
-		public override void AddView(View child, int index, ViewGroup.LayoutParams @params)
+		internal override void AddView(View child, int index, ViewGroup.LayoutParams @params)
 		{
 			if (ChildCount > 0)
 				throw new InvalidOperationException("ScrollView can host only one direct child");
@@ -449,7 +433,7 @@ namespace Android.Widget
 		{
 		}
 
-		public override void AddView(View child, int index, ViewGroup.LayoutParams @params)
+		internal override void AddView(View child, int index, ViewGroup.LayoutParams @params)
 		{
 			if (ChildCount > 0)
 				throw new InvalidOperationException("HorizontalScrollView can host only one direct child");
@@ -484,7 +468,7 @@ namespace Android.Widget
 			}
 		}
 
-		public override void AddView(View child, int index, ViewGroup.LayoutParams @params)
+		internal override void AddView(View child, int index, ViewGroup.LayoutParams @params)
 		{
 			base.AddView(child, index, @params);
 			child.Visibility = ChildCount == 1 ? ViewStates.Visible : ViewStates.Gone;
@@ -604,7 +588,7 @@ namespace Android.Widget
 		{
 		}
 
-		public bool PerformItemClick(View view, int position, long id)
+		internal bool PerformItemClick(View view, int position, long id)
 		{
 			if (ItemClick == null)
 				return false;
