@@ -118,7 +118,7 @@ namespace AndroidHost
 
 		const string Help =
 			"screen                 the windows shown (views with #id, class, text), toasts and the map's text\n" +
-			"click <id|text>        click a view, found by id name or by its text (<Window>/<id> looks in one window)\n" +
+			"click <id|text>        click a view, found by id name or by its text or a text it draws (<Window>/<id> looks in one window)\n" +
 			"type <id> <text>       replace the text of an EditText\n" +
 			"enter <id>             the keyboard's action (Send/Enter) on an EditText\n" +
 			"pick <id> <row>        tap row <row> (from 0) of a list\n" +
@@ -251,7 +251,8 @@ namespace AndroidHost
 			}
 			IEnumerable<View> shown = windows.SelectMany(w => Shown(w));
 			View view = shown.FirstOrDefault(v => IdName(v) == name)
-				?? shown.FirstOrDefault(v => v is TextView && ((TextView)v).Text == name);
+				?? shown.FirstOrDefault(v => v is TextView && ((TextView)v).Text == name)
+				?? shown.FirstOrDefault(v => v.Drawn != null && v.Drawn.Texts.Any(t => t.Text == name));
 			if (view == null)
 				throw new InvalidOperationException("no view '" + name + "' on the screen");
 			return view;

@@ -318,10 +318,10 @@ namespace DormeVel.Classes.Views
 				_detectedY = detector.FocusY - mView.Height / 2f + mView.ScrollY;
 				
 				_startX = mView.ScrollX;
-				_diffX = _detectedX - _startX;
+				_diffX = (_detectedX - _startX) / mView.mZoomFactor;
 				
 				_startY = mView.ScrollY;
-				_diffY = _detectedY - _startY;			
+				_diffY = (_detectedY - _startY) / mView.mZoomFactor;			
 				
 				Point clampedScroll = mView.ClampScroll(new Point(mView.ScrollX + (int)((_diffX * detector.ScaleFactor) - _diffX), mView.ScrollY + (int)((_diffY * detector.ScaleFactor) - _diffY)));
 				
