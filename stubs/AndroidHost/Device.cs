@@ -171,6 +171,11 @@ namespace AndroidHost
 					View view = Find(Rest(line, 1));
 					long t = Environment.TickCount64;
 					bool handled = view.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, 0));
+					// as on Android, a touch that the view leaves unhandled goes to the views that hold it
+					while (!handled && view.parent != null) {
+						view = view.parent;
+						handled = view.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, 0));
+					}
 					view.DispatchTouchEvent(MotionEvent.Obtain(t, t + 50, MotionEventActions.Up, view.Width / 2f, view.Height / 2f, 0));
 					return handled ? "ok\n" : "not handled\n";
 				});
@@ -238,8 +243,8 @@ namespace AndroidHost
 			return view;
 		}
 
-		// A shown view, top window first: by id name, else by its text. "Window/name" looks only in the
-		// window of that activity or dialog class.
+		// A shown view, top window first: by id name, else by its text, else by a text drawn on it.
+		// "Window/name" looks only in the window of that activity or dialog class.
 		static View Find(string name)
 		{
 			IEnumerable<DecorView> windows = ViewRoot.Windows.AsEnumerable().Reverse();
@@ -251,7 +256,8 @@ namespace AndroidHost
 			}
 			IEnumerable<View> shown = windows.SelectMany(w => Shown(w));
 			View view = shown.FirstOrDefault(v => IdName(v) == name)
-				?? shown.FirstOrDefault(v => v is TextView && ((TextView)v).Text == name);
+				?? shown.FirstOrDefault(v => v is TextView && ((TextView)v).Text == name)
+				?? shown.FirstOrDefault(v => v.Drawn != null && v.Drawn.Texts.Any(t => t.Text == name));
 			if (view == null)
 				throw new InvalidOperationException("no view '" + name + "' on the screen");
 			return view;

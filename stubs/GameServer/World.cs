@@ -274,6 +274,8 @@ namespace GameServer
 			changes.Set(All<accesspointstatus>().Where(s => s.warid == warId));
 			changes.Set(All<supplylinestatus>().Where(s => s.warid == warId));
 			changes.Set(All<CommandNodeDefinition>().Where(d => definitions.Contains(d.id)));
+			// the teams locked in a mission, before the teams, which the app marks as it reads them
+			changes.Set(All<missionresource>().Where(r => r.warid == warId));
 			changes.Set(nodes);
 			changes.Set(All<armyresource>().Where(r => r.warid == warId));
 			changes.Set(All<battle>().Where(b => b.warid == warId));
@@ -735,6 +737,12 @@ namespace GameServer
 			node.mapEntityTypeId = 1;
 			node.mapEntityId = back;
 			changes.Set(new[] { node });
+			// the team is no longer locked in the battle's mission
+			foreach (var locked in All<missionresource>().Where(r => r.commandNodeWarInstanceId == node.id).ToList())
+			{
+				Remove(locked);
+				changes.Delete(locked.GetType().Name, locked.id);
+			}
 			var sides = NodesAt(fight.warid, field).Select(n => n.factionId).Distinct().ToList();
 			if (sides.Count <= 1)
 			{

@@ -109,7 +109,7 @@ public class GameServerTests : IDisposable
 			Await(nodes.Task);
 			Await(battles.Task);
 
-			Assert.Equal(new long[] { 301, 302, 303 }, DbTables.CommandNodes.PlayerCommandNodes.Keys.OrderBy(id => id));
+			Assert.Equal(new long[] { 301, 302, 303, 310 }, DbTables.CommandNodes.PlayerCommandNodes.Keys.OrderBy(id => id));
 			Assert.Equal(DbTables.BattleFields.ItemsDict[3].posx, DbTables.Battles.ItemsDict[401].PosX);
 		}
 		finally

@@ -116,6 +116,10 @@ namespace DormeVel.Classes.Activities
                             // and it is removed by the same OK handler as ERROR_DIALOG.
                             noWarJoinedDialog.PrepareForText ("You have not yet joined a war.\nLog in at\nhttp://play.example\non your computer to join one.");
                             return noWarJoinedDialog;
+                case NOT_ENOUGH_WARFUNDS: //7
+                            ErrorDialog notEnoughWarfundsDialog = new ErrorDialog(this, mApplication.FetteDotEng);
+                            notEnoughWarfundsDialog.PrepareForText ("You do not have enough warfunds to perform the action.");
+                            return notEnoughWarfundsDialog;
                 case FORMER_WAR_ENDED_DIALOG://26
                         return new ErrorDialog(this, mApplication.FetteDotEng);
                 case SELECT_WAR_DIALOG: //18
