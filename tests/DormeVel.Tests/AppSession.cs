@@ -1,9 +1,12 @@
 extern alias GameServer;
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using AndroidHost;
 using DormeVel.Classes.Util;
@@ -19,6 +22,9 @@ public class AppSession : IDisposable
 	public readonly Server Server;
 	public Device Device;
 	readonly string data;
+	// the app's static settings as a new process has them, taken before the first start in this process
+	static readonly Dictionary<FieldInfo, object> firstSettings = typeof(AppSettings).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
+		.Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
 
 	public AppSession()
 	{
@@ -36,6 +42,11 @@ public class AppSession : IDisposable
 
 	public Device Start(bool clearData = true)
 	{
+		// as in a new process, the app's settings start from their first values (the server stays)
+		string server = AppSettings.CURRENT_SERVER;
+		foreach (KeyValuePair<FieldInfo, object> setting in firstSettings)
+			setting.Key.SetValue(null, setting.Value);
+		AppSettings.CURRENT_SERVER = server;
 		Device = Device.Start(clearData);
 		return Device;
 	}
@@ -43,9 +54,10 @@ public class AppSession : IDisposable
 	// Ends the activity as the host's quit does, so that a test can start the app again on the same data.
 	public void Stop()
 	{
+		// disconnected first, so that the activity, still running, takes the lost connection
+		APIService.Disconnect();
 		Device.Quit();
 		Device = null;
-		APIService.Disconnect();
 		DbTables.CleanStaticData();
 	}
 
@@ -81,9 +93,9 @@ public class AppSession : IDisposable
 
 	public void Dispose()
 	{
+		APIService.Disconnect();
 		if (Device != null)
 			Device.Quit();
-		APIService.Disconnect();
 		DbTables.CleanStaticData();
 		Server.Dispose();
 		Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);

@@ -58,8 +58,8 @@ public class SideDrawerJobTests : IDisposable
 		LogInAsAnn();
 
 		app.Run("pick assaultteamlistview 3");
-		app.WaitFor("== dialog BFSelectorDialog");
-		app.Run("click Dunmore");
+		app.WaitFor("draws \"Dunmore\"");
+		Assert.Equal("ok\n", app.Run("click BFSelectorDialog/Dunmore"));
 		app.WaitFor("\"Confirm deploy\"");
 		app.Run("click confirmAction_confirmButton");
 
