@@ -348,7 +348,7 @@ namespace GameServer
 				{
 					factionId = side.id,
 					factionTemplateId = side.factiontemplateid,
-					factionTag = template == null ? "" : template.abbreviation,
+					factionTag = template == null ? "" : template.name,
 					factionVictoryPoints = All<capital>().Where(c => Owner(w.id, c.battlefieldId) == side.id).Sum(c => c.victoryPoints),
 					factionPlayerCount = players.Count,
 					factionMaxPlayerCount = w.maxPlayerPerFaction,
