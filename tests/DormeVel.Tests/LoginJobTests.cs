@@ -21,10 +21,12 @@ public class LoginJobTests : IDisposable
 		app.Start();
 		app.WaitFor("== dialog LoginDialog");
 
-		Assert.Contains("[toast] You need to fill in both fields", app.Run("click LoginDialogButton"));
+		app.Run("click LoginDialogButton");
+		app.WaitFor("== toast \"You need to fill in both fields\"");
 		app.LogIn("ann", "redwood");
 
 		Assert.DoesNotContain("== dialog LoginDialog", app.WaitFor("Successfully logged in"));
+		Assert.True(Until(() => app.Server.Online(0) == 1 && AppSettings.IS_LOGGED_IN));
 	}
 
 	[Fact]
@@ -48,12 +50,14 @@ public class LoginJobTests : IDisposable
 		app.LogIn("ann", "redwood", true);
 		app.WaitFor("Successfully logged in");
 		app.Stop();
+		Until(() => app.Server.Online(0) == 0);
 
 		app.Start(false);
 
-		string screen = app.WaitFor("Successfully logged in");
-		Assert.Contains("Logging in automatically", screen);
-		Assert.DoesNotContain("== dialog LoginDialog", screen);
+		app.WaitFor("Logging in automatically");
+		// the server took the saved hash: ann is online again without the login dialog
+		Assert.True(Until(() => app.Server.Online(0) == 1 && AppSettings.IS_LOGGED_IN));
+		Assert.DoesNotContain("== dialog LoginDialog", app.Run("screen"));
 	}
 
 	[Fact]
@@ -71,11 +75,17 @@ public class LoginJobTests : IDisposable
 		app.Run("click selectFaction_button_ok");
 
 		// the new login's player data names the faction joined
-		var clock = Stopwatch.StartNew();
-		while (!(AppSettings.IS_LOGGED_IN && DormeVelApplication.Instance.currentPlayer != null) && clock.Elapsed < TimeSpan.FromSeconds(20))
-			Thread.Sleep(100);
+		Until(() => AppSettings.IS_LOGGED_IN && DormeVelApplication.Instance.currentPlayer != null);
 		Assert.Equal(2, DormeVelApplication.Instance.currentPlayer.factionid);
 		Assert.Equal(2, app.Server.World.Player(3).factionid);
 		Assert.DoesNotContain("== dialog Select", app.Run("screen"));
+	}
+
+	static bool Until(Func<bool> condition)
+	{
+		var clock = Stopwatch.StartNew();
+		while (!condition() && clock.Elapsed < TimeSpan.FromSeconds(20))
+			Thread.Sleep(100);
+		return condition();
 	}
 }
