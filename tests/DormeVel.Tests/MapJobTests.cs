@@ -61,6 +61,8 @@ public class MapJobTests : IDisposable
 		Assert.InRange(before[1], 650, 800);
 		Assert.NotEmpty(CachedTiles(6));
 
+		// a person's next touch comes later than the double-tap time after the pinch
+		app.Run("wait 400");
 		app.Run("drag 900 700 600 500");
 		app.Run("wait 200");
 		int[] after = MapText("Ashford");
@@ -118,6 +120,7 @@ public class MapJobTests : IDisposable
 	{
 		LogIn();
 
+		Assert.Equal("ok\n", app.Run("touch battlefieldSearchTitle"));
 		app.Run("type sideDrawerBattlefieldEditText arr");
 		string screen = app.Run("screen");
 		string list = screen.Substring(screen.IndexOf("#sideDrawerBattlefieldListView", StringComparison.Ordinal));
