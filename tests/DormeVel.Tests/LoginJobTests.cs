@@ -68,15 +68,18 @@ public class LoginJobTests : IDisposable
 
 		app.WaitFor("TextView #warName \"Autumn Campaign\"");
 		app.WaitFor("TextView #playerCountTwo \"0/50\"");
+		DormeVelApplication cara = DormeVelApplication.Instance;
+		Assert.True(Until(() => cara.currentSessionID != 0));
+		long firstSession = cara.currentSessionID;
 		app.Run("pick selectWarListView 0");
 		app.Run("click okButton");
 		app.WaitFor("TextView #selectFaction_label_geMax \"0/50\"");
 		app.Run("click selectFaction_button_ge");
 		app.Run("click selectFaction_button_ok");
 
-		// the new login's player data names the faction joined
-		Until(() => AppSettings.IS_LOGGED_IN && DormeVelApplication.Instance.currentPlayer != null);
-		Assert.Equal(2, DormeVelApplication.Instance.currentPlayer.factionid);
+		// the new login, in a session of its own, brings the player in the faction joined
+		Assert.True(Until(() => cara.currentSessionID != 0 && cara.currentSessionID != firstSession && cara.currentPlayer != null));
+		Assert.Equal(2, cara.currentPlayer.factionid);
 		Assert.Equal(2, app.Server.World.Player(3).factionid);
 		Assert.DoesNotContain("== dialog Select", app.Run("screen"));
 	}
