@@ -3,6 +3,7 @@
 //   GAMESERVER_HTTP_PORT   the web front: /status, /settings.js, static data, tiles (default 8080)
 //   GAMESERVER_SOCKET_PORT the game socket (default 7000)
 //   GAMESERVER_IRC         the chat server handed to the app in settings.js (default 127.0.0.1:6667)
+//   GAMESERVER_UNKNOWN_MESSAGES  message classes (comma-separated) this server's version lacks, as an older server
 // An argument names another world file.
 using System;
 using System.IO;
@@ -27,6 +28,11 @@ namespace GameServer
 			AppDomain.CurrentDomain.ProcessExit += (sender, e) => stop.Set();
 			using (var server = new Server(World.Load(worldFile), httpPort, socketPort, irc))
 			{
+				string unknown = Environment.GetEnvironmentVariable("GAMESERVER_UNKNOWN_MESSAGES");
+				if (!string.IsNullOrEmpty(unknown))
+				{
+					server.UnknownMessages.UnionWith(unknown.Split(','));
+				}
 				Console.WriteLine("game server: http://127.0.0.1:" + httpPort + "/, socket 127.0.0.1:" + server.SocketPort + ", world " + worldFile);
 				stop.Wait();
 			}

@@ -20,6 +20,8 @@ namespace GameServer
 		readonly List<Timer> arrivals = new List<Timer>();
 		readonly Timer keepalive;
 		long lastSessionId;
+		// message classes this server's version does not have (an older server): they stay out of its checksum
+		public readonly HashSet<string> UnknownMessages = new HashSet<string>();
 
 		// httpPort: the web front (settings.js, static data, tiles); socketPort: the game socket, 0 for any free port
 		public Server(World world, int httpPort, int socketPort, string ircServer)

@@ -355,7 +355,7 @@ namespace GameServer
 			var checksum = new ProtoBufChecksum();
 			foreach (string name in request.types)
 			{
-				Type type = typeof(war).Assembly.GetType("RalreRen." + name);
+				Type type = server.UnknownMessages.Contains(name) ? null : typeof(war).Assembly.GetType("RalreRen." + name);
 				if (type == null)
 				{
 					response.response_code = ProtobufChecksumResponseCode.unknown_type;

@@ -16,15 +16,16 @@ using World = GameServer::GameServer.World;
 // (Application, launcher activity). Jobs drive it with the host's commands and read its screen.
 public class AppSession : IDisposable
 {
-	public readonly Server Server;
+	public Server Server;
 	public Device Device;
 	readonly string data;
+	readonly int port;
 
 	public AppSession()
 	{
 		var free = new TcpListener(IPAddress.Loopback, 0);
 		free.Start();
-		int port = ((IPEndPoint)free.LocalEndpoint).Port;
+		port = ((IPEndPoint)free.LocalEndpoint).Port;
 		free.Stop();
 		Server = new Server(World.Load(Path.Combine(AppContext.BaseDirectory, "world.json")), port, 0, "127.0.0.1:6667");
 		AppSettings.CURRENT_SERVER = "http://127.0.0.1:" + port;
@@ -36,6 +37,11 @@ public class AppSession : IDisposable
 
 	public Device Start(bool clearData = true)
 	{
+		// as in a new process, the app's state flags start cleared
+		AppSettings.IS_LOGGED_IN = AppSettings.IS_DOING_LOG_IN = AppSettings.IS_PLAYER_DATA_LOADED = false;
+		AppSettings.IS_FETCHING_STATIC_DATA = AppSettings.IS_STATIC_DATA_LOADED = false;
+		AppSettings.IS_CONNECTED_TO_SERVER = AppSettings.IS_CONNECTED_TO_IRC_SERVER = AppSettings.IS_LOGGED_IN_TO_IRC = false;
+		AppSettings.currentChannel = null;
 		Device = Device.Start(clearData);
 		return Device;
 	}
@@ -47,6 +53,18 @@ public class AppSession : IDisposable
 		Device = null;
 		APIService.Disconnect();
 		DbTables.CleanStaticData();
+	}
+
+	// The game server goes down: its ports close and its connections end.
+	public void StopServer()
+	{
+		Server.Dispose();
+	}
+
+	// The game server comes back on the same port with the same world.
+	public void StartServer()
+	{
+		Server = new Server(Server.World, port, 0, "127.0.0.1:6667");
 	}
 
 	// Runs one host command, as typed on its standard input.

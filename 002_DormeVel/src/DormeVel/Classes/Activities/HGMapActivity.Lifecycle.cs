@@ -81,6 +81,8 @@ namespace DormeVel.Classes.Activities
         protected override void OnDestroy()
         {
             RemoveEventHandlers();
+            // attached on each connect (HandleConnectSuccess) rather than with the handlers above
+            HGMobileShared.APIService.ConnectionStateChanged -= HandleApiServiceOnConnectionStateChanged;
             UnregisterReceiver(_connectivityReceiver);
             base.OnDestroy();
         }
