@@ -1,0 +1,91 @@
+using System;
+using System.Diagnostics;
+using System.Threading;
+using DormeVel.Classes.Application;
+using DormeVel.Classes.Util;
+using Xunit;
+
+// The login jobs as a person does them, from the login dialog the start opens, against the game server stand-in.
+public class LoginJobTests : IDisposable
+{
+	readonly AppSession app = new AppSession();
+
+	public void Dispose()
+	{
+		app.Dispose();
+	}
+
+	[Fact]
+	public void EmptyFieldsGiveTheToastAndFilledOnesLogIn()
+	{
+		app.Start();
+		app.WaitFor("== dialog LoginDialog");
+
+		app.Run("click LoginDialogButton");
+		app.WaitFor("== toast \"You need to fill in both fields\"");
+		app.LogIn("ann", "redwood");
+
+		Assert.DoesNotContain("== dialog LoginDialog", app.WaitFor("Successfully logged in"));
+		Assert.True(Until(() => app.Server.Online(0) == 1 && AppSettings.IS_LOGGED_IN));
+	}
+
+	[Fact]
+	public void AWrongPasswordShowsTheWrongLoginDialogAndTryAgainReopensTheLoginDialog()
+	{
+		app.Start();
+		app.LogIn("ann", "oak");
+
+		string screen = app.WaitFor("Wrong username or password");
+		Assert.Contains("Button #confirmAction_cancelButton \"Try again\"", screen);
+		app.Run("click confirmAction_cancelButton");
+
+		screen = app.WaitFor("== dialog LoginDialog");
+		Assert.DoesNotContain("Wrong username or password", screen);
+	}
+
+	[Fact]
+	public void ARememberedPasswordLogsInAutomaticallyAtTheNextStart()
+	{
+		app.Start();
+		app.LogIn("ann", "redwood", true);
+		app.WaitFor("Successfully logged in");
+		app.Stop();
+		Until(() => app.Server.Online(0) == 0);
+
+		app.Start(false);
+
+		app.WaitFor("Logging in automatically");
+		// the server took the saved hash: ann is online again without the login dialog
+		Assert.True(Until(() => app.Server.Online(0) == 1 && AppSettings.IS_LOGGED_IN));
+		Assert.DoesNotContain("== dialog LoginDialog", app.Run("screen"));
+	}
+
+	[Fact]
+	public void APlayerWithoutAWarSelectsAWarAndAFactionJoinsAndLogsInAgain()
+	{
+		app.Start();
+		app.LogIn("cara", "juniper");
+
+		app.WaitFor("TextView #warName \"Autumn Campaign\"");
+		app.WaitFor("TextView #playerCountTwo \"0/50\"");
+		app.Run("pick selectWarListView 0");
+		app.Run("click okButton");
+		app.WaitFor("TextView #selectFaction_label_geMax \"0/50\"");
+		app.Run("click selectFaction_button_ge");
+		app.Run("click selectFaction_button_ok");
+
+		// the new login's player data names the faction joined
+		Until(() => AppSettings.IS_LOGGED_IN && DormeVelApplication.Instance.currentPlayer != null);
+		Assert.Equal(2, DormeVelApplication.Instance.currentPlayer.factionid);
+		Assert.Equal(2, app.Server.World.Player(3).factionid);
+		Assert.DoesNotContain("== dialog Select", app.Run("screen"));
+	}
+
+	static bool Until(Func<bool> condition)
+	{
+		var clock = Stopwatch.StartNew();
+		while (!condition() && clock.Elapsed < TimeSpan.FromSeconds(20))
+			Thread.Sleep(100);
+		return condition();
+	}
+}
