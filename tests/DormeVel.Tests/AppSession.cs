@@ -19,9 +19,10 @@ using World = GameServer::GameServer.World;
 // (Application, launcher activity). Jobs drive it with the host's commands and read its screen.
 public class AppSession : IDisposable
 {
-	public readonly Server Server;
+	public Server Server;
 	public Device Device;
 	readonly string data;
+	readonly int port;
 	// the app's static settings as a new process has them, taken before the first start in this process
 	static readonly Dictionary<FieldInfo, object> firstSettings = typeof(AppSettings).GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)
 		.Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
@@ -30,7 +31,7 @@ public class AppSession : IDisposable
 	{
 		var free = new TcpListener(IPAddress.Loopback, 0);
 		free.Start();
-		int port = ((IPEndPoint)free.LocalEndpoint).Port;
+		port = ((IPEndPoint)free.LocalEndpoint).Port;
 		free.Stop();
 		Server = new Server(World.Load(Path.Combine(AppContext.BaseDirectory, "world.json")), port, 0, "127.0.0.1:6667");
 		AppSettings.CURRENT_SERVER = "http://127.0.0.1:" + port;
@@ -59,6 +60,18 @@ public class AppSession : IDisposable
 		Device.Quit();
 		Device = null;
 		DbTables.CleanStaticData();
+	}
+
+	// The game server goes down: its ports close and its connections end.
+	public void StopServer()
+	{
+		Server.Dispose();
+	}
+
+	// The game server comes back on the same port with the same world.
+	public void StartServer()
+	{
+		Server = new Server(Server.World, port, 0, "127.0.0.1:6667");
 	}
 
 	// Runs one host command, as typed on its standard input.
