@@ -118,7 +118,8 @@ namespace AndroidHost
 
 		const string Help =
 			"screen                 the windows shown (views with #id, class, text), toasts and the map's text\n" +
-			"click <id|text>        click a view, found by id name or by its text (<Window>/<id> looks in one window)\n" +
+			"click <id|text>        click a view, found by id name or by its text (<Window>/<id> looks in one window,\n" +
+			"                       <Class>[n] is the n-th view of that class)\n" +
 			"type <id> <text>       replace the text of an EditText\n" +
 			"enter <id>             the keyboard's action (Send/Enter) on an EditText\n" +
 			"pick <id> <row>        tap row <row> (from 0) of a list\n" +
@@ -170,7 +171,12 @@ namespace AndroidHost
 				return Do(() => {
 					View view = Find(Rest(line, 1));
 					long t = Environment.TickCount64;
+					// as on Android, a touch the view leaves unhandled goes to the views that hold it
 					bool handled = view.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, 0));
+					while (!handled && view.parent != null) {
+						view = view.parent;
+						handled = view.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, 0));
+					}
 					view.DispatchTouchEvent(MotionEvent.Obtain(t, t + 50, MotionEventActions.Up, view.Width / 2f, view.Height / 2f, 0));
 					return handled ? "ok\n" : "not handled\n";
 				});
@@ -252,6 +258,11 @@ namespace AndroidHost
 			IEnumerable<View> shown = windows.SelectMany(w => Shown(w));
 			View view = shown.FirstOrDefault(v => IdName(v) == name)
 				?? shown.FirstOrDefault(v => v is TextView && ((TextView)v).Text == name);
+			// "<Class>[n]": the n-th shown view of that class, for views with neither id nor text
+			int bracket = name.IndexOf('[');
+			int n;
+			if (view == null && bracket > 0 && name.EndsWith("]") && int.TryParse(name.Substring(bracket + 1, name.Length - bracket - 2), out n))
+				view = shown.Where(v => v.GetType().Name == name.Substring(0, bracket)).Skip(n).FirstOrDefault();
 			if (view == null)
 				throw new InvalidOperationException("no view '" + name + "' on the screen");
 			return view;

@@ -281,14 +281,13 @@ namespace GameServer
 			return changes;
 		}
 
+		// Every channel, which the app lists to join (the visible ones) and checks a password against, then the
+		// player's memberships, which the app joins.
 		public ChangeSet ChatChannels(player p)
 		{
 			var changes = new ChangeSet();
-			foreach (chatchannelmember member in All<chatchannelmember>().Where(m => m.player == p.id).ToList())
-			{
-				changes.Set(All<chatchannel>().Where(c => c.id == member.channel));
-				changes.Set(new[] { member });
-			}
+			changes.Set(All<chatchannel>());
+			changes.Set(All<chatchannelmember>().Where(m => m.player == p.id));
 			return changes;
 		}
 

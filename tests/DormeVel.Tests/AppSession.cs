@@ -1,9 +1,12 @@
 extern alias GameServer;
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using AndroidHost;
 using DormeVel.Classes.Util;
@@ -19,6 +22,9 @@ public class AppSession : IDisposable
 	public readonly Server Server;
 	public Device Device;
 	readonly string data;
+
+	static readonly Dictionary<FieldInfo, object> FirstSettings = typeof(AppSettings).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+		.Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
 
 	public AppSession()
 	{
@@ -36,6 +42,11 @@ public class AppSession : IDisposable
 
 	public Device Start(bool clearData = true)
 	{
+		// as in a new process, the app's settings start from their first values
+		string server = AppSettings.CURRENT_SERVER;
+		foreach (var first in FirstSettings)
+			first.Key.SetValue(null, first.Value);
+		AppSettings.CURRENT_SERVER = server;
 		Device = Device.Start(clearData);
 		return Device;
 	}

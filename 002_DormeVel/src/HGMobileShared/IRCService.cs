@@ -284,7 +284,7 @@ namespace HGMobileShared
                                     int i = s.LastIndexOf(':');
                                     if (i + 1 < s.Length - 1)
                                     {
-                                        string[] userlist = s.Substring(i + 1).Split(' ');
+                                        string[] userlist = s.Substring(i + 1).TrimEnd('\r').Split(' ');
                                         List<string> userlistClean = new List<string>();
                                         foreach (var user in userlist)
                                         {

@@ -324,7 +324,7 @@ namespace DormeVel.Classes.Chat
 				{
 					// Global chat, support, axis and allies channels are never offered for
 					// leaving.
-					if( !channel.ChannelName.StartsWith("globalChat-") && !channel.ChannelName.Equals("support") && !channel.ChannelName.StartsWith("axis") && !channel.ChannelName.StartsWith("allies") )
+					if( !channel.ChannelName.StartsWith("globalchat-") && !channel.ChannelName.Equals("support") && !channel.ChannelName.StartsWith("axis") && !channel.ChannelName.StartsWith("allies") )
 					{
 						leaveableChannels.Add(channel);
 						AppSettings.DebugWriteLine("LeaveableChannels added: " + channel.ChannelName);
