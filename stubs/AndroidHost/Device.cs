@@ -171,8 +171,8 @@ namespace AndroidHost
 				return Do(() => {
 					View view = Find(Rest(line, 1));
 					long t = Environment.TickCount64;
-					// as on Android, a touch the view leaves unhandled goes to the views that hold it
 					bool handled = view.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, 0));
+					// as on Android, a touch that the view leaves unhandled goes to the views that hold it
 					while (!handled && view.parent != null) {
 						view = view.parent;
 						handled = view.DispatchTouchEvent(MotionEvent.Obtain(t, t, MotionEventActions.Down, view.Width / 2f, view.Height / 2f, 0));
@@ -244,8 +244,8 @@ namespace AndroidHost
 			return view;
 		}
 
-		// A shown view, top window first: by id name, else by its text. "Window/name" looks only in the
-		// window of that activity or dialog class.
+		// A shown view, top window first: by id name, else by its text, else by a text drawn on it.
+		// "Window/name" looks only in the window of that activity or dialog class.
 		static View Find(string name)
 		{
 			IEnumerable<DecorView> windows = ViewRoot.Windows.AsEnumerable().Reverse();
@@ -257,7 +257,8 @@ namespace AndroidHost
 			}
 			IEnumerable<View> shown = windows.SelectMany(w => Shown(w));
 			View view = shown.FirstOrDefault(v => IdName(v) == name)
-				?? shown.FirstOrDefault(v => v is TextView && ((TextView)v).Text == name);
+				?? shown.FirstOrDefault(v => v is TextView && ((TextView)v).Text == name)
+				?? shown.FirstOrDefault(v => v.Drawn != null && v.Drawn.Texts.Any(t => t.Text == name));
 			// "<Class>[n]": the n-th shown view of that class, for views with neither id nor text
 			int bracket = name.IndexOf('[');
 			int n;
