@@ -48,7 +48,7 @@ public class LoginJobTests : IDisposable
 	{
 		app.Start();
 		app.LogIn("ann", "redwood", true);
-		app.WaitFor("Successfully logged in");
+		Assert.True(Until(() => !string.IsNullOrEmpty(DormeVelApplication.Instance.StringForKey(AppSettings.SAVED_PASSWORD_HASH))));
 		app.Stop();
 		Until(() => app.Server.Online(0) == 0);
 
