@@ -133,6 +133,18 @@ namespace GameServer
 			timer.Change(due, Timeout.Infinite);
 		}
 
+		// Ends a war with a winner, and the apps on its map learn of it. What ends a war in the game (its victory
+		// condition) is not part of this stand-in: its caller, e.g. a test, decides when.
+		public void EndWar(long warId, long winningFactionId)
+		{
+			lock (World.Sync)
+			{
+				var changes = new ChangeSet();
+				World.EndWar(warId, winningFactionId, changes);
+				Publish(warId, changes);
+			}
+		}
+
 		void KeepAlive()
 		{
 			foreach (Session session in Sessions())

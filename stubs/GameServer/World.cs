@@ -759,6 +759,15 @@ namespace GameServer
 			return ResponseCodes.ok;
 		}
 
+		// The war is over: its winning faction and end time are set on the war.
+		public void EndWar(long warId, long winningFactionId, ChangeSet changes)
+		{
+			war w = War(warId);
+			w.winningfactionid = winningFactionId;
+			w.endtime = DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss");
+			changes.Set(new[] { w });
+		}
+
 		// ---- chat channels
 
 		public ResponseCodes CreateChannel(player p, string name, bool hidden, bool passwordRequired, string password, bool invitationOnly, string tab, ChangeSet changes)
