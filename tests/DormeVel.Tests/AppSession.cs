@@ -38,6 +38,8 @@ public class AppSession : IDisposable
 		data = Path.Combine(Path.GetTempPath(), "dormevel-test-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(data);
 		Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+		// and its settings.dict in the documents folder, which other programs of this user must not share
+		Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", data);
 	}
 
 	public Device Start(bool clearData = true)
@@ -99,6 +101,7 @@ public class AppSession : IDisposable
 		DbTables.CleanStaticData();
 		Server.Dispose();
 		Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
+		Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", null);
 		Directory.Delete(data, true);
 	}
 }
