@@ -74,6 +74,12 @@ public class LoginJobTests : IDisposable
 		app.Run("pick selectWarListView 0");
 		app.Run("click okButton");
 		app.WaitFor("TextView #selectFaction_label_geMax \"0/50\"");
+		// back from the faction choice is the war choice again
+		app.Run("back");
+		app.WaitFor("TextView #warName \"Autumn Campaign\"");
+		app.Run("pick selectWarListView 0");
+		app.Run("click okButton");
+		app.WaitFor("TextView #selectFaction_label_geMax \"0/50\"");
 		app.Run("click selectFaction_button_ge");
 		app.Run("click selectFaction_button_ok");
 

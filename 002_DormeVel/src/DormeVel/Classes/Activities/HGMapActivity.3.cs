@@ -598,6 +598,7 @@ namespace DormeVel.Classes.Activities
             {
                 AppSettings.DebugWriteLine("FactionDialog cancelEventHandler removed");
                 factionDialog.CancelEvent -= factionDialog_OnCancelEvent;
+                factionDialog.FactionSelectedEvent -= factionDialog_OnFactionSelectedEvent;
             }
             // Cancelling the faction choice returns to war selection unless a faction selection is
             // in progress.
