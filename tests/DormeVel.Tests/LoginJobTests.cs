@@ -48,7 +48,10 @@ public class LoginJobTests : IDisposable
 	{
 		app.Start();
 		app.LogIn("ann", "redwood", true);
-		app.WaitFor("Successfully logged in");
+		DormeVelApplication ann = DormeVelApplication.Instance;
+		// the login stores the hash, then the user name
+		Assert.True(Until(() => ann.StringForKey(AppSettings.SAVED_USERNAME) == "ann"));
+		Assert.NotEmpty(ann.StringForKey(AppSettings.SAVED_PASSWORD_HASH));
 		app.Stop();
 		Until(() => app.Server.Online(0) == 0);
 
