@@ -48,7 +48,10 @@ public class LoginJobTests : IDisposable
 	{
 		app.Start();
 		app.LogIn("ann", "redwood", true);
-		Assert.True(Until(() => !string.IsNullOrEmpty(DormeVelApplication.Instance.StringForKey(AppSettings.SAVED_PASSWORD_HASH))));
+		DormeVelApplication ann = DormeVelApplication.Instance;
+		// the login stores the hash, then the user name
+		Assert.True(Until(() => ann.StringForKey(AppSettings.SAVED_USERNAME) == "ann"));
+		Assert.NotEmpty(ann.StringForKey(AppSettings.SAVED_PASSWORD_HASH));
 		app.Stop();
 		Until(() => app.Server.Online(0) == 0);
 
@@ -71,6 +74,12 @@ public class LoginJobTests : IDisposable
 		DormeVelApplication cara = DormeVelApplication.Instance;
 		Assert.True(Until(() => cara.currentSessionID != 0));
 		long firstSession = cara.currentSessionID;
+		app.Run("pick selectWarListView 0");
+		app.Run("click okButton");
+		app.WaitFor("TextView #selectFaction_label_geMax \"0/50\"");
+		// back from the faction choice is the war choice again
+		app.Run("back");
+		app.WaitFor("TextView #warName \"Autumn Campaign\"");
 		app.Run("pick selectWarListView 0");
 		app.Run("click okButton");
 		app.WaitFor("TextView #selectFaction_label_geMax \"0/50\"");
