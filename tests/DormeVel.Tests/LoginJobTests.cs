@@ -64,6 +64,27 @@ public class LoginJobTests : IDisposable
 	}
 
 	[Fact]
+	public void ASavedHashTheServerRefusesOpensTheLoginDialogWithTheSavedUser()
+	{
+		app.Start();
+		app.LogIn("ann", "redwood", true);
+		DormeVelApplication ann = DormeVelApplication.Instance;
+		Assert.True(Until(() => ann.StringForKey(AppSettings.SAVED_USERNAME) == "ann"));
+		app.Stop();
+		Until(() => app.Server.Online(0) == 0);
+		app.Server.World.Users.Find(u => u.Name == "ann").Password = "cedar";
+
+		app.Start(false);
+
+		string screen = app.WaitFor("== dialog LoginDialog");
+		Assert.Contains("EditText #LoginDialogUsernameEdit \"ann\"", screen);
+		Assert.DoesNotContain("Wrong username or password", screen);
+		app.Run("type LoginDialogpwEdit cedar");
+		app.Run("click LoginDialogButton");
+		Assert.True(Until(() => app.Server.Online(0) == 1 && AppSettings.IS_LOGGED_IN));
+	}
+
+	[Fact]
 	public void APlayerWithoutAWarSelectsAWarAndAFactionJoinsAndLogsInAgain()
 	{
 		app.Start();
