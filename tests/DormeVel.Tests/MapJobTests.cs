@@ -49,7 +49,7 @@ public class MapJobTests : IDisposable
 	}
 
 	[Fact]
-	public void PinchingZoomsInWhereTheFingersAreDraggingPansAndTheTilesOfEachZoomAreDownloadedAndCached()
+	public void PinchingZoomsInWhereTheFingersAreDraggingPansTheTilesOfEachZoomAreDownloadedAndCachedAndTheTeamsAreDrawn()
 	{
 		LogIn();
 		Assert.NotEmpty(CachedTiles(3));
@@ -68,6 +68,12 @@ public class MapJobTests : IDisposable
 		int[] after = MapText("Ashford");
 		Assert.InRange(before[0] - after[0], 200, 320);
 		Assert.InRange(before[1] - after[1], 130, 220);
+
+		// from zoom 7 on the teams on the map show their abbreviations: Ashford's guard
+		app.Run("wait 400");
+		app.Run("zoom 2.5 " + after[0] + " " + after[1]);
+		int[] guard = MapText("AGD");
+		Assert.InRange(guard[0], after[0] - 150, after[0] + 150);
 	}
 
 	[Fact]
