@@ -19,11 +19,6 @@ namespace GameServer
 			get { return entries.Count == 0; }
 		}
 
-		public int Count
-		{
-			get { return entries.Count; }
-		}
-
 		public void Set(IEnumerable<object> rows)
 		{
 			foreach (object row in rows)

@@ -182,9 +182,6 @@ namespace GameServer
 				case "login2_response":
 					Verify(cmdid, Protocol.Decode<login2_response>(body));
 					return true;
-				case "keepaliverequest":
-					Send(cmdid, "keepaliveresponse", new keepaliveresponse { value = 1 });
-					return true;
 				case "keepaliveresponse":
 					return true;
 			}
@@ -251,10 +248,6 @@ namespace GameServer
 				case "subscribefriendview":
 					FriendView = true;
 					Send(world.FriendList(Player));
-					Subscribed(cmdid);
-					return true;
-				case "unsubscribefriendview":
-					FriendView = false;
 					Subscribed(cmdid);
 					return true;
 				case "query_war_statistic":
