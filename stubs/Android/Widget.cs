@@ -531,16 +531,12 @@ namespace Android.Widget
 	{
 		public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
 		{
-			Parent = parent;
 			View = view;
 			Position = position;
-			Id = id;
 		}
 
-		public AdapterView Parent { get; private set; }
 		public View View { get; private set; }
 		public int Position { get; private set; }
-		public long Id { get; private set; }
 	}
 
 	public class ItemLongClickEventArgs : EventArgs
@@ -548,17 +544,13 @@ namespace Android.Widget
 		public ItemLongClickEventArgs(bool handled, AdapterView parent, View view, int position, long id)
 		{
 			Handled = handled;
-			Parent = parent;
 			View = view;
 			Position = position;
-			Id = id;
 		}
 
 		public bool Handled { get; set; }
-		public AdapterView Parent { get; private set; }
 		public View View { get; private set; }
 		public int Position { get; private set; }
-		public long Id { get; private set; }
 	}
 
 	public abstract class AdapterView : ViewGroup
