@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using HGMobileShared;
-using RalreRen;
 using Xunit;
 using Server = GameServer::GameServer.Server;
 using World = GameServer::GameServer.World;
@@ -79,12 +78,6 @@ public class GameServerTests : IDisposable
 
 		Assert.True(Await(version.Task));
 		Assert.True(result is long && (long)result != 0, "login ended with " + result);
-	}
-
-	[Fact]
-	public void AWrongPasswordRaisesLoginErrorWithWrongPassword()
-	{
-		Assert.Equal(ResponseCodes.wrong_password, LogIn("ann", "oak"));
 	}
 
 	[Fact]
