@@ -29,11 +29,6 @@ namespace AndroidHost
 		{
 		}
 
-		public Application Application
-		{
-			get { return application; }
-		}
-
 		public Activity Activity
 		{
 			get { return activity; }
@@ -76,11 +71,6 @@ namespace AndroidHost
 		public T Invoke<T>(Func<T> function)
 		{
 			return MainThread.Invoke(function);
-		}
-
-		public void Invoke(Action action)
-		{
-			MainThread.Invoke(action);
 		}
 
 		// Waits until the UI thread has nothing to do in the next 50 ms (at most maxMillis).
