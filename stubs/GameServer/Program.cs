@@ -4,6 +4,7 @@
 //   GAMESERVER_SOCKET_PORT the game socket (default 7000)
 //   GAMESERVER_IRC         the chat server handed to the app in settings.js (default 127.0.0.1:6667)
 //   GAMESERVER_UNKNOWN_MESSAGES  message classes (comma-separated) this server's version lacks, as an older server
+//   GAMESERVER_WAR_ENDS_AFTER    seconds after which the running wars end (default: they run on)
 // An argument names another world file.
 using System;
 using System.IO;
@@ -33,6 +34,8 @@ namespace GameServer
 				{
 					server.UnknownMessages.UnionWith(unknown.Split(','));
 				}
+				int warSeconds = Setting("GAMESERVER_WAR_ENDS_AFTER", 0);
+				Timer warEnd = warSeconds > 0 ? new Timer(_ => server.EndWarsByHolding(), null, warSeconds * 1000, Timeout.Infinite) : null;
 				Console.WriteLine("game server: http://127.0.0.1:" + httpPort + "/, socket 127.0.0.1:" + server.SocketPort + ", world " + worldFile);
 				stop.Wait();
 			}

@@ -134,7 +134,7 @@ namespace GameServer
 		}
 
 		// Ends a war with a winner, and the apps on its map learn of it. What ends a war in the game (its victory
-		// condition) is not part of this stand-in: its caller, e.g. a test, decides when.
+		// condition) is not part of this stand-in: its caller decides when (a test, or EndWarsByHolding).
 		public void EndWar(long warId, long winningFactionId)
 		{
 			lock (World.Sync)
@@ -142,6 +142,19 @@ namespace GameServer
 				var changes = new ChangeSet();
 				World.EndWar(warId, winningFactionId, changes);
 				Publish(warId, changes);
+			}
+		}
+
+		// At the end of its time a running war goes to the faction that holds the most battlefields.
+		public void EndWarsByHolding()
+		{
+			lock (World.Sync)
+			{
+				foreach (war w in World.All<war>().Where(w => w.winningfactionid == 0).ToList())
+				{
+					long winner = World.All<battlefieldstatus>().Where(s => s.warid == w.id).GroupBy(s => s.factionid).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault();
+					EndWar(w.id, winner);
+				}
 			}
 		}
 
