@@ -38,6 +38,7 @@ namespace GameServer
 				Timer warEnd = warSeconds > 0 ? new Timer(_ => server.EndWarsByHolding(), null, warSeconds * 1000, Timeout.Infinite) : null;
 				Console.WriteLine("game server: http://127.0.0.1:" + httpPort + "/, socket 127.0.0.1:" + server.SocketPort + ", world " + worldFile);
 				stop.Wait();
+				warEnd?.Dispose();
 			}
 			return 0;
 		}
