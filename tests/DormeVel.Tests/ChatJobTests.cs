@@ -93,11 +93,9 @@ public class ChatJobTests : IClassFixture<ChatJobTests.ChatServer>, IDisposable
 	[Fact]
 	public void AChannelIsJoinedByNameAndOneWithAPasswordOnlyWithTheRightPassword()
 	{
-		RalreRen.player bob = app.Server.World.Player(2);
-		app.Server.World.CreateChannel(bob, "lounge", false, false, "", false, "", new GameServer::GameServer.ChangeSet());
-		app.Server.World.CreateChannel(bob, "veterans", false, true, "oak", false, "", new GameServer::GameServer.ChangeSet());
+		// the world's channels of bob's: lounge is open, officers needs the password oak
 		peer.Send("JOIN #lounge");
-		peer.Send("JOIN #veterans");
+		peer.Send("JOIN #officers");
 		string nick = LogInToChat();
 
 		app.Run("click ChatEditChannelsButton");
@@ -108,7 +106,7 @@ public class ChatJobTests : IClassFixture<ChatJobTests.ChatServer>, IDisposable
 		app.WaitFor("TextView \"lounge\"");
 
 		string screen = app.Run("click ChatEditChannelsButton") + app.Run("screen");
-		app.Run("pick EditChatChannelsDialog/ListView[0] " + Row(screen, "ListView", "veterans"));
+		app.Run("pick EditChatChannelsDialog/ListView[0] " + Row(screen, "ListView", "officers"));
 		app.Run("click JoinChannelDialog/Join");
 		app.WaitFor("== toast \"Password is required. Please enter a password\"");
 		app.Run("type JoinChannelDialog/EditText[1] pine");
@@ -116,8 +114,8 @@ public class ChatJobTests : IClassFixture<ChatJobTests.ChatServer>, IDisposable
 		app.WaitFor("== toast \"Password is not correct. Please try again\"");
 		app.Run("type JoinChannelDialog/EditText[1] oak");
 		app.Run("click JoinChannelDialog/Join");
-		peer.WaitFor("JOIN :#veterans", ":" + nick + "!");
-		app.WaitFor("TextView \"veterans\"");
+		peer.WaitFor("JOIN :#officers", ":" + nick + "!");
+		app.WaitFor("TextView \"officers\"");
 	}
 
 	[Fact]
@@ -137,7 +135,7 @@ public class ChatJobTests : IClassFixture<ChatJobTests.ChatServer>, IDisposable
 		screen = app.WaitFor("== toast \"Channel removed\"");
 		Assert.DoesNotContain("TextView \"veterans\"", screen);
 		peer.WaitFor(":" + nick + "!", "PART :#veterans");
-		Assert.Empty(app.Server.World.All<RalreRen.chatchannelmember>());
+		Assert.DoesNotContain(app.Server.World.All<RalreRen.chatchannelmember>(), m => m.player == ann.id);
 	}
 
 	[Fact]
