@@ -29,11 +29,6 @@ namespace AndroidHost
 		{
 		}
 
-		public Activity Activity
-		{
-			get { return activity; }
-		}
-
 		public bool Finished { get; private set; }
 
 		// Loads the app, creates its Application ([Application]) and calls OnCreate, then starts the
@@ -66,11 +61,6 @@ namespace AndroidHost
 			});
 			device.Settle();
 			return device;
-		}
-
-		public T Invoke<T>(Func<T> function)
-		{
-			return MainThread.Invoke(function);
 		}
 
 		// Waits until the UI thread has nothing to do in the next 50 ms (at most maxMillis).
