@@ -35,7 +35,6 @@ namespace Android.App
 	{
 		public bool Debuggable { get; set; }
 		public string Icon { get; set; }
-		public string Label { get; set; }
 		public string Theme { get; set; }
 	}
 
@@ -44,8 +43,6 @@ namespace Android.App
 	{
 		public bool MainLauncher { get; set; }
 		public string Label { get; set; }
-		public string Icon { get; set; }
-		public string Theme { get; set; }
 	}
 
 	public class Application : ContextWrapper
@@ -88,11 +85,6 @@ namespace Android.App
 			Decor = new DecorView(this, this);
 		}
 
-		public Application Application
-		{
-			get { return Application.Current; }
-		}
-
 		public LayoutInflater LayoutInflater
 		{
 			get { return LayoutInflater.From(this); }
@@ -121,17 +113,6 @@ namespace Android.App
 		{
 			Decor.RemoveAllViews();
 			Decor.AddView(view, new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
-		}
-
-		public void SetContentView(int layoutResID)
-		{
-			Decor.RemoveAllViews();
-			LayoutInflater.Inflate(layoutResID, Decor);
-		}
-
-		public View FindViewById(int id)
-		{
-			return Decor.FindViewById(id);
 		}
 
 		public T FindViewById<T>(int id) where T : View
@@ -188,22 +169,6 @@ namespace Android.App
 		{
 		}
 
-		protected virtual void OnStart()
-		{
-		}
-
-		protected virtual void OnResume()
-		{
-		}
-
-		protected virtual void OnPause()
-		{
-		}
-
-		protected virtual void OnStop()
-		{
-		}
-
 		// Dismisses the managed dialogs that are still showing.
 		protected virtual void OnDestroy()
 		{
@@ -217,28 +182,16 @@ namespace Android.App
 			OnCreate(savedInstanceState);
 		}
 
-		internal void PerformStart()
-		{
-			OnStart();
-		}
-
-		// After OnResume the activity's window is shown.
+		// The activity's window is shown.
 		internal void PerformResume()
 		{
-			OnResume();
 			ViewRoot.AddWindow(Decor);
 		}
 
-		// After OnPause the window is hidden: its views leave the window (surfaces are destroyed).
+		// The window is hidden: its views leave the window (surfaces are destroyed).
 		internal void PerformPause()
 		{
-			OnPause();
 			ViewRoot.RemoveWindow(Decor);
-		}
-
-		internal void PerformStop()
-		{
-			OnStop();
 		}
 
 		internal void PerformDestroy()
@@ -258,7 +211,6 @@ namespace Android.App
 	{
 		readonly Context context;
 		internal readonly DecorView Decor;
-		internal readonly int Theme;
 		bool cancelable = true;
 		bool canceled;
 
@@ -273,7 +225,6 @@ namespace Android.App
 		public Dialog(Context context, int theme)
 		{
 			this.context = context;
-			Theme = theme;
 			Decor = new DecorView(context, this);
 		}
 

@@ -32,7 +32,7 @@ namespace AndroidHost
 		public bool Finished { get; private set; }
 
 		// Loads the app, creates its Application ([Application]) and calls OnCreate, then starts the
-		// activity marked MainLauncher (OnCreate, OnStart, OnResume). clearData empties the app's data first.
+		// activity marked MainLauncher (OnCreate, then its window is shown). clearData empties the app's data first.
 		public static Device Start(bool clearData = false)
 		{
 			Assembly app = Assembly.Load("DormeVel");
@@ -56,7 +56,6 @@ namespace AndroidHost
 				device.application.OnCreate();
 				device.activity = (Activity)Activator.CreateInstance(launcherType);
 				device.activity.PerformCreate(null);
-				device.activity.PerformStart();
 				device.activity.PerformResume();
 			});
 			device.Settle();
@@ -69,7 +68,7 @@ namespace AndroidHost
 			return MainThread.WaitIdle(50, maxMillis);
 		}
 
-		// The activity finished itself: the host ends it (OnPause, OnStop, OnDestroy).
+		// The activity finished itself: the host ends it (its window closes, OnDestroy).
 		void OnFinishing(Activity finishing)
 		{
 			if (finishing == activity)
@@ -90,7 +89,6 @@ namespace AndroidHost
 			}
 			Activity.Finishing -= OnFinishing;
 			activity.PerformPause();
-			activity.PerformStop();
 			activity.PerformDestroy();
 			foreach (DecorView decor in ViewRoot.Windows.ToArray())
 				ViewRoot.RemoveWindow(decor);
@@ -110,7 +108,7 @@ namespace AndroidHost
 			"zoom <factor> [<x> <y>]   pinch on the map (factor > 1 zooms in)\n" +
 			"back                   the back key\n" +
 			"wait <ms>              let the app run for ms milliseconds\n" +
-			"quit                   end the activity (OnPause, OnStop, OnDestroy)\n";
+			"quit                   end the activity (its window closes, OnDestroy)\n";
 
 		// Runs one command line and returns what it shows.
 		public string Run(string line)
