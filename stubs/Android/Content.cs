@@ -329,29 +329,18 @@ namespace Android.Content.PM
 			return name.StartsWith("android.hardware.touchscreen", StringComparison.Ordinal);
 		}
 
-		// The app's own package only, read from its manifest.
+		// The app's own package, read from its manifest.
 		public PackageInfo GetPackageInfo(string packageName, PackageInfoFlags flags)
 		{
 			System.Xml.Linq.XElement manifest = Android.Content.Res.AppPackage.Manifest.Root;
-			if (manifest.Attribute("package").Value != packageName)
-				throw new NameNotFoundException(packageName);
 			PackageInfo info = new PackageInfo();
-			info.PackageName = packageName;
 			info.VersionName = (string)manifest.Attribute(Android.Content.Res.AppPackage.AndroidNs + "versionName");
 			return info;
-		}
-
-		public class NameNotFoundException : Exception
-		{
-			public NameNotFoundException(string name) : base(name)
-			{
-			}
 		}
 	}
 
 	public class PackageInfo : Java.Lang.Object
 	{
-		public string PackageName;
 		public string VersionName;
 	}
 

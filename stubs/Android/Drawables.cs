@@ -1,7 +1,6 @@
 // Stands in for the Android API (Mono.Android): Android.Graphics.Drawables and Android.Animation.
-// Drawables hold what they were made of; drawing them draws nothing.
+// Drawing a drawable draws nothing; a BitmapDrawable keeps its bitmap and a ShapeDrawable its paint.
 using System;
-using System.Collections.Generic;
 using Android.Content.Res;
 using Android.Graphics.Drawables.Shapes;
 
@@ -24,11 +23,8 @@ namespace Android.Graphics.Drawables
 
 	internal sealed class ColorDrawable : Drawable
 	{
-		internal readonly Color Color;
-
 		public ColorDrawable(Color color)
 		{
-			Color = color;
 		}
 	}
 
@@ -82,11 +78,8 @@ namespace Android.Graphics.Drawables
 
 	public class StateListDrawable : Drawable
 	{
-		readonly List<KeyValuePair<int[], Drawable>> states = new List<KeyValuePair<int[], Drawable>>();
-
 		public void AddState(int[] stateSet, Drawable drawable)
 		{
-			states.Add(new KeyValuePair<int[], Drawable>(stateSet, drawable));
 		}
 	}
 }

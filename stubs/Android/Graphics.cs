@@ -56,16 +56,6 @@ namespace Android.Graphics
 			return argb;
 		}
 
-		public static bool operator ==(Color a, Color b)
-		{
-			return a.argb == b.argb;
-		}
-
-		public static bool operator !=(Color a, Color b)
-		{
-			return a.argb != b.argb;
-		}
-
 		public override string ToString()
 		{
 			return "#" + ((uint)argb).ToString("X8");
@@ -324,15 +314,8 @@ namespace Android.Graphics
 
 	public class ColorMatrix : Java.Lang.Object
 	{
-		readonly float[] array = { 1, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 1, 0 };
-
-		public ColorMatrix()
-		{
-		}
-
 		public ColorMatrix(float[] src)
 		{
-			Array.Copy(src, array, 20);
 		}
 	}
 
@@ -596,10 +579,6 @@ namespace Android.Graphics
 	{
 		public float X;
 		public float Y;
-
-		public PointF()
-		{
-		}
 
 		public PointF(float x, float y)
 		{

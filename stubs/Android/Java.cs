@@ -162,7 +162,6 @@ namespace Java.Net
 {
 	public enum HttpStatus
 	{
-		Ok = 200
 	}
 
 	public class URL : Java.Lang.Object

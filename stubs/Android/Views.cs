@@ -363,11 +363,6 @@ namespace Android.Views
 			return true;
 		}
 
-		internal bool HasClickHandler
-		{
-			get { return Click != null; }
-		}
-
 		// The Touch handlers first; when they leave the event unhandled, OnTouchEvent.
 		public virtual bool DispatchTouchEvent(MotionEvent e)
 		{
@@ -728,7 +723,6 @@ namespace Android.Views
 
 		MotionEvent(long downTime, long eventTime, MotionEventActions action, float[] xs, float[] ys)
 		{
-			DownTime = downTime;
 			EventTime = eventTime;
 			this.action = action;
 			this.xs = xs;
@@ -746,7 +740,6 @@ namespace Android.Views
 			return new MotionEvent(downTime, eventTime, action, xs, ys);
 		}
 
-		internal long DownTime { get; private set; }
 		internal long EventTime { get; private set; }
 
 		public MotionEventActions Action
@@ -1161,11 +1154,8 @@ namespace Android.Views
 	{
 		sealed class XmlAttributeSet : Java.Lang.Object, IAttributeSet
 		{
-			internal readonly XElement Element;
-
 			public XmlAttributeSet(XElement element)
 			{
-				Element = element;
 			}
 		}
 

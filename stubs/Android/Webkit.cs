@@ -1,5 +1,5 @@
-// Stands in for the Android API (Mono.Android): Android.Webkit. No page is shown: a WebView keeps the
-// address it was asked to load and tells its client that the page started and finished.
+// Stands in for the Android API (Mono.Android): Android.Webkit. No page is shown: a WebView tells its
+// client that the page it was asked to load started and finished.
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -35,8 +35,6 @@ namespace Android.Webkit
 			get { return settings; }
 		}
 
-		internal string Url { get; private set; }
-
 		public void SetWebViewClient(WebViewClient client)
 		{
 			this.client = client;
@@ -44,7 +42,6 @@ namespace Android.Webkit
 
 		public void LoadUrl(string url)
 		{
-			Url = url;
 			WebViewClient c = client;
 			MainThread.Post(() => {
 				c.OnPageStarted(this, url, null);

@@ -54,10 +54,6 @@ namespace Android.Widget
 		{
 		}
 
-		public TextView(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle)
-		{
-		}
-
 		// Setting the text runs it through the input filters and tells the TextChanged handlers.
 		public string Text
 		{
@@ -225,11 +221,8 @@ namespace Android.Widget
 		{
 		}
 
-		internal Drawable Drawable { get; private set; }
-
 		internal void SetImageDrawable(Drawable drawable)
 		{
-			Drawable = drawable;
 			Invalidate();
 		}
 
@@ -259,10 +252,6 @@ namespace Android.Widget
 	public class ProgressBar : View
 	{
 		int progress;
-
-		public ProgressBar(Context context) : base(context)
-		{
-		}
 
 		public ProgressBar(Context context, IAttributeSet attrs) : base(context, attrs)
 		{
@@ -345,15 +334,12 @@ namespace Android.Widget
 	{
 		public new class LayoutParams : ViewGroup.MarginLayoutParams
 		{
-			internal readonly Dictionary<LayoutRules, int> Rules = new Dictionary<LayoutRules, int>();
-
 			public LayoutParams(int width, int height) : base(width, height)
 			{
 			}
 
 			public void AddRule(LayoutRules verb)
 			{
-				Rules[verb] = -1;
 			}
 		}
 
@@ -544,12 +530,10 @@ namespace Android.Widget
 		public ItemLongClickEventArgs(bool handled, AdapterView parent, View view, int position, long id)
 		{
 			Handled = handled;
-			View = view;
 			Position = position;
 		}
 
 		public bool Handled { get; set; }
-		public View View { get; private set; }
 		public int Position { get; private set; }
 	}
 
