@@ -31,7 +31,7 @@ value = obj.result;
         // not here falls into the default branch and throws.
         switch (value)
         {
-            // The field is required, so SUCCESS is written even though it is zero. It encodes as
+            // The field is required, so fail is written even though it is zero. It encodes as
             // 08 00.
             case global::RalreRen.ResponseCodes
 .fail:
@@ -48,7 +48,7 @@ value = obj.result;
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
 
-            // This member is declared before SUCCESS_UPDATE, but it writes 5, not 3.
+            // This member comes before already_friend, but it writes 5, not 3.
             case global::RalreRen.ResponseCodes
 .badge_already_selected:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);

@@ -16,7 +16,7 @@ private static void Write(RalreRen.AddAssaultTeamStatisticsResponse obj, ProtoBu
     if(obj.GetType() != typeof(RalreRen.AddAssaultTeamStatisticsResponse)) ThrowUnexpectedSubtype(typeof(RalreRen.AddAssaultTeamStatisticsResponse), obj.GetType());
     {ProtoBuf.WireType wt;
         // Field 1 is written as a varint, the protobuf encoding used for enums. The header is
-        // always written, even for ok, so a reader always finds field 1 and never falls back to a
+        // always written, even for fail, so a reader always finds field 1 and never falls back to a
         // default for it. wt is assigned here and not read again in this method.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, wt=ProtoBuf.WireType.Variant, dest);
         // The enum is read once into a local, and the switch works on that copy. If the member is
@@ -28,9 +28,9 @@ private static void Write(RalreRen.AddAssaultTeamStatisticsResponse obj, ProtoBu
             // literal must not be reused for a new meaning while older peers still decode the old
             // one.
             case RalreRen.ResponseCodes.fail :
-                // ok goes on the wire as 0. Because each case writes a literal, renumbering the C#
+                // fail goes on the wire as 0. Because each case writes a literal, renumbering the C#
                 // enum does not change these bytes. Only editing the literal does, and that breaks
-                // agreement with every peer that already decodes 0 as ok.
+                // agreement with every peer that already decodes 0 as fail.
                 ProtoBuf.ProtoWriter.WriteInt32((Int32)0, dest);
                 break;
             case RalreRen.ResponseCodes.ok :
