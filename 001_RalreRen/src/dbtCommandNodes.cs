@@ -121,8 +121,8 @@ namespace RalreRen
 
         /// <summary>
         /// The order matters: the node is looked up in ItemsDict before being removed from it last.
-        /// The grouped-dictionary branch reads ItemsDict[idToDelete], and that read throws if the
-        /// id is in mapEntityTypeForCommandNode but missing from ItemsDict.
+        /// The grouped-dictionary branch reads mapEntityForCommandNode[idToDelete], and that read
+        /// throws if the id is in mapEntityTypeForCommandNode but missing from mapEntityForCommandNode.
         /// </summary>
         public void Remove(long idToDelete)
         {
@@ -151,10 +151,9 @@ namespace RalreRen
             {
                 if (mapEntityTypeForCommandNode.ContainsKey(idToDelete))
                 {
-                    // The key comes from the node's current mapEntityId, not from
-                    // mapEntityForCommandNode. After UpdateMapEntityIdForCommandNode, the two can
-                    // differ, and the removal then targets the wrong group.
-                    long key = ItemsDict[idToDelete].mapEntityId;
+                    // The key comes from mapEntityForCommandNode, the group the node was last
+                    // filed under, not from the node's current mapEntityId.
+                    long key = mapEntityForCommandNode[idToDelete];
                     ConcurrentDictionary<long, CommandNodeInfo> dictResult;
                     switch (mapEntityTypeForCommandNode[idToDelete])
                     {
@@ -385,7 +384,7 @@ namespace RalreRen
         {
             if (mapEntityTypeForCommandNode.ContainsKey(commandNodeWarInstanceId))
             {
-                var key = ItemsDict[commandNodeWarInstanceId].mapEntityId;
+                var key = mapEntityForCommandNode[commandNodeWarInstanceId];
                 ConcurrentDictionary<long, CommandNodeInfo> dictResult;
                 switch (mapEntityTypeForCommandNode[commandNodeWarInstanceId])
                 {
@@ -443,7 +442,7 @@ namespace RalreRen
         {
             if (mapEntityTypeForCommandNode.ContainsKey(commandNodeWarInstanceId))
             {
-                var key = ItemsDict[commandNodeWarInstanceId].mapEntityId;
+                var key = mapEntityForCommandNode[commandNodeWarInstanceId];
                 ConcurrentDictionary<long, CommandNodeInfo> dictResult;
                 switch (mapEntityTypeForCommandNode[commandNodeWarInstanceId])
                 {
