@@ -257,8 +257,8 @@ namespace DormeVel.Classes.Activities
 				AppSettings.DebugWriteLine("chatChannelListView clicked at: " + args.Position);
 				var channel = chatDataHandler.ChatChannelAtIndex(args.Position);
 				// This compares the channel object with a display-name string. The assignment
-				// happens only when that comparison is false.
-				if (!channel.Equals(AppSettings.currentChannel.DisplayName))
+				// happens when no channel is current or that comparison is false.
+				if (AppSettings.currentChannel == null || !channel.Equals(AppSettings.currentChannel.DisplayName))
 				{
 					AppSettings.currentChannel = channel;
 				}
