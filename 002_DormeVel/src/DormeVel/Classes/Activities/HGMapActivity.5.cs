@@ -118,7 +118,9 @@ namespace DormeVel.Classes.Activities {
                 _sideDrawerView.CheckDelete(e.id);
             }
             if(_lastCommandNodeSelected != null && _lastCommandNodeSelected.commandNodeWarInstanceId == e.id) {
-                _commandNodeInfoPopup.Visibility = ViewStates.Gone;
+                RunOnUiThread(() => {
+                    _commandNodeInfoPopup.Visibility = ViewStates.Gone;
+                });
             }
         }
 
