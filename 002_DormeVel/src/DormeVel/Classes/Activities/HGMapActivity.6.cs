@@ -464,13 +464,13 @@ namespace DormeVel.Classes.Activities
 				// The comparison ignores case, so "Soviet3" and "soviet3" are the same channel. A
 				// message for the open channel redraws the text. Any other message only refreshes
 				// the channel list so its unread state shows.
-				if(AppSettings.currentChannel.ChannelName.ToLowerInvariant().Equals (channelName.ToLowerInvariant()))
+				if(AppSettings.currentChannel != null && AppSettings.currentChannel.ChannelName.ToLowerInvariant().Equals (channelName.ToLowerInvariant()))
 				{
 					UpdateChatViewText();
 				}
 				else
 				{
-					AppSettings.DebugWriteLine("Received chat message in channel " + channelName + " active channel is " + AppSettings.currentChannel.ChannelName);
+					AppSettings.DebugWriteLine("Received chat message in channel " + channelName + " active channel is " + (AppSettings.currentChannel != null ? AppSettings.currentChannel.ChannelName : "null"));
 					if(channelListViewAdapter != null)
 					{
                         try
@@ -559,9 +559,9 @@ namespace DormeVel.Classes.Activities
 				}
 			}
 			
-			// This assumes a current channel is set. If it is null, the exception is caught and
-			// logged below, and the user list is not refreshed.
-			var currentChannelName = AppSettings.currentChannel.ChannelName;
+			// When no current channel is set, the names are still stored and no user list is
+			// refreshed.
+			var currentChannelName = AppSettings.currentChannel != null ? AppSettings.currentChannel.ChannelName : null;
 			
 			chatDataHandler.AddChatUsersToChannel (channel, e.Names);
 			
