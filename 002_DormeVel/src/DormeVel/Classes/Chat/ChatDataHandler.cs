@@ -281,9 +281,10 @@ namespace DormeVel.Classes.Chat
 				{
 					string message = (string)messages[i] + (i==messages.Count-1 ? "" : "\n");  //no newline after the last message
 					theMessages.Append(message);
-					// Searches six characters starting just after the first "]"; when there is no
-					// "]", the search starts at index 0.
-					if( message.IndexOf("Brinetro.",message.IndexOf("]",0)+1,6) > -1 )  //look for Brinetro. string right after the initial "]" in the message
+					// Searches a short window, clipped to the message end, starting just after the
+					// first "]"; when there is no "]", the search starts at index 0.
+					int searchStart = message.IndexOf("]",0)+1;
+					if( message.IndexOf("Brinetro.",searchStart,System.Math.Min("Brinetro.".Length+6, message.Length-searchStart)) > -1 )  //look for Brinetro. string right after the initial "]" in the message
 					{
 						// The colour runs from the message start up to the first ":" at or after
 						// index 4.
