@@ -454,7 +454,7 @@ namespace DormeVel.Classes.Dialogs
 
             if (this._infoScrollView != null)
             {
-                this.bottomLayout.RemoveView(this._infoScrollView);
+                this._rightLayout.RemoveView(this._infoScrollView);
                 this._infoScrollView = null;
             }
 
@@ -490,7 +490,7 @@ namespace DormeVel.Classes.Dialogs
 
                 if (this._infoScrollView != null)
                 {
-                    this.bottomLayout.RemoveView(this._infoScrollView);
+                    this._rightLayout.RemoveView(this._infoScrollView);
                     this._infoScrollView = null;
                 }
 
@@ -573,7 +573,7 @@ namespace DormeVel.Classes.Dialogs
                     // seen; removal does not wait for the animation.
                     fadeOutAnim.StartNow();
 
-                    this._rightLayout.RemoveView(this.commandNodeListView);
+                    this.bottomLayout.RemoveView(this.commandNodeListView);
                     this.commandNodeListView = null;
                 }
 
@@ -641,7 +641,7 @@ namespace DormeVel.Classes.Dialogs
                 {
                     try
                     {
-                        this.bottomLayout.RemoveView(this._infoScrollView);
+                        this._rightLayout.RemoveView(this._infoScrollView);
                         this._infoScrollView = null;
                         this.infoContent = null;
                         this.cnInfoView = null;
@@ -673,7 +673,7 @@ namespace DormeVel.Classes.Dialogs
 
                         if (this._infoScrollView != null)
                         {
-                            this.bottomLayout.RemoveView(this._infoScrollView);
+                            this._rightLayout.RemoveView(this._infoScrollView);
                             this._infoScrollView = null;
                         }
                     }
