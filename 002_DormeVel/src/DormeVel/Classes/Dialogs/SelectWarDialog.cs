@@ -171,9 +171,9 @@ namespace DormeVel.Classes.Dialogs
 				// Hide the third faction textview for wars that only have two factions.
 				if (factionThree == null) 
 				{
-					// Only the third name view is hidden; the third count view keeps whatever a
-					// recycled row last held.
+					// Both the third name view and the third count view are hidden.
 					factionNameThree.Visibility = ViewStates.Gone;
+					view.FindViewById<TextView>(Resource.Id.playerCountThree).Visibility = ViewStates.Gone;
 					return view;
 				}
 				
@@ -188,6 +188,7 @@ namespace DormeVel.Classes.Dialogs
 				factionPopThree.SetTextColor(factionThree.factionPlayerOnlineCount < factionThree.factionMaxPlayerCount ? Color.Green : Color.Red);
 				// Needed for recycled rows that were hidden for a two-faction war.
 				factionNameThree.Visibility = ViewStates.Visible;
+				factionPopThree.Visibility = ViewStates.Visible;
 				return view;
 
 			}
@@ -314,11 +315,11 @@ namespace DormeVel.Classes.Dialogs
 		{
 			_queryWarCatalogueResponse = queryWarCatalogueResponse;
 
-			// Only keep wars that have factions
+			// Only keep wars that have at least two factions
 			IEnumerable<war_catalogue> selectWar = 
 				from data 
 				in _queryWarCatalogueResponse.warcataloguedata 
-				where data.warCatalogueFactions.Count > 0
+				where data.warCatalogueFactions.Count > 1
 				select data;
 
 			// Add them all to our list
