@@ -673,9 +673,8 @@ namespace DormeVel.Classes.Util
 				canvas.DrawBitmap (bitmapImage.Bitmap, null, _commandnodeRect, _commandnodePaint);
 			}
 
-			// If no template is found, t is null and this line throws. That exception is caught by
-			// Draw's catch, which abandons the rest of the frame, fog included.
-			if (t.name.Equals ("hq")) // no hq title necessary
+			// If no template is found, the unit is treated as not being an hq and gets a title.
+			if (t != null && t.name.Equals ("hq")) // no hq title necessary
 				return;
 
 			// Titles are shown only from zoom level 7 upward.
