@@ -252,6 +252,22 @@ namespace DormeVel.Classes.Views
 			PostInvalidate ();
 		}
 
+		protected override void OnAttachedToWindow ()
+		{
+			base.OnAttachedToWindow ();
+			if (owner == "") {
+				APIService.QueryCommandNodeOwnerResponse -= HandleCommandNodeOwnerResponse;
+				APIService.QueryCommandNodeOwnerResponse += HandleCommandNodeOwnerResponse;
+			}
+		}
+
+		protected override void OnDetachedFromWindow ()
+		{
+			//unsubscribe from event
+			APIService.QueryCommandNodeOwnerResponse -= HandleCommandNodeOwnerResponse;
+			base.OnDetachedFromWindow ();
+		}
+
 		void QueryCommandNodeOwner ()
 		{
 			if (cn != null) {
