@@ -38,6 +38,7 @@ namespace HGMobileShared
         private static string ServerName = "";
         private static string mLastUser;
         private static string mLastPassword;
+        private static string mPartialLine = "";
 
 
         public static Encoding Encoding
@@ -160,8 +161,8 @@ namespace HGMobileShared
         }
         public static void Quit()
         {
-            Write("/partall");
-            Write("QUIT");
+            Write("JOIN 0" + Environment.NewLine);
+            Write("QUIT" + Environment.NewLine);
         }
 #endregion
         public static void ConnectToServer(string ircAdress, string ircPort)
@@ -193,6 +194,8 @@ namespace HGMobileShared
             {
                 TcpClient tcpp = (TcpClient)ar.AsyncState; tcpp.EndConnect(ar);
                 NetworkStream stream = tcpp.GetStream();
+                ServerName = "";
+                mPartialLine = "";
                 // The buffer travels as the async state so ReadCallback can decode it and reuse it
                 // for the next read.
                 byte[] readBytes = new byte[tcpp.ReceiveBufferSize];
@@ -230,6 +233,7 @@ namespace HGMobileShared
             {
                
                 System.Console.WriteLine("ReadCallback exception : " + e.Message);
+                HandleConnectionLost();
                 return;
             }
             // Zero bytes means the server closed the stream. No further read is issued, so reading
@@ -237,14 +241,19 @@ namespace HGMobileShared
             if (bytesRead == 0)
             {
                 System.Console.WriteLine("IRCService connection has been closed ...");
+                HandleConnectionLost();
             }
             else
             {
                 byte[] buffer = result.AsyncState as byte[];
-                // Each chunk is split on Environment.NewLine. Where that is "\n" and the server
+                // Complete lines are split on Environment.NewLine; an unfinished last line is kept
+                // for the next read. Where that is "\n" and the server
                 // ends lines with "\r\n", every line keeps a trailing "\r", which the event args
                 // remove by dropping the last character.
-                string[] data = Encoding.GetString(buffer, 0, bytesRead).Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                string text = mPartialLine + Encoding.GetString(buffer, 0, bytesRead);
+                int lineEnd = text.LastIndexOf('\n');
+                mPartialLine = text.Substring(lineEnd + 1);
+                string[] data = text.Substring(0, lineEnd + 1).Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 #region data parsing
                 try
                 {
@@ -262,11 +271,11 @@ namespace HGMobileShared
                         }
                         catch (Exception ee)
                         { Console.WriteLine("EXCEPTION 1: " + ee.Message); }
-                        // The server name comes from the first line containing NOTICE: it is the
+                        // The server name comes from the first prefixed line containing NOTICE: it is the
                         // text between the leading ':' and the first space, so ":srv NOTICE * :hi"
                         // gives "srv". Until then, numeric replies fall through to the branches
-                        // below. The name is never cleared, not even by DisconnectFromServer.
-                        if (s.Contains("NOTICE") && ServerName.Equals(""))
+                        // below. The name is cleared when a new connection is made.
+                        if (s.StartsWith(":") && s.Contains("NOTICE") && ServerName.Equals(""))
                             ServerName = s.Substring(1, s.IndexOf(" ") - 1);
                         if (elements[0].Equals(ServerName))
                         {
@@ -339,9 +348,9 @@ namespace HGMobileShared
                                             JoinReceived(null, new JoinEventArgs(elements[0], elements[2]));
                                         break;
                                     case "NICK": // NICK
-                                        if (!elements[0].StartsWith(ircNick + "!"))
+                                        if (elements[0].StartsWith(ircNick + "!"))
                                         {
-                                            ircNick = elements[1];
+                                            ircNick = elements[2].TrimStart(':').TrimEnd('\r');
                                             if (NickReceived != null)
                                                 NickReceived(null, new NickEventArgs(ircNick));
                                         }
@@ -390,6 +399,18 @@ namespace HGMobileShared
                 if (client.Connected)
                     stream.BeginRead(buffer, 0, buffer.Length, ReadCallback, buffer);
             }
+        }
+
+        private static void HandleConnectionLost()
+        {
+            bool wasConnected = IsConnectedToServer || IsConnectedToIRC;
+            IsConnectedToIRC = false;
+            IsConnectedToServer = false;
+            mPartialLine = "";
+            client.Close();
+            client = new TcpClient();
+            if (wasConnected && DisconnectedFromIRC != null)
+                DisconnectedFromIRC(null, new EventArgs());
         }
 
 #region write methods
