@@ -43,9 +43,9 @@ namespace HGMobileShared {
         }
 
         public void UpdateZoomLevel(float zoom){
-            // Target width of the whole map after the zoom, e.g. level 2 (1000) zoomed by 1.5
-            // gives 1500.
-            var plsWidth = GetContentWidth() * zoom;
+            // Target width of the whole map after the zoom, e.g. level 2 (1000) at scale 1 zoomed
+            // by 1.5 gives 1500.
+            var plsWidth = GetContentWidth() * mapScale * zoom;
 
             mapScale *= zoom;
 
