@@ -179,11 +179,10 @@ namespace CreateSerializerDLL
 
                 foreach (Type type in types)
                 {
-                    // Passing false for applyDefaultBehaviour means the type's protobuf-net
-                    // attributes are not read by Add itself, so members are mapped only through
-                    // whatever configuration the model applies afterwards; the returned MetaType
-                    // is not used further.
-                    MetaType mt = model.Add(type, false);
+                    // Passing true for applyDefaultBehaviour means the type's protobuf-net
+                    // attributes are read by Add itself, so members are mapped from those
+                    // attributes; the returned MetaType is not used further.
+                    MetaType mt = model.Add(type, true);
                 }
 
                 // This writes a library with the serializer type name MySerializer to
