@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using DormeVel.Classes.Util;
@@ -152,6 +153,48 @@ public class ChatJobTests : IClassFixture<ChatJobTests.ChatServer>, IDisposable
 		app.WaitFor("TextView \"" + peer.Nick + "\"");
 		peer.Send("PRIVMSG " + nick + " :sure");
 		app.WaitFor(peer.Nick + ": sure");
+	}
+
+	[Fact]
+	public void AnotherPlayersNickChangeLeavesTheAppsNick()
+	{
+		string nick = LogInToChat();
+		peer.Send("NICK " + peer.Nick + "x");
+		peer.Send("PRIVMSG #unitedstates1 :renamed");
+		app.WaitFor(peer.Nick + "x: renamed");
+		Assert.Equal(nick, IRCService.ircNick);
+	}
+
+	// Once the chat server has closed the connection, the app counts itself disconnected, so its next send connects
+	// again.
+	[Fact]
+	public void TheChatServerClosingTheConnectionLeavesTheAppDisconnected()
+	{
+		var listener = new TcpListener(IPAddress.Loopback, 0);
+		listener.Start();
+		bool connected = false, disconnected = false;
+		EventHandler<EventArgs> onConnected = (sender, e) => connected = true;
+		EventHandler<EventArgs> onDisconnected = (sender, e) => disconnected = true;
+		IRCService.ConnectSuccess += onConnected;
+		IRCService.DisconnectedFromIRC += onDisconnected;
+		try {
+			IRCService.ConnectToServer("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+			using (listener.AcceptTcpClient())
+				Assert.True(Until(() => connected));
+			Assert.True(Until(() => disconnected && !IRCService.IsConnectedToServer));
+		} finally {
+			IRCService.ConnectSuccess -= onConnected;
+			IRCService.DisconnectedFromIRC -= onDisconnected;
+			listener.Stop();
+		}
+	}
+
+	static bool Until(Func<bool> condition)
+	{
+		var clock = Stopwatch.StartNew();
+		while (!condition() && clock.Elapsed < TimeSpan.FromSeconds(20))
+			Thread.Sleep(50);
+		return condition();
 	}
 
 	// The row of a list on the screen that shows the text.

@@ -48,4 +48,18 @@ public class ClientCoreTests
 		Assert.False(DbTables.AccessPointStatuses.ItemsDict.ContainsKey(700));
 		Assert.Equal(0, DbTables.AccessPoints.ItemsDict[70].factionid);
 	}
+
+	// The map's arrival animation files a moved team under its new battlefield in place; a later removal must still take
+	// it out of the battlefield it is listed at.
+	[Fact]
+	public void ATeamRemovedAfterItsArrivalWasDrawnLeavesTheBattlefieldItIsListedAt()
+	{
+		var nodes = new dbtCommandNodes();
+		nodes.Add(new CommandNodeInfo { commandNodeWarInstanceId = 41, isDeployed = 1, mapEntityTypeId = CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD, mapEntityId = 5 });
+		nodes.UpdateMapEntityIdForCommandNode(41, 7);
+
+		nodes.Remove(41);
+
+		Assert.Empty(nodes.ByBattleField);
+	}
 }

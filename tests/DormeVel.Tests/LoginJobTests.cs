@@ -114,6 +114,25 @@ public class LoginJobTests : IDisposable
 		Assert.DoesNotContain("== dialog Select", app.Run("screen"));
 	}
 
+	// The war list shows wars of two and three factions, each faction with its player count; a war of one faction is
+	// left out.
+	[Fact]
+	public void TheWarSelectionShowsACountForEachFactionOfAWar()
+	{
+		app.Server.World.Table("war").Add(new RalreRen.war { id = 2, name = "Winter Offensive", maxPlayerPerFaction = 40 });
+		app.Server.World.Table("war").Add(new RalreRen.war { id = 3, name = "Lone Front", maxPlayerPerFaction = 40 });
+		app.Server.World.Table("faction").Add(new RalreRen.faction { id = 4, factiontemplateid = 1, war = 2 });
+		app.Server.World.Table("faction").Add(new RalreRen.faction { id = 5, factiontemplateid = 2, war = 2 });
+		app.Server.World.Table("faction").Add(new RalreRen.faction { id = 6, factiontemplateid = 1, war = 3 });
+		app.Start();
+		app.LogIn("cara", "juniper");
+
+		string screen = app.WaitFor("TextView #playerCountTwo \"0/40\"");
+		Assert.Contains("TextView #warName \"Autumn Campaign\"", screen);
+		Assert.DoesNotContain("Lone Front", screen);
+		Assert.Equal(1, screen.Split("#playerCountThree").Length - 1);
+	}
+
 	static bool Until(Func<bool> condition)
 	{
 		var clock = Stopwatch.StartNew();
