@@ -37,7 +37,7 @@ namespace DormeVel
 						mapActivity.RunOnUiThread(()=>{
 							try
 							{
-								mapActivity.RemoveDialog(4);
+								mapActivity.RemoveDialog(HGMapActivity.WEBVIEW_DIALOG);
 							}catch(Exception ex1)
 							{
 								AppSettings.DebugWriteLine("WebViewDialog DismissEvent exception: " + ex1.Message);

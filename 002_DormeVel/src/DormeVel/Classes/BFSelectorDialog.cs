@@ -39,7 +39,7 @@ namespace DormeVel.Classes
 							AppSettings.DebugWriteLine("Removing BFSelectorDialog");
 							try
 							{
-								mapActivity.RemoveDialog(3);
+								mapActivity.RemoveDialog(HGMapActivity.BF_SELECTOR_DIALOG);
 							}catch(Exception ex1)
 							{
 								AppSettings.DebugWriteLine("BFSelectorDialog DismissEvent exception: " + ex1.Message);

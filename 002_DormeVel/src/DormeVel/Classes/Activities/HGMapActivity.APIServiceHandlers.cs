@@ -291,7 +291,7 @@ namespace DormeVel.Classes.Activities {
                 if(alliesWarStatistics != null && axisWarStatistics != null && isWarOver) {
                     shouldShowWarStatButton = false;
                     RunOnUiThread(() => {
-                        ShowDialog(9);
+                        ShowDialog(WAR_UPDATE_DIALOG);
                     });
                 }
             } catch (Exception ex) {
@@ -410,7 +410,7 @@ namespace DormeVel.Classes.Activities {
                         UpdateChatViewText();
                     }
 
-                    ShowDialog(8);
+                    ShowDialog(NO_CONNECTION_DIALOG);
                 });
             }
         }
@@ -431,7 +431,7 @@ namespace DormeVel.Classes.Activities {
             } else {
                 RunOnUiThread(() => {
                     try {
-                        ShowDialog(8);
+                        ShowDialog(NO_CONNECTION_DIALOG);
                     } catch (Exception ex) {
                         AppSettings.DebugWriteLine("HandleConnectError uithread exception: " + ex.Message);
                         if (AppSettings.DO_REMOTE_LOGGING) {

@@ -40,7 +40,7 @@ namespace DormeVel.Classes.Activities
             {
                 switch (id)
                 {
-                    case 2:
+                    case BF_INFO_DIALOG:
                         var bfInfoDialog = dialog as BFInfoDialog;
                         if (bfInfoDialog == null)
                         {
@@ -52,7 +52,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
 					
-					case 27:
+					case MISSION_INFO_DIALOG:
 						var missionInfoDialog = dialog as MissionInfoDialog;
 						if (missionInfoDialog == null)
 						{
@@ -64,7 +64,7 @@ namespace DormeVel.Classes.Activities
 						}
 						break;
 
-                    case 3:
+                    case BF_SELECTOR_DIALOG:
                         var bfSelectorDialog = dialog as BFSelectorDialog;
                         if (bfSelectorDialog != null && tempClickedBattleFields != null)
                         {
@@ -74,7 +74,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
                 
-                    case 4:
+                    case WEBVIEW_DIALOG:
                         var webViewDialog = dialog as WebViewDialog;
                         if (webViewDialog != null)
                         {
@@ -82,7 +82,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
                     
-                    case 5:
+                    case ASSAULT_TEAM_SELECTOR_DIALOG:
                         var assaultTeamSelectorDialog = dialog as AssaultTeamSelectorDialog;
                         if (assaultTeamSelectorDialog != null)
                         {
@@ -90,7 +90,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
                     
-                    case 6:
+                    case ERROR_DIALOG:
                         var alertDialog = dialog as ErrorDialog;
                         if (alertDialog != null)
                         {
@@ -98,7 +98,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
                     
-                    case 1:
+                    case LOGIN_DIALOG:
                         var loginDialog = dialog as LoginDialog;
                         if (loginDialog != null)
                         {
@@ -130,7 +130,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
 
-					case 9:
+					case WAR_UPDATE_DIALOG:
 						var warUpdatedDialog = dialog as WarUpdateDialog;
 						if (warUpdatedDialog != null) 
                         {
@@ -138,7 +138,7 @@ namespace DormeVel.Classes.Activities
 						}
 						break;
                     
-                    case 10:
+                    case EDIT_CHANNELS_DIALOG:
                         var editChatChannelsDialog = dialog as EditChatChannelsDialog;
                         if (editChatChannelsDialog != null)
                         {
@@ -197,7 +197,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
                     
-                    case 22:
+                    case CONFIRM_RETREAT_DIALOG:
                         var confirmRetreatDialog = dialog as ConfirmActionDialog;
                         if (confirmRetreatDialog != null)
                         {
@@ -209,7 +209,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
                     
-                    case 23:
+                    case WRONG_USER_OR_PASS_DIALOG:
                         var retrieveDetailsDialog = dialog as ConfirmActionDialog;
                         if (retrieveDetailsDialog != null)
                         {
@@ -221,7 +221,7 @@ namespace DormeVel.Classes.Activities
                         }
                         break;
 
-                    case 24:
+                    case CONFIRM_RESUPPLY_DIALOG:
                         var confirmResupplyDialog = dialog as ConfirmActionDialog;
                         if (confirmResupplyDialog != null)
                         {
@@ -496,7 +496,7 @@ namespace DormeVel.Classes.Activities
                 else
                 {
                     // Declining the help offer reopens the login dialog (id 1).
-                    ShowDialog(1);
+                    ShowDialog(LOGIN_DIALOG);
                 }
             }
         }

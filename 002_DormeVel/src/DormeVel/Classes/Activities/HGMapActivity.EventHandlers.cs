@@ -58,7 +58,7 @@ namespace DormeVel.Classes.Activities
                     if (_isDoingAutoLogin)
                     {
                         _isDoingAutoLogin = false;
-                        ShowDialog(1);
+                        ShowDialog(LOGIN_DIALOG);
                     }
                     else
                     {

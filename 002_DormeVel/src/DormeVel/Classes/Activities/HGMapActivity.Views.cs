@@ -535,7 +535,7 @@ namespace DormeVel.Classes.Activities
             else if(!AppSettings.IS_DOING_LOG_IN)
             {
                 RunOnUiThread(() =>
-                    this.ShowDialog(1));
+                    this.ShowDialog(LOGIN_DIALOG));
             }
         }
         /// <summary>

@@ -41,7 +41,7 @@ namespace DormeVel.Classes.Dialogs
 					try{
 						// Failures during removal are logged instead of rethrown, so dismissing
 						// cannot crash the activity.
-						mapActivity.RemoveDialog(5);
+						mapActivity.RemoveDialog(DormeVel.Classes.Activities.HGMapActivity.ASSAULT_TEAM_SELECTOR_DIALOG);
 					} catch(Exception exc) {
 						AppSettings.DebugWriteLine("AssaultTeamSelectorDialog DismissEvent exception: "+exc.Message);
 						if(AppSettings.DO_REMOTE_LOGGING) RemoteLogging.RemoteLogging.RemoteLog(exc.Message+" "+RemoteLogging.RemoteLogging.deviceInfo, exc.StackTrace, true, true);

@@ -125,7 +125,7 @@ namespace DormeVel.Classes.Dialogs {
 							// The 2 has to match the id the activity used when it created this
 							// dialog. Otherwise the activity goes on reusing a dialog whose views
 							// were torn down above.
-							mapActivity.RemoveDialog(2);
+							mapActivity.RemoveDialog(HGMapActivity.BF_INFO_DIALOG);
 						} catch (Exception ex) {
 							if (AppSettings.DO_REMOTE_LOGGING) {
 								RemoteLogging.RemoteLogging.RemoteLog(ex.Message + RemoteLogging.RemoteLogging.deviceInfo, ex.StackTrace, true, true);

@@ -49,7 +49,7 @@ namespace DormeVel.Classes.Dialogs
 					try{
 						// Failures here are logged and swallowed so a stale dialog id does not
 						// crash the activity.
-						mapActivity.RemoveDialog(11);
+						mapActivity.RemoveDialog(HGMapActivity.CHAT_USER_DIALOG);
 					}catch(Exception e){
 						AppSettings.DebugWriteLine("ChatUserOptionsDialog DismissEvent exception: " + e.Message);
 						if(AppSettings.DO_REMOTE_LOGGING){

@@ -51,7 +51,7 @@ namespace DormeVel.Classes.Dialogs
 					try{
 						// Exceptions from RemoveDialog are logged and optionally reported
 						// remotely, never rethrown.
-						mapActivity.RemoveDialog(12);
+						mapActivity.RemoveDialog(HGMapActivity.CREATE_CHANNEL_DIALOG);
 					}catch(Exception ex){
 						AppSettings.DebugWriteLine("CreateChatChannelDialog dismissevent exception: " + ex.Message);	
 						if(AppSettings.DO_REMOTE_LOGGING){

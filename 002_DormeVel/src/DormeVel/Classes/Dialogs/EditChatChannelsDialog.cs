@@ -54,7 +54,7 @@ namespace DormeVel.Classes.Dialogs
 					try{
 						// RemoveDialog can throw when the id is no longer managed; the failure is
 						// only logged so dismissal never crashes the activity.
-						mapActivity.RemoveDialog(10);
+						mapActivity.RemoveDialog(HGMapActivity.EDIT_CHANNELS_DIALOG);
 					}catch(Exception e){
 						AppSettings.DebugWriteLine("EditChatChannelsDialog DismissEvent exception: " + e.Message);
 						if(AppSettings.DO_REMOTE_LOGGING){

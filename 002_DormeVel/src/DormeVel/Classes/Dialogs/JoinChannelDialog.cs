@@ -34,7 +34,7 @@ namespace DormeVel.Classes.Dialogs
 				AppSettings.DebugWriteLine ("Removing JoinChannelDialog");
 				mapActivity.RunOnUiThread (delegate() {
 					try {
-						mapActivity.RemoveDialog (13);
+						mapActivity.RemoveDialog (HGMapActivity.JOIN_CHANNEL_DIALOG);
 					} catch (Exception error)
 					{
 						AppSettings.DebugWriteLine("JoinChannelDialog dismissevent exception: " + error.Message);

@@ -30,7 +30,7 @@ namespace DormeVel.Classes.Dialogs
 				AppSettings.DebugWriteLine ("LeaveChannelOptionsDialog DismissEvent");
 				mapActivity.RunOnUiThread (delegate() {
 					try {
-						mapActivity.RemoveDialog (14);
+						mapActivity.RemoveDialog (HGMapActivity.LEAVE_CHANNEL_DIALOG);
 					} catch (Exception error)
 					{
 						AppSettings.DebugWriteLine("LeaveChannelOptionsDialog DismissEvent exception: " + error.Message);
