@@ -158,7 +158,7 @@ namespace RalreRen
                     switch (mapEntityTypeForCommandNode[idToDelete])
                     {
                         //battlefield
-                        case 1:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                             ByBattleField.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -173,7 +173,7 @@ namespace RalreRen
                             }
                             break;
                         //access point
-                        case 2:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                             ByAccessPoint.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -186,7 +186,7 @@ namespace RalreRen
                             }
                             break;
                         //supply line
-                        case 3:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                             BySupplyLine.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -261,7 +261,7 @@ namespace RalreRen
                     switch (mapEntityTypeForCommandNode[commandNodeInfo.commandNodeWarInstanceId])
                     {
                         //battlefield
-                        case 1:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                             ByBattleField.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -274,7 +274,7 @@ namespace RalreRen
                             }
                             break;
                         //access point
-                        case 2:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                             ByAccessPoint.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -287,7 +287,7 @@ namespace RalreRen
                             }
                             break;
                         //supply line
-                        case 3:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                             BySupplyLine.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -321,7 +321,7 @@ namespace RalreRen
                 switch (commandNodeInfo.mapEntityTypeId)
                 {
                     //battlefield
-                    case 1:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                         // The check followed by the indexer assignment is not atomic. If two
                         // concurrent Adds for the same entity both create a group, one of the
                         // groups can replace the other.
@@ -332,7 +332,7 @@ namespace RalreRen
                         ByBattleField[commandNodeInfo.mapEntityId][commandNodeInfo.commandNodeWarInstanceId] = commandNodeInfo;
                         break;
                     //access point
-                    case 2:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                         if (!ByAccessPoint.ContainsKey(commandNodeInfo.mapEntityId))
                         {
                             ByAccessPoint[commandNodeInfo.mapEntityId] = new ConcurrentDictionary<long, CommandNodeInfo>(2 /* concurrency Level*/, 2 * 10 /* capacity*/);
@@ -340,7 +340,7 @@ namespace RalreRen
                         ByAccessPoint[commandNodeInfo.mapEntityId][commandNodeInfo.commandNodeWarInstanceId] = commandNodeInfo;
                         break;
                     //supply line
-                    case 3:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                         if (!BySupplyLine.ContainsKey(commandNodeInfo.mapEntityId))
                         {
                             BySupplyLine[commandNodeInfo.mapEntityId] = new ConcurrentDictionary<long, CommandNodeInfo>(2 /* concurrency Level*/, 10 /* capacity*/);
@@ -389,7 +389,7 @@ namespace RalreRen
                 switch (mapEntityTypeForCommandNode[commandNodeWarInstanceId])
                 {
                     //battlefield
-                    case 1:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                         ByBattleField.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -402,7 +402,7 @@ namespace RalreRen
                         }
                         break;
                     //access point
-                    case 2:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                         ByAccessPoint.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -416,7 +416,7 @@ namespace RalreRen
                         }
                         break;
                     //supply line
-                    case 3:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                         BySupplyLine.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -447,7 +447,7 @@ namespace RalreRen
                 switch (mapEntityTypeForCommandNode[commandNodeWarInstanceId])
                 {
                     //battlefield
-                    case 1:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                         ByBattleField.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -461,7 +461,7 @@ namespace RalreRen
                         }
                         break;
                     //access point
-                    case 2:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                         ByAccessPoint.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -475,7 +475,7 @@ namespace RalreRen
                         }
                         break;
                     //supply line
-                    case 3:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                         BySupplyLine.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
