@@ -26,19 +26,19 @@ namespace RalreRen
             long factionId = obj.factionid;
 
             //select the one battlefield entry
-            bool battlefeldFound = false;
+            bool battlefieldFound = false;
             foreach (KeyValuePair<long, battlefield> pair in ItemsDict)
             {
-                battlefield cbObj = pair.Value;
-                if (cbObj.id.Equals(battlefieldId))
+                battlefield battleField = pair.Value;
+                if (battleField.id.Equals(battlefieldId))
                 {
-                    cbObj.factionid = factionId;
-                    battlefeldFound = true;
+                    battleField.factionid = factionId;
+                    battlefieldFound = true;
                     break;
                 }
             }
 
-            if (!battlefeldFound)
+            if (!battlefieldFound)
             {
                 Console.WriteLine("ChangeSet : BattleField NOT FOUND ERROR !!");
             }

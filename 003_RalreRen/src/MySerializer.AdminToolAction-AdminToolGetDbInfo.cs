@@ -52,11 +52,11 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                         // length, and EndSubItem checks that it was fully consumed and restores
                         // the outer position. The pair must always wrap the nested Read, or the
                         // outer reader loses its place.
-                        ProtoBuf.SubItemToken tokenized = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // The null cast selects the AdminToolActionParameter overload of Read, and
                         // with null it builds a fresh item.
                         RalreRen.AdminToolActionParameter parameterItem = Read((RalreRen.AdminToolActionParameter)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tokenized, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         tmpValueParameters.Add(parameterItem);
                     } while (source.TryReadFieldHeader(parametersFieldNumber));
                     break;
@@ -628,9 +628,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     // the parameter list.
                     int groupsFieldNumber = source.FieldNumber;
                     do {
-                        ProtoBuf.SubItemToken tokenized = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         RalreRen.AdminToolGetDbInfoResponse.DbGroup groupItem = Read((RalreRen.AdminToolGetDbInfoResponse.DbGroup)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tokenized, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         tmpValueGroups.Add(groupItem);
                     } while (source.TryReadFieldHeader(groupsFieldNumber));
                     break;
@@ -648,9 +648,9 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                     // action reader above, which in turn reads its own parameter list.
                     int actionsFieldNumber = source.FieldNumber;
                     do {
-                        ProtoBuf.SubItemToken tokenized = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         RalreRen.AdminToolAction actionItem = Read((RalreRen.AdminToolAction)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(tokenized, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         tmpValueActions.Add(actionItem);
                     } while (source.TryReadFieldHeader(actionsFieldNumber));
                     break;

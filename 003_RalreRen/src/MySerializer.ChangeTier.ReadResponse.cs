@@ -7,7 +7,7 @@ public sealed partial class MySerializer : TypeModel {
     /// is seen, or at the end if the stream holds no fields at all. A caller therefore always gets
     /// a non-null object back, even for a zero-length message.
     /// </summary>
-    private static global::RalreRen.ChangeTierResponse Read(global::RalreRen.ChangeTierResponse instance, ProtoBuf.ProtoReader area) {
+    private static global::RalreRen.ChangeTierResponse Read(global::RalreRen.ChangeTierResponse instance, ProtoBuf.ProtoReader source) {
         // Holds the decoded status until it is stored on the instance. It is declared outside the
         // loop, but every path that reaches the store assigns it first. If field 1 appears more
         // than once, the value read last wins, as protobuf merge rules expect for a scalar field.
@@ -16,7 +16,7 @@ public sealed partial class MySerializer : TypeModel {
         // ReadFieldHeader returns the field number of the next field, or zero when the message or
         // stream ends. The loop therefore stops cleanly at the end of the data and never sees a
         // field number of zero.
-        while ((num = area.ReadFieldHeader()) > 0) {
+        while ((num = source.ReadFieldHeader()) > 0) {
             // Field 1 carries the status code as a varint-encoded enum value. Every other field
             // number goes to the extension branch, so adding a new known field means adding a
             // branch before the else.
@@ -28,13 +28,13 @@ public sealed partial class MySerializer : TypeModel {
                 // resolves later references to this object.
                 if (instance == null) {
                     var value1 = new global::RalreRen.ChangeTierResponse();
-                    ProtoBuf.ProtoReader.NoteObject(value1, area);
+                    ProtoBuf.ProtoReader.NoteObject(value1, source);
                     instance = value1;
                 }
                 // The wire value is the raw integer, not the enum. It is checked against each
                 // known code explicitly, so an integer with no matching name is never cast into
                 // the enum silently.
-                var num1 = area.ReadInt32();
+                var num1 = source.ReadInt32();
                 // Each branch tests for exact equality, so the order of the branches does not
                 // change the result. Values 123 and 268 sit out of numeric order below, and that
                 // is harmless. The known codes are not contiguous. For example, 117 to 120, 127 to
@@ -526,7 +526,7 @@ public sealed partial class MySerializer : TypeModel {
                 } else if (num1 == 267) {
                     field5 = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
                 } else {
-                    area.ThrowEnumException(typeof(global::RalreRen.ResponseCodes), num1);
+                    source.ThrowEnumException(typeof(global::RalreRen.ResponseCodes), num1);
                 }
                 // Stores the decoded status only after a known code was matched. On the field 1
                 // path the instance was created above, so it is not null at this point.
@@ -539,14 +539,14 @@ public sealed partial class MySerializer : TypeModel {
                 // way as in the field 1 branch.
                 if (instance == null) {
                     var value2 = new global::RalreRen.ChangeTierResponse();
-                    ProtoBuf.ProtoReader.NoteObject(value2, area);
+                    ProtoBuf.ProtoReader.NoteObject(value2, source);
                     instance = value2;
                 }
                 // Keeps the bytes of an unrecognised field on the instance instead of dropping
                 // them. This lets them round-trip when the object is written again. The cast
                 // requires ChangeTierResponse to implement IExtensible, and the read fails if it
                 // does not.
-                area.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
             }
             continue;
         }
@@ -556,7 +556,7 @@ public sealed partial class MySerializer : TypeModel {
         // Its status is whatever ChangeTierResponse holds by default.
         if (instance == null) {
             var value3 = new global::RalreRen.ChangeTierResponse();
-            ProtoBuf.ProtoReader.NoteObject(value3, area);
+            ProtoBuf.ProtoReader.NoteObject(value3, source);
             instance = value3;
         }
         return instance;

@@ -35,8 +35,8 @@ public sealed partial class MySerializer : TypeModel
                     }
                     // The status is read as a plain int32 varint and then checked against the
                     // explicit table below, rather than cast directly to the enum.
-                    int token = source.ReadInt32();
-                    switch (token)
+                    int code = source.ReadInt32();
+                    switch (code)
                     {
                         case 0:
                             r0 = RalreRen.ResponseCodes.fail;
@@ -780,7 +780,7 @@ public sealed partial class MySerializer : TypeModel
                             // peer that sends a status code newer than this mapping makes the
                             // whole message fail. When a value is added to ResponseCodes, add a
                             // matching case here as well.
-                            source.ThrowEnumException(typeof(RalreRen.ResponseCodes), token);
+                            source.ThrowEnumException(typeof(RalreRen.ResponseCodes), code);
                             break;
                     }
                     // The mapped value is stored only after the switch finishes. An unknown token

@@ -312,7 +312,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// Writes a CreateWeaponModifierRequest as fields 2 to 6, then any kept extension data. Field 1
     /// is never written here.
     /// </summary>
-    private static void Write(RalreRen.CreateWeaponModifierRequest request, ProtoBuf.ProtoWriter proBuff)
+    private static void Write(RalreRen.CreateWeaponModifierRequest request, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass would carry members this writer does not
         // emit, so it is rejected instead of being written partially.
@@ -321,22 +321,22 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         long num = request.modifier_template_id;
         // Every id is written even when it is zero; nothing is skipped as a default. Because each
         // is a varint, a small id such as 300 takes two bytes, while any negative value takes ten.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, proBuff);
-        global::ProtoBuf.ProtoWriter.WriteInt64(num, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         long num2 = request.characterId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, proBuff);
-        global::ProtoBuf.ProtoWriter.WriteInt64(num2, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
         long num3 = request.weaponId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, proBuff);
-        global::ProtoBuf.ProtoWriter.WriteInt64(num3, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
         long num4 = request.pricingId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, proBuff);
-        global::ProtoBuf.ProtoWriter.WriteInt64(num4, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
         long num5 = request.discountId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, proBuff);
-        global::ProtoBuf.ProtoWriter.WriteInt64(num5, proBuff);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(num5, dest);
         // Extension data goes last, after the known fields, so unknown fields read earlier go back
         // out unchanged.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(request, proBuff);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(request, dest);
     }
 }

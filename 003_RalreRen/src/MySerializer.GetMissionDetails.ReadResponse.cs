@@ -12,7 +12,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     // Declared outside the loop and defaulting to the member for wire value 0. If field 1 appears
     // more than once, each later value overwrites the earlier one, so the last one in the stream
     // wins.
-    global::RalreRen.ResponseCodes visited = global::RalreRen.ResponseCodes.fail;
+    global::RalreRen.ResponseCodes response = global::RalreRen.ResponseCodes.fail;
     int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the stream, or at the end of the sub-message the
     // caller opened, and that ends the loop. Any positive value is a field number, whatever its
@@ -40,734 +40,734 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           switch (enumValue)
           {
             case 0:
-              visited = global::RalreRen.ResponseCodes.fail;
+              response = global::RalreRen.ResponseCodes.fail;
               break;
             case 1:
-              visited = global::RalreRen.ResponseCodes.ok;
+              response = global::RalreRen.ResponseCodes.ok;
               break;
             case 2:
-              visited = global::RalreRen.ResponseCodes.add_operation_fail;
+              response = global::RalreRen.ResponseCodes.add_operation_fail;
               break;
             case 3:
-              visited = global::RalreRen.ResponseCodes.already_friend;
+              response = global::RalreRen.ResponseCodes.already_friend;
               break;
             case 4:
-              visited = global::RalreRen.ResponseCodes.already_in_battle;
+              response = global::RalreRen.ResponseCodes.already_in_battle;
               break;
             case 5:
-              visited = global::RalreRen.ResponseCodes.badge_already_selected;
+              response = global::RalreRen.ResponseCodes.badge_already_selected;
               break;
             case 6:
-              visited = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
+              response = global::RalreRen.ResponseCodes.badge_slot_only_for_premium_members;
               break;
             case 7:
-              visited = global::RalreRen.ResponseCodes.cannot_find_commandnode;
+              response = global::RalreRen.ResponseCodes.cannot_find_commandnode;
               break;
             case 8:
-              visited = global::RalreRen.ResponseCodes.censored;
+              response = global::RalreRen.ResponseCodes.censored;
               break;
             case 9:
-              visited = global::RalreRen.ResponseCodes.channel_already_added;
+              response = global::RalreRen.ResponseCodes.channel_already_added;
               break;
             case 10:
-              visited = global::RalreRen.ResponseCodes.channel_creation_failed;
+              response = global::RalreRen.ResponseCodes.channel_creation_failed;
               break;
             case 11:
-              visited = global::RalreRen.ResponseCodes.channel_membership_failed;
+              response = global::RalreRen.ResponseCodes.channel_membership_failed;
               break;
             case 12:
-              visited = global::RalreRen.ResponseCodes.channel_not_found;
+              response = global::RalreRen.ResponseCodes.channel_not_found;
               break;
             case 13:
-              visited = global::RalreRen.ResponseCodes.character_locked;
+              response = global::RalreRen.ResponseCodes.character_locked;
               break;
             case 14:
-              visited = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
+              response = global::RalreRen.ResponseCodes.character_not_controlled_by_player;
               break;
             case 15:
-              visited = global::RalreRen.ResponseCodes.character_not_found;
+              response = global::RalreRen.ResponseCodes.character_not_found;
               break;
             case 16:
-              visited = global::RalreRen.ResponseCodes.character_not_in_mission;
+              response = global::RalreRen.ResponseCodes.character_not_in_mission;
               break;
             case 17:
-              visited = global::RalreRen.ResponseCodes.character_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.character_not_owned_by_player;
               break;
             case 18:
-              visited = global::RalreRen.ResponseCodes.character_wrong_faction;
+              response = global::RalreRen.ResponseCodes.character_wrong_faction;
               break;
             case 19:
-              visited = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
+              response = global::RalreRen.ResponseCodes.commandnode_cannot_attack_stationary_supply;
               break;
             case 20:
-              visited = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
+              response = global::RalreRen.ResponseCodes.commandnode_not_flying_type;
               break;
             case 21:
-              visited = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
+              response = global::RalreRen.ResponseCodes.commandnode_relocating_to_new_airbase;
               break;
             case 22:
-              visited = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
+              response = global::RalreRen.ResponseCodes.commandnode_transporting_to_attack_supply;
               break;
             case 23:
-              visited = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
+              response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_battle;
               break;
             case 24:
-              visited = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
+              response = global::RalreRen.ResponseCodes.commandnode_transporting_to_join_ongoing_battle;
               break;
             case 25:
-              visited = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
+              response = global::RalreRen.ResponseCodes.condition_repair_to_less_than_condition;
               break;
             case 26:
-              visited = global::RalreRen.ResponseCodes.equipment_already_selected;
+              response = global::RalreRen.ResponseCodes.equipment_already_selected;
               break;
             case 27:
-              visited = global::RalreRen.ResponseCodes.equipment_not_equipped;
+              response = global::RalreRen.ResponseCodes.equipment_not_equipped;
               break;
             case 28:
-              visited = global::RalreRen.ResponseCodes.equipment_not_found;
+              response = global::RalreRen.ResponseCodes.equipment_not_found;
               break;
             case 29:
-              visited = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.equipment_not_owned_by_player;
               break;
             case 30:
-              visited = global::RalreRen.ResponseCodes.equipment_unequipped;
+              response = global::RalreRen.ResponseCodes.equipment_unequipped;
               break;
             case 31:
-              visited = global::RalreRen.ResponseCodes.faction_has_no_hq;
+              response = global::RalreRen.ResponseCodes.faction_has_no_hq;
               break;
             case 32:
-              visited = global::RalreRen.ResponseCodes.faction_not_found;
+              response = global::RalreRen.ResponseCodes.faction_not_found;
               break;
             case 33:
-              visited = global::RalreRen.ResponseCodes.failure_already_in_transport;
+              response = global::RalreRen.ResponseCodes.failure_already_in_transport;
               break;
             case 34:
-              visited = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
+              response = global::RalreRen.ResponseCodes.hosting_center_info_invalid;
               break;
             case 35:
-              visited = global::RalreRen.ResponseCodes.info_found;
+              response = global::RalreRen.ResponseCodes.info_found;
               break;
             case 36:
-              visited = global::RalreRen.ResponseCodes.invalid_name;
+              response = global::RalreRen.ResponseCodes.invalid_name;
               break;
             case 37:
-              visited = global::RalreRen.ResponseCodes.invalid_path;
+              response = global::RalreRen.ResponseCodes.invalid_path;
               break;
             case 38:
-              visited = global::RalreRen.ResponseCodes.invalid_slot;
+              response = global::RalreRen.ResponseCodes.invalid_slot;
               break;
             case 39:
-              visited = global::RalreRen.ResponseCodes.last_remaining_character;
+              response = global::RalreRen.ResponseCodes.last_remaining_character;
               break;
             case 40:
-              visited = global::RalreRen.ResponseCodes.ldap_connection_error;
+              response = global::RalreRen.ResponseCodes.ldap_connection_error;
               break;
             case 41:
-              visited = global::RalreRen.ResponseCodes.mission_already_running;
+              response = global::RalreRen.ResponseCodes.mission_already_running;
               break;
             case 42:
-              visited = global::RalreRen.ResponseCodes.mission_locked;
+              response = global::RalreRen.ResponseCodes.mission_locked;
               break;
             case 43:
-              visited = global::RalreRen.ResponseCodes.mission_not_found;
+              response = global::RalreRen.ResponseCodes.mission_not_found;
               break;
             case 44:
-              visited = global::RalreRen.ResponseCodes.mission_not_initiated;
+              response = global::RalreRen.ResponseCodes.mission_not_initiated;
               break;
             case 45:
-              visited = global::RalreRen.ResponseCodes.mission_not_running;
+              response = global::RalreRen.ResponseCodes.mission_not_running;
               break;
             case 46:
-              visited = global::RalreRen.ResponseCodes.modifier_not_found;
+              response = global::RalreRen.ResponseCodes.modifier_not_found;
               break;
             case 47:
-              visited = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.modifier_not_owned_by_player;
               break;
             case 48:
-              visited = global::RalreRen.ResponseCodes.moving_to_same_war;
+              response = global::RalreRen.ResponseCodes.moving_to_same_war;
               break;
             case 49:
-              visited = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
+              response = global::RalreRen.ResponseCodes.no_compatible_spawn_slot;
               break;
             case 50:
-              visited = global::RalreRen.ResponseCodes.no_free_game_server;
+              response = global::RalreRen.ResponseCodes.no_free_game_server;
               break;
             case 51:
-              visited = global::RalreRen.ResponseCodes.no_free_spawn_slot;
+              response = global::RalreRen.ResponseCodes.no_free_spawn_slot;
               break;
             case 52:
-              visited = global::RalreRen.ResponseCodes.no_info_found;
+              response = global::RalreRen.ResponseCodes.no_info_found;
               break;
             case 53:
-              visited = global::RalreRen.ResponseCodes.no_name;
+              response = global::RalreRen.ResponseCodes.no_name;
               break;
             case 54:
-              visited = global::RalreRen.ResponseCodes.no_such_membership_type;
+              response = global::RalreRen.ResponseCodes.no_such_membership_type;
               break;
             case 55:
-              visited = global::RalreRen.ResponseCodes.no_such_war_bond_type;
+              response = global::RalreRen.ResponseCodes.no_such_war_bond_type;
               break;
             case 56:
-              visited = global::RalreRen.ResponseCodes.not_enough_credits;
+              response = global::RalreRen.ResponseCodes.not_enough_credits;
               break;
             case 57:
-              visited = global::RalreRen.ResponseCodes.not_enough_gold;
+              response = global::RalreRen.ResponseCodes.not_enough_gold;
               break;
             case 58:
-              visited = global::RalreRen.ResponseCodes.not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.not_owned_by_player;
               break;
             case 59:
-              visited = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
+              response = global::RalreRen.ResponseCodes.not_subscribed_to_channel;
               break;
             case 60:
-              visited = global::RalreRen.ResponseCodes.player_already_in_match_making;
+              response = global::RalreRen.ResponseCodes.player_already_in_match_making;
               break;
             case 61:
-              visited = global::RalreRen.ResponseCodes.player_already_joined;
+              response = global::RalreRen.ResponseCodes.player_already_joined;
               break;
             case 62:
-              visited = global::RalreRen.ResponseCodes.player_faction_invalid;
+              response = global::RalreRen.ResponseCodes.player_faction_invalid;
               break;
             case 63:
-              visited = global::RalreRen.ResponseCodes.player_in_match_making;
+              response = global::RalreRen.ResponseCodes.player_in_match_making;
               break;
             case 64:
-              visited = global::RalreRen.ResponseCodes.player_not_found;
+              response = global::RalreRen.ResponseCodes.player_not_found;
               break;
             case 65:
-              visited = global::RalreRen.ResponseCodes.player_not_friend;
+              response = global::RalreRen.ResponseCodes.player_not_friend;
               break;
             case 66:
-              visited = global::RalreRen.ResponseCodes.player_not_joined;
+              response = global::RalreRen.ResponseCodes.player_not_joined;
               break;
             case 67:
-              visited = global::RalreRen.ResponseCodes.players_found;
+              response = global::RalreRen.ResponseCodes.players_found;
               break;
             case 68:
-              visited = global::RalreRen.ResponseCodes.players_not_found;
+              response = global::RalreRen.ResponseCodes.players_not_found;
               break;
             case 69:
-              visited = global::RalreRen.ResponseCodes.price_in_credits_negative;
+              response = global::RalreRen.ResponseCodes.price_in_credits_negative;
               break;
             case 70:
-              visited = global::RalreRen.ResponseCodes.price_in_gold_negative;
+              response = global::RalreRen.ResponseCodes.price_in_gold_negative;
               break;
             case 71:
-              visited = global::RalreRen.ResponseCodes.reconnect;
+              response = global::RalreRen.ResponseCodes.reconnect;
               break;
             case 72:
-              visited = global::RalreRen.ResponseCodes.remove_operation_fail;
+              response = global::RalreRen.ResponseCodes.remove_operation_fail;
               break;
             case 73:
-              visited = global::RalreRen.ResponseCodes.series_closed;
+              response = global::RalreRen.ResponseCodes.series_closed;
               break;
             case 74:
-              visited = global::RalreRen.ResponseCodes.shop_item_not_found;
+              response = global::RalreRen.ResponseCodes.shop_item_not_found;
               break;
             case 75:
-              visited = global::RalreRen.ResponseCodes.slot_index_mismatch;
+              response = global::RalreRen.ResponseCodes.slot_index_mismatch;
               break;
             case 76:
-              visited = global::RalreRen.ResponseCodes.target_equals_source;
+              response = global::RalreRen.ResponseCodes.target_equals_source;
               break;
             case 77:
-              visited = global::RalreRen.ResponseCodes.war_not_found;
+              response = global::RalreRen.ResponseCodes.war_not_found;
               break;
             case 78:
-              visited = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
+              response = global::RalreRen.ResponseCodes.war_not_running_strategy_side;
               break;
             case 79:
-              visited = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
+              response = global::RalreRen.ResponseCodes.warning_cannot_switch_while_current_war_running;
               break;
             case 80:
-              visited = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_incompatible_with_weapon;
               break;
             case 81:
-              visited = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_not_equipped_on_weapon;
               break;
             case 82:
-              visited = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_not_found;
               break;
             case 83:
-              visited = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_not_owned_by_player;
               break;
             case 84:
-              visited = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
+              response = global::RalreRen.ResponseCodes.weapon_modifier_template_not_found;
               break;
             case 85:
-              visited = global::RalreRen.ResponseCodes.weapon_not_found;
+              response = global::RalreRen.ResponseCodes.weapon_not_found;
               break;
             case 86:
-              visited = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.weapon_not_owned_by_player;
               break;
             case 87:
-              visited = global::RalreRen.ResponseCodes.server_error;
+              response = global::RalreRen.ResponseCodes.server_error;
               break;
             case 88:
-              visited = global::RalreRen.ResponseCodes.too_many_players;
+              response = global::RalreRen.ResponseCodes.too_many_players;
               break;
             case 89:
-              visited = global::RalreRen.ResponseCodes.unknown_user;
+              response = global::RalreRen.ResponseCodes.unknown_user;
               break;
             case 90:
-              visited = global::RalreRen.ResponseCodes.no_access;
+              response = global::RalreRen.ResponseCodes.no_access;
               break;
             case 91:
-              visited = global::RalreRen.ResponseCodes.user_ban_permanent;
+              response = global::RalreRen.ResponseCodes.user_ban_permanent;
               break;
             case 92:
-              visited = global::RalreRen.ResponseCodes.user_ban_temporary;
+              response = global::RalreRen.ResponseCodes.user_ban_temporary;
               break;
             case 93:
-              visited = global::RalreRen.ResponseCodes.redirect;
+              response = global::RalreRen.ResponseCodes.redirect;
               break;
             case 94:
-              visited = global::RalreRen.ResponseCodes.no_handlers_available;
+              response = global::RalreRen.ResponseCodes.no_handlers_available;
               break;
             case 95:
-              visited = global::RalreRen.ResponseCodes.already_logged_on;
+              response = global::RalreRen.ResponseCodes.already_logged_on;
               break;
             case 96:
-              visited = global::RalreRen.ResponseCodes.challenge;
+              response = global::RalreRen.ResponseCodes.challenge;
               break;
             case 97:
-              visited = global::RalreRen.ResponseCodes.login_success;
+              response = global::RalreRen.ResponseCodes.login_success;
               break;
             case 98:
-              visited = global::RalreRen.ResponseCodes.wrong_password;
+              response = global::RalreRen.ResponseCodes.wrong_password;
               break;
             case 99:
-              visited = global::RalreRen.ResponseCodes.unknown_id;
+              response = global::RalreRen.ResponseCodes.unknown_id;
               break;
             case 100:
-              visited = global::RalreRen.ResponseCodes.login_timeout;
+              response = global::RalreRen.ResponseCodes.login_timeout;
               break;
             case 101:
-              visited = global::RalreRen.ResponseCodes.no_resupply_in_battle;
+              response = global::RalreRen.ResponseCodes.no_resupply_in_battle;
               break;
             case 102:
-              visited = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
+              response = global::RalreRen.ResponseCodes.no_resupply_insufficient_resources;
               break;
             case 103:
-              visited = global::RalreRen.ResponseCodes.no_resupply_already_full;
+              response = global::RalreRen.ResponseCodes.no_resupply_already_full;
               break;
             case 104:
-              visited = global::RalreRen.ResponseCodes.hq_move_not_allowed;
+              response = global::RalreRen.ResponseCodes.hq_move_not_allowed;
               break;
             case 105:
-              visited = global::RalreRen.ResponseCodes.war_is_over;
+              response = global::RalreRen.ResponseCodes.war_is_over;
               break;
             case 106:
-              visited = global::RalreRen.ResponseCodes.commandnode_template_not_found;
+              response = global::RalreRen.ResponseCodes.commandnode_template_not_found;
               break;
             case 107:
-              visited = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
+              response = global::RalreRen.ResponseCodes.commandnode_war_instance_not_found;
               break;
             case 108:
-              visited = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
+              response = global::RalreRen.ResponseCodes.commandnode_definition_not_found;
               break;
             case 109:
-              visited = global::RalreRen.ResponseCodes.commandnode_in_battle;
+              response = global::RalreRen.ResponseCodes.commandnode_in_battle;
               break;
             // Wire value 123 is listed out of numeric order. Placement in a switch has no effect
             // on matching, so moving it does not change behaviour.
             case 123:
-              visited = global::RalreRen.ResponseCodes.commandnode_already_reset;
+              response = global::RalreRen.ResponseCodes.commandnode_already_reset;
               break;
             case 110:
-              visited = global::RalreRen.ResponseCodes.no_armyresource;
+              response = global::RalreRen.ResponseCodes.no_armyresource;
               break;
             case 111:
-              visited = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
+              response = global::RalreRen.ResponseCodes.commandnode_not_in_queue;
               break;
             case 112:
-              visited = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
+              response = global::RalreRen.ResponseCodes.commandnode_last_in_queue;
               break;
             case 113:
-              visited = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
+              response = global::RalreRen.ResponseCodes.commandnode_spawn_not_found;
               break;
             case 114:
-              visited = global::RalreRen.ResponseCodes.commandnode_limit_reached;
+              response = global::RalreRen.ResponseCodes.commandnode_limit_reached;
               break;
             case 115:
-              visited = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
+              response = global::RalreRen.ResponseCodes.commandnode_parent_not_found;
               break;
             case 116:
-              visited = global::RalreRen.ResponseCodes.no_resupply_in_transport;
+              response = global::RalreRen.ResponseCodes.no_resupply_in_transport;
               break;
             case 121:
-              visited = global::RalreRen.ResponseCodes.no_men;
+              response = global::RalreRen.ResponseCodes.no_men;
               break;
             case 122:
-              visited = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
+              response = global::RalreRen.ResponseCodes.no_resupply_commandnode_in_transport;
               break;
             // Wire value 268 is listed here out of numeric order. It is the highest value mapped,
             // above the 267 at the end of the list.
             case 268:
-              visited = global::RalreRen.ResponseCodes.no_retreat_position_available;
+              response = global::RalreRen.ResponseCodes.no_retreat_position_available;
               break;
             case 124:
-              visited = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
+              response = global::RalreRen.ResponseCodes.no_player_commandnodes_found;
               break;
             case 125:
-              visited = global::RalreRen.ResponseCodes.war_faction_is_full;
+              response = global::RalreRen.ResponseCodes.war_faction_is_full;
               break;
             case 126:
-              visited = global::RalreRen.ResponseCodes.require_new_privacy_policy;
+              response = global::RalreRen.ResponseCodes.require_new_privacy_policy;
               break;
             case 150:
-              visited = global::RalreRen.ResponseCodes.commandnode_already_deployed;
+              response = global::RalreRen.ResponseCodes.commandnode_already_deployed;
               break;
             case 151:
-              visited = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
+              response = global::RalreRen.ResponseCodes.commandnode_deploy_limit;
               break;
             case 152:
-              visited = global::RalreRen.ResponseCodes.commandnode_not_deployable;
+              response = global::RalreRen.ResponseCodes.commandnode_not_deployable;
               break;
             case 153:
-              visited = global::RalreRen.ResponseCodes.not_enough_warfunds;
+              response = global::RalreRen.ResponseCodes.not_enough_warfunds;
               break;
             case 154:
-              visited = global::RalreRen.ResponseCodes.equipment_points_exceeded;
+              response = global::RalreRen.ResponseCodes.equipment_points_exceeded;
               break;
             case 155:
-              visited = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
+              response = global::RalreRen.ResponseCodes.equipment_cant_remove_last_item;
               break;
             case 156:
-              visited = global::RalreRen.ResponseCodes.character_template_not_found;
+              response = global::RalreRen.ResponseCodes.character_template_not_found;
               break;
             case 157:
-              visited = global::RalreRen.ResponseCodes.player_already_in_squad;
+              response = global::RalreRen.ResponseCodes.player_already_in_squad;
               break;
             case 158:
-              visited = global::RalreRen.ResponseCodes.squad_slot_not_found;
+              response = global::RalreRen.ResponseCodes.squad_slot_not_found;
               break;
             case 159:
-              visited = global::RalreRen.ResponseCodes.player_not_owner;
+              response = global::RalreRen.ResponseCodes.player_not_owner;
               break;
             case 160:
-              visited = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
+              response = global::RalreRen.ResponseCodes.weapon_clip_count_not_adjustable;
               break;
             case 161:
-              visited = global::RalreRen.ResponseCodes.squad_not_found;
+              response = global::RalreRen.ResponseCodes.squad_not_found;
               break;
             case 162:
-              visited = global::RalreRen.ResponseCodes.squad_size_too_small;
+              response = global::RalreRen.ResponseCodes.squad_size_too_small;
               break;
             case 163:
-              visited = global::RalreRen.ResponseCodes.squad_slot_in_use;
+              response = global::RalreRen.ResponseCodes.squad_slot_in_use;
               break;
             case 164:
-              visited = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.squad_not_owned_by_player;
               break;
             case 165:
-              visited = global::RalreRen.ResponseCodes.voucher_invalid_key;
+              response = global::RalreRen.ResponseCodes.voucher_invalid_key;
               break;
             case 166:
-              visited = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
+              response = global::RalreRen.ResponseCodes.voucher_only_valid_at_registration;
               break;
             case 167:
-              visited = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
+              response = global::RalreRen.ResponseCodes.voucher_has_been_revoked;
               break;
             case 168:
-              visited = global::RalreRen.ResponseCodes.voucher_already_used;
+              response = global::RalreRen.ResponseCodes.voucher_already_used;
               break;
             case 169:
-              visited = global::RalreRen.ResponseCodes.player_tier_mismatch;
+              response = global::RalreRen.ResponseCodes.player_tier_mismatch;
               break;
             case 170:
-              visited = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
+              response = global::RalreRen.ResponseCodes.company_insufficientPrivileges;
               break;
             case 171:
-              visited = global::RalreRen.ResponseCodes.company_memberNotFound;
+              response = global::RalreRen.ResponseCodes.company_memberNotFound;
               break;
             case 172:
-              visited = global::RalreRen.ResponseCodes.company_playerNotFound;
+              response = global::RalreRen.ResponseCodes.company_playerNotFound;
               break;
             case 173:
-              visited = global::RalreRen.ResponseCodes.company_cannotKickSelf;
+              response = global::RalreRen.ResponseCodes.company_cannotKickSelf;
               break;
             case 174:
-              visited = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
+              response = global::RalreRen.ResponseCodes.company_playerAlreadyInCompany;
               break;
             case 175:
-              visited = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
+              response = global::RalreRen.ResponseCodes.company_playerHasInvitationPending;
               break;
             case 176:
-              visited = global::RalreRen.ResponseCodes.company_companyIsFull;
+              response = global::RalreRen.ResponseCodes.company_companyIsFull;
               break;
             case 177:
-              visited = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
+              response = global::RalreRen.ResponseCodes.company_companyNameAlreadyExists;
               break;
             case 178:
-              visited = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
+              response = global::RalreRen.ResponseCodes.company_companyLongNameTooLong;
               break;
             case 179:
-              visited = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
+              response = global::RalreRen.ResponseCodes.company_companyLongNameTooShort;
               break;
             case 180:
-              visited = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
+              response = global::RalreRen.ResponseCodes.company_companyLongNameInvalid;
               break;
             case 181:
-              visited = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
+              response = global::RalreRen.ResponseCodes.company_companyShortNameTooLong;
               break;
             case 182:
-              visited = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
+              response = global::RalreRen.ResponseCodes.company_companyShortNameTooShort;
               break;
             case 183:
-              visited = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
+              response = global::RalreRen.ResponseCodes.company_companyShortNameInvalid;
               break;
             case 184:
-              visited = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
+              response = global::RalreRen.ResponseCodes.company_companyDescriptionTooLong;
               break;
             case 185:
-              visited = global::RalreRen.ResponseCodes.company_invitationNotFound;
+              response = global::RalreRen.ResponseCodes.company_invitationNotFound;
               break;
             case 186:
-              visited = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
+              response = global::RalreRen.ResponseCodes.company_companyNoLongerExists;
               break;
             case 187:
-              visited = global::RalreRen.ResponseCodes.notification_not_found;
+              response = global::RalreRen.ResponseCodes.notification_not_found;
               break;
             case 188:
-              visited = global::RalreRen.ResponseCodes.incorrect_notification_owner;
+              response = global::RalreRen.ResponseCodes.incorrect_notification_owner;
               break;
             case 189:
-              visited = global::RalreRen.ResponseCodes.invalid_owner;
+              response = global::RalreRen.ResponseCodes.invalid_owner;
               break;
             case 190:
-              visited = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
+              response = global::RalreRen.ResponseCodes.weapon_clip_count_out_of_bounds;
               break;
             case 191:
-              visited = global::RalreRen.ResponseCodes.no_flying_armyresource;
+              response = global::RalreRen.ResponseCodes.no_flying_armyresource;
               break;
             case 192:
-              visited = global::RalreRen.ResponseCodes.not_for_sale;
+              response = global::RalreRen.ResponseCodes.not_for_sale;
               break;
             case 193:
-              visited = global::RalreRen.ResponseCodes.price_not_found;
+              response = global::RalreRen.ResponseCodes.price_not_found;
               break;
             case 194:
-              visited = global::RalreRen.ResponseCodes.progression_locked;
+              response = global::RalreRen.ResponseCodes.progression_locked;
               break;
             case 195:
-              visited = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.squad_slot_not_owned_by_player;
               break;
             case 196:
-              visited = global::RalreRen.ResponseCodes.vehicle_not_found;
+              response = global::RalreRen.ResponseCodes.vehicle_not_found;
               break;
             case 197:
-              visited = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.vehicle_not_owned_by_player;
               break;
             case 198:
-              visited = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
+              response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_found;
               break;
             case 199:
-              visited = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.vehicle_upgrade_not_owned_by_player;
               break;
             case 200:
-              visited = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
+              response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_not_found;
               break;
             case 201:
-              visited = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
+              response = global::RalreRen.ResponseCodes.vehicle_upgrade_slot_mismatch;
               break;
             case 202:
-              visited = global::RalreRen.ResponseCodes.ammo_template_not_found;
+              response = global::RalreRen.ResponseCodes.ammo_template_not_found;
               break;
             case 203:
-              visited = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_not_found;
               break;
             case 204:
-              visited = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_not_owned_by_player;
               break;
             case 205:
-              visited = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_storage_not_found;
               break;
             case 206:
-              visited = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_slot_mismatch;
               break;
             case 207:
-              visited = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
+              response = global::RalreRen.ResponseCodes.vehicle_ammo_mapping_mismatch;
               break;
             case 208:
-              visited = global::RalreRen.ResponseCodes.booster_not_found;
+              response = global::RalreRen.ResponseCodes.booster_not_found;
               break;
             case 209:
-              visited = global::RalreRen.ResponseCodes.booster_already_activated;
+              response = global::RalreRen.ResponseCodes.booster_already_activated;
               break;
             case 210:
-              visited = global::RalreRen.ResponseCodes.booster_empty;
+              response = global::RalreRen.ResponseCodes.booster_empty;
               break;
             case 211:
-              visited = global::RalreRen.ResponseCodes.variant_incompatible;
+              response = global::RalreRen.ResponseCodes.variant_incompatible;
               break;
             case 212:
-              visited = global::RalreRen.ResponseCodes.variant_not_equipped;
+              response = global::RalreRen.ResponseCodes.variant_not_equipped;
               break;
             case 213:
-              visited = global::RalreRen.ResponseCodes.variant_not_found;
+              response = global::RalreRen.ResponseCodes.variant_not_found;
               break;
             case 214:
-              visited = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.variant_not_owned_by_player;
               break;
             case 215:
-              visited = global::RalreRen.ResponseCodes.variant_template_not_found;
+              response = global::RalreRen.ResponseCodes.variant_template_not_found;
               break;
             case 216:
-              visited = global::RalreRen.ResponseCodes.steam_id_mismatch;
+              response = global::RalreRen.ResponseCodes.steam_id_mismatch;
               break;
             case 217:
-              visited = global::RalreRen.ResponseCodes.commandnode_already_equipped;
+              response = global::RalreRen.ResponseCodes.commandnode_already_equipped;
               break;
             case 218:
-              visited = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
+              response = global::RalreRen.ResponseCodes.commandnode_already_unequipped;
               break;
             case 219:
-              visited = global::RalreRen.ResponseCodes.equipment_not_allowed;
+              response = global::RalreRen.ResponseCodes.equipment_not_allowed;
               break;
             case 220:
-              visited = global::RalreRen.ResponseCodes.battlefield_not_found;
+              response = global::RalreRen.ResponseCodes.battlefield_not_found;
               break;
             case 221:
-              visited = global::RalreRen.ResponseCodes.deploy_location_not_found;
+              response = global::RalreRen.ResponseCodes.deploy_location_not_found;
               break;
             case 222:
-              visited = global::RalreRen.ResponseCodes.a_bridge_too_far;
+              response = global::RalreRen.ResponseCodes.a_bridge_too_far;
               break;
             case 223:
-              visited = global::RalreRen.ResponseCodes.message_invalid_recipient;
+              response = global::RalreRen.ResponseCodes.message_invalid_recipient;
               break;
             case 224:
-              visited = global::RalreRen.ResponseCodes.message_invalid_replyTo;
+              response = global::RalreRen.ResponseCodes.message_invalid_replyTo;
               break;
             case 225:
-              visited = global::RalreRen.ResponseCodes.battle_report_not_found;
+              response = global::RalreRen.ResponseCodes.battle_report_not_found;
               break;
             case 226:
-              visited = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
+              response = global::RalreRen.ResponseCodes.commandnode_queued_for_resources;
               break;
             case 227:
-              visited = global::RalreRen.ResponseCodes.mission_faction_full;
+              response = global::RalreRen.ResponseCodes.mission_faction_full;
               break;
             case 228:
-              visited = global::RalreRen.ResponseCodes.offer_expired;
+              response = global::RalreRen.ResponseCodes.offer_expired;
               break;
             case 229:
-              visited = global::RalreRen.ResponseCodes.player_not_premium;
+              response = global::RalreRen.ResponseCodes.player_not_premium;
               break;
             case 230:
-              visited = global::RalreRen.ResponseCodes.player_already_premium;
+              response = global::RalreRen.ResponseCodes.player_already_premium;
               break;
             case 231:
-              visited = global::RalreRen.ResponseCodes.equipment_broken;
+              response = global::RalreRen.ResponseCodes.equipment_broken;
               break;
             case 232:
-              visited = global::RalreRen.ResponseCodes.equipment_depleted;
+              response = global::RalreRen.ResponseCodes.equipment_depleted;
               break;
             case 233:
-              visited = global::RalreRen.ResponseCodes.vehicle_broken;
+              response = global::RalreRen.ResponseCodes.vehicle_broken;
               break;
             case 234:
-              visited = global::RalreRen.ResponseCodes.player_not_in_war;
+              response = global::RalreRen.ResponseCodes.player_not_in_war;
               break;
             case 235:
-              visited = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
+              response = global::RalreRen.ResponseCodes.weapon_ammo_mapping_mismatch;
               break;
             case 236:
-              visited = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
+              response = global::RalreRen.ResponseCodes.weapon_ammo_not_found;
               break;
             case 237:
-              visited = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
+              response = global::RalreRen.ResponseCodes.weapon_ammo_not_owned_by_player;
               break;
             case 238:
-              visited = global::RalreRen.ResponseCodes.character_already_added;
+              response = global::RalreRen.ResponseCodes.character_already_added;
               break;
             case 239:
-              visited = global::RalreRen.ResponseCodes.operation_not_permitted;
+              response = global::RalreRen.ResponseCodes.operation_not_permitted;
               break;
             case 240:
-              visited = global::RalreRen.ResponseCodes.invalid_currency;
+              response = global::RalreRen.ResponseCodes.invalid_currency;
               break;
             case 241:
-              visited = global::RalreRen.ResponseCodes.not_enough_morale;
+              response = global::RalreRen.ResponseCodes.not_enough_morale;
               break;
             case 242:
-              visited = global::RalreRen.ResponseCodes.membership_mismatch;
+              response = global::RalreRen.ResponseCodes.membership_mismatch;
               break;
             case 243:
-              visited = global::RalreRen.ResponseCodes.steam_not_logged_on;
+              response = global::RalreRen.ResponseCodes.steam_not_logged_on;
               break;
             case 244:
-              visited = global::RalreRen.ResponseCodes.progression_already_unlocked;
+              response = global::RalreRen.ResponseCodes.progression_already_unlocked;
               break;
             case 245:
-              visited = global::RalreRen.ResponseCodes.account_locked;
+              response = global::RalreRen.ResponseCodes.account_locked;
               break;
             case 246:
-              visited = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
+              response = global::RalreRen.ResponseCodes.equipment_not_owned_by_character;
               break;
             case 247:
-              visited = global::RalreRen.ResponseCodes.store_bundle_not_found;
+              response = global::RalreRen.ResponseCodes.store_bundle_not_found;
               break;
             case 248:
-              visited = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
+              response = global::RalreRen.ResponseCodes.store_bundle_not_for_sale;
               break;
             case 249:
-              visited = global::RalreRen.ResponseCodes.store_discount_not_found;
+              response = global::RalreRen.ResponseCodes.store_discount_not_found;
               break;
             case 250:
-              visited = global::RalreRen.ResponseCodes.store_discount_not_active;
+              response = global::RalreRen.ResponseCodes.store_discount_not_active;
               break;
             case 251:
-              visited = global::RalreRen.ResponseCodes.store_discount_mismatch;
+              response = global::RalreRen.ResponseCodes.store_discount_mismatch;
               break;
             case 252:
-              visited = global::RalreRen.ResponseCodes.pricing_mismatch;
+              response = global::RalreRen.ResponseCodes.pricing_mismatch;
               break;
             case 253:
-              visited = global::RalreRen.ResponseCodes.invite_pending;
+              response = global::RalreRen.ResponseCodes.invite_pending;
               break;
             case 254:
-              visited = global::RalreRen.ResponseCodes.invite_accepted;
+              response = global::RalreRen.ResponseCodes.invite_accepted;
               break;
             case 255:
-              visited = global::RalreRen.ResponseCodes.player_ignored;
+              response = global::RalreRen.ResponseCodes.player_ignored;
               break;
             case 256:
-              visited = global::RalreRen.ResponseCodes.not_enough_squad_points;
+              response = global::RalreRen.ResponseCodes.not_enough_squad_points;
               break;
             case 257:
-              visited = global::RalreRen.ResponseCodes.squad_leader_not_found;
+              response = global::RalreRen.ResponseCodes.squad_leader_not_found;
               break;
             case 258:
-              visited = global::RalreRen.ResponseCodes.squad_type_not_found;
+              response = global::RalreRen.ResponseCodes.squad_type_not_found;
               break;
             case 259:
-              visited = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
+              response = global::RalreRen.ResponseCodes.squad_support_slot_not_removable;
               break;
             case 260:
-              visited = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
+              response = global::RalreRen.ResponseCodes.squad_does_not_support_resource;
               break;
             case 261:
-              visited = global::RalreRen.ResponseCodes.squad_in_locked_state;
+              response = global::RalreRen.ResponseCodes.squad_in_locked_state;
               break;
             case 262:
-              visited = global::RalreRen.ResponseCodes.squad_members_not_ready;
+              response = global::RalreRen.ResponseCodes.squad_members_not_ready;
               break;
             case 263:
-              visited = global::RalreRen.ResponseCodes.squad_not_eligible;
+              response = global::RalreRen.ResponseCodes.squad_not_eligible;
               break;
             case 264:
-              visited = global::RalreRen.ResponseCodes.character_id_needed;
+              response = global::RalreRen.ResponseCodes.character_id_needed;
               break;
             case 265:
-              visited = global::RalreRen.ResponseCodes.invalid_steam_id;
+              response = global::RalreRen.ResponseCodes.invalid_steam_id;
               break;
             case 266:
-              visited = global::RalreRen.ResponseCodes.steam_call_failed;
+              response = global::RalreRen.ResponseCodes.steam_call_failed;
               break;
             case 267:
-              visited = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
+              response = global::RalreRen.ResponseCodes.equipment_slot_only_for_premium_members;
               break;
             // An unmapped number goes to ThrowEnumException, which throws. As a result, the
             // response is never set from an unknown value, and the rest of the message is not
@@ -778,7 +778,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
           }
           // Written on every occurrence of field 1. An instance passed in keeps its earlier
           // response only if field 1 is absent.
-          instance.response = visited;
+          instance.response = response;
           break;
         // Field 2 is the mission info, stored as a length-prefixed sub-message.
         case 2:

@@ -11,10 +11,10 @@ public sealed partial class MySerializer : TypeModel
 	/// instance, even for an empty message. If a caller passes an existing instance, it is filled
 	/// in place.
 	/// </summary>
-	private static global::RalreRen.RenameCommandnodeResponse Read(global::RalreRen.RenameCommandnodeResponse behaviour, ProtoBuf.ProtoReader source)
+	private static global::RalreRen.RenameCommandnodeResponse Read(global::RalreRen.RenameCommandnodeResponse obj, ProtoBuf.ProtoReader source)
 	{
 		int fieldNumber;
-		// This local holds the decoded code. It is copied to behaviour.result only inside case 1.
+		// This local holds the decoded code. It is copied to obj.result only inside case 1.
 		// If field 1 never arrives, result on the returned object stays at whatever the
 		// constructor or the caller's instance already held.
 		global::RalreRen.ResponseCodes result = default(global::RalreRen.ResponseCodes);
@@ -28,13 +28,13 @@ public sealed partial class MySerializer : TypeModel
 					// The instance is created lazily, on the first field that needs it. This lets
 					// a caller-supplied object be reused and avoids allocating before any data has
 					// been read.
-					if (behaviour == null)
+					if (obj == null)
 					{
-						behaviour = new global::RalreRen.RenameCommandnodeResponse();
+						obj = new global::RalreRen.RenameCommandnodeResponse();
 						// protobuf-net's object tracking must learn about the new instance as soon
 						// as it exists, before any more of the stream is read. Otherwise
 						// references to it elsewhere in the graph could not be resolved.
-						ProtoReader.NoteObject(behaviour, source);
+						ProtoReader.NoteObject(obj, source);
 					}
 					// The wire value is a plain int32, not the enum's own value. Each number is
 					// mapped by hand through the switch below, so the wire numbering can differ
@@ -791,31 +791,31 @@ public sealed partial class MySerializer : TypeModel
 					}
 					// The assignment happens after the switch, so when field 1 appears twice, the
 					// later value wins.
-					behaviour.result = result;
+					obj.result = result;
 					break;
 				// Unknown field numbers are not skipped silently. They are stored on the object so
 				// that writing it back out reproduces them.
 				default:
-					if (behaviour == null)
+					if (obj == null)
 					{
-						behaviour = new global::RalreRen.RenameCommandnodeResponse();
-						ProtoReader.NoteObject(behaviour, source);
+						obj = new global::RalreRen.RenameCommandnodeResponse();
+						ProtoReader.NoteObject(obj, source);
 					}
 					// This reads the current field's payload into the object's extension storage.
 					// The object must therefore already exist, which is why the null check comes
 					// first.
-					source.AppendExtensionData(behaviour);
+					source.AppendExtensionData(obj);
 					break;
 			}
 		}
 		// This covers a zero-length message, or one made only of an end marker. The caller still
 		// gets an instance, registered with the reader like the others.
-		if (behaviour == null)
+		if (obj == null)
 		{
-			behaviour = new global::RalreRen.RenameCommandnodeResponse();
-			ProtoReader.NoteObject(behaviour, source);
+			obj = new global::RalreRen.RenameCommandnodeResponse();
+			ProtoReader.NoteObject(obj, source);
 		}
-		return behaviour;
+		return obj;
 	}
 	/// <summary>
 	/// Writes a RenameWeaponRequest in field order 1 to 4, followed by any stored extension data.

@@ -8,11 +8,11 @@ public sealed partial class MySerializer : TypeModel
 	/// Merges into obj when one is passed in; otherwise an instance is created only once a field
 	/// arrives. A repeated field overwrites the earlier value, so the last one wins.
 	/// </summary>
-	private static SetVehicleUpgradeRequest Read(SetVehicleUpgradeRequest obj, ProtoReader use_base)
+	private static SetVehicleUpgradeRequest Read(SetVehicleUpgradeRequest obj, ProtoReader source)
 	{
 		int num;
 		// A header of zero or less ends this message.
-		while ((num = use_base.ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
@@ -20,21 +20,21 @@ public sealed partial class MySerializer : TypeModel
 				if (obj == null)
 				{
 					SetVehicleUpgradeRequest obj2 = new SetVehicleUpgradeRequest();
-					ProtoReader.NoteObject(obj2, use_base);
+					ProtoReader.NoteObject(obj2, source);
 					obj = obj2;
 				}
 				// Unknown field numbers are kept on obj as extension data rather than dropped.
-				use_base.AppendExtensionData(obj);
+				source.AppendExtensionData(obj);
 				break;
 			case 1:
 			{
 				if (obj == null)
 				{
 					SetVehicleUpgradeRequest obj5 = new SetVehicleUpgradeRequest();
-					ProtoReader.NoteObject(obj5, use_base);
+					ProtoReader.NoteObject(obj5, source);
 					obj = obj5;
 				}
-				long vehicleId = use_base.ReadInt64();
+				long vehicleId = source.ReadInt64();
 				obj.vehicleId = vehicleId;
 				break;
 			}
@@ -43,10 +43,10 @@ public sealed partial class MySerializer : TypeModel
 				if (obj == null)
 				{
 					SetVehicleUpgradeRequest obj4 = new SetVehicleUpgradeRequest();
-					ProtoReader.NoteObject(obj4, use_base);
+					ProtoReader.NoteObject(obj4, source);
 					obj = obj4;
 				}
-				long vehicleUpgradeId = use_base.ReadInt64();
+				long vehicleUpgradeId = source.ReadInt64();
 				obj.vehicleUpgradeId = vehicleUpgradeId;
 				break;
 			}
@@ -55,10 +55,10 @@ public sealed partial class MySerializer : TypeModel
 				if (obj == null)
 				{
 					SetVehicleUpgradeRequest obj3 = new SetVehicleUpgradeRequest();
-					ProtoReader.NoteObject(obj3, use_base);
+					ProtoReader.NoteObject(obj3, source);
 					obj = obj3;
 				}
-				long vehicleUpgradeSlotId = use_base.ReadInt64();
+				long vehicleUpgradeSlotId = source.ReadInt64();
 				obj.vehicleUpgradeSlotId = vehicleUpgradeSlotId;
 				break;
 			}
@@ -67,10 +67,10 @@ public sealed partial class MySerializer : TypeModel
 				if (obj == null)
 				{
 					SetVehicleUpgradeRequest obj6 = new SetVehicleUpgradeRequest();
-					ProtoReader.NoteObject(obj6, use_base);
+					ProtoReader.NoteObject(obj6, source);
 					obj = obj6;
 				}
-				bool doEquip = use_base.ReadBoolean();
+				bool doEquip = source.ReadBoolean();
 				obj.doEquip = doEquip;
 				break;
 			}
@@ -80,7 +80,7 @@ public sealed partial class MySerializer : TypeModel
 		if (obj == null)
 		{
 			SetVehicleUpgradeRequest obj7 = new SetVehicleUpgradeRequest();
-			ProtoReader.NoteObject(obj7, use_base);
+			ProtoReader.NoteObject(obj7, source);
 			obj = obj7;
 		}
 		return obj;

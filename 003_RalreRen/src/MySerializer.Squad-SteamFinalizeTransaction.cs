@@ -36,19 +36,19 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // The existing squadDefinition is passed in, so a repeated field 2 merges into
                     // the current value instead of replacing it.
-                    global::RalreRen.ActionGameSquadDefinition token = a.squadDefinition;
+                    global::RalreRen.ActionGameSquadDefinition existing = a.squadDefinition;
                     // StartSubItem and EndSubItem bound the nested length-prefixed message.
                     // EndSubItem must follow the nested Read so the outer reader resumes exactly
                     // after the sub-message.
                     global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    global::RalreRen.ActionGameSquadDefinition obj = global::MySerializer.Read(token, b);
+                    global::RalreRen.ActionGameSquadDefinition obj = global::MySerializer.Read(existing, b);
                     global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
-                    global::RalreRen.ActionGameSquadDefinition token3 = obj;
+                    global::RalreRen.ActionGameSquadDefinition merged = obj;
                     // A null result leaves the current squadDefinition in place rather than
                     // clearing it.
-                    if (token3 != null)
+                    if (merged != null)
                     {
-                        a.squadDefinition = token3;
+                        a.squadDefinition = merged;
                     }
                 }
             }
@@ -85,33 +85,33 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SquadSession), obj.GetType());
         }
-        long token = a.id;
+        long val = a.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token, b);
-        long token2 = a.ownerPlayerId;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+        long val2 = a.ownerPlayerId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token2, b);
-        long token3 = a.characterTemplateId;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val2, b);
+        long val3 = a.characterTemplateId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token3, b);
-        long token4 = a.factionTemplateId;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val3, b);
+        long val4 = a.factionTemplateId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token4, b);
-        long token5 = a.supportSlotTemplateId1;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val4, b);
+        long val5 = a.supportSlotTemplateId1;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token5, b);
-        long token6 = a.supportSlotTemplateId2;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val5, b);
+        long val6 = a.supportSlotTemplateId2;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token6, b);
-        long token7 = a.supportSlotTemplateId3;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val6, b);
+        long val7 = a.supportSlotTemplateId3;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token7, b);
-        int token8 = a.totalCustomizationPoints;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val7, b);
+        int val8 = a.totalCustomizationPoints;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(token8, b);
-        int token9 = a.usedCustomizationPoints;
+        global::ProtoBuf.ProtoWriter.WriteInt32(val8, b);
+        int val9 = a.usedCustomizationPoints;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(token9, b);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val9, b);
         // A null name writes nothing, so Read leaves the target's name untouched. An empty string
         // is still written and read back as empty.
         if (a.name != null)
@@ -121,9 +121,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         }
         // The number sequence goes from 10 to 12. Reusing 11 for a new member would clash with any
         // data stored for that number under extension data.
-        bool token10 = a.matchMakeWarMissionFlag;
+        bool val10 = a.matchMakeWarMissionFlag;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(token10, b);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(val10, b);
         // Repeated longs are written unpacked: one header per element. An empty or null list
         // writes nothing, and Read then leaves the existing list as it was.
         List<long> list = a.matchMakeStagedMissionPresetList;
@@ -159,13 +159,13 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             {
                 while (enumerator3.MoveNext())
                 {
-                    global::RalreRen.SquadResourceState token11 = enumerator3.Current;
+                    global::RalreRen.SquadResourceState resourceState = enumerator3.Current;
                     // Each resource is a length-prefixed sub-message. StartSubItem reserves the
                     // length and EndSubItem fills it in after the nested Write, so the pair must
                     // wrap exactly one element.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.SubItemToken token12 = global::ProtoBuf.ProtoWriter.StartSubItem(token11, b);
-                    global::MySerializer.Write(token11, b);
+                    global::ProtoBuf.SubItemToken token12 = global::ProtoBuf.ProtoWriter.StartSubItem(resourceState, b);
+                    global::MySerializer.Write(resourceState, b);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token12, b);
                 }
             }
@@ -183,24 +183,24 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        long token13 = a.missionId;
+        long val13 = a.missionId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token13, b);
-        long token14 = a.squadId;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val13, b);
+        long val14 = a.squadId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token14, b);
-        int token15 = a.actionGamesEntered;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val14, b);
+        int val15 = a.actionGamesEntered;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(token15, b);
-        bool token16 = a.isLockedForMembers;
+        global::ProtoBuf.ProtoWriter.WriteInt32(val15, b);
+        bool val16 = a.isLockedForMembers;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(token16, b);
-        bool token17 = a.isLockedForCustomization;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(val16, b);
+        bool val17 = a.isLockedForCustomization;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(token17, b);
-        bool token18 = a.forceReady;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(val17, b);
+        bool val18 = a.forceReady;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(token18, b);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(val18, b);
         // Extension data is appended last, so fields kept from an earlier Read go back out after
         // the known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -666,15 +666,15 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(a.statType, b);
         }
-        long token = a.meta1;
+        long val = a.meta1;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token, b);
-        long token2 = a.meta2;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
+        long val2 = a.meta2;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token2, b);
-        long token3 = a.value;
+        global::ProtoBuf.ProtoWriter.WriteInt64(val2, b);
+        long val3 = a.value;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token3, b);
+        global::ProtoBuf.ProtoWriter.WriteInt64(val3, b);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
@@ -765,9 +765,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SteamFinalizeTransactionRequest), obj.GetType());
         }
-        long token = a.orderId;
+        long val = a.orderId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(token, b);
+        global::ProtoBuf.ProtoWriter.WriteInt64(val, b);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>

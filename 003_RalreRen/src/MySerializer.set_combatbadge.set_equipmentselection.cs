@@ -816,7 +816,7 @@ public sealed partial class MySerializer : TypeModel
     /// data. The field numbers and wire types must match what the reading side expects for this
     /// message.
     /// </summary>
-    private static void Write(RalreRen.set_equipmentselection value, ProtoBuf.ProtoWriter source)
+    private static void Write(RalreRen.set_equipmentselection value, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. An instance of a derived class throws here rather than
         // being written as its base, because this writer knows nothing about fields a subtype
@@ -829,24 +829,24 @@ public sealed partial class MySerializer : TypeModel
         // when its value is zero, so a zero still takes a header byte and a value byte on the
         // wire. Example: characterid 0 becomes the two bytes 0x08 0x00.
         long num = ((global::RalreRen.set_equipmentselection)value).characterid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A negative long is not zigzag-encoded, so it always takes 10 bytes. A small positive
         // value such as 300 takes 2 bytes after the header.
-        ProtoBuf.ProtoWriter.WriteInt64(num, source);
+        ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         // equipmentid is field 2, also varint-encoded as a 64-bit value. Its header byte is (2 <<
         // 3) | 0 = 0x10.
         long num2 = ((global::RalreRen.set_equipmentselection)value).equipmentid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-        ProtoBuf.ProtoWriter.WriteInt64(num2, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
         // equipmentslot is field 3, written as a 32-bit varint. Its header byte is (3 << 3) | 0 =
         // 0x18.
         int num3 = ((global::RalreRen.set_equipmentselection)value).equipmentslot;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         // A negative int is sign-extended to 64 bits before varint encoding, so a slot of -1 takes
         // 10 bytes, not 5. Values from 0 to 127 take a single byte.
-        ProtoBuf.ProtoWriter.WriteInt32(num3, source);
+        ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         // Extension data goes last, after the known fields. Unknown fields captured when an object
         // was read are written back out unchanged, so other readers of the message still see them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, source);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
     }
 }
