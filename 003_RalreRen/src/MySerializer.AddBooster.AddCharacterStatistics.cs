@@ -15,7 +15,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			if (num != 1) {
 				// The object must exist before unknown-field data can be attached to it.
 				if(obj==null){global::RalreRen.AddBoosterResponse item = new global::RalreRen.AddBoosterResponse();global::ProtoBuf.ProtoReader.NoteObject(item, source);obj = item;}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			if(obj==null){global::RalreRen.AddBoosterResponse item = new global::RalreRen.AddBoosterResponse();global::ProtoBuf.ProtoReader.NoteObject(item, source);obj = item;}
@@ -55,6 +55,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 		// Re-emits unknown fields kept from an earlier read so they survive a round trip.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

@@ -17,7 +17,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
 		}
 			// Any unknown fields held by the object are written after field 1.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 
 	}
 }

@@ -259,6 +259,6 @@ public sealed partial class MySerializer : TypeModel
 			ProtoWriter.ThrowEnumException(dest, (object)field_1_of_Response);
 			break;
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }

@@ -55,7 +55,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 // Unrecognised field numbers are appended to the extension data instead of being
                 // dropped, so they can be written out again later.
                 if ((object)obj == null) { obj = new RalreRen.AddPlayerReportRequest(); ProtoReader.NoteObject(obj, reader); }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         // An empty message (no fields at all) still yields a new, noted instance and never null.
@@ -80,7 +80,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 }
         // Extension data collected on read goes after the known fields, so unknown fields survive
         // a read-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static RalreRen.AddPlayerReportResponse Read(RalreRen.AddPlayerReportResponse obj, ProtoReader reader) {
         RalreRen.EAddplayerReportResponse param = default;
@@ -102,7 +102,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 }
             } else {
                 if ((object)obj == null) { obj = new RalreRen.AddPlayerReportResponse(); ProtoReader.NoteObject(obj, reader); }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if ((object)obj == null) { obj = new RalreRen.AddPlayerReportResponse(); ProtoReader.NoteObject(obj, reader); }
@@ -126,7 +126,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         var value3 = obj.discountId;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64((long)(value3), writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Fields may arrive in any order. A repeated field number overwrites the earlier value,
@@ -155,7 +155,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                 obj.discountId = progressionUnlockId;
             } else {
                 if ((object)obj == null) { obj = new RalreRen.AddProgressionUnlockRequest(); ProtoReader.NoteObject(obj, reader); }
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
         }
         // An empty input returns a new instance with all ids at zero.

@@ -23,6 +23,6 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.WriteInt32(value, b);
         else
             ProtoWriter.ThrowEnumException(b, (object) result);
-        ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 }

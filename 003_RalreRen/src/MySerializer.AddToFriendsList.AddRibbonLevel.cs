@@ -13,11 +13,10 @@ public sealed partial class MySerializer : TypeModel
         // Only the exact type is accepted. A derived instance throws here, because this method
         // writes only the base fields and would silently drop anything the subtype adds.
         if ((object)a.GetType() != (object)typeof(RalreRen.AddToFriendsListRequest)) { ThrowUnexpectedSubtype(typeof(RalreRen.AddToFriendsListRequest), a.GetType()); }
-        RalreRen.AddToFriendsListRequest uc = (RalreRen.AddToFriendsListRequest) a;
         {
             // player_id is written even when it is zero, so a zero id still appears on the wire as
             // the two bytes 0x10 0x00 rather than being left out.
-            long num1 = uc.player_id;
+            long num1 = a.player_id;
             // Field number 2 and the Varint wire type must match the case in the matching Read, or
             // the reader will route the value to extension data instead of player_id.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
@@ -27,7 +26,7 @@ public sealed partial class MySerializer : TypeModel
         }
         // Unknown fields collected by Read are written back after the known field, so a message
         // from a newer peer keeps its extra data when re-sent.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Reads fields until the end of the message or group, filling the existing instance when one
@@ -49,12 +48,11 @@ public sealed partial class MySerializer : TypeModel
                     // registers it with the reader so reference tracking sees the same object that
                     // gets filled.
                     if((object)a == null) { ProtoReader.NoteObject(a = new RalreRen.AddToFriendsListRequest(), b); }
-                    RalreRen.AddToFriendsListRequest uc = (RalreRen.AddToFriendsListRequest) a;
                     {
                         // The whole varint is read as a signed 64-bit value, so the 10-byte form
                         // written for a negative id reads back as the same negative number.
                         long num2 = b.ReadInt64();
-                        uc.player_id = num2;
+                        a.player_id = num2;
                     }
                     break;
                 }
@@ -63,7 +61,7 @@ public sealed partial class MySerializer : TypeModel
                     // An unknown field number is not an error. Its raw bytes are kept on the
                     // instance through IExtensible so they can be written out again later.
                     if((object)a == null) { ProtoReader.NoteObject(a = new RalreRen.AddToFriendsListRequest(), b); }
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 }
             }
@@ -1336,7 +1334,7 @@ public sealed partial class MySerializer : TypeModel
                     // Any field other than 1 is kept as raw extension data, so newer fields added
                     // by the server survive a round trip through this type.
                     if((object)a == null) { ProtoReader.NoteObject(a = new RalreRen.AddRibbonLevelResponse(), b); }
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 }
             }

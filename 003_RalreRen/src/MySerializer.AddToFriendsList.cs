@@ -24,6 +24,6 @@ public sealed partial class MySerializer : TypeModel
         {
             ProtoWriter.ThrowEnumException(writer, code);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)response, writer);
+        ProtoWriter.AppendExtensionData(response, writer);
     }
 }

@@ -60,7 +60,7 @@ public sealed partial class MySerializer : TypeModel
                     value = new RalreRen.AddWarBondRequest();
                     ProtoReader.NoteObject(value, source);
                 }
-                source.AppendExtensionData((IExtensible)value);
+                source.AppendExtensionData(value);
             }
         }
         // A message with no fields still yields a new, registered instance, never null.

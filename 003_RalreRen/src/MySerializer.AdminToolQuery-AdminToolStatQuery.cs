@@ -42,7 +42,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
           if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest(), reader);
           // Unknown field numbers are stored on the object as extension data instead of being
           // dropped.
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
         }
       }
@@ -137,7 +137,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
     }
     // Extension data captured on read is emitted after the known fields. A read-then-write round
     // trip therefore keeps fields this model does not know.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static RalreRen.AdminToolQueryRequest.QuerySet Read(RalreRen.AdminToolQueryRequest.QuerySet obj, ProtoBuf.ProtoReader reader) {
     int field;
@@ -179,7 +179,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
         default: {
           if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryRequest.QuerySet(), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
         }
       }
@@ -225,7 +225,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static RalreRen.AdminToolQueryResponse Read(RalreRen.AdminToolQueryResponse obj, ProtoBuf.ProtoReader reader) {
     int field;
@@ -264,7 +264,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
         default: {
           if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse(), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
         }
       }
@@ -291,7 +291,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(typeText, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static RalreRen.AdminToolQueryResponse.DbField Read(RalreRen.AdminToolQueryResponse.DbField obj, ProtoBuf.ProtoReader reader) {
     int field;
@@ -317,7 +317,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
         default: {
           if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbField(), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
         }
       }
@@ -348,7 +348,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static RalreRen.AdminToolQueryResponse.DbObject Read(RalreRen.AdminToolQueryResponse.DbObject obj, ProtoBuf.ProtoReader reader) {
     int field;
@@ -376,7 +376,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
         default: {
           if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolQueryResponse.DbObject(), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
         }
       }
@@ -455,7 +455,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(endRibbonStatType, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static RalreRen.AdminToolStatQueryRequest Read(RalreRen.AdminToolStatQueryRequest obj, ProtoBuf.ProtoReader reader) {
     int field;
@@ -489,7 +489,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
         default: {
           if (((object)obj) == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.AdminToolStatQueryRequest(), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
         }
       }
@@ -534,6 +534,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         enumerator.Dispose();
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

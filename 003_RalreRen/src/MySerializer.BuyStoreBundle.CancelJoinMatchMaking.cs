@@ -533,7 +533,7 @@ if ((object)(obj)==null) {
  obj=created;
 }
 // Stores the unknown field's raw bytes on obj through IExtensible instead of dropping them.
-reader.AppendExtensionData((IExtensible)obj);
+reader.AppendExtensionData(obj);
 }
 // An empty message still yields an instance, so callers never get null back from an empty payload.
 if ((object)(obj)==null) {
@@ -556,7 +556,7 @@ long characterId=obj.characterId;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);ProtoBuf.ProtoWriter.WriteInt64(characterId,writer);
 // Written last, so unknown fields captured by Read are emitted after field 1 and carried along
 // unchanged.
-ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj,writer);}
+ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);}
 /// <summary>
 /// Decodes a CancelJoinMatchMakingRequest using the same lazy-creation pattern as the response
 /// decoder. Field 1 is the character id; all other fields become extension data.
@@ -580,7 +580,7 @@ if ((object)(obj)==null) {
  RalreRen.CancelJoinMatchMakingRequest created=new RalreRen.CancelJoinMatchMakingRequest();ProtoBuf.ProtoReader.NoteObject(created,reader);
  obj=created;
 }
-reader.AppendExtensionData((IExtensible)obj);
+reader.AppendExtensionData(obj);
 }
 // An empty message still returns a new instance, leaving characterId at its default value.
 if ((object)(obj)==null) {

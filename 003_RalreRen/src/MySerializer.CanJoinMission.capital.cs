@@ -76,7 +76,7 @@ public sealed partial class MySerializer : TypeModel {
     }
     // Extension data is written after the known fields 1-4, so any fields read and kept as unknown
     // go back out.
-    ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
 }

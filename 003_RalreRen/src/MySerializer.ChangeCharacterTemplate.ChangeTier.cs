@@ -597,7 +597,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 				}
 				// This needs ChangeTierRequest to implement IExtensible, which Write also relies
 				// on when it appends the same data.
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}

@@ -29,7 +29,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // Only the unknown field is consumed here. The loop then resumes at the next
                     // header.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 // Tag 2 is a varint holding a signed 32-bit value. The header byte for it is (2 <<
                 // 3) | 0 = 0x10, so the code 13 arrives as the bytes 10 0D.
@@ -848,7 +848,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
         // Extension data goes last. Unknown fields captured by Read therefore follow the known
         // ones on the wire, so a round trip keeps them.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -903,7 +903,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new global::RalreRen.clothingselection();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }

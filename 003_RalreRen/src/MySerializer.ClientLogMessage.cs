@@ -89,7 +89,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             }
             // Unknown fields kept by Read go out after the known ones, so a message passes through
             // this code without losing newer fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -114,7 +114,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Unrecognised field numbers are kept, not dropped, so Write can send them on
                     // again.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 case 1:
                     if (obj == null)

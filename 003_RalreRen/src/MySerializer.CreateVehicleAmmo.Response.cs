@@ -780,6 +780,6 @@ public sealed partial class MySerializer : TypeModel
     // Unknown fields held on the message are written after field 1. This keeps fields this type
     // does not model when a message is read and written again. It relies on the type implementing
     // IExtensible; a message that holds no extension data adds no bytes here.
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 }

@@ -857,6 +857,6 @@ public sealed partial class MySerializer : TypeModel
         // Extension data is written last, after the known fields. This round-trips any unknown
         // fields the object picked up when it was read, which requires the type to implement
         // IExtensible.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -85,7 +85,7 @@ public sealed partial class MySerializer : TypeModel
 				}
 				// Unknown field numbers are kept as extension data instead of being skipped, so
 				// they survive a read followed by a write.
-				b.AppendExtensionData((IExtensible)a);
+				b.AppendExtensionData(a);
 				break;
 			}
 		}
@@ -117,7 +117,7 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteBoolean(success, b);
 		// Extension data goes after the known fields, reproducing the unknown fields captured on
 		// read.
-		ProtoWriter.AppendExtensionData((IExtensible)a, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
@@ -150,7 +150,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(debugStartBattlesResponse2, b);
 					a = debugStartBattlesResponse2;
 				}
-				b.AppendExtensionData((IExtensible)a);
+				b.AppendExtensionData(a);
 				break;
 			}
 		}
@@ -180,7 +180,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
 			ProtoWriter.WriteString(code, b);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)a, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
@@ -227,7 +227,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(debugTestStart3, b);
 					a = debugTestStart3;
 				}
-				b.AppendExtensionData((IExtensible)a);
+				b.AppendExtensionData(a);
 				break;
 			}
 		}
@@ -252,7 +252,7 @@ public sealed partial class MySerializer : TypeModel
 		long id = a.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt64(id, b);
-		ProtoWriter.AppendExtensionData((IExtensible)a, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	private static DebugTestStartResponse Read(DebugTestStartResponse a, ProtoReader b)
@@ -281,7 +281,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(debugTestStartResponse2, b);
 					a = debugTestStartResponse2;
 				}
-				b.AppendExtensionData((IExtensible)a);
+				b.AppendExtensionData(a);
 				break;
 			}
 		}
@@ -312,7 +312,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
 			ProtoWriter.WriteString(code, b);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)a, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
@@ -359,7 +359,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(debugTestSubscribe3, b);
 					a = debugTestSubscribe3;
 				}
-				b.AppendExtensionData((IExtensible)a);
+				b.AppendExtensionData(a);
 				break;
 			}
 		}
@@ -384,7 +384,7 @@ public sealed partial class MySerializer : TypeModel
 		long id = a.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt64(id, b);
-		ProtoWriter.AppendExtensionData((IExtensible)a, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	private static DebugTestSubscribeResponse Read(DebugTestSubscribeResponse a, ProtoReader b)
@@ -413,7 +413,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(debugTestSubscribeResponse2, b);
 					a = debugTestSubscribeResponse2;
 				}
-				b.AppendExtensionData((IExtensible)a);
+				b.AppendExtensionData(a);
 				break;
 			}
 		}
@@ -455,7 +455,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(10, WireType.String, b);
 			ProtoWriter.WriteString(transformation, b);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)a, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
@@ -530,7 +530,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(defencestructure5, b);
 					a = defencestructure5;
 				}
-				b.AppendExtensionData((IExtensible)a);
+				b.AppendExtensionData(a);
 				break;
 			}
 		}
@@ -555,7 +555,7 @@ public sealed partial class MySerializer : TypeModel
 		long missionid = a.missionid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		ProtoWriter.WriteInt64(missionid, b);
-		ProtoWriter.AppendExtensionData((IExtensible)a, b);
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 	/// <summary>
@@ -587,7 +587,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(delete_mission2, b);
 					a = delete_mission2;
 				}
-				b.AppendExtensionData((IExtensible)a);
+				b.AppendExtensionData(a);
 				break;
 			}
 		}

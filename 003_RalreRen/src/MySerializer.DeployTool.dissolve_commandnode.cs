@@ -35,7 +35,7 @@ public sealed partial class MySerializer : TypeModel
 								}
 								// Field numbers outside 1 to 5 are kept as extension data so they
 								// are written back out later.
-								reader.AppendExtensionData((IExtensible)object_);
+								reader.AppendExtensionData(object_);
 							}
 							else
 							{
@@ -132,7 +132,7 @@ public sealed partial class MySerializer : TypeModel
 		// Field 1 is always written, even when false, so the value is explicit on the wire.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(success, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static DeployToolResponse Read(DeployToolResponse object_, ProtoReader reader)
@@ -148,7 +148,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 					object_ = instance;
 				}
-				reader.AppendExtensionData((IExtensible)object_);
+				reader.AppendExtensionData(object_);
 				continue;
 			}
 			if (object_ == null)
@@ -180,7 +180,7 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(commandNodeWarInstanceId, writer);
 		// Fields kept as extension data on read are written after the known field.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static dissolve_commandnode Read(dissolve_commandnode object_, ProtoReader reader)
@@ -196,7 +196,7 @@ public sealed partial class MySerializer : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 					object_ = instance;
 				}
-				reader.AppendExtensionData((IExtensible)object_);
+				reader.AppendExtensionData(object_);
 				continue;
 			}
 			if (object_ == null)

@@ -79,7 +79,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		}
 		// Unknown fields captured by Read are re-emitted after the known ones, so they survive a
 		// read and write round trip.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// An existing obj is merged into: only fields present in the stream overwrite its values, and

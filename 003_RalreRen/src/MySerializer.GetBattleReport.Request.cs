@@ -26,7 +26,7 @@ public sealed partial class MySerializer : TypeModel
 				ProtoWriter.WriteInt64(item, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	private static RalreRen.GetBattleReportRequest Read(RalreRen.GetBattleReportRequest obj, ProtoReader reader)
@@ -66,7 +66,7 @@ public sealed partial class MySerializer : TypeModel
 			}
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new RalreRen.GetBattleReportRequest(), reader);
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}

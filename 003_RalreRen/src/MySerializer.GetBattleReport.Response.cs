@@ -44,6 +44,6 @@ public sealed partial class MySerializer : TypeModel {
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 }

@@ -16,7 +16,7 @@ public sealed partial class MySerializer : TypeModel
     ProtoWriter.WriteInt64(num, writer);
     // Unknown fields captured on read are re-emitted after the known ones, so a message passes
     // through without losing them.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static global::RalreRen.GetMissionListRequest Read(global::RalreRen.GetMissionListRequest obj, ProtoReader reader)
@@ -46,7 +46,7 @@ public sealed partial class MySerializer : TypeModel
           ProtoReader.NoteObject((object) missionListRequest, reader);
           obj = missionListRequest;
         }
-        reader.AppendExtensionData((IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     // An empty message still yields a non-null instance.
@@ -81,7 +81,7 @@ public sealed partial class MySerializer : TypeModel
         }
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static global::RalreRen.GetMissionListResponse Read(global::RalreRen.GetMissionListResponse obj, ProtoReader reader)
@@ -123,7 +123,7 @@ public sealed partial class MySerializer : TypeModel
           ProtoReader.NoteObject((object) missionListResponse, reader);
           obj = missionListResponse;
         }
-        reader.AppendExtensionData((IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -143,7 +143,7 @@ public sealed partial class MySerializer : TypeModel
     // This message uses field number 3; the peer's schema must use the same number.
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(num, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static global::RalreRen.GreenlightMissionRequest Read(global::RalreRen.GreenlightMissionRequest obj, ProtoReader reader)
@@ -171,7 +171,7 @@ public sealed partial class MySerializer : TypeModel
           ProtoReader.NoteObject((object) greenlightMissionRequest, reader);
           obj = greenlightMissionRequest;
         }
-        reader.AppendExtensionData((IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)

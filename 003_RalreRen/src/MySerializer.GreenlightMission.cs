@@ -21,6 +21,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
         }
         // Unknown extension data is written after field 2.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)response, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
     }
 }

@@ -7,13 +7,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// type must be exactly InviteToCompanyResponse. Even a subclass is rejected before anything is
     /// written.
     /// </summary>
-    private static void Write(global::RalreRen.InviteToCompanyResponse objectToWrite, ProtoBuf.ProtoWriter protoWriter)
+    private static void Write(global::RalreRen.InviteToCompanyResponse instance, ProtoBuf.ProtoWriter protoWriter)
     {
         // vm_instance.Type is RalreRen.InviteToCompanyResponse
-        if (objectToWrite.GetType() != typeof(global::RalreRen.InviteToCompanyResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.InviteToCompanyResponse), objectToWrite.GetType());
-        // The subtype check above throws on any other runtime type, so this cast is only reached
-        // for an exact InviteToCompanyResponse.
-        global::RalreRen.InviteToCompanyResponse instance = (global::RalreRen.InviteToCompanyResponse)objectToWrite;
+        if (instance.GetType() != typeof(global::RalreRen.InviteToCompanyResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.InviteToCompanyResponse), instance.GetType());
         // Holds the result so the switch and the default range test read one value. The enum field
         // is not read again partway through.
         global::RalreRen.ResponseCodes propVal;

@@ -31,6 +31,6 @@ ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt64(val2, dest);
 }
 }
-ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.AppendExtensionData(obj, dest);
 }
 }

@@ -18,7 +18,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 					RalreRen.LeaveCompanyResponse val3 = obj = new RalreRen.LeaveCompanyResponse();
 					ProtoBuf.ProtoReader.NoteObject(val3, source);
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -64,7 +64,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// Field 1 is always written, even when the id is zero.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(commandNodeWarInstanceId, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static RalreRen.LeaveSupplyQueueRequest Read(RalreRen.LeaveSupplyQueueRequest obj, ProtoBuf.ProtoReader source)
@@ -79,7 +79,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 					RalreRen.LeaveSupplyQueueRequest val3 = obj = new RalreRen.LeaveSupplyQueueRequest();
 					ProtoBuf.ProtoReader.NoteObject(val3, source);
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 			else
 			{

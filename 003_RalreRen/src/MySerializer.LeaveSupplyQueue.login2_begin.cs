@@ -1082,7 +1082,7 @@ public sealed partial class MySerializer : TypeModel {
         }
         // Extension data goes last, after the known fields. Fields this code does not know,
         // captured when the object was read, are re-emitted unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>

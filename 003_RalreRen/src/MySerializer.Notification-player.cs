@@ -754,7 +754,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
 			if(obj == null) { var tmp = new global::RalreRen.player(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 			// Unknown field numbers are kept as extension data instead of being dropped, so the
 			// writer can emit them again later.
-			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 			break;
 		}
 		}

@@ -132,7 +132,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoReader.NoteObject(obj11, reader);
 				obj = obj11;
 			}
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// An empty message, or a stream that ends at once, still yields a new default instance.
 		// Callers never get null back from this method.
@@ -169,7 +169,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		// Extension data goes last, after the known fields. It holds any unknown fields captured
 		// by Read.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads a stat requirement. Fields 4 to 6 map to members, and any other number goes to
@@ -216,7 +216,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoReader.NoteObject(obj5, reader);
 				obj = obj5;
 			}
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -328,7 +328,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 		// call ReadSingle to match.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Fixed32, writer);
 		global::ProtoBuf.ProtoWriter.WriteSingle(num11, writer);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads a matchmaking request. Fields 1 to 16 map to members, and unknown ones go to extension
@@ -567,7 +567,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoReader.NoteObject(obj18, reader);
 				obj = obj18;
 			}
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -624,7 +624,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 		long num11 = obj.missionPresetId;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num11, writer);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads queue info. Each case reads with the same width that Write uses for that field number.
@@ -750,7 +750,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoReader.NoteObject(obj13, reader);
 				obj = obj13;
 			}
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -791,7 +791,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.ProtoWriter.WriteString(value2, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads a membership item. Date strings are stored exactly as received, with no parsing.
@@ -867,7 +867,7 @@ sealed public partial class MySerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoReader.NoteObject(obj7, reader);
 				obj = obj7;
 			}
-			reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{

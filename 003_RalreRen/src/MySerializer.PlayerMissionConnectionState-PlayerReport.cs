@@ -38,7 +38,7 @@ private static void Write(RalreRen.PlayerMissionSession a, ProtoBuf.ProtoWriter 
 }
 // Extension data is appended last, so unknown fields captured on read are written back after the
 // known fields.
-long num10 = a.warId; ProtoBuf.ProtoWriter.WriteFieldHeader(15,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num10,b); int num11 = a.characterSpawned; ProtoBuf.ProtoWriter.WriteFieldHeader(16,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt32(num11,b); string str4 = a.metricsUserId; if(str4 != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(17,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str4,b);} long num12 = a.metricsSessionId; ProtoBuf.ProtoWriter.WriteFieldHeader(18,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num12,b); string str5 = a.metricsDeviceId; if(str5 != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(19,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str5,b);} string str6 = a.gameConnect; if(str6 != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(20,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str6,b);} ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a,b); }
+long num10 = a.warId; ProtoBuf.ProtoWriter.WriteFieldHeader(15,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num10,b); int num11 = a.characterSpawned; ProtoBuf.ProtoWriter.WriteFieldHeader(16,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt32(num11,b); string str4 = a.metricsUserId; if(str4 != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(17,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str4,b);} long num12 = a.metricsSessionId; ProtoBuf.ProtoWriter.WriteFieldHeader(18,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num12,b); string str5 = a.metricsDeviceId; if(str5 != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(19,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str5,b);} string str6 = a.gameConnect; if(str6 != null){   ProtoBuf.ProtoWriter.WriteFieldHeader(20,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str6,b);} ProtoBuf.ProtoWriter.AppendExtensionData(a,b); }
 /// <summary>
 /// The object is created on the first field seen, and NoteObject registers it with the reader
 /// before its fields are filled. The loop ends when ReadFieldHeader returns 0 at the end of the
@@ -74,7 +74,7 @@ a.connectionState=connectionState; break;
    case 20: if(a==null){ a=new RalreRen.PlayerMissionSession(); ProtoBuf.ProtoReader.NoteObject(a,b);} string text6 = b.ReadString(); if(text6!=null){   a.gameConnect=text6;} break;
    // Unrecognised field numbers, including 10, are stored as extension data so they survive a read
    // and write round trip.
-   default: if(a==null){ a=new RalreRen.PlayerMissionSession(); ProtoBuf.ProtoReader.NoteObject(a,b);} b.AppendExtensionData((ProtoBuf.IExtensible)a); break;
+   default: if(a==null){ a=new RalreRen.PlayerMissionSession(); ProtoBuf.ProtoReader.NoteObject(a,b);} b.AppendExtensionData(a); break;
 }
 }
 // An empty message still yields a new, registered instance with default values, never null.
@@ -83,7 +83,7 @@ if(a==null){ a=new RalreRen.PlayerMissionSession(); ProtoBuf.ProtoReader.NoteObj
 /// Every field of a referral is always written, including zeros, followed by any retained extension
 /// data.
 /// </summary>
-private static void Write(RalreRen.PlayerReferral a, ProtoBuf.ProtoWriter b){ if(a.GetType()!=typeof(RalreRen.PlayerReferral)) TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.PlayerReferral),a.GetType()); long num = a.id; ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num,b); long num2 = a.playerId; ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num2,b); long num3 = a.referredByPlayerId; ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num3,b); ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a,b); }
+private static void Write(RalreRen.PlayerReferral a, ProtoBuf.ProtoWriter b){ if(a.GetType()!=typeof(RalreRen.PlayerReferral)) TypeModel.ThrowUnexpectedSubtype(typeof(RalreRen.PlayerReferral),a.GetType()); long num = a.id; ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num,b); long num2 = a.playerId; ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num2,b); long num3 = a.referredByPlayerId; ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num3,b); ProtoBuf.ProtoWriter.AppendExtensionData(a,b); }
 /// <summary>
 /// The object is created lazily on the first field and registered with NoteObject. Unknown fields
 /// fall through to extension data.
@@ -91,7 +91,7 @@ private static void Write(RalreRen.PlayerReferral a, ProtoBuf.ProtoWriter b){ if
 private static RalreRen.PlayerReferral Read(RalreRen.PlayerReferral a, ProtoBuf.ProtoReader b){ int num; while((num = b.ReadFieldHeader())>0){   switch(num){   case 1: if(a==null){ a=new RalreRen.PlayerReferral(); ProtoBuf.ProtoReader.NoteObject(a,b);} a.id=b.ReadInt64(); break;
    case 2: if(a==null){ a=new RalreRen.PlayerReferral(); ProtoBuf.ProtoReader.NoteObject(a,b);} a.playerId=b.ReadInt64(); break;
    case 3: if(a==null){ a=new RalreRen.PlayerReferral(); ProtoBuf.ProtoReader.NoteObject(a,b);} a.referredByPlayerId=b.ReadInt64(); break;
-   default: if(a==null){ a=new RalreRen.PlayerReferral(); ProtoBuf.ProtoReader.NoteObject(a,b);} b.AppendExtensionData((ProtoBuf.IExtensible)a); break;
+   default: if(a==null){ a=new RalreRen.PlayerReferral(); ProtoBuf.ProtoReader.NoteObject(a,b);} b.AppendExtensionData(a); break;
 }
 }
 // If the stream had no fields, an empty referral is still returned.
@@ -121,7 +121,7 @@ string str = a.timestamp; if(str != null){   ProtoBuf.ProtoWriter.WriteFieldHead
 // actiongamesession is written only when nonzero and chatlogs only when non-null and non-empty, so
 // a reader that never sees fields 7 or 8 keeps whatever value the target object already held.
 // Unlike the other fields here, zero and "" are therefore not round-tripped explicitly.
-long num4 = a.actiongamesession; if(num4 != 0L){   ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num4,b);} string str2 = a.chatlogs; if(str2 != null){  if(!string.Equals(str2,"")){   ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str2,b);}} ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a,b); }
+long num4 = a.actiongamesession; if(num4 != 0L){   ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,b); ProtoBuf.ProtoWriter.WriteInt64(num4,b);} string str2 = a.chatlogs; if(str2 != null){  if(!string.Equals(str2,"")){   ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.String,b); ProtoBuf.ProtoWriter.WriteString(str2,b);}} ProtoBuf.ProtoWriter.AppendExtensionData(a,b); }
 private static RalreRen.PlayerReport Read(RalreRen.PlayerReport a, ProtoBuf.ProtoReader b){ int num; while((num = b.ReadFieldHeader())>0){   switch(num){   case 1: if(a==null){ a=new RalreRen.PlayerReport(); ProtoBuf.ProtoReader.NoteObject(a,b);} a.id=b.ReadInt64(); break;
    // The wire number is mapped back to the enum member by explicit cases rather than a cast, so a
    // value outside 1 to 4 throws instead of producing an undefined EPlayerReportStatus.
@@ -151,7 +151,7 @@ a.category=category; break;
    case 7: if(a==null){ a=new RalreRen.PlayerReport(); ProtoBuf.ProtoReader.NoteObject(a,b);} a.actiongamesession=b.ReadInt64(); break;
    case 8: if(a==null){ a=new RalreRen.PlayerReport(); ProtoBuf.ProtoReader.NoteObject(a,b);} string text2 = b.ReadString(); if(text2!=null){   a.chatlogs=text2;} break;
    // Unrecognised report fields are preserved as extension data and re-emitted by Write.
-   default: if(a==null){ a=new RalreRen.PlayerReport(); ProtoBuf.ProtoReader.NoteObject(a,b);} b.AppendExtensionData((ProtoBuf.IExtensible)a); break;
+   default: if(a==null){ a=new RalreRen.PlayerReport(); ProtoBuf.ProtoReader.NoteObject(a,b);} b.AppendExtensionData(a); break;
 }
 }
 // An empty message produces a default report rather than null.

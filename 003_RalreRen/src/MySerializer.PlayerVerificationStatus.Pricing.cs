@@ -338,12 +338,11 @@ public sealed partial class MySerializer : TypeModel
     /// </summary>
     private static void Write(Pricing obj, ProtoWriter dest)
     {
-        object value = obj;
         // Only the exact Pricing type is accepted here. A derived instance would lose its extra
         // members, so it is rejected with an exception rather than written partially.
-        if (value.GetType() != typeof(Pricing))
+        if (obj.GetType() != typeof(Pricing))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Pricing), value.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Pricing), obj.GetType());
         }
         // Field 1 is written every time, even when id is zero. A reader therefore always sees the
         // field, and a zero id still costs a header plus one varint byte.

@@ -814,7 +814,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
           {
             global::ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::RalreRen.QueryFactionsOnBattlefieldResponse()), source);
           }
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          source.AppendExtensionData(obj);
           break;
       }
     }
@@ -848,6 +848,6 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
     // This runs last, so extension fields read earlier from the wire are written back after field
     // 1. That keeps unknown data from the server intact across a decode and re-encode.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 }

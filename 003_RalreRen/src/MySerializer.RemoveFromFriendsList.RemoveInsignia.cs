@@ -23,7 +23,7 @@ switch (num)
 default:
 // An unknown field still forces the object into existence, so the unrecognised bytes have
 // somewhere to live and round-trip when the message is written again.
-if(obj== null){ obj = new RalreRen.RemoveFromFriendsListResponse(); ProtoReader.NoteObject(obj, source); }source.AppendExtensionData((IExtensible)obj);
+if(obj== null){ obj = new RalreRen.RemoveFromFriendsListResponse(); ProtoReader.NoteObject(obj, source); }source.AppendExtensionData(obj);
 break;
 case 2:
 // The result code travels as a plain varint int32; the switch below translates each wire number
@@ -316,7 +316,7 @@ long value3 = obj.insigniaId;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 // Extension data goes after the known field so unknown fields read earlier are echoed back
 // unchanged.
-ProtoWriter.WriteInt64(value3, dest);ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+ProtoWriter.WriteInt64(value3, dest);ProtoWriter.AppendExtensionData(obj, dest);
 }
 /// <summary>
 /// Reads a RemoveInsigniaRequest, mirroring Write: field 1 is the id, everything else is kept as
@@ -330,7 +330,7 @@ while ((num = source.ReadFieldHeader()) > 0)
 switch (num)
 {
 default:
-if(obj== null){ obj = new RalreRen.RemoveInsigniaRequest(); ProtoReader.NoteObject(obj, source); }source.AppendExtensionData((IExtensible)obj);
+if(obj== null){ obj = new RalreRen.RemoveInsigniaRequest(); ProtoReader.NoteObject(obj, source); }source.AppendExtensionData(obj);
 break;
 case 1:
 // A repeated field 1 overwrites the earlier value, so the last id on the wire is the one kept.

@@ -257,6 +257,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.ThrowEnumException(b, c);
                 break;
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 }

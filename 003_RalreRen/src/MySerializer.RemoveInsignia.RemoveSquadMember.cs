@@ -42,7 +42,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         
         // Goes after the known fields so that unknown fields kept from an earlier read are sent
         // again.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -97,7 +97,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (obj == null) { var created = new RalreRen.RemoveInsigniaResponse(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                 }
                 break;
             }
@@ -183,7 +183,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // Plain varint int64: 300 takes 2 bytes, but any negative id such as -1 takes 10.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(sessionId, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static RalreRen.RemoveSquadMemberRequest Read(RalreRen.RemoveSquadMemberRequest obj, ProtoBuf.ProtoReader reader)
@@ -205,7 +205,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 default:
                 {
                     if (obj == null) { var created = new RalreRen.RemoveSquadMemberRequest(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                 }
                 break;
             }

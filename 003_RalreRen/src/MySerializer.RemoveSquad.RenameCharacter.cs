@@ -11,7 +11,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(rawCode, dest);
         else
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static RalreRen.RemoveSquadResponse Read(RalreRen.RemoveSquadResponse value, ProtoBuf.ProtoReader source)
     {
@@ -47,7 +47,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Unknown field numbers are kept as extension data rather than skipped, so
                     // they are written back out when the message is re-serialized.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -86,6 +86,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         tmp3 = (long)value.discountId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

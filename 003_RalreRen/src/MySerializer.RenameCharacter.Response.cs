@@ -21,6 +21,6 @@ public sealed partial class MySerializer : TypeModel
             ProtoWriter.ThrowEnumException(writer, result);
         }
         // Unknown fields kept on the message are written back after field 1.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)response, writer);
+        ProtoWriter.AppendExtensionData(response, writer);
     }
 }

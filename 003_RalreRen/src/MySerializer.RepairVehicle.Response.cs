@@ -815,7 +815,7 @@ public sealed partial class MySerializer : TypeModel
                     obj.response = (global::RalreRen.ResponseCodes)val;
                     break;
                 default:
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }

@@ -257,6 +257,6 @@ public sealed partial class MySerializer : TypeModel
 		default: ProtoWriter.ThrowEnumException(dest, tmp); break;
 	}
 
-	ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+	ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

@@ -37,7 +37,7 @@ public sealed partial class MySerializer : TypeModel
         default:
           if(instance == null) { instance = new global::RalreRen.RepairWeaponAmmoRequest(); ProtoReader.NoteObject(instance, source); }
           // Unknown field numbers are kept as extension data instead of being dropped.
-          source.AppendExtensionData((IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
       }
     }

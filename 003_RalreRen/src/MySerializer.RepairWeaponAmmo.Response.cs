@@ -777,7 +777,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 		// Extension data goes after field 1, so fields the message picked up but this type does
 		// not declare are written back unchanged. Leaving this call out would drop them when the
 		// message is written again.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 	/// <summary>
 	/// Reads field 1 as the response code; only the codes the writer above maps are accepted.
@@ -798,7 +798,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 				message.response = (global::RalreRen.ResponseCodes) value;
 			}
 			else
-				reader.AppendExtensionData((ProtoBuf.IExtensible) message);
+				reader.AppendExtensionData(message);
 		}
 		if ((object) message == null)
 			ProtoBuf.ProtoReader.NoteObject(message = new global::RalreRen.RepairWeaponAmmoResponse(), reader);

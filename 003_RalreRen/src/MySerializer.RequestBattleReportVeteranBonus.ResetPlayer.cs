@@ -212,7 +212,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                     // AppendExtensionData on write.
                     default:
                         if (instance == null) {instance = new global::RalreRen.RequestBattleReportVeteranBonusResponse();global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }
@@ -264,7 +264,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
                         instance.dummy = tmp;continue;
                     default:
                         if (instance == null) {instance = new global::RalreRen.ResetPlayerRequest();global::ProtoBuf.ProtoReader.NoteObject(instance, source);}
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }

@@ -252,6 +252,6 @@ public sealed partial class MySerializer : TypeModel {
             case (RalreRen.ResponseCodes)267: ProtoWriter.WriteInt32((int)267, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, (object)val1); break;
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

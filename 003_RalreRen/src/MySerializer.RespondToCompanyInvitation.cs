@@ -1260,6 +1260,6 @@ value = obj.result;
         }
         // Unknown fields kept from an earlier read through the extension object are written after
         // field 1. Without this call they would be dropped on a round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -1035,7 +1035,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
         }
         // Unknown fields kept from an earlier read are appended after the known fields. A message
         // from a newer peer therefore goes out again with its extra fields intact.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a resupply request. When obj is null a new instance is created, and when it is not
@@ -1061,7 +1061,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject((object)newRequest, reader);
                         obj = newRequest;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
                 case 1: {

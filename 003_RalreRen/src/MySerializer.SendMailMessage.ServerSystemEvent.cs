@@ -1029,7 +1029,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
         // Unknown fields are copied into the object's extension store, which requires
         // SendMailMessageResponse to implement IExtensible. Unknown fields are not rejected, which
         // keeps newer messages with extra fields readable.
-        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+        source.AppendExtensionData(obj);
       }
     }
     // This is reached when the stream held no fields at all. It makes the method always return an
@@ -1086,7 +1086,7 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel {
     // Extension data goes after the known fields, so fields that were read but not recognised
     // round-trip unchanged. Field numbers 1 to 5 in that data would be written a second time, and
     // protobuf readers take the last value for a repeated scalar field.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
 }

@@ -44,7 +44,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.ServerSystemEvent(), source);
                     // Unknown field numbers are stored as extension data on the object instead of
                     // being dropped, so a later Write can pass them on.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.ServerSystemEvent(), source);
@@ -68,7 +68,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         // Unknown fields kept on read go out last, after the known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static RalreRen.set_combatbadge_request Read(RalreRen.set_combatbadge_request obj, ProtoBuf.ProtoReader source)
@@ -95,7 +95,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.set_combatbadge_request(), source);
                     // Any field other than 1 to 3 is kept as extension data.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new RalreRen.set_combatbadge_request(), source);

@@ -360,6 +360,6 @@ private static void Write(global::RalreRen.SetMessageRecipientsDeletedRequest in
     // Extension data kept from an earlier read is appended after the known fields. This lets
     // unknown fields pass through a read and write unchanged, though it requires the request type
     // to implement IExtensible.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 }

@@ -46,7 +46,7 @@ public sealed partial class MySerializer : TypeModel
 
                 // Unknown fields are kept on the object so they survive a later write rather than
                 // being dropped.
-                reader.AppendExtensionData((IExtensible)(object)obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
             }
@@ -96,7 +96,7 @@ public sealed partial class MySerializer : TypeModel
         // isRead is always written, even when false.
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isRead, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static RalreRen.SetMessageRecipientsReadRequest Read(RalreRen.SetMessageRecipientsReadRequest obj, ProtoReader reader)
@@ -138,7 +138,7 @@ public sealed partial class MySerializer : TypeModel
                     obj.isRead = reader.ReadBoolean();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)(object)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }

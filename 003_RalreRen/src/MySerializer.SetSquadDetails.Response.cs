@@ -18,7 +18,7 @@ if((number >= 0 && number <= 116) || (number >= 121 && number <= 126) || (number
  ProtoWriter.WriteInt32(number, writer);
 else
  ProtoWriter.ThrowEnumException(writer, (object)code);
-global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 }
 
 }

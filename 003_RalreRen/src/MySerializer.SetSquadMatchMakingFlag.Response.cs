@@ -768,6 +768,6 @@ public sealed partial class MySerializer : TypeModel
         }
         // Extension data is written last, so any unknown fields kept from an earlier read follow
         // field 1 in the output. This lets them pass through a read and write unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible)typedArg, dest);
+        ProtoWriter.AppendExtensionData(typedArg, dest);
     }
 }

@@ -9,7 +9,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             // instance at the end; NoteObject registers it with the reader before any nested data
             // is read.
             if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.SetUniformVariantResponse(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
         }
         else
         {
@@ -40,7 +40,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(x9, dest);
         // Unknown fields kept during reading are written back after the known ones, so they
         // survive a round trip.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     static global::RalreRen.SetVehicleAmmoAutoRepairRequest Read(global::RalreRen.SetVehicleAmmoAutoRepairRequest obj, ProtoBuf.ProtoReader source)
     {
@@ -50,7 +50,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             {
                 default:
                     if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.SetVehicleAmmoAutoRepairRequest(), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::RalreRen.SetVehicleAmmoAutoRepairRequest(), source);

@@ -248,6 +248,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			case RalreRen.ResponseCodes.steam_call_failed: ProtoBuf.ProtoWriter.WriteInt32((int)266, writer); break;
 			case RalreRen.ResponseCodes.equipment_slot_only_for_premium_members: ProtoBuf.ProtoWriter.WriteInt32((int)267, writer); break;
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, code); break; }
-		ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(value)), writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 }

@@ -250,6 +250,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             case (global::RalreRen.ResponseCodes) 267: ProtoWriter.WriteInt32(267, b); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)d); break;
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 }

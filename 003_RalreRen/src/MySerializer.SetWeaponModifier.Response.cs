@@ -25,6 +25,6 @@
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, response);
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
     }

@@ -78,12 +78,11 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::RalreRen.SquadSession a, global::ProtoBuf.ProtoWriter b)
     {
-        object obj = a;
         // Only the exact SquadSession type is accepted. A derived instance throws rather than
         // being written as its base type and silently dropping its extra state.
-        if (obj.GetType() != typeof(global::RalreRen.SquadSession))
+        if (a.GetType() != typeof(global::RalreRen.SquadSession))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SquadSession), obj.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SquadSession), a.GetType());
         }
         long val = a.id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -601,10 +600,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::RalreRen.StartLogin a, global::ProtoBuf.ProtoWriter b)
     {
-        object obj = a;
-        if (obj.GetType() != typeof(global::RalreRen.StartLogin))
+        if (a.GetType() != typeof(global::RalreRen.StartLogin))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.StartLogin), obj.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.StartLogin), a.GetType());
         }
         int num = a.dummy;
         if (num != 0)
@@ -655,10 +653,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::RalreRen.StatElement a, global::ProtoBuf.ProtoWriter b)
     {
-        object obj = a;
-        if (obj.GetType() != typeof(global::RalreRen.StatElement))
+        if (a.GetType() != typeof(global::RalreRen.StatElement))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.StatElement), obj.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.StatElement), a.GetType());
         }
         // Skipping a null statType means a merging Read keeps the target's previous statType.
         if (a.statType != null)
@@ -760,10 +757,9 @@ public sealed partial class MySerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::RalreRen.SteamFinalizeTransactionRequest a, global::ProtoBuf.ProtoWriter b)
     {
-        object obj = a;
-        if (obj.GetType() != typeof(global::RalreRen.SteamFinalizeTransactionRequest))
+        if (a.GetType() != typeof(global::RalreRen.SteamFinalizeTransactionRequest))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SteamFinalizeTransactionRequest), obj.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RalreRen.SteamFinalizeTransactionRequest), a.GetType());
         }
         long val = a.orderId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);

@@ -14,6 +14,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 		} else {
 			ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 }

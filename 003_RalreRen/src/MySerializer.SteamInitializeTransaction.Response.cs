@@ -259,6 +259,6 @@ public sealed partial class MySerializer : TypeModel
         long orderId = message.orderId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(orderId, writer);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 }

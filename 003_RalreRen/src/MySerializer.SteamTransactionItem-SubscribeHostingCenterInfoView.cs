@@ -156,7 +156,7 @@ public sealed partial class MySerializer : TypeModel {
 		}
 		// Unknown fields captured during Read are appended last, after the known fields. This
 		// keeps them in the output even though their position is not preserved.
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -283,7 +283,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
 			ProtoWriter.WriteString(sval, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -457,7 +457,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
 			ProtoWriter.WriteString(sval, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -610,7 +610,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	/// <summary>
@@ -663,7 +663,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static global::RalreRen.subscribechatview Read(global::RalreRen.subscribechatview instance, global::ProtoBuf.ProtoReader source)
@@ -709,7 +709,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static global::RalreRen.subscribecommandnodeview Read(global::RalreRen.subscribecommandnodeview instance, global::ProtoBuf.ProtoReader source)
@@ -754,7 +754,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static global::RalreRen.subscribefriendview Read(global::RalreRen.subscribefriendview instance, global::ProtoBuf.ProtoReader source)
@@ -801,7 +801,7 @@ public sealed partial class MySerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static global::RalreRen.SubscribeHostingCenterInfoView Read(global::RalreRen.SubscribeHostingCenterInfoView instance, global::ProtoBuf.ProtoReader source)

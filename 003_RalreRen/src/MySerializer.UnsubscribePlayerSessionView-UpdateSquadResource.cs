@@ -72,7 +72,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt32(value, writer);
         }
         // The unknown fields captured during Read are written back here after the known ones.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	private static RalreRen.unsubscribeplayerview Read(RalreRen.unsubscribeplayerview instance, ProtoBuf.ProtoReader reader)
 	{
@@ -119,7 +119,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	private static RalreRen.unsubscriberesourceview Read(RalreRen.unsubscriberesourceview instance, ProtoBuf.ProtoReader reader)
 	{
@@ -170,7 +170,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(text, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	private static RalreRen.unsubscriberesponse Read(RalreRen.unsubscriberesponse instance, ProtoBuf.ProtoReader reader)
 	{
@@ -220,7 +220,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	private static RalreRen.UnsubscribeShopView Read(RalreRen.UnsubscribeShopView instance, ProtoBuf.ProtoReader reader)
 	{
@@ -265,7 +265,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	private static RalreRen.unsubscribesoldierview Read(RalreRen.unsubscribesoldierview instance, ProtoBuf.ProtoReader reader)
 	{
@@ -310,7 +310,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	private static RalreRen.unsubscribetestview Read(RalreRen.unsubscribetestview instance, ProtoBuf.ProtoReader reader)
 	{
@@ -355,7 +355,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	private static RalreRen.unsubscribewarmaplightview Read(RalreRen.unsubscribewarmaplightview instance, ProtoBuf.ProtoReader reader)
 	{
@@ -400,7 +400,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	private static RalreRen.unsubscribewarmapview Read(RalreRen.unsubscribewarmapview instance, ProtoBuf.ProtoReader reader)
 	{
@@ -464,7 +464,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.EndSubItem(subItemToken, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	/// <summary>
 	/// Reads an UpdateSquadResourceRequest. A field 1 that appears more than once keeps the last
@@ -551,7 +551,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         long pricingId = instance.resourcePricingId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(pricingId, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 	/// <summary>
 	/// Reads one purchase entry inside the bounds set by the caller's StartSubItem. A missing id

@@ -35,7 +35,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject((object) (obj = new RalreRen.ViewHandlerPulse()), reader);
           // Fields this reader does not know are stored on the object instead of skipped, so
           // writing it back reproduces them.
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -170,7 +170,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     }
     // Unknown fields kept by the reader are written after the known ones, so a message passes
     // through this code without losing data it does not understand.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -263,7 +263,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         default:
           if (obj == null)
             ProtoBuf.ProtoReader.NoteObject((object) (obj = new RalreRen.VoucherPackInfo()), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -285,7 +285,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     long objectId = obj.objectId;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(objectId, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static RalreRen.VoucherPackItem Read(RalreRen.VoucherPackItem obj, ProtoBuf.ProtoReader reader)
@@ -314,7 +314,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         default:
           if (obj == null)
             ProtoBuf.ProtoReader.NoteObject((object) (obj = new RalreRen.VoucherPackItem()), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -339,7 +339,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(name, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static RalreRen.VoucherPackName Read(RalreRen.VoucherPackName obj, ProtoBuf.ProtoReader reader)
@@ -372,7 +372,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         default:
           if (obj == null)
             ProtoBuf.ProtoReader.NoteObject((object) (obj = new RalreRen.VoucherPackName()), reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -536,6 +536,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     uint moraleSurrenderLimit = obj.moraleSurrenderLimit;
     ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteUInt32(moraleSurrenderLimit, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

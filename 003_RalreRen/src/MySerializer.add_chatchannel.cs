@@ -14,6 +14,6 @@ public sealed partial class MySerializer : TypeModel {
 		} else {
 			ProtoBuf.ProtoWriter.ThrowEnumException((b), (object)v);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, (b));
+		ProtoBuf.ProtoWriter.AppendExtensionData(a, (b));
 	}
 }

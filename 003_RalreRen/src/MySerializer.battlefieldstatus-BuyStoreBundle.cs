@@ -39,7 +39,7 @@ public sealed partial class MySerializer : TypeModel
                 default:
                     // An unknown field number is stored on the object as extension data, which
                     // lets a newer sender's fields survive a read and a later write.
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -84,7 +84,7 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteInt32(val2, dest);
         // Extension data kept from an earlier read is written after the known fields, so fields
         // this code does not know are sent on unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     static RalreRen.BattleReward Read(RalreRen.BattleReward obj, ProtoReader reader)
     {
@@ -122,7 +122,7 @@ public sealed partial class MySerializer : TypeModel
                     obj.killCount = reader.ReadInt32();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -151,7 +151,7 @@ public sealed partial class MySerializer : TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val, dest);
         // Unknown fields that came in with this request are passed on unchanged after field 4.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     static RalreRen.BuyStoreBundleRequest Read(RalreRen.BuyStoreBundleRequest obj, ProtoReader reader)
     {
@@ -178,7 +178,7 @@ public sealed partial class MySerializer : TypeModel
                     obj.characterId = reader.ReadInt64();
                     break;
                 default:
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }

@@ -49,7 +49,7 @@ public sealed partial class MySerializer : TypeModel
 		// Unknown fields that came in with this object are written back after the known ones. This
 		// is what lets data from a newer schema survive a round trip. It must stay last so that
 		// known field numbers keep their place.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -147,7 +147,7 @@ public sealed partial class MySerializer : TypeModel
 				ProtoReader.NoteObject(instance, reader);
 				obj = instance;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// An empty message still yields a new default instance rather than null.
 		if (obj == null)
@@ -217,7 +217,7 @@ public sealed partial class MySerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		// The bool is encoded as a varint 0 or 1 under field 11.
 		ProtoWriter.WriteBoolean(suppliedOnCreation, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -374,7 +374,7 @@ public sealed partial class MySerializer : TypeModel
 				ProtoReader.NoteObject(instance, reader);
 				obj = instance;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -395,7 +395,7 @@ public sealed partial class MySerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(CommandNodeInfo), ((object)obj).GetType());
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -413,7 +413,7 @@ public sealed partial class MySerializer : TypeModel
 				ProtoReader.NoteObject(instance, reader);
 				obj = instance;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// With no fields at all, a CommandNodeInfo is still returned, never null.
 		if (obj == null)
@@ -482,7 +482,7 @@ public sealed partial class MySerializer : TypeModel
 		float moraleGainModifier = obj.moraleGainModifier;
 		ProtoWriter.WriteFieldHeader(14, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(moraleGainModifier, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -670,7 +670,7 @@ public sealed partial class MySerializer : TypeModel
 				ProtoReader.NoteObject(instance, reader);
 				obj = instance;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -709,7 +709,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 			ProtoWriter.WriteString(moraleStartTimeStamp, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -790,7 +790,7 @@ public sealed partial class MySerializer : TypeModel
 				ProtoReader.NoteObject(instance, reader);
 				obj = instance;
 			}
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -832,7 +832,7 @@ public sealed partial class MySerializer : TypeModel
 		uint moraleSurrenderLimit = obj.moraleSurrenderLimit;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteUInt32(moraleSurrenderLimit, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -936,7 +936,7 @@ public sealed partial class MySerializer : TypeModel
 			}
 			// Fields 8 and up, or any number not listed above, are kept so that a later Write
 			// returns them unchanged.
-			reader.AppendExtensionData((IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{

@@ -256,6 +256,6 @@ public sealed partial class MySerializer : TypeModel {
             case ResponseCodes.equipment_slot_only_for_premium_members: ProtoBuf.ProtoWriter.WriteInt32((int) 267, b); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(b, _response); break;
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 }

@@ -68,7 +68,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                             ProtoReader.NoteObject(tmp, source);
                             instance = tmp;
                         }
-                        source.AppendExtensionData((IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         continue;
                     }
             }
@@ -93,7 +93,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // warId is always written, even when it is zero, as a varint under field 1.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(local1, dest);
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static RalreRen.JoinFactionBonusOfferRequest Read(RalreRen.JoinFactionBonusOfferRequest instance, ProtoReader source)
@@ -120,7 +120,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(tmp, source);
                         instance = tmp;
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }

@@ -7,13 +7,10 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(RalreRen.login2_challenge a, ProtoBuf.ProtoWriter b) 
     {
-        // The instance is boxed to object so that GetType reports the runtime type for the
-        // exact-type check below.
-        object obj = (object) a;
         // Only the exact type is accepted. A subclass instance is rejected here, before any bytes
         // are written, so its extra members are never serialized under this message's layout.
-        if ((object) obj.GetType() != (object) typeof (RalreRen.login2_challenge))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (RalreRen.login2_challenge), obj.GetType());
+        if ((object) a.GetType() != (object) typeof (RalreRen.login2_challenge))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (RalreRen.login2_challenge), a.GetType());
         string index1 = a.salt;
         // A null string is left out entirely rather than written as empty. An empty string is
         // still written, as a zero-length field 1; the same rule holds for fields 2 and 3.
@@ -811,6 +808,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         }
         // Extension data is appended after every known field, so any extra data kept on the
         // message goes out exactly as held and always follows field 7.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 }

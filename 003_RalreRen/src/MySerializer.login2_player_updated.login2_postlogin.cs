@@ -40,7 +40,7 @@ public sealed partial class MySerializer : TypeModel
 						obj = (login2_player_updated)obj2;
 					}
 					// Unknown field numbers are kept so that Write can emit them again.
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -69,7 +69,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteString(s, dest);
 		}
 		// Extension data goes after field 1, carrying fields this model does not know.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Same merge rules as the gamertag reader, with msg as field 1.
@@ -102,7 +102,7 @@ public sealed partial class MySerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = (login2_player_updated_response)obj2;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -130,7 +130,7 @@ public sealed partial class MySerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(s, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static login2_postlogin Read(login2_postlogin obj, ProtoBuf.ProtoReader source)
 	{
@@ -160,7 +160,7 @@ public sealed partial class MySerializer : TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						obj = (login2_postlogin)obj2;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 					break;
 				}
 			}

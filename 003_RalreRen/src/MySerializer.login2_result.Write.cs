@@ -54,6 +54,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
             Write(currentPlayer, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 }

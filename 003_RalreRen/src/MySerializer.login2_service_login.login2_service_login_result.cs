@@ -28,7 +28,7 @@ public sealed partial class MySerializer : TypeModel {
 		}
 		// Unknown fields kept from an earlier read are written after the known ones, so they
 		// survive a round trip.
-		ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static RalreRen.login2_service_login Read(RalreRen.login2_service_login obj, ProtoReader reader) {
 		int field;
@@ -64,7 +64,7 @@ public sealed partial class MySerializer : TypeModel {
 				}
 				continue;
 			}
-			reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)));
+			reader.AppendExtensionData(obj);
 		}
 		// With empty input the loop never runs, and this still returns an empty object rather than
 		// null.
@@ -96,7 +96,7 @@ public sealed partial class MySerializer : TypeModel {
 		long factionTemplate = obj.faction_template;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(factionTemplate, writer);
-		ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static RalreRen.login2_service_login_result Read(RalreRen.login2_service_login_result obj, ProtoReader reader) {
 		int field;
@@ -133,7 +133,7 @@ public sealed partial class MySerializer : TypeModel {
 				obj.faction_template = number;
 				continue;
 			}
-			reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)));
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null) {
 			global::RalreRen.login2_service_login_result instance;

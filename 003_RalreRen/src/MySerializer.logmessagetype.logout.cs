@@ -64,7 +64,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
         // A zero value is omitted: a missing field 1 reads back as the default zero, so the round
         // trip still holds.
         if ((int)a.dummy != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b); global::ProtoBuf.ProtoWriter.WriteInt32((int)a.dummy, b); }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static RalreRen.logout Read(RalreRen.logout a, ProtoBuf.ProtoReader b)
@@ -79,7 +79,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
 
                 // Unrecognised fields are kept as extension data, so a message from a peer with
                 // more fields can be written back out with those fields intact.
-                default: if (a == null) { global::RalreRen.logout __a = new global::RalreRen.logout(); global::ProtoBuf.ProtoReader.NoteObject(__a, b); a = __a; } b.AppendExtensionData((global::ProtoBuf.IExtensible)a); break;
+                default: if (a == null) { global::RalreRen.logout __a = new global::RalreRen.logout(); global::ProtoBuf.ProtoReader.NoteObject(__a, b); a = __a; } b.AppendExtensionData(a); break;
 
             }
         // An empty message has no fields, so the object is still created here; a caller never gets

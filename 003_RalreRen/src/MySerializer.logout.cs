@@ -24,6 +24,6 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
         }
         // Unknown fields kept on the message are copied back after field 1.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)response, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
     }
 }

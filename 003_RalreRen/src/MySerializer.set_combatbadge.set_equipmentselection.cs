@@ -847,6 +847,6 @@ public sealed partial class MySerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         // Extension data goes last, after the known fields. Unknown fields captured when an object
         // was read are written back out unchanged, so other readers of the message still see them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

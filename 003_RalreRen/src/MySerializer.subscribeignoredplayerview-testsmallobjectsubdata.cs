@@ -60,7 +60,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -112,7 +112,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -159,7 +159,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -206,7 +206,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -253,7 +253,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -300,7 +300,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -347,7 +347,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -394,7 +394,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -441,7 +441,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -488,7 +488,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -535,7 +535,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -582,7 +582,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -694,7 +694,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -787,7 +787,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }
@@ -913,7 +913,7 @@ public sealed partial class MySerializer : TypeModel
               ProtoReader.NoteObject(( object ) instance, b);
               a = instance;
             }
-            b.AppendExtensionData(( IExtensible ) a);
+            b.AppendExtensionData(a);
             continue;
         }
       }

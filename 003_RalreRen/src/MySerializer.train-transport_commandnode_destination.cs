@@ -26,7 +26,7 @@ string val2;
 }
  // Unknown fields captured on read are appended after the known ones, so a message round-trips
  // through this code without losing fields it does not recognise.
- ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+ ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static  RalreRen.train Read(RalreRen.train obj, ProtoBuf.ProtoReader source)
 {
@@ -67,7 +67,7 @@ continue;default:
 if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new RalreRen.train ()), source);
  // Any field number not handled above is kept as extension data instead of being skipped, which is
  // what lets the writer emit it again.
- source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+ source.AppendExtensionData(obj);
 continue;}
 // An empty message still yields a new instance with default values, so callers never get null
 // back.
@@ -111,7 +111,7 @@ bool val4;
  ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, ProtoBuf.WireType.Variant, dest);
  ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
 }
- ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+ ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static  RalreRen.transport_commandnode Read(RalreRen.transport_commandnode obj, ProtoBuf.ProtoReader source)
 {
@@ -161,7 +161,7 @@ bool val4;
 }
 continue;default:
 if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new RalreRen.transport_commandnode ()), source);
- source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+ source.AppendExtensionData(obj);
 continue;}
 if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new RalreRen.transport_commandnode ()), source);
  return obj;
@@ -213,7 +213,7 @@ float val8;
  val8 = obj.beginPosition;
  ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, ProtoBuf.WireType.Fixed32, dest);
  ProtoBuf.ProtoWriter.WriteSingle(val8, dest);
- ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+ ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 private static  RalreRen.transport_commandnode_destination Read(RalreRen.transport_commandnode_destination obj, ProtoBuf.ProtoReader source)
 {
@@ -296,7 +296,7 @@ float val8;
 }
 continue;default:
 if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new RalreRen.transport_commandnode_destination ()), source);
- source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+ source.AppendExtensionData(obj);
 continue;}
 if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new RalreRen.transport_commandnode_destination ()), source);
  return obj;

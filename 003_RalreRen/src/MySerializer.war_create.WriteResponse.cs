@@ -30,6 +30,6 @@ static void Write(RalreRen.war_create_response instance, ProtoWriter dest)
 			ProtoWriter.ThrowEnumException(dest, __enm_0);
 		}
 	// Unknown fields kept from reading are written back after field 1.
-	ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+	ProtoWriter.AppendExtensionData(instance, dest);
 }
 }

@@ -234,7 +234,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				// skipped. Write appends them back, so they survive a read-then-write round trip.
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::RalreRen.weapontemplatelayout(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -267,7 +267,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			long __fld_weaponVariantTemplateId = obj.weaponVariantTemplateId;
 					ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 					ProtoWriter.WriteInt64(__fld_weaponVariantTemplateId, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Same merge rules as the layout reader: missing fields keep their prior values, and unknown
@@ -312,7 +312,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::RalreRen.WeaponVariant(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -331,7 +331,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(__fld_dummy, dest);
 			}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// The single mapped field is 1. Any other number is kept as extension data.
@@ -351,7 +351,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::netsysmessages.GetHandlerTypes(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -367,7 +367,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			int __fld_value = obj.value;
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(__fld_value, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::netsysmessages.keepalive Read(global::netsysmessages.keepalive obj, ProtoReader source)
 	{
@@ -384,7 +384,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::netsysmessages.keepalive(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -399,7 +399,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			int __fld_value = obj.value;
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(__fld_value, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::netsysmessages.keepaliverequest Read(global::netsysmessages.keepaliverequest obj, ProtoReader source)
 	{
@@ -416,7 +416,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::netsysmessages.keepaliverequest(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -431,7 +431,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 			int __fld_value = obj.value;
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(__fld_value, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::netsysmessages.keepaliveresponse Read(global::netsysmessages.keepaliveresponse obj, ProtoReader source)
 	{
@@ -448,7 +448,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::netsysmessages.keepaliveresponse(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -466,7 +466,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(__fld_dummy, dest);
 			}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::netsysmessages.KeyValueSyncCmd_GetVersion Read(global::netsysmessages.KeyValueSyncCmd_GetVersion obj, ProtoReader source)
 	{
@@ -483,7 +483,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::netsysmessages.KeyValueSyncCmd_GetVersion(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -502,7 +502,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteUInt64(__fld_version, dest);
 			}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::netsysmessages.KeyValueSyncCmd_GetVersionResponse Read(global::netsysmessages.KeyValueSyncCmd_GetVersionResponse obj, ProtoReader source)
 	{
@@ -521,7 +521,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::netsysmessages.KeyValueSyncCmd_GetVersionResponse(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -534,7 +534,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 		// This type has no mapped fields. Its encoding consists only of whatever extension data it
 		// carries, and is empty otherwise.
 		if ((object)obj.GetType() != (object)typeof(global::netsysmessages.KeyValueSyncCmd_RequestSync)) ThrowUnexpectedSubtype(typeof(global::netsysmessages.KeyValueSyncCmd_RequestSync), ((object)obj).GetType());
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::netsysmessages.KeyValueSyncCmd_RequestSync Read(global::netsysmessages.KeyValueSyncCmd_RequestSync obj, ProtoReader source)
 	{
@@ -547,7 +547,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				// to be written back unchanged by Write.
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::netsysmessages.KeyValueSyncCmd_RequestSync(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
@@ -565,7 +565,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(__fld_dummy, dest);
 			}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::netsysmessages.KeyValueSyncCmd_RequestSyncResponse Read(global::netsysmessages.KeyValueSyncCmd_RequestSyncResponse obj, ProtoReader source)
 	{
@@ -582,7 +582,7 @@ public sealed partial class MySerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 				default: {
 					if (obj==null) {ProtoReader.NoteObject(obj = new global::netsysmessages.KeyValueSyncCmd_RequestSyncResponse(), source);}
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				continue;
 			}
