@@ -121,8 +121,8 @@ namespace RalreRen
 
         /// <summary>
         /// The order matters: the node is looked up in ItemsDict before being removed from it last.
-        /// The grouped-dictionary branch reads ItemsDict[idToDelete], and that read throws if the
-        /// id is in mapEntityTypeForCommandNode but missing from ItemsDict.
+        /// The grouped-dictionary branch reads mapEntityForCommandNode[idToDelete], and that read
+        /// throws if the id is in mapEntityTypeForCommandNode but missing from mapEntityForCommandNode.
         /// </summary>
         public void Remove(long idToDelete)
         {
@@ -151,15 +151,14 @@ namespace RalreRen
             {
                 if (mapEntityTypeForCommandNode.ContainsKey(idToDelete))
                 {
-                    // The key comes from the node's current mapEntityId, not from
-                    // mapEntityForCommandNode. After UpdateMapEntityIdForCommandNode, the two can
-                    // differ, and the removal then targets the wrong group.
-                    long key = ItemsDict[idToDelete].mapEntityId;
+                    // The key comes from mapEntityForCommandNode, the group the node was last
+                    // filed under, not from the node's current mapEntityId.
+                    long key = mapEntityForCommandNode[idToDelete];
                     ConcurrentDictionary<long, CommandNodeInfo> dictResult;
                     switch (mapEntityTypeForCommandNode[idToDelete])
                     {
                         //battlefield
-                        case 1:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                             ByBattleField.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -174,7 +173,7 @@ namespace RalreRen
                             }
                             break;
                         //access point
-                        case 2:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                             ByAccessPoint.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -187,7 +186,7 @@ namespace RalreRen
                             }
                             break;
                         //supply line
-                        case 3:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                             BySupplyLine.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -262,7 +261,7 @@ namespace RalreRen
                     switch (mapEntityTypeForCommandNode[commandNodeInfo.commandNodeWarInstanceId])
                     {
                         //battlefield
-                        case 1:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                             ByBattleField.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -275,7 +274,7 @@ namespace RalreRen
                             }
                             break;
                         //access point
-                        case 2:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                             ByAccessPoint.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -288,7 +287,7 @@ namespace RalreRen
                             }
                             break;
                         //supply line
-                        case 3:
+                        case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                             BySupplyLine.TryGetValue(key, out dictResult);
                             if (dictResult != null)
                             {
@@ -322,7 +321,7 @@ namespace RalreRen
                 switch (commandNodeInfo.mapEntityTypeId)
                 {
                     //battlefield
-                    case 1:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                         // The check followed by the indexer assignment is not atomic. If two
                         // concurrent Adds for the same entity both create a group, one of the
                         // groups can replace the other.
@@ -333,7 +332,7 @@ namespace RalreRen
                         ByBattleField[commandNodeInfo.mapEntityId][commandNodeInfo.commandNodeWarInstanceId] = commandNodeInfo;
                         break;
                     //access point
-                    case 2:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                         if (!ByAccessPoint.ContainsKey(commandNodeInfo.mapEntityId))
                         {
                             ByAccessPoint[commandNodeInfo.mapEntityId] = new ConcurrentDictionary<long, CommandNodeInfo>(2 /* concurrency Level*/, 2 * 10 /* capacity*/);
@@ -341,7 +340,7 @@ namespace RalreRen
                         ByAccessPoint[commandNodeInfo.mapEntityId][commandNodeInfo.commandNodeWarInstanceId] = commandNodeInfo;
                         break;
                     //supply line
-                    case 3:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                         if (!BySupplyLine.ContainsKey(commandNodeInfo.mapEntityId))
                         {
                             BySupplyLine[commandNodeInfo.mapEntityId] = new ConcurrentDictionary<long, CommandNodeInfo>(2 /* concurrency Level*/, 10 /* capacity*/);
@@ -385,12 +384,12 @@ namespace RalreRen
         {
             if (mapEntityTypeForCommandNode.ContainsKey(commandNodeWarInstanceId))
             {
-                var key = ItemsDict[commandNodeWarInstanceId].mapEntityId;
+                var key = mapEntityForCommandNode[commandNodeWarInstanceId];
                 ConcurrentDictionary<long, CommandNodeInfo> dictResult;
                 switch (mapEntityTypeForCommandNode[commandNodeWarInstanceId])
                 {
                     //battlefield
-                    case 1:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                         ByBattleField.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -403,7 +402,7 @@ namespace RalreRen
                         }
                         break;
                     //access point
-                    case 2:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                         ByAccessPoint.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -417,7 +416,7 @@ namespace RalreRen
                         }
                         break;
                     //supply line
-                    case 3:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                         BySupplyLine.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -443,12 +442,12 @@ namespace RalreRen
         {
             if (mapEntityTypeForCommandNode.ContainsKey(commandNodeWarInstanceId))
             {
-                var key = ItemsDict[commandNodeWarInstanceId].mapEntityId;
+                var key = mapEntityForCommandNode[commandNodeWarInstanceId];
                 ConcurrentDictionary<long, CommandNodeInfo> dictResult;
                 switch (mapEntityTypeForCommandNode[commandNodeWarInstanceId])
                 {
                     //battlefield
-                    case 1:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_BATTLEFIELD:
                         ByBattleField.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -462,7 +461,7 @@ namespace RalreRen
                         }
                         break;
                     //access point
-                    case 2:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_ACCESSPOINT:
                         ByAccessPoint.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
@@ -476,7 +475,7 @@ namespace RalreRen
                         }
                         break;
                     //supply line
-                    case 3:
+                    case CommandNodeInfo.MAP_ENTITY_TYPE_SUPPLYLINE:
                         BySupplyLine.TryGetValue(key, out dictResult);
                         if (dictResult != null)
                         {
