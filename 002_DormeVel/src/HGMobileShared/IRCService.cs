@@ -236,8 +236,8 @@ namespace HGMobileShared
                 HandleConnectionLost();
                 return;
             }
-            // Zero bytes means the server closed the stream. No further read is issued, so reading
-            // ends here.
+            // Zero bytes means the server closed the stream. The connection is counted lost and no
+            // further read is issued, so reading ends here.
             if (bytesRead == 0)
             {
                 System.Console.WriteLine("IRCService connection has been closed ...");
