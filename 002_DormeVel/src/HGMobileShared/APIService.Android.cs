@@ -729,6 +729,7 @@ namespace HGMobileShared
             DbTables.CleanDynamicData();
             ConnectionState = ConnectionStateEnum.Disconnected;
             IsDoingLogin = false;
+            bufferStream = null;
 
             client.Close();
             client = new TcpClient();
@@ -2273,7 +2274,7 @@ namespace HGMobileShared
                 using (var stream = new MemoryStream(c[0].m_Data))
                 {
                     var fi = _serializer.Deserialize(stream, null, typeof(friendinfo)) as friendinfo;
-                    DbTables.FriendInfos.ItemsDict.Add(fi.id, fi);
+                    DbTables.FriendInfos.ItemsDict[fi.id] = fi;
                     if (FriendInfoAdded != null) FriendInfoAdded(fi);
                 }
             }
@@ -2674,7 +2675,7 @@ namespace HGMobileShared
                     var chan =
                                                 _serializer.Deserialize(stream, null, typeof(chatchannel)) as chatchannel;
 
-                    DbTables.ChatChannels.ItemsDict.Add(chan.id, chan);
+                    DbTables.ChatChannels.ItemsDict[chan.id] = chan;
                 }
             }
         }
@@ -3478,9 +3479,9 @@ namespace HGMobileShared
                                         }
                                         break;
                                     case "HandlerErrorResponse":
-                                        if (LoginError != null && IsDoingLogin)
+                                        if (IsDoingLogin)
                                         {
-                                            LoginError(null, new LoginErrorEventArgs(ResponseCodes.server_error));
+                                            FireLoginError(ResponseCodes.server_error);
                                         }
                                         Debug("\tHandlerErrorResponse : " + c[0][0].GetText());
                                         break;
