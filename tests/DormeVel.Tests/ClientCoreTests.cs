@@ -114,7 +114,7 @@ public class ClientCoreTests
 			app.GetStream().Write(bytes, 0, bytes.Length);
 		}
 
-		// The next frame of that name from the app; a read past the timeout throws.
+		// The next frame of that name from the app; a read past the timeout, or a closed socket, throws.
 		public Chunk Receive(string name)
 		{
 			var bytes = new byte[4096];
@@ -125,6 +125,8 @@ public class ClientCoreTests
 					return frame;
 				if (frame == null) {
 					int read = app.GetStream().Read(bytes, 0, bytes.Length);
+					if (read == 0)
+						throw new IOException("the app closed the game socket");
 					pending.Seek(0, SeekOrigin.End);
 					pending.Write(bytes, 0, read);
 					pending.Position = at;
